@@ -1,0 +1,120 @@
+using Hand.Fendevio.Lambda;
+using Hand.Fendevio.Lambda.Print;
+
+namespace Hand.Fendevio.Hojin32
+{
+    class PrintForm06120 : PrintClass
+    {
+        /// <summary>
+        /// Registers the drawing class for this schedule, passing the shared print data name and
+        /// the same DataManager.
+        /// </summary>
+        public PrintForm06120(string id_, DataManager dm_)
+            : base(id_, dm_)
+        {
+            drawClasses.Add(new DrawForm06120(id_, PrintHojin.PRINTDATADLL, dm_));
+        }
+
+        /// <summary>
+        /// 申告書別表の描画処理を行うクラスのクラス
+        /// </summary>
+        class DrawForm06120 : HojinDrawClass
+        {
+            public DrawForm06120(string id_, string printdll_, DataManager dm_)
+                : base(id_, printdll_, dm_)
+            {
+                onJyokenZero += new Hand.Fendevio.Lambda.Print.DrawClass.JyokenZero(Zero);
+                onJudgeJyoken += new judgeJyoken(JyokenPrint);
+            }
+            /// <summary>
+            /// Returns true only for rows 1 to 10 and 99 of the seventh column, and only when the
+            /// amount with the same suffix in the fifth column is non-zero.
+            /// </summary>
+            private bool Zero(FieldNameClass fieldname, DataManager dm, int recno)
+            {
+                switch (fieldname.ToString())
+                {
+                    case "C06120_T_2_7_1":
+                    case "C06120_T_2_7_2":
+                    case "C06120_T_2_7_3":
+                    case "C06120_T_2_7_4":
+                    case "C06120_T_2_7_5":
+                    case "C06120_T_2_7_6":
+                    case "C06120_T_2_7_7":
+                    case "C06120_T_2_7_8":
+                    case "C06120_T_2_7_9":
+                    case "C06120_T_2_7_10":
+                    case "C06120_T_2_7_99":
+                        // For example, C06120_T_2_7_99 checks C06120_T_2_5_99, so the total row
+                        // follows the same rule as the others.
+                        return dm[string.Format("C06120_T_2_5_{0}", fieldname.要素３)].C != 0;
+                }
+                return false;
+            }
+
+            private void JyokenPrint(ref OutRecClass outrec_, DataManager dm_, int recno_)
+            {
+                // Every field in these four groups returns early. Fields in these groups other
+                // than the era columns print as stored and never reach the named-field switch
+                // below.
+                if ((outrec_.FieldName.要素１ == "1" && outrec_.FieldName.要素２ == "2")
+                  || (outrec_.FieldName.要素１ == "1" && outrec_.FieldName.要素２ == "5")
+                  || (outrec_.FieldName.要素１ == "2" && outrec_.FieldName.要素２ == "2")
+                  || (outrec_.FieldName.要素１ == "3" && outrec_.FieldName.要素２ == "1"))
+                {
+                    switch (outrec_.FieldName.要素３)
+                    {
+                        // Era columns repeat every 5 fields, 2 to 97, which gives 20 rows per
+                        // group.
+                        case "2":
+                        case "7":
+                        case "12":
+                        case "17":
+                        case "22":
+                        case "27":
+                        case "32":
+                        case "37":
+                        case "42":
+                        case "47":
+                        case "52":
+                        case "57":
+                        case "62":
+                        case "67":
+                        case "72":
+                        case "77":
+                        case "82":
+                        case "87":
+                        case "92":
+                        case "97":
+                            {
+                                outrec_.Text[0] = Hand.Fendevio.Lambda.Utility.GengoFromShort(DataManager[outrec_.FieldName.ToString()].S);
+                                break;
+                            }
+                    }
+                    return;
+                }
+
+                switch (outrec_.FieldName.ToString())
+                {
+                    // The shared field is hidden when its own integer flag is 1 and printed for
+                    // any other value.
+                    case "CKYOTU_T_10_1_1":
+                        {
+                            outrec_.IsPrint = dm_["CKYOTU_T_10_1_1"].I != 1;
+                        }
+                        break;
+                    //代表者の生年月日用（ｶ～ﾜ　共通）
+                    case "C06120_T_1_1_3":
+                    // The birth-date fields sit outside the groups above, so they are matched here
+                    // by full name.
+                    case "C06120_T_2_1_5":
+                    case "C06120_T_2_1_10":
+                        {
+                            outrec_.Text[0] = Hand.Fendevio.Lambda.Utility.GengoFromShort(DataManager[outrec_.FieldName.ToString()].S);
+                        }
+                        break;
+                }
+            }
+        }
+    }
+}

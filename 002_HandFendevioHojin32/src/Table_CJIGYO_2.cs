@@ -1,0 +1,236 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using Hand.Fendevio.Lambda;
+using Hand.Fendevio.Lambda.Controls;
+
+namespace Hand.Fendevio.Hojin32
+{
+	public class Table_CJIGYO_2 : FormMDIBase
+	{
+		private System.ComponentModel.IContainer components;
+
+		private RowList rowList1;
+		private laButton laButton1;
+		private laTextBox laTextBox1;
+		private laComboBox laComboBox1;
+
+		public Table_CJIGYO_2()
+		{
+			InitializeComponent();
+		}
+
+		public Table_CJIGYO_2( DataManager dataManager_)
+		{
+			InitializeComponent();
+			D = dataManager_;
+		}
+
+		// 行データの貼り替え
+		public override void DBReDraw()
+		{
+			// The rows must exist before the select, so the grid always gets its 30 design rows,
+			// even when no data is stored.
+			D.CreateInitDBRows( "CJIGYO1", rowList1.DesignRowCount );
+			// Rows are shown in VIEWIDX order, so each grid row matches the VIEWIDX that the
+			// detail and city checks read.
+			rowList1.meisai.DataRows = D.T.Tables[ "CJIGYO1" ].Select( "", "VIEWIDX" );
+		}
+
+		// 詳細設定
+		private void laButton1_Click(object sender, EventArgs e)
+		{
+			Table_CJIGYO_0.DetailSettingClick( this, D, (int)GetActiveRow()["VIEWIDX"] );
+		}
+
+		public override void FormMDIBase_CalculatedCell( string fno_ )
+		{
+			// The base calculation runs first, so the city check sees the newly calculated value.
+			base.FormMDIBase_CalculatedCell( fno_ );
+			Table_CJIGYO_0.CityNameCheck( D, ( int )GetActiveRow()[ "VIEWIDX" ], fno_, MessageMan );
+			FormMainBase f = MdiParentForm;
+			if ( f != null )
+			{
+				// Open office forms are closed because they may show values from before this
+				// change.
+				f.JigyosyoFormAllClose();
+			}
+		}
+
+		private void Table_CJIGYO_2_FormClosing(object sender, FormClosingEventArgs e)
+		{
+		}
+
+		// 選択フィールドを移動させる
+		public override void FormMDIBase_MovingCell( MoveEventArgs e_ )
+		{ // フィールドが移動する直前に行う処理を記述する
+			try
+			{
+				// Up from C3 on any row but the first goes to C21 of the row above; row 0 falls
+				// through to the base move.
+				if ( e_.FNo == "CJIGYO_D_1_C3" && e_.KeyEventArgs.KeyCode == Keys.Up && GetActiveRowIndex() > 0 )
+				{
+					MoveFieldNo( "CJIGYO_D_1_C21", GetActiveRowIndex() - 1 );
+					// Marking the move handled stops the base from moving the cursor a second
+					// time.
+					e_.Handled = true;
+				}
+			}
+			catch { }
+
+			// This also runs when the check above threw, so the base still moves the cursor.
+			if ( e_.Handled == false )
+			{
+				base.FormMDIBase_MovingCell( e_ );
+			}
+		}
+
+
+		private void Table_CJIGYO_2_KeyDown(object sender, KeyEventArgs e)
+		{
+			if ( Keys.F1 == e.KeyCode )
+			{
+				ShowHelp.ShowPDFHelp( 583 );
+			}
+		}
+
+		#region コンポーネント デザイナで生成されたコード
+
+		/// <summary> 
+		/// 使用されているリソースに後処理を実行します。
+		/// </summary>
+		/// <param name="disposing">マネージ リソースが破棄される場合 true、破棄されない場合は false です。</param>
+		protected override void Dispose( bool disposing )
+		{
+			if ( disposing && ( components != null ) )
+			{
+				components.Dispose();
+			}
+			base.Dispose( disposing );
+		}
+
+		/// <summary> 
+		/// デザイナ サポートに必要なメソッドです。このメソッドの内容を 
+		/// コード エディタで変更しないでください。
+		/// </summary>
+		private void InitializeComponent()
+		{
+			this.components = new System.ComponentModel.Container();
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager( typeof( Table_CJIGYO_2 ) );
+
+			this.rowList1 = new Hand.Fendevio.Lambda.Controls.RowList();
+			this.laButton1 = new Hand.Fendevio.Lambda.Controls.laButton( this.components );
+			this.laTextBox1 = new Hand.Fendevio.Lambda.Controls.laTextBox();
+			this.laComboBox1 = new Hand.Fendevio.Lambda.Controls.laComboBox();
+			this.SuspendLayout();
+
+			this.rowList1.AlternatingRowColor = System.Drawing.Color.White;
+			this.rowList1.Anchor = ( ( System.Windows.Forms.AnchorStyles )( ( ( System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom ) 
+									| System.Windows.Forms.AnchorStyles.Left ) ) );
+			this.rowList1.BackColor = System.Drawing.SystemColors.HotTrack;
+			this.rowList1.ColumnCursorHeight = 0;
+			this.rowList1.CurrentRowNum = 0;
+			this.rowList1.DataRows = null;
+			this.rowList1.DesignRowCount = 30;
+			this.rowList1.Font = new System.Drawing.Font( "ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( ( byte )( 128 ) ) );
+			this.rowList1.FooterHeight = 1;
+			this.rowList1.FooterWidth = 779;
+			this.rowList1.GridType = Hand.Fendevio.Lambda.Controls.MeisaiType.ヘッダでスクロールしない;
+			this.rowList1.HeaderFixedCells.Add( ( ( Hand.Fendevio.Lambda.Controls.FixedCell )( resources.GetObject( "rowList1.HeaderFixedCells" ) ) ) );
+			this.rowList1.HeaderFixedCells.Add( ( ( Hand.Fendevio.Lambda.Controls.FixedCell )( resources.GetObject( "rowList1.HeaderFixedCells1" ) ) ) );
+			this.rowList1.HeaderFixedCells.Add( ( ( Hand.Fendevio.Lambda.Controls.FixedCell )( resources.GetObject( "rowList1.HeaderFixedCells2" ) ) ) );
+			this.rowList1.HeaderFixedCells.Add( ( ( Hand.Fendevio.Lambda.Controls.FixedCell )( resources.GetObject( "rowList1.HeaderFixedCells3" ) ) ) );
+			this.rowList1.HeaderFixedCells.Add( ( ( Hand.Fendevio.Lambda.Controls.FixedCell )( resources.GetObject( "rowList1.HeaderFixedCells4" ) ) ) );
+			this.rowList1.HeaderFixedCells.Add( ( ( Hand.Fendevio.Lambda.Controls.FixedCell )( resources.GetObject( "rowList1.HeaderFixedCells5" ) ) ) );
+			this.rowList1.HeaderFixedCells.Add( ( ( Hand.Fendevio.Lambda.Controls.FixedCell )( resources.GetObject( "rowList1.HeaderFixedCells6" ) ) ) );
+			this.rowList1.HeaderFixedCells.Add( ( ( Hand.Fendevio.Lambda.Controls.FixedCell )( resources.GetObject( "rowList1.HeaderFixedCells7" ) ) ) );
+			this.rowList1.HeaderFixedCells.Add( ( ( Hand.Fendevio.Lambda.Controls.FixedCell )( resources.GetObject( "rowList1.HeaderFixedCells8" ) ) ) );
+			this.rowList1.HeaderFixedCells.Add( ( ( Hand.Fendevio.Lambda.Controls.FixedCell )( resources.GetObject( "rowList1.HeaderFixedCells9" ) ) ) );
+			this.rowList1.HeaderFixedCells.Add( ( ( Hand.Fendevio.Lambda.Controls.FixedCell )( resources.GetObject( "rowList1.HeaderFixedCells10" ) ) ) );
+			this.rowList1.HeaderFixedCells.Add( ( ( Hand.Fendevio.Lambda.Controls.FixedCell )( resources.GetObject( "rowList1.HeaderFixedCells11" ) ) ) );
+			this.rowList1.HeaderHeight = 81;
+			this.rowList1.HeaderWidth = 779;
+			this.rowList1.Location = new System.Drawing.Point( 0, 0 );
+			this.rowList1.MeisaiCells.Add( ( ( Hand.Fendevio.Lambda.Controls.Cell )( resources.GetObject( "rowList1.MeisaiCells" ) ) ) );
+			this.rowList1.MeisaiCells.Add( ( ( Hand.Fendevio.Lambda.Controls.Cell )( resources.GetObject( "rowList1.MeisaiCells1" ) ) ) );
+			this.rowList1.MeisaiCells.Add( ( ( Hand.Fendevio.Lambda.Controls.Cell )( resources.GetObject( "rowList1.MeisaiCells2" ) ) ) );
+			this.rowList1.MeisaiCells.Add( ( ( Hand.Fendevio.Lambda.Controls.Cell )( resources.GetObject( "rowList1.MeisaiCells3" ) ) ) );
+			this.rowList1.MeisaiCells.Add( ( ( Hand.Fendevio.Lambda.Controls.Cell )( resources.GetObject( "rowList1.MeisaiCells4" ) ) ) );
+			this.rowList1.MeisaiCells.Add( ( ( Hand.Fendevio.Lambda.Controls.Cell )( resources.GetObject( "rowList1.MeisaiCells5" ) ) ) );
+			this.rowList1.MeisaiCells.Add( ( ( Hand.Fendevio.Lambda.Controls.Cell )( resources.GetObject( "rowList1.MeisaiCells6" ) ) ) );
+			this.rowList1.MeisaiCells.Add( ( ( Hand.Fendevio.Lambda.Controls.Cell )( resources.GetObject( "rowList1.MeisaiCells7" ) ) ) );
+			this.rowList1.MeisaiCells.Add( ( ( Hand.Fendevio.Lambda.Controls.Cell )( resources.GetObject( "rowList1.MeisaiCells8" ) ) ) );
+			this.rowList1.MeisaiCells.Add( ( ( Hand.Fendevio.Lambda.Controls.Cell )( resources.GetObject( "rowList1.MeisaiCells9" ) ) ) );
+			this.rowList1.MeisaiCells.Add( ( ( Hand.Fendevio.Lambda.Controls.Cell )( resources.GetObject( "rowList1.MeisaiCells10" ) ) ) );
+			this.rowList1.MeisaiFixedCells.Add( ( ( Hand.Fendevio.Lambda.Controls.FixedCell )( resources.GetObject( "rowList1.MeisaiFixedCells" ) ) ) );
+			this.rowList1.MeisaiFixedCells.Add( ( ( Hand.Fendevio.Lambda.Controls.FixedCell )( resources.GetObject( "rowList1.MeisaiFixedCells1" ) ) ) );
+			this.rowList1.MeisaiFixedCells.Add( ( ( Hand.Fendevio.Lambda.Controls.FixedCell )( resources.GetObject( "rowList1.MeisaiFixedCells2" ) ) ) );
+			this.rowList1.MeisaiFixedCells.Add( ( ( Hand.Fendevio.Lambda.Controls.FixedCell )( resources.GetObject( "rowList1.MeisaiFixedCells3" ) ) ) );
+			this.rowList1.MeisaiFixedCells.Add( ( ( Hand.Fendevio.Lambda.Controls.FixedCell )( resources.GetObject( "rowList1.MeisaiFixedCells4" ) ) ) );
+			this.rowList1.MeisaiFixedCells.Add( ( ( Hand.Fendevio.Lambda.Controls.FixedCell )( resources.GetObject( "rowList1.MeisaiFixedCells5" ) ) ) );
+			this.rowList1.MeisaiFixedCells.Add( ( ( Hand.Fendevio.Lambda.Controls.FixedCell )( resources.GetObject( "rowList1.MeisaiFixedCells6" ) ) ) );
+			this.rowList1.Name = "rowList1";
+			this.rowList1.RowCursorWidth = 0;
+			this.rowList1.ShowColumnCursor = false;
+			this.rowList1.ShowRowCursor = false;
+			this.rowList1.Size = new System.Drawing.Size( 779, 254 );
+			this.rowList1.TabIndex = 0;
+			this.rowList1.Text = "rowList1";
+
+			this.laButton1.AutoSize = true;
+			this.laButton1.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.laButton1.Cell = null;
+			this.laButton1.CurrentRecordNum = 0;
+			this.laButton1.DataItem = null;
+			this.laButton1.Font = new System.Drawing.Font( "ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( ( byte )( 128 ) ) );
+			this.laButton1.Location = new System.Drawing.Point( 665, 81 );
+			this.laButton1.Name = "laButton1";
+			this.laButton1.Size = new System.Drawing.Size( 95, 40 );
+			this.laButton1.TabIndex = 1;
+			this.laButton1.Text = "詳細設定";
+			this.laButton1.UseVisualStyleBackColor = true;
+			this.laButton1.Click += new System.EventHandler( this.laButton1_Click );
+
+			this.laTextBox1.Cell = null;
+			this.laTextBox1.CurrentRecordNum = 0;
+			this.laTextBox1.DataItem = null;
+			this.laTextBox1.IsInput = false;
+			this.laTextBox1.Location = new System.Drawing.Point( 152, 26 );
+			this.laTextBox1.Name = "laTextBox1";
+			this.laTextBox1.Size = new System.Drawing.Size( 100, 20 );
+			this.laTextBox1.TabIndex = 2;
+
+			this.laComboBox1.Cell = null;
+			this.laComboBox1.CurrentRecordNum = 0;
+			this.laComboBox1.DataItem = null;
+			this.laComboBox1.FormattingEnabled = true;
+			this.laComboBox1.IsInput = false;
+			this.laComboBox1.IsNoChangeBeforeCalc = false;
+			this.laComboBox1.Location = new System.Drawing.Point( 25, 12 );
+			this.laComboBox1.Name = "laComboBox1";
+			this.laComboBox1.Size = new System.Drawing.Size( 121, 21 );
+			this.laComboBox1.TabIndex = 3;
+
+			this.AutoScaleDimensions = new System.Drawing.SizeF( 7F, 13F );
+			this.ClientSize = new System.Drawing.Size( 799, 285 );
+			this.Controls.Add( this.laComboBox1 );
+			this.Controls.Add( this.laTextBox1 );
+			this.Controls.Add( this.laButton1 );
+			this.Controls.Add( this.rowList1 );
+			this.Name = "Table_CJIGYO_2";
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler( this.Table_CJIGYO_2_FormClosing );
+			this.KeyDown += new System.Windows.Forms.KeyEventHandler( this.Table_CJIGYO_2_KeyDown );
+			this.Controls.SetChildIndex( this.DummyScrollControl, 0 );
+			this.Controls.SetChildIndex( this.rowList1, 0 );
+			this.Controls.SetChildIndex( this.laButton1, 0 );
+			this.Controls.SetChildIndex( this.laTextBox1, 0 );
+			this.Controls.SetChildIndex( this.laComboBox1, 0 );
+			this.ResumeLayout( false );
+			this.PerformLayout();
+		}
+
+		#endregion
+	}
+}

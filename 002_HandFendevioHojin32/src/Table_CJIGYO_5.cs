@@ -1,0 +1,256 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using System.ComponentModel;
+using System.Drawing;
+
+using Hand.Fendevio.Lambda;
+using Hand.Fendevio.Lambda.Controls;
+
+namespace Hand.Fendevio.Hojin32 {
+    public class Table_CJIGYO_5 : FormMDIBase {
+	
+        private IContainer components;
+
+        #region 帳票部品 ---------------------------
+        private RowList rowList1;
+        private laTextBox laTextBox1;
+        private laComboBox laComboBox1;
+        private laButton laButton1;
+        #endregion
+        #region コンストラクタ -----------------
+
+        public Table_CJIGYO_5() {
+            InitializeComponent();
+        }
+        public Table_CJIGYO_5(DataManager dataManager_) : this() {
+            this.D = dataManager_;
+        }
+
+        // データベースから再描画するメソッドは必ず作成しないとならない
+        public override void DBReDraw() {
+            // 初期処理
+            D.CreateInitDBRows("CJIGYO1", this.rowList1.DesignRowCount);
+
+            // 明細にデータベースの値を代入していく処理を作成
+            rowList1.meisai.DataRows = D.T.Tables["CJIGYO1"].Select("", "VIEWIDX");
+        }
+
+        #endregion
+
+        private void laButton1_Click(object sender, EventArgs e) {
+            // Opens the detail dialog for the active row, keyed by its VIEWIDX value.
+            Table_CJIGYO_0.DetailSettingClick(this, D, (int)GetActiveRow()["VIEWIDX"]);
+        }
+
+        #region ユーザー定義イベント
+
+        //  項目の計算ロジック
+        public override void FormMDIBase_CalculatedCell(string fno_) {
+            base.FormMDIBase_CalculatedCell(fno_);
+
+            // Runs after the base calculation, so the city check sees the cell value already
+            // recalculated; the row index is the active row's VIEWIDX, not its position in the
+            // list.
+            Table_CJIGYO_0.CityNameCheck(this.D, (int)this.GetActiveRow()["VIEWIDX"], fno_, MessageMan);
+
+            //事業所の画面をすべて閉じる
+			FormMainBase mw = this.MdiParentForm;
+			// Dependent office screens are closed on every recalculated cell, not just on the
+			// fields listed below; MdiParentForm is null when the form is not hosted in the main
+			// window.
+			if ( mw != null ) mw.JigyosyoFormAllClose();
+
+            // Only the two address fields and field C22 change the local-tax flag; any exception
+            // from the flag refresh is swallowed so a failed check never blocks editing.
+            try {
+                switch (fno_){
+                    case "CJIGYO_D_1_C3":
+                    case "CJIGYO_D_1_C4":
+                    case "CJIGYO_D_1_C22":
+                        D["X_TihozeiCheck"].SS = HojinUtility.IsTihozeiCheck(D);
+                        break;
+                }
+            } catch {
+            }
+        }
+
+
+
+		// フォーム閉じるとき
+        private void Table_CJIGYO_5_FormClosing(object sender, FormClosingEventArgs e) {
+        }
+
+        // 項目移動
+        public override void FormMDIBase_MovingCell(MoveEventArgs e_) {
+            try {
+                // Up from C3 on any row but the first jumps to C21 of the row above instead of the
+                // default move; on row 0 the base handles it.
+                if (e_.FNo == "CJIGYO_D_1_C3" && e_.KeyEventArgs.KeyCode == Keys.Up && this.GetActiveRowIndex() > 0) {
+                    MoveFieldNo("CJIGYO_D_1_C21", (this.GetActiveRowIndex() - 1));
+                    e_.Handled = true;
+                }
+            } catch { }
+            // Default navigation runs only when the custom jump did not already handle the key.
+            if (!e_.Handled) base.FormMDIBase_MovingCell(e_);
+        }
+
+        //------------------------------------------------------
+        private void Table_CJIGYO_5_KeyDown(object sender, KeyEventArgs e) {
+            // Ｆ１キー
+            if (System.Windows.Forms.Keys.F1 == e.KeyCode) {
+                ShowHelp.ShowPDFHelp(583);
+            }
+        }
+        #endregion
+
+        #region Windows フォーム デザイナで生成されたコード
+        /// <summary>
+        /// 使用されているリソースに後処理を実行します。
+        /// </summary>
+        /// <param name="disposing">マネージ リソースが破棄される場合 true、破棄されない場合は false です。</param>
+        protected override void Dispose(bool disposing) {
+            if (disposing && (components != null)) {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows フォーム デザイナで生成されたコード
+
+        /// <summary>
+        /// デザイナ サポートに必要なメソッドです。このメソッドの内容を
+        /// コード エディタで変更しないでください。
+        /// </summary>
+        private void InitializeComponent() {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Table_CJIGYO_5));
+            this.rowList1 = new Hand.Fendevio.Lambda.Controls.RowList();
+            this.laTextBox1 = new Hand.Fendevio.Lambda.Controls.laTextBox();
+            this.laComboBox1 = new Hand.Fendevio.Lambda.Controls.laComboBox();
+            this.laButton1 = new Hand.Fendevio.Lambda.Controls.laButton(this.components);
+            this.SuspendLayout();
+            // 
+            // rowList1
+            // 
+            this.rowList1.AlternatingRowColor = System.Drawing.Color.White;
+            this.rowList1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+                        | System.Windows.Forms.AnchorStyles.Left)));
+            this.rowList1.BackColor = System.Drawing.SystemColors.HotTrack;
+            this.rowList1.ColumnCursorHeight = 0;
+            this.rowList1.CurrentRowNum = 0;
+            this.rowList1.DataRows = null;
+            this.rowList1.DesignRowCount = 30;
+            this.rowList1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.rowList1.FooterHeight = 1;
+            this.rowList1.FooterWidth = 842;
+            this.rowList1.GridType = Hand.Fendevio.Lambda.Controls.MeisaiType.Default;
+            this.rowList1.HeaderFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells"))));
+            this.rowList1.HeaderFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells1"))));
+            this.rowList1.HeaderFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells2"))));
+            this.rowList1.HeaderFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells3"))));
+            this.rowList1.HeaderFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells4"))));
+            this.rowList1.HeaderFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells5"))));
+            this.rowList1.HeaderFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells6"))));
+            this.rowList1.HeaderFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells7"))));
+            this.rowList1.HeaderFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells8"))));
+            this.rowList1.HeaderFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells9"))));
+            this.rowList1.HeaderFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells10"))));
+            this.rowList1.HeaderFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells11"))));
+            this.rowList1.HeaderFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells12"))));
+            this.rowList1.HeaderHeight = 81;
+            this.rowList1.HeaderWidth = 842;
+            this.rowList1.Location = new System.Drawing.Point(0, 0);
+            this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells"))));
+            this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells1"))));
+            this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells2"))));
+            this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells3"))));
+            this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells4"))));
+            this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells5"))));
+            this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells6"))));
+            this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells7"))));
+            this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells8"))));
+            this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells9"))));
+            this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells10"))));
+            this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells11"))));
+            this.rowList1.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells"))));
+            this.rowList1.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells1"))));
+            this.rowList1.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells2"))));
+            this.rowList1.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells3"))));
+            this.rowList1.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells4"))));
+            this.rowList1.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells5"))));
+            this.rowList1.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells6"))));
+            this.rowList1.Name = "rowList1";
+            this.rowList1.RowCursorWidth = 0;
+            this.rowList1.ShowColumnCursor = false;
+            this.rowList1.ShowRowCursor = false;
+            this.rowList1.Size = new System.Drawing.Size(842, 254);
+            this.rowList1.TabIndex = 0;
+            this.rowList1.Text = "rowList1";
+            // 
+            // laTextBox1
+            // 
+            this.laTextBox1.Cell = null;
+            this.laTextBox1.CurrentRecordNum = 0;
+            this.laTextBox1.DataItem = null;
+            this.laTextBox1.IsInput = false;
+            this.laTextBox1.Location = new System.Drawing.Point(161, 30);
+            this.laTextBox1.Name = "laTextBox1";
+            this.laTextBox1.Size = new System.Drawing.Size(100, 20);
+            this.laTextBox1.TabIndex = 1;
+            // 
+            // laComboBox1
+            // 
+            this.laComboBox1.Cell = null;
+            this.laComboBox1.CurrentRecordNum = 0;
+            this.laComboBox1.DataItem = null;
+            this.laComboBox1.FormattingEnabled = true;
+            this.laComboBox1.IsInput = false;
+            this.laComboBox1.IsNoChangeBeforeCalc = false;
+            this.laComboBox1.Location = new System.Drawing.Point(12, 12);
+            this.laComboBox1.Name = "laComboBox1";
+            this.laComboBox1.Size = new System.Drawing.Size(121, 21);
+            this.laComboBox1.TabIndex = 2;
+            // 
+            // laButton1
+            // 
+            this.laButton1.AutoSize = true;
+            this.laButton1.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.laButton1.Cell = null;
+            this.laButton1.CurrentRecordNum = 0;
+            this.laButton1.DataItem = null;
+            this.laButton1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.laButton1.Location = new System.Drawing.Point(729, 81);
+            this.laButton1.Name = "laButton1";
+            this.laButton1.Size = new System.Drawing.Size(95, 40);
+            this.laButton1.TabIndex = 3;
+            this.laButton1.Text = "詳細設定";
+            this.laButton1.UseVisualStyleBackColor = true;
+            this.laButton1.Click += new System.EventHandler(this.laButton1_Click);
+            // 
+            // Table_CJIGYO_5
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 13F);
+            this.ClientSize = new System.Drawing.Size(867, 285);
+            this.Controls.Add(this.laButton1);
+            this.Controls.Add(this.laComboBox1);
+            this.Controls.Add(this.laTextBox1);
+            this.Controls.Add(this.rowList1);
+            this.Name = "Table_CJIGYO_5";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Table_CJIGYO_5_FormClosing);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Table_CJIGYO_5_KeyDown);
+            this.Controls.SetChildIndex(this.DummyScrollControl, 0);
+            this.Controls.SetChildIndex(this.rowList1, 0);
+            this.Controls.SetChildIndex(this.laTextBox1, 0);
+            this.Controls.SetChildIndex(this.laComboBox1, 0);
+            this.Controls.SetChildIndex(this.laButton1, 0);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        #endregion
+    }
+}

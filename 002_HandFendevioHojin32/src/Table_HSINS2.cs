@@ -1,0 +1,402 @@
+using Hand.Fendevio.Lambda;
+using Hand.Fendevio.Lambda.Controls;
+using System.Windows.Forms;
+
+namespace Hand.Fendevio.Hojin32
+{
+	public class Table_HSINS2 : FormMDIBase
+	{
+		/// <summary>
+		/// 必要なデザイナ変数です。
+		/// </summary>
+		private System.ComponentModel.IContainer components;
+		private Lambda.Controls.Row row1;
+		private Lambda.Controls.laTextBox laTextBox1;
+		private Lambda.Controls.laComboBox laComboBox1;
+		private Lambda.Controls.laRadioGroup laRadioGroup1;
+		private Lambda.Controls.laRadioButton laRadioButton1;
+		private Lambda.Controls.laRadioButton laRadioButton2;
+
+		public Table_HSINS2()
+		{
+			//
+			// Windows フォーム デザイナ サポートに必要です。
+			//
+			InitializeComponent();
+		}
+        public Table_HSINS2(DataManager dataManager_)
+        {
+            InitializeComponent();
+
+            D = dataManager_;
+        }
+
+        public override void FormMDIBase_BeforeCalculate(CalcEventArgs e)
+        {
+            if (e.FNo == "HSINS2_T_3_1_9")
+            {
+                if (e.Value == "1")
+                {
+                    // Switching to the second button warns only when fields 10, 13, 16 or 18 hold
+                    // text; the message is never shown when they are all empty, and any answer but
+                    // Yes reverts.
+                    if ((!string.IsNullOrEmpty(D["HSINS2_T_3_1_10"].S) ||
+                         !string.IsNullOrEmpty(D["HSINS2_T_3_1_13"].S) ||
+                         !string.IsNullOrEmpty(D["HSINS2_T_3_1_16"].S) ||
+                         !string.IsNullOrEmpty(D["HSINS2_T_3_1_18"].S)) &&
+                        MessageMan.MessageShow("HOJIN005") != "HOJIN005Yes")
+                    {
+                        ResetRadioGroupValue(e, D["HSINS2_T_3_1_9"].I);
+                        return;
+                    }
+                }
+                else
+                {
+                    // Any value other than "1", including "0", takes this branch and checks fields
+                    // 19 to 21 instead.
+                    if (!string.IsNullOrEmpty(D["HSINS2_T_3_1_19"].S) ||
+                        !string.IsNullOrEmpty(D["HSINS2_T_3_1_20"].S) ||
+                        !string.IsNullOrEmpty(D["HSINS2_T_3_1_21"].S))
+                    {
+                        if (MessageMan.MessageShow("HOJIN006") != "HOJIN006Yes")
+                        {
+                            ResetRadioGroupValue(e, D["HSINS2_T_3_1_9"].I);
+                        }
+                    }
+                }
+            }
+        }
+
+        private void ResetRadioGroupValue(CalcEventArgs e, int oldValue)
+        {
+            e.Handled = true;
+            if (Row != null && Row.Editor is laRadioGroup)
+            {
+                laRadioGroup radioGroup = (laRadioGroup)Row.Editor;
+                radioGroup.RefreshCell();
+                // oldValue indexes the group's two buttons, so it must be 0 or 1.
+                radioGroup.RadioButton[oldValue].Focus();
+            }
+            ReDraw();
+        }
+
+        public override void FormMDIBase_MovingCell(MoveEventArgs e_)
+        {
+            if (e_.FNo == "HKANPU_T_5_1_1" && e_.KeyEventArgs.KeyCode == Keys.Up)
+            {
+                // Up arrow jumps to the last field of the chosen account kind: 18 when the value
+                // is 0, otherwise 21.
+                string _FNo = D["HSINS2_T_3_1_9"].I == 0 ? "HSINS2_T_3_1_18" : "HSINS2_T_3_1_21";
+                MoveFieldNo(_FNo);
+                e_.Handled = true;
+            }
+            else if (e_.FNo == "HSINS2_T_3_1_9" && e_.KeyEventArgs.KeyCode == Keys.Down
+                && D["HSINS2_T_3_1_9"].I == 1)
+            {
+                MoveFieldNo("HSINS2_T_3_1_19");
+                e_.Handled = true;
+            }
+
+            // The base handler still runs after a redirect.
+            base.FormMDIBase_MovingCell(e_);
+        }
+
+		protected override void OnKeyDown(KeyEventArgs e)
+		{
+			if (e.KeyCode == Keys.F1)
+			{
+				ShowHelp.ShowPDFHelp(425);
+				e.Handled = true;
+			}
+			base.OnKeyDown(e);
+		}
+
+		protected override void Dispose( bool disposing )
+		{
+			if( disposing )
+			{
+				if(components != null)
+				{
+					components.Dispose();
+				}
+			}
+			base.Dispose( disposing );
+		}
+
+		private void InitializeComponent()
+		{
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Table_HSINS2));
+			this.row1 = new Hand.Fendevio.Lambda.Controls.Row();
+			this.laTextBox1 = new Hand.Fendevio.Lambda.Controls.laTextBox();
+			this.laComboBox1 = new Hand.Fendevio.Lambda.Controls.laComboBox();
+			this.laRadioGroup1 = new Hand.Fendevio.Lambda.Controls.laRadioGroup();
+			this.laRadioButton1 = new Hand.Fendevio.Lambda.Controls.laRadioButton();
+			this.laRadioButton2 = new Hand.Fendevio.Lambda.Controls.laRadioButton();
+			this.laRadioGroup1.SuspendLayout();
+			this.SuspendLayout();
+			// 
+			// row1
+			// 
+			this.row1.BackColor = System.Drawing.Color.LightGray;
+			this.row1.CalcColor = Hand.Fendevio.Lambda.Controls.LaColorIndex.LaAutomatic;
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells1")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells2")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells3")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells4")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells5")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells6")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells7")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells8")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells9")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells10")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells11")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells12")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells13")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells14")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells15")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells16")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells17")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells18")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells19")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells20")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells21")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells22")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells23")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells24")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells25")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells26")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells27")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells28")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells29")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells30")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells31")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells32")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells33")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells34")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells35")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells36")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells37")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells38")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells39")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells40")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells41")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells42")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells43")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells44")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells45")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells46")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells47")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells48")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells49")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells50")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells51")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells52")));
+			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells53")));
+			this.row1.DataManager = null;
+			this.row1.Editor = null;
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells1")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells2")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells3")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells4")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells5")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells6")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells7")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells8")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells9")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells10")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells11")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells12")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells13")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells14")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells15")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells16")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells17")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells18")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells19")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells20")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells21")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells22")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells23")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells24")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells25")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells26")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells27")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells28")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells29")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells30")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells31")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells32")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells33")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells34")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells35")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells36")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells37")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells38")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells39")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells40")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells41")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells42")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells43")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells44")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells45")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells46")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells47")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells48")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells49")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells50")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells51")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells52")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells53")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells54")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells55")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells56")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells57")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells58")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells59")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells60")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells61")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells62")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells63")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells64")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells65")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells66")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells67")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells68")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells69")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells70")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells71")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells72")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells73")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells74")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells75")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells76")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells77")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells78")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells79")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells80")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells81")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells82")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells83")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells84")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells85")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells86")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells87")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells88")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells89")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells90")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells91")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells92")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells93")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells94")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells95")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells96")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells97")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells98")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells99")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells100")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells101")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells102")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells103")));
+			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells104")));
+			this.row1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.row1.IsAtrCalc = false;
+			this.row1.IsMoveControl = true;
+			this.row1.IsScrollEx = false;
+			this.row1.IsStopPaint = false;
+			this.row1.Location = new System.Drawing.Point(0, 0);
+			this.row1.MDI = null;
+			this.row1.MinusCancelFNoList = ((System.Collections.ArrayList)(resources.GetObject("row1.MinusCancelFNoList")));
+			this.row1.Name = "row1";
+			this.row1.Size = new System.Drawing.Size(597, 617);
+			this.row1.TabIndex = 1;
+			this.row1.TabStop = false;
+			this.row1.Text = "row1";
+			// 
+			// laTextBox1
+			// 
+			this.laTextBox1.Cell = null;
+			this.laTextBox1.CurrentRecordNum = 0;
+			this.laTextBox1.DataItem = null;
+			this.laTextBox1.IsInput = false;
+			this.laTextBox1.Location = new System.Drawing.Point(240, 140);
+			this.laTextBox1.Name = "laTextBox1";
+			this.laTextBox1.Size = new System.Drawing.Size(67, 20);
+			this.laTextBox1.TabIndex = 2;
+			// 
+			// laComboBox1
+			// 
+			this.laComboBox1.Cell = null;
+			this.laComboBox1.CurrentRecordNum = 0;
+			this.laComboBox1.DataItem = null;
+			this.laComboBox1.FormattingEnabled = true;
+			this.laComboBox1.IsInput = false;
+			this.laComboBox1.IsNoChangeBeforeCalc = false;
+			this.laComboBox1.Location = new System.Drawing.Point(169, 101);
+			this.laComboBox1.Name = "laComboBox1";
+			this.laComboBox1.Size = new System.Drawing.Size(121, 21);
+			this.laComboBox1.TabIndex = 3;
+			// 
+			// laRadioGroup1
+			// 
+			this.laRadioGroup1.BackColor = System.Drawing.Color.LightGray;
+			this.laRadioGroup1.Cell = null;
+			this.laRadioGroup1.Controls.Add(this.laRadioButton1);
+			this.laRadioGroup1.Controls.Add(this.laRadioButton2);
+			this.laRadioGroup1.CurrentRecordNum = 0;
+			this.laRadioGroup1.DataItem = null;
+			this.laRadioGroup1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.laRadioGroup1.ForeColor = System.Drawing.Color.Black;
+			this.laRadioGroup1.IsDBFirstSetting = true;
+			this.laRadioGroup1.Location = new System.Drawing.Point(105, 401);
+			this.laRadioGroup1.Name = "laRadioGroup1";
+			this.laRadioGroup1.RadioButton.Add(this.laRadioButton1);
+			this.laRadioGroup1.RadioButton.Add(this.laRadioButton2);
+			this.laRadioGroup1.Size = new System.Drawing.Size(463, 19);
+			this.laRadioGroup1.TabIndex = 4;
+			// 
+			// laRadioButton1
+			// 
+			this.laRadioButton1.AutoSize = true;
+			this.laRadioButton1.Location = new System.Drawing.Point(23, 1);
+			this.laRadioButton1.Name = "laRadioButton1";
+			this.laRadioButton1.Size = new System.Drawing.Size(81, 17);
+			this.laRadioButton1.TabIndex = 0;
+			this.laRadioButton1.TabStop = true;
+			this.laRadioButton1.Text = "金融機関";
+			this.laRadioButton1.UseVisualStyleBackColor = true;
+			// 
+			// laRadioButton2
+			// 
+			this.laRadioButton2.AutoSize = true;
+			this.laRadioButton2.Location = new System.Drawing.Point(133, 1);
+			this.laRadioButton2.Name = "laRadioButton2";
+			this.laRadioButton2.Size = new System.Drawing.Size(123, 17);
+			this.laRadioButton2.TabIndex = 1;
+			this.laRadioButton2.TabStop = true;
+			this.laRadioButton2.Text = "ゆうちょ銀行等";
+			this.laRadioButton2.UseVisualStyleBackColor = true;
+			// 
+			// Table_HSINS2
+			// 
+			this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 13F);
+			this.ClientSize = new System.Drawing.Size(603, 625);
+			this.Controls.Add(this.laRadioGroup1);
+			this.Controls.Add(this.laComboBox1);
+			this.Controls.Add(this.laTextBox1);
+			this.Controls.Add(this.row1);
+			this.Name = "Table_HSINS2";
+			this.Controls.SetChildIndex(this.DummyScrollControl, 0);
+			this.Controls.SetChildIndex(this.row1, 0);
+			this.Controls.SetChildIndex(this.laTextBox1, 0);
+			this.Controls.SetChildIndex(this.laComboBox1, 0);
+			this.Controls.SetChildIndex(this.laRadioGroup1, 0);
+			this.laRadioGroup1.ResumeLayout(false);
+			this.laRadioGroup1.PerformLayout();
+			this.ResumeLayout(false);
+			this.PerformLayout();
+
+		}
+	}
+}
