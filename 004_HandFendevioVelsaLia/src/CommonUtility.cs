@@ -1,4 +1,5 @@
 using System;
+using Hand.Fendevio.FendevioCommon2;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Infragistics.Win.UltraWinToolTip;

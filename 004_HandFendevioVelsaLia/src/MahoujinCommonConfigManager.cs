@@ -1,4 +1,5 @@
 using System;
+using Hand.Fendevio.FendevioCommon2;
 using System.Collections.Generic;
 using System.Security.AccessControl;
 using System.Security.Principal;

@@ -1,0 +1,43 @@
+using System;
+using System.Text;
+
+namespace Hand.Fendevio.FendevioCommon2
+{
+    /// <summary>
+    /// ライブラリの例外。It may carry the ID of the message that explains it (MessageIDAdd), which
+    /// the catcher shows through its MessageManager; without one GetMessageID gives "".
+    /// </summary>
+    public class LambdaException : Exception
+    {
+        private string messageID = "";
+
+        public LambdaException(string message_) : base(message_) { }
+
+        public LambdaException(string message_, Exception innerException_) : base(message_, innerException_) { }
+
+        public void MessageIDAdd(string messageID_)
+        {
+            messageID = messageID_;
+        }
+
+        public string GetMessageID()
+        {
+            return messageID;
+        }
+
+        /// <summary>
+        /// The message, type and stack trace of this exception and of every inner one, for the
+        /// detail part of an error message.
+        /// </summary>
+        public string GetExceptionDetailString()
+        {
+            StringBuilder detail = new StringBuilder();
+            for (Exception ex = this; ex != null; ex = ex.InnerException)
+            {
+                detail.AppendLine(ex.GetType().FullName + ": " + ex.Message);
+                detail.AppendLine(ex.StackTrace);
+            }
+            return detail.ToString();
+        }
+    }
+}

@@ -1,0 +1,151 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using Hand.Fendevio.FendevioCommon2;
+
+namespace Hand.Fendevio.VelsaLia
+{
+    /// <summary>
+    /// メッセージ管理。Holds the messages (MessageSettings) and buttons (MessageButtons) of one
+    /// program part and shows them by ID. "&lt;0&gt;", "&lt;1&gt;" ... in the title and texts are
+    /// replaced by the arguments. MessageShow returns the ID of the button that closed the message.
+    /// </summary>
+    public class MessageManager : Component
+    {
+        private readonly List<MessageSetting> messageSettings = new List<MessageSetting>();
+        private readonly List<MessageButton> messageButtons = new List<MessageButton>();
+
+        public List<MessageSetting> MessageSettings { get { return messageSettings; } }
+        public List<MessageButton> MessageButtons { get { return messageButtons; } }
+
+        /// <summary>詳細メッセージを表示するか</summary>
+        public bool IsDetailMessageDisp { get; set; }
+
+        public string MessageShow(string id_, params string[] args_)
+        {
+            MessageSetting setting = messageSettings.Find(s => s.ID == id_);
+            if (setting == null)
+            {
+                return SimpleMessageShow(id_, id_, string.Join(Environment.NewLine, args_ ?? new string[0]), "", MessageIconType.Information);
+            }
+            List<string> buttons = setting.Button ?? new List<string>();
+            if (buttons.Count == 0) { buttons = new List<string> { setting.AcceptButton }; }
+            List<KeyValuePair<string, string>> captions = new List<KeyValuePair<string, string>>();
+            foreach (string buttonId in buttons)
+            {
+                MessageButton button = messageButtons.Find(b => b.ID == buttonId);
+                captions.Add(new KeyValuePair<string, string>(buttonId, button == null ? buttonId : button.Text));
+            }
+            return ShowDialog(Format(setting.Title, args_), Format(setting.MessageMain, args_),
+                IsDetailMessageDisp ? Format(setting.MessageDetail, args_) : "", setting.IconType,
+                captions, setting.AcceptButton, setting.CancelButton);
+        }
+
+        /// <summary>
+        /// Shows a message that has no setting: one OK button, and returns "OK".
+        /// </summary>
+        public static string SimpleMessageShow(string title_, string main_, string detail_, string place_, MessageIconType icon_)
+        {
+            string detail = string.IsNullOrEmpty(place_) ? detail_ : detail_ + Environment.NewLine + place_;
+            return ShowDialog(title_, main_, detail, icon_,
+                new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>("OK", "OK") }, "OK", "OK");
+        }
+
+        private static string Format(string text_, string[] args_)
+        {
+            string text = text_ ?? "";
+            for (int i = 0; args_ != null && i < args_.Length; i++)
+            {
+                text = text.Replace("<" + i + ">", args_[i]);
+            }
+            return text;
+        }
+
+        private static string ShowDialog(string title_, string main_, string detail_, MessageIconType icon_,
+            List<KeyValuePair<string, string>> buttons_, string accept_, string cancel_)
+        {
+            using (Form form = new Form())
+            {
+                form.Text = title_;
+                form.FormBorderStyle = FormBorderStyle.FixedDialog;
+                form.StartPosition = FormStartPosition.CenterScreen;
+                form.MinimizeBox = form.MaximizeBox = false;
+                form.AutoSize = true;
+                form.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+                FlowLayoutPanel panel = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, AutoSize = true, Padding = new Padding(12) };
+                panel.Controls.Add(new PictureBox { Image = GetIcon(icon_).ToBitmap(), SizeMode = PictureBoxSizeMode.AutoSize });
+                panel.Controls.Add(new Label { Text = main_, AutoSize = true, MaximumSize = new Size(480, 0) });
+                if (!string.IsNullOrEmpty(detail_))
+                {
+                    panel.Controls.Add(new Label { Text = detail_, AutoSize = true, MaximumSize = new Size(480, 0) });
+                }
+                FlowLayoutPanel buttonPanel = new FlowLayoutPanel { AutoSize = true };
+                string result = cancel_;
+                foreach (KeyValuePair<string, string> pair in buttons_)
+                {
+                    Button button = new Button { Text = pair.Value, Tag = pair.Key, AutoSize = true };
+                    button.Click += delegate { result = (string)button.Tag; form.Close(); };
+                    buttonPanel.Controls.Add(button);
+                    if (pair.Key == accept_) { form.AcceptButton = button; }
+                    if (pair.Key == cancel_) { form.CancelButton = button; }
+                }
+                panel.Controls.Add(buttonPanel);
+                form.Controls.Add(panel);
+                form.ShowDialog();
+                return result;
+            }
+        }
+
+        private static Icon GetIcon(MessageIconType icon_)
+        {
+            switch (icon_)
+            {
+                case MessageIconType.Question: return SystemIcons.Question;
+                case MessageIconType.Warning: return SystemIcons.Warning;
+                case MessageIconType.Error:
+                case MessageIconType.Stop: return SystemIcons.Error;
+                default: return SystemIcons.Information;
+            }
+        }
+    }
+}
+
+namespace Hand.Fendevio.FendevioCommon2
+{
+    /// <summary>メッセージのアイコン種別</summary>
+    public enum MessageIconType
+    {
+        Information,
+        Question,
+        Warning,
+        Error,
+        ERROR = Error,
+        エラー = Error,
+        Stop,
+    }
+
+    /// <summary>一つのメッセージ: ID, title, texts, its buttons (IDs) and which closes it by Enter / Esc.</summary>
+    public class MessageSetting
+    {
+        public string ID { get; set; }
+        public string Title { get; set; }
+        public string MessageMain { get; set; }
+        public string MessageDetail { get; set; }
+        public string CheckBoxText { get; set; }
+        public MessageIconType IconType { get; set; }
+        public List<string> Button { get; set; }
+        public string AcceptButton { get; set; }
+        public string CancelButton { get; set; }
+    }
+
+    /// <summary>メッセージのボタン: its ID (returned by MessageShow) and caption.</summary>
+    public class MessageButton
+    {
+        public string ID { get; set; }
+        public string Text { get; set; }
+        public string Tooltip { get; set; }
+        public bool Enable { get; set; }
+    }
+}

@@ -1,0 +1,24 @@
+#!/usr/bin/env bash
+# Installs what is missing (Mono, Xvfb), builds every part and runs the tests under Mono.
+# Prints the runner's totals as "N passed, N failed"; exits non-zero when anything fails.
+set -uo pipefail
+cd "$(dirname "$0")"
+if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null; then
+    apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq mono-complete xvfb xauth >/dev/null || exit 1
+fi
+dotnet build Hojin.slnx -nologo -v q -clp:ErrorsOnly || exit 1
+export MONO_IOMAP=all
+runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+rm -f tests/bin/results.xml
+xvfb-run -a mono "$runner" tests/bin/Debug/Tests.dll -noshadow -parallel none -xml tests/bin/results.xml "$@"
+python3 - <<'PY'
+import sys, xml.etree.ElementTree as ET
+try:
+    a = ET.parse("tests/bin/results.xml").getroot().findall("assembly")
+except Exception as e:
+    print("0 passed, 1 failed"); sys.exit(1)
+passed = sum(int(x.get("passed", 0)) for x in a)
+failed = sum(int(x.get("failed", 0)) + int(x.get("errors", 0)) for x in a)
+print(f"{passed} passed, {failed} failed")
+sys.exit(1 if failed or passed == 0 else 0)
+PY
