@@ -1,5 +1,4 @@
 using Hand.Fendevio.FendevioCommon2;
-using Hand.Fendevio.FendevioShared32; //暗号化
 using System.Windows.Forms;			//ＯＫ，キャンセルボタン等
 
 namespace Hand.Fendevio.Lambda 

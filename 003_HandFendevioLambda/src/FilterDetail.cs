@@ -1,7 +1,8 @@
 using System;
 using System.Text.RegularExpressions;
 using Hand.Fendevio.VelsaLia;
-using Hand.Fendevio.VelsaLia.CommonUtility;
+using Hand.Fendevio.FendevioCommon2;
+using static Hand.Fendevio.VelsaLia.CommonUtility;
 
 namespace Hand.Fendevio.Lambda
 {

@@ -2,12 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.IO;
-using Hand.Fendevio.Cipher;
 using Hand.Fendevio.VelsaLia;
-using Infragistics.Collections;
+using Hand.Fendevio.FendevioCommon2;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinDataSource;
-using Hand.Fendevio.Denshi;
 
 namespace Hand.Fendevio.Lambda
 {

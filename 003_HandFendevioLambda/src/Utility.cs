@@ -10,6 +10,7 @@ using System.Text.RegularExpressions;
 using System.Globalization;
 using Hand.Fendevio.FendevioCipher;
 using Hand.Fendevio.FendevioCommon2;
+using Hand.Fendevio.VelsaLia;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
 using Hand.Fendevio.FendevioLog;
@@ -783,7 +784,7 @@ namespace Hand.Fendevio.Lambda
         public static bool ConvertGYYToInt(string gyy_, out int ban_)
         {
             StringBuilder gengoChars = new StringBuilder();
-            foreach (string name in Enum.GetNames(typeof(Hand.Fendevio.FendevioCommon2.CommonUtility.GengoShort)))
+            foreach (string name in Enum.GetNames(typeof(Hand.Fendevio.VelsaLia.CommonUtility.GengoShort)))
             {
                 gengoChars.Append(name);
             }
@@ -855,7 +856,7 @@ namespace Hand.Fendevio.Lambda
                 // Numbers below 1 give an empty string. A number with no matching enum member also
                 // gives "", because Enum.GetName returns null for it, not an exception.
                 if (gengoNo_ < 1) return "";
-                return Enum.GetName(typeof(Hand.Fendevio.FendevioCommon2.CommonUtility.GengoShort), gengoNo_);
+                return Enum.GetName(typeof(Hand.Fendevio.VelsaLia.CommonUtility.GengoShort), gengoNo_);
             }
             catch (Exception) { return ""; }
         }
@@ -870,47 +871,47 @@ namespace Hand.Fendevio.Lambda
             try
             {
                 if (gengoNo_ < 1) return "";
-                return Enum.GetName(typeof(Hand.Fendevio.FendevioCommon2.CommonUtility.Gengo), gengoNo_);
+                return Enum.GetName(typeof(Hand.Fendevio.VelsaLia.CommonUtility.Gengo), gengoNo_);
             }
             catch (Exception) { return ""; }
         }
-        public static Hand.Fendevio.FendevioCommon2.CommonUtility.GengoShort GetGengoShort(string gengoString_)
+        public static Hand.Fendevio.VelsaLia.CommonUtility.GengoShort GetGengoShort(string gengoString_)
         {
             try
             {
-                foreach (Hand.Fendevio.FendevioCommon2.CommonUtility.GengoShort item in Enum.GetValues(typeof(Hand.Fendevio.FendevioCommon2.CommonUtility.GengoShort)))
+                foreach (Hand.Fendevio.VelsaLia.CommonUtility.GengoShort item in Enum.GetValues(typeof(Hand.Fendevio.VelsaLia.CommonUtility.GengoShort)))
                 {
                     if (item.ToString() == gengoString_) return item;
                 }
                 // No match gives 0, which callers treat as no era.
-                return (Hand.Fendevio.FendevioCommon2.CommonUtility.GengoShort)0;
+                return (Hand.Fendevio.VelsaLia.CommonUtility.GengoShort)0;
             }
-            catch (Exception) { return (Hand.Fendevio.FendevioCommon2.CommonUtility.GengoShort)0; }
+            catch (Exception) { return (Hand.Fendevio.VelsaLia.CommonUtility.GengoShort)0; }
         }
         public static string GengoFromShort(string short_)
         {
             if (short_ == "") return "";
             try
             {
-                Hand.Fendevio.FendevioCommon2.CommonUtility.GengoShort shortEnum =
-                    (Hand.Fendevio.FendevioCommon2.CommonUtility.GengoShort)Enum.Parse(typeof(Hand.Fendevio.FendevioCommon2.CommonUtility.GengoShort), short_);
+                Hand.Fendevio.VelsaLia.CommonUtility.GengoShort shortEnum =
+                    (Hand.Fendevio.VelsaLia.CommonUtility.GengoShort)Enum.Parse(typeof(Hand.Fendevio.VelsaLia.CommonUtility.GengoShort), short_);
                 return GengoString((int)shortEnum);
 
             }
             catch (Exception) { }
             return "";
         }
-        public static Hand.Fendevio.FendevioCommon2.CommonUtility.Gengo GetGengo(string gengoString_)
+        public static Hand.Fendevio.VelsaLia.CommonUtility.Gengo GetGengo(string gengoString_)
         {
             try
             {
-                foreach (Hand.Fendevio.FendevioCommon2.CommonUtility.Gengo item in Enum.GetValues(typeof(Hand.Fendevio.FendevioCommon2.CommonUtility.Gengo)))
+                foreach (Hand.Fendevio.VelsaLia.CommonUtility.Gengo item in Enum.GetValues(typeof(Hand.Fendevio.VelsaLia.CommonUtility.Gengo)))
                 {
                     if (item.ToString() == gengoString_) return item;
                 }
-                return (Hand.Fendevio.FendevioCommon2.CommonUtility.Gengo)0;
+                return (Hand.Fendevio.VelsaLia.CommonUtility.Gengo)0;
             }
-            catch (Exception) { return (Hand.Fendevio.FendevioCommon2.CommonUtility.Gengo)0; }
+            catch (Exception) { return (Hand.Fendevio.VelsaLia.CommonUtility.Gengo)0; }
         }
 
         /// <summary>
@@ -940,7 +941,7 @@ namespace Hand.Fendevio.Lambda
         {
             try
             {
-                int cnt = Enum.GetValues(typeof(Hand.Fendevio.FendevioCommon2.CommonUtility.GengoShort)).Length;
+                int cnt = Enum.GetValues(typeof(Hand.Fendevio.VelsaLia.CommonUtility.GengoShort)).Length;
 
                 // Two leading rows are added: row 0 is blank with a blank value, and row 1 is
                 // blank with value "0". The eras follow, newest first.
@@ -974,7 +975,7 @@ namespace Hand.Fendevio.Lambda
         {
             int dataCnt = 2;
 
-            int gengocount = Enum.GetValues(typeof(Hand.Fendevio.FendevioCommon2.CommonUtility.Gengo)).Length;
+            int gengocount = Enum.GetValues(typeof(Hand.Fendevio.VelsaLia.CommonUtility.Gengo)).Length;
             // Only the newest (count - 3) eras are listed. With five eras, i runs 5, 4, 3.
             int cnt = gengocount - 3;
             try
@@ -1005,7 +1006,7 @@ namespace Hand.Fendevio.Lambda
         {
             try
             {
-                int cnt = Enum.GetValues(typeof(Hand.Fendevio.FendevioCommon2.CommonUtility.Gengo)).Length;
+                int cnt = Enum.GetValues(typeof(Hand.Fendevio.VelsaLia.CommonUtility.Gengo)).Length;
 
                 string[,] gengoList = new string[cnt + 2, 2];
 
@@ -1035,7 +1036,7 @@ namespace Hand.Fendevio.Lambda
         {
             int dataCnt = 2;
 
-            int gengocount = Enum.GetValues(typeof(Hand.Fendevio.FendevioCommon2.CommonUtility.Gengo)).Length;
+            int gengocount = Enum.GetValues(typeof(Hand.Fendevio.VelsaLia.CommonUtility.Gengo)).Length;
             int cnt = gengocount - 3;
             try
             {
@@ -1067,7 +1068,7 @@ namespace Hand.Fendevio.Lambda
         {
             int dataCnt = 2;
 
-            int gengocount = Enum.GetValues(typeof(Hand.Fendevio.FendevioCommon2.CommonUtility.Gengo)).Length;
+            int gengocount = Enum.GetValues(typeof(Hand.Fendevio.VelsaLia.CommonUtility.Gengo)).Length;
             int cnt = gengocount - 3;
             try
             {
@@ -1317,11 +1318,11 @@ namespace Hand.Fendevio.Lambda
             // Underscores are removed because they are mask placeholders from input boxes. A value
             // equal to a short era name is replaced by the full era name with the same number.
             dateTimeString = dateTimeString.Replace("_", "");
-            foreach (Hand.Fendevio.FendevioCommon2.CommonUtility.GengoShort g in Enum.GetValues(typeof(Hand.Fendevio.FendevioCommon2.CommonUtility.GengoShort)))
+            foreach (Hand.Fendevio.VelsaLia.CommonUtility.GengoShort g in Enum.GetValues(typeof(Hand.Fendevio.VelsaLia.CommonUtility.GengoShort)))
             {
                 if (dateTimeString == g.ToString())
                 {
-                    dateTimeString = Enum.GetName(typeof(Hand.Fendevio.FendevioCommon2.CommonUtility.Gengo), (int)g);
+                    dateTimeString = Enum.GetName(typeof(Hand.Fendevio.VelsaLia.CommonUtility.Gengo), (int)g);
                 }
             }
             return dateTimeString;
@@ -1347,7 +1348,7 @@ namespace Hand.Fendevio.Lambda
                     year_ == "0" || year_ == "" ||
                     month_ == "0" || month_ == "" ||
                     day_ == "0" || day_ == "") return DateTime.MinValue;
-                return WarekiToDateTime(Enum.GetName(typeof(Hand.Fendevio.FendevioCommon2.CommonUtility.Gengo), gengoNo_), year_, month_, day_);
+                return WarekiToDateTime(Enum.GetName(typeof(Hand.Fendevio.VelsaLia.CommonUtility.Gengo), gengoNo_), year_, month_, day_);
             }
             catch (Exception)
             {
@@ -1420,7 +1421,7 @@ namespace Hand.Fendevio.Lambda
                 {
                     int befEraCount = 0;
 
-                    foreach (Hand.Fendevio.FendevioCommon2.CommonUtility.GengoEndDate num in Enum.GetValues(typeof(Hand.Fendevio.FendevioCommon2.CommonUtility.GengoEndDate)))
+                    foreach (Hand.Fendevio.VelsaLia.CommonUtility.GengoEndDate num in Enum.GetValues(typeof(Hand.Fendevio.VelsaLia.CommonUtility.GengoEndDate)))
                     {
                         // Each GengoEndDate value is read as digits: era number (value /
                         // 1,000,000), then the era's year count, then the end date as MMDD. For
@@ -1998,7 +1999,7 @@ namespace Hand.Fendevio.Lambda
         /// <param name="formatStringArg_"></param>
         /// <param name="md_"></param>
         /// <returns></returns>
-        public static string FieldFormatDecode(FendevioData md_, string formatStringArg_)
+        public static string FieldFormatDecode(MahoujinData md_, string formatStringArg_)
         {
             string formatString = formatStringArg_;
 
@@ -2015,7 +2016,7 @@ namespace Hand.Fendevio.Lambda
             string eraFormatPattern = GetEraFormatPattern();
             // The number of short era names. Stored era values are clamped to one more than this,
             // which maps to a blank.
-            int maxEraIndex = Enum.GetValues(typeof(Hand.Fendevio.FendevioCommon2.CommonUtility.GengoShort)).Length;
+            int maxEraIndex = Enum.GetValues(typeof(Hand.Fendevio.VelsaLia.CommonUtility.GengoShort)).Length;
 
             // Some keys are rewritten into a tag template before the tags are expanded below.
             switch (formatStringArg_)
@@ -2155,10 +2156,10 @@ namespace Hand.Fendevio.Lambda
                         ret = LambdaMainProperty.ShinkokuKubunString(md_.ItItem(formatString));
                         break;
                     case "X_Ban":
-                        ret = Hand.Fendevio.FendevioCommon2.CommonUtility.GetBanShortString(md_.ItItem(formatString), ConfigManager.GetInstance().ProductType);
+                        ret = Hand.Fendevio.VelsaLia.CommonUtility.GetBanShortString(md_.ItItem(formatString), ConfigManager.GetInstance().ProductType);
                         break;
                     case "X_Version":
-                        ret = $"{Hand.Fendevio.FendevioCommon2.CommonUtility.GetBanShortString(md_.ItItem("X_Ban"), ConfigManager.GetInstance().ProductType)} - {md_.ItItem(formatString)}";
+                        ret = $"{Hand.Fendevio.VelsaLia.CommonUtility.GetBanShortString(md_.ItItem("X_Ban"), ConfigManager.GetInstance().ProductType)} - {md_.ItItem(formatString)}";
                         break;
                     default:
                         ret = md_.ItItem(formatString);
@@ -2177,9 +2178,9 @@ namespace Hand.Fendevio.Lambda
             // The pattern starts with "0: ," (full-width space), continues with "n:name," for each
             // short era, and ends with "max+1: ".
             StringBuilder eraPattern = new StringBuilder("0:　,");
-            var values = Enum.GetValues(typeof(Hand.Fendevio.FendevioCommon2.CommonUtility.GengoShort));
+            var values = Enum.GetValues(typeof(Hand.Fendevio.VelsaLia.CommonUtility.GengoShort));
 
-            foreach (Hand.Fendevio.FendevioCommon2.CommonUtility.GengoShort val in values)
+            foreach (Hand.Fendevio.VelsaLia.CommonUtility.GengoShort val in values)
             {
                 eraPattern.AppendFormat("{0}:{1},", (int)val, val.ToString());
             }
@@ -2597,7 +2598,7 @@ namespace Hand.Fendevio.Lambda
                     if (File.Exists(fileName))
                     {
                         FileInfo fileinfo = new FileInfo(fileName);
-                        FendevioData md = new FendevioData();
+                        MahoujinData md = new MahoujinData();
                         md.SetFileInfo(fileinfo);
 
                         int fileVer = Utility.
@@ -2814,7 +2815,7 @@ namespace Hand.Fendevio.Lambda
         /// 年度の 元号と 元号年 があるかケアして補完をかける ★★★
         /// </summary>
         /// <param name="md_"></param>
-        public static void SetEraITItems(FendevioData md_)
+        public static void SetEraITItems(MahoujinData md_)
         {
             string fiscalYearName = LambdaMainProperty.GetJigyoNendoFieldName(0);
             string eraTargetItName = $"{fiscalYearName}era";

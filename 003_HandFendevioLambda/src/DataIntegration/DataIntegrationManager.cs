@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Hand.Fendevio.FendevioCommon2;
+using Hand.Fendevio.VelsaLia;
 using System.Windows.Forms;
 using System.Reflection;
 using Infragistics.Win;

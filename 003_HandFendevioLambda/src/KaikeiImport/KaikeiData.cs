@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Hand.Fendevio.VelsaLia;
+using Hand.Fendevio.FendevioCommon2;
 
 namespace Hand.Fendevio.Lambda.KaikeiImport
 {

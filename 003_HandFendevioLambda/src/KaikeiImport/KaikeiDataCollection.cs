@@ -301,7 +301,7 @@ namespace Hand.Fendevio.Lambda.KaikeiImport
         /// </summary>
         /// <param name="dataManager_"></param>
         /// <returns></returns>
-        KaikeiData MakeKaikeiData(MahoujinCommon2.DataManager dataManager_)
+        KaikeiData MakeKaikeiData(DataManager dataManager_)
         {
             KaikeiData kaikeiData = new KaikeiData();
             kaikeiData.SetDataManager(dataManager_);

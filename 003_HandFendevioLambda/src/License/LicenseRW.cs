@@ -7,6 +7,7 @@ using System.Xml.Schema;
 using System.Reflection;
 using System.Globalization;
 using Hand.Fendevio.VelsaLia;
+using Hand.Fendevio.FendevioCommon2;
 
 namespace Hand.Fendevio.Lambda.License
 {

@@ -1,0 +1,420 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using Hand.Fendevio.FendevioCipher;
+using Hand.Fendevio.FendevioCommon2;
+
+namespace Hand.Fendevio.Lambda
+{
+    /// <summary>帳票リストの名前を返す (DataItem.L / LV)。</summary>
+    public delegate string GetListNameProc(DataManager owner_, string fieldName_, DataRow row_, ref bool isDenshi_);
+    /// <summary>電子申告用リストを返す。</summary>
+    public delegate string[,] GetDenshiListProc(DataManager owner_, string fieldName_, DataRow row_);
+    /// <summary>電子申告用リストの表示値を返す。</summary>
+    public delegate string GetDenshiListViewProc(DataManager owner_, string fieldName_, DataRow row_);
+    /// <summary>EnumDataItemProc が各フィールドについて呼ぶ処理。</summary>
+    public delegate void DataItemProc(string key_, DataItem item_);
+
+    /// <summary>
+    /// One return's data: the single fields (DataItem, by field name) and the detail tables in T
+    /// (&lt;ID&gt;&lt;n&gt; with C1.., A_C1.., VIEWIDX). The data file is one DataSet written as XML with its
+    /// schema: IT (the X_ fields, first, read alone by MahoujinData), FIELDS (every field), then T's
+    /// tables. The tables' structure is the one T holds when New or Open is called.
+    /// While InvokeEvent is on, a change of a field &lt;ID&gt;_T_.. / &lt;ID&gt;_D_.. or of a row of table
+    /// &lt;ID&gt;&lt;n&gt; runs the ICalculate of form &lt;ID&gt;; changes made by a calculation start no other.
+    /// </summary>
+    public class DataManager : Component
+    {
+        const string IT_TABLE = "IT";
+        const string FIELDS_TABLE = "FIELDS";
+        static readonly Regex fieldFormRegex = new Regex(@"^([A-Z0-9]{6})_[TD]_");
+        static readonly Regex tableFormRegex = new Regex(@"^([A-Z0-9]{6})\d+$");
+        static List<Type> calculatorTypes;
+
+        Dictionary<string, DataItem> items = new Dictionary<string, DataItem>();
+        Dictionary<string, List<ICalculate>> calculators;
+        DataSet t;
+        bool isCalculating;
+        bool isLoading;
+
+        public GetListNameProc getListNameProc;
+        public GetDenshiListProc getDenshiListProc;
+        public GetDenshiListViewProc getDenshiListViewProc;
+
+        public DataManager()
+        {
+            T = new DataSet("LambdaData");
+            OldT = new DataSet("LambdaData");
+            InvokeEvent = true;
+            FilePath = FileVersion = FileEdition = Ban = Version = "";
+        }
+
+        #region プロパティ
+        /// <summary>Returns the field's item, made empty on first use.</summary>
+        public DataItem this[string fieldName_]
+        {
+            get
+            {
+                DataItem item;
+                if (!items.TryGetValue(fieldName_, out item))
+                {
+                    item = new DataItem(this, fieldName_);
+                    items.Add(fieldName_, item);
+                }
+                return item;
+            }
+        }
+
+        /// <summary>The item of the field named by fieldName_.ToString() (e.g. a FieldNameClass).</summary>
+        public DataItem this[object fieldName_]
+        {
+            get { return this[fieldName_.ToString()]; }
+        }
+
+        /// <summary>明細テーブル。</summary>
+        public DataSet T
+        {
+            get { return t; }
+            set
+            {
+                t = value;
+                foreach (DataTable table in t.Tables) { table.ColumnChanged += Table_ColumnChanged; }
+                t.Tables.CollectionChanged += Tables_CollectionChanged;
+            }
+        }
+        /// <summary>旧版のファイルから読んだテーブル (ConvertOpen が T へ移す)。</summary>
+        public DataSet OldT { get; set; }
+
+        public bool Modified { get; set; }
+        public bool IsReadOnly { get; set; }
+        public bool InvokeEvent { get; set; }
+        public string FilePath { get; set; }
+        /// <summary>開いたファイルの X_Version / X_Nendo。</summary>
+        public string FileVersion { get; set; }
+        public string FileEdition { get; set; }
+        /// <summary>開いたファイルの年度版がプログラム (Edition) と違う。</summary>
+        public bool IsOldEdition { get; set; }
+        /// <summary>プログラムの版 (X_Ban)・バージョン (X_Version)・年度版 (X_Nendo)。</summary>
+        public string Ban { get; set; }
+        public string Version { get; set; }
+        public int Edition { get; set; }
+        public ProductType Product { get; set; }
+        public CipherDataManager CipherD { get; set; }
+        /// <summary>他のユーザーがファイルを開いている。</summary>
+        public bool IsInUse { get; set; }
+        /// <summary>ロック中のファイル (開いていなければ null)。</summary>
+        public FileStream DataFile { get; set; }
+        #endregion
+
+        #region フィールド・テーブル操作
+        /// <summary>値を空にする (属性は残す)。</summary>
+        public void DeleteValue(string fieldName_)
+        {
+            this[fieldName_].SS = string.Empty;
+        }
+
+        /// <summary>フィールドを値・属性ごと削除する。</summary>
+        public void DeleteField(string fieldName_)
+        {
+            if (IsReadOnly) { return; }
+            if (items.Remove(fieldName_)) { Modified = true; }
+        }
+
+        /// <summary>Calls proc_ once for every single field held.</summary>
+        public void EnumDataItemProc(DataItemProc proc_)
+        {
+            foreach (KeyValuePair<string, DataItem> pair in items.ToList()) { proc_(pair.Key, pair.Value); }
+        }
+
+        /// <summary>Adds rows to the table until it has count_ rows; new rows get the next VIEWIDX.</summary>
+        public void CreateInitDBRows(string tableName_, int count_)
+        {
+            DataTable table = T.Tables[tableName_];
+            int viewIdx = table.Rows.Count;
+            while (table.Rows.Count < count_)
+            {
+                DataRow row = table.NewRow();
+                if (table.Columns.Contains("VIEWIDX")) { row["VIEWIDX"] = viewIdx++; }
+                table.Rows.Add(row);
+            }
+        }
+
+        /// <summary>帳票 ID の全フィールドと明細テーブルの行を削除する。</summary>
+        public void DeleteFormIdDatas(List<string> formIds_)
+        {
+            foreach (string id in formIds_)
+            {
+                foreach (string key in items.Keys.Where(k => k.StartsWith(id + "_")).ToList())
+                {
+                    items.Remove(key);
+                }
+                foreach (DataTable table in T.Tables)
+                {
+                    if (FormIdOfTable(table.TableName) == id) { table.Rows.Clear(); }
+                }
+            }
+            Modified = true;
+        }
+        #endregion
+
+        #region 計算
+        /// <summary>DataItem calls this after its value or attribute changed.</summary>
+        public void OnDataItemChange(DataItem item_, DataItemEventArgs e_)
+        {
+            Match m = fieldFormRegex.Match(e_.fieldName ?? "");
+            if (m.Success && InvokeEvent && !isLoading && !isCalculating)
+            {
+                RunCalculators(m.Groups[1].Value, e_);
+            }
+        }
+
+        /// <summary>Runs the calculations named formName_ whatever InvokeEvent is.</summary>
+        public void ForcedInvokeCalculate(string formName_)
+        {
+            RunCalculators(formName_, EventArgs.Empty);
+        }
+
+        void Table_ColumnChanged(object sender, DataColumnChangeEventArgs e)
+        {
+            if (isLoading) { return; }
+            if (!isCalculating) { Modified = true; }
+            string formId = FormIdOfTable(e.Column.Table.TableName);
+            if (formId != null && InvokeEvent && !isCalculating)
+            {
+                RunCalculators(formId, e);
+            }
+        }
+
+        void Tables_CollectionChanged(object sender, CollectionChangeEventArgs e)
+        {
+            DataTable table = e.Element as DataTable;
+            if (table == null) { return; }
+            table.ColumnChanged -= Table_ColumnChanged;
+            if (e.Action == CollectionChangeAction.Add) { table.ColumnChanged += Table_ColumnChanged; }
+        }
+
+        static string FormIdOfTable(string tableName_)
+        {
+            Match m = tableFormRegex.Match(tableName_);
+            return m.Success ? m.Groups[1].Value : null;
+        }
+
+        void RunCalculators(string formName_, EventArgs e_)
+        {
+            List<ICalculate> list;
+            if (!GetCalculators().TryGetValue(formName_, out list)) { return; }
+            bool back = isCalculating;
+            isCalculating = true;
+            try
+            {
+                foreach (ICalculate calc in list) { calc.Calculate(this, e_); }
+            }
+            finally
+            {
+                isCalculating = back;
+            }
+        }
+
+        /// <summary>The ICalculate classes of the loaded assemblies, one instance each, by FormName.</summary>
+        Dictionary<string, List<ICalculate>> GetCalculators()
+        {
+            if (calculators != null) { return calculators; }
+            if (calculatorTypes == null)
+            {
+                List<Type> types = new List<Type>();
+                foreach (Assembly asm in AppDomain.CurrentDomain.GetAssemblies())
+                {
+                    Type[] asmTypes;
+                    try { asmTypes = asm.GetTypes(); }
+                    catch (ReflectionTypeLoadException ex) { asmTypes = ex.Types.Where(x => x != null).ToArray(); }
+                    types.AddRange(asmTypes.Where(x => x.IsClass && !x.IsAbstract
+                        && typeof(ICalculate).IsAssignableFrom(x) && x.GetConstructor(Type.EmptyTypes) != null));
+                }
+                calculatorTypes = types;
+            }
+            calculators = new Dictionary<string, List<ICalculate>>();
+            foreach (Type type in calculatorTypes)
+            {
+                ICalculate calc = (ICalculate)Activator.CreateInstance(type);
+                string name = calc.FormName ?? "";
+                if (!calculators.ContainsKey(name)) { calculators.Add(name, new List<ICalculate>()); }
+                calculators[name].Add(calc);
+            }
+            return calculators;
+        }
+        #endregion
+
+        #region ファイル
+        /// <summary>新規作成: empties the fields and the rows of T, keeping T's tables.</summary>
+        public void New()
+        {
+            UnLock();
+            items.Clear();
+            isLoading = true;
+            try { T.Clear(); OldT = new DataSet(T.DataSetName); }
+            finally { isLoading = false; }
+            FilePath = "";
+            FileVersion = Version;
+            FileEdition = Edition.ToString();
+            IsOldEdition = false;
+            IsReadOnly = false;
+            IsInUse = false;
+            Modified = false;
+        }
+
+        /// <summary>Reads the file; locks it when isLock_ (another user's lock sets IsInUse).</summary>
+        public void Open(string filePath_, bool isLock_)
+        {
+            Load(filePath_);
+            FilePath = filePath_;
+            Modified = false;
+            if (isLock_) { Lock(filePath_, false); }
+        }
+
+        /// <summary>Reads the automatic-save copy of the file if there is one, else the file itself.</summary>
+        public void RecoveryOpen(string filePath_, bool isLock_)
+        {
+            string temp = TemporaryFilePath(filePath_);
+            Load(File.Exists(temp) ? temp : filePath_);
+            FilePath = filePath_;
+            Modified = true;
+            if (isLock_) { Lock(filePath_, false); }
+        }
+
+        /// <summary>
+        /// Writes the data to filePath_ (or FilePath) and keeps that file locked; the header gets the
+        /// program's 版・バージョン・年度版 when they are set.
+        /// </summary>
+        public void Save(string filePath_ = null)
+        {
+            string path = filePath_ ?? FilePath;
+            if (Version != "")
+            {
+                this["X_Ban"].ESS = Ban;
+                this["X_Version"].ESS = Version;
+                this["X_Nendo"].ESS = Edition.ToString();
+            }
+            DataSet ds = BuildFileDataSet();
+            if (DataFile == null || path != FilePath) { UnLock(); Lock(path, true); }
+            DataFile.SetLength(0);
+            ds.WriteXml(DataFile, XmlWriteMode.WriteSchema);
+            DataFile.Flush();
+            FilePath = path;
+            Modified = false;
+        }
+
+        /// <summary>ファイルをロックする。A lock held elsewhere sets IsInUse, or throws when isThrow_.</summary>
+        public void Lock(string filePath_, bool isThrow_)
+        {
+            UnLock();
+            try
+            {
+                DataFile = new FileStream(filePath_, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.Read);
+                IsInUse = false;
+            }
+            catch (IOException)
+            {
+                IsInUse = true;
+                if (isThrow_) { throw; }
+            }
+        }
+
+        public void UnLock()
+        {
+            if (DataFile != null)
+            {
+                DataFile.Close();
+                DataFile = null;
+            }
+        }
+
+        /// <summary>自動保存の一時ファイルを削除する。</summary>
+        public void TemporaryFileDelete()
+        {
+            string temp = TemporaryFilePath(FilePath);
+            if (!string.IsNullOrEmpty(FilePath) && File.Exists(temp)) { File.Delete(temp); }
+        }
+
+        static string TemporaryFilePath(string filePath_)
+        {
+            return filePath_ + ".tmp";
+        }
+
+        DataSet BuildFileDataSet()
+        {
+            DataSet ds = new DataSet(T.DataSetName);
+            DataTable it = ds.Tables.Add(IT_TABLE);
+            DataRow itRow = it.NewRow();
+            foreach (DataItem item in items.Values.Where(x => x.FieldName.StartsWith("X_")).OrderBy(x => x.FieldName))
+            {
+                it.Columns.Add(item.FieldName);
+                itRow[item.FieldName] = item.S;
+            }
+            it.Rows.Add(itRow);
+
+            DataTable fields = ds.Tables.Add(FIELDS_TABLE);
+            fields.Columns.Add("FieldName");
+            fields.Columns.Add("Value");
+            fields.Columns.Add("Attribute", typeof(byte));
+            fields.Columns.Add("Tag");
+            fields.Columns.Add("ListTag");
+            fields.Columns.Add("ListItems");
+            foreach (DataItem item in items.Values)
+            {
+                fields.Rows.Add(item.FieldName, item.S, (byte)item.A, item.Tag, item.LName, item.LItems);
+            }
+            foreach (DataTable table in T.Tables) { ds.Tables.Add(table.Copy()); }
+            return ds;
+        }
+
+        /// <summary>
+        /// Fills the fields and tables from the file. A file of another 版/バージョン goes to OldT when T
+        /// has tables of its own (ConvertOpen.MatchingVersion moves it over); else it replaces T's rows.
+        /// </summary>
+        void Load(string filePath_)
+        {
+            DataSet ds = new DataSet();
+            using (FileStream fs = new FileStream(filePath_, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+            {
+                ds.ReadXml(fs, XmlReadMode.ReadSchema);
+            }
+            isLoading = true;
+            IsReadOnly = false;
+            try
+            {
+                items.Clear();
+                foreach (DataRow row in ds.Tables[FIELDS_TABLE].Rows)
+                {
+                    DataItem item = this[row["FieldName"].ToString()];
+                    item.ESS = row["Value"] as string ?? "";
+                    item.EAA = (FieldAttribute)(byte)row["Attribute"];
+                    item.Tag = row["Tag"] as string;
+                    item.LName = row["ListTag"] as string;
+                    item.LItems = row["ListItems"] as string;
+                }
+                ds.Tables.Remove(IT_TABLE);
+                ds.Tables.Remove(FIELDS_TABLE);
+
+                FileVersion = this["X_Version"].S ?? "";
+                FileEdition = this["X_Nendo"].S ?? "";
+                IsOldEdition = Edition != 0 && FileEdition != Edition.ToString();
+                bool isOtherVersion = Version != "" && (this["X_Ban"].S != Ban || FileVersion != Version);
+
+                OldT = new DataSet(T.DataSetName);
+                T.Clear();
+                if (isOtherVersion && T.Tables.Count > 0) { OldT.Merge(ds, false, MissingSchemaAction.Add); }
+                else { T.Merge(ds, false, MissingSchemaAction.Add); }
+            }
+            finally
+            {
+                isLoading = false;
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,298 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Globalization;
+
+namespace Hand.Fendevio.Lambda.Print
+{
+    /// <summary>
+    /// 帳票１種類分の描画。レイアウト（印刷文面管理ＤＬＬの、ＩＤと同じ名前の資源）の各項目を、
+    /// データマネージャ（明細は DataRows）の値で頁ごとに描く。頁数は MaxPageNo。
+    /// 数値が０の項目は onJyokenZero のどれかが true を返したときだけ描き、
+    /// 各項目は onProcessData、onJudgeJyoken で帳票ごとに直される。
+    /// </summary>
+    public class DrawClass
+    {
+        public delegate bool JyokenZero(FieldNameClass fieldname, DataManager dm, int recno);
+        public delegate void judgeJyoken(ref OutRecClass outrec_, DataManager dm_, int recno_);
+        public delegate int DataRowNo();
+        public delegate void ProcessData(ref OutRecClass outrec_);
+
+        /// <summary>０の項目を印字するかの判定（true で印字）</summary>
+        public JyokenZero onJyokenZero;
+        /// <summary>項目ごとの印字条件の判定</summary>
+        public judgeJyoken onJudgeJyoken;
+        /// <summary>明細の行を選ぶ頁番号（既定は CurPageNo）</summary>
+        public DataRowNo onDataRowNo;
+        /// <summary>項目ごとの共通加工</summary>
+        public ProcessData onProcessData;
+
+        public enum AoiroKubun { 青色 = 1 }
+        public enum TokureiKubunCode { 青色事業者の特例 = 1, 青色申告特別控除を使用しない青色の申告書を提出する場合の特例 = 2 }
+        public enum HojinzeiShinkokuKubun { 連結納税適用申告 = 4 }
+        public enum DenshiJyoho { 電子申告対象 = 1 }
+        public enum RengouKeisankiType { 非連結親法人 = 0 }
+
+        string printDll;
+        PrintLayout layout;
+        bool valueIsZero;
+        int maxPageNo = 1;
+
+        public DrawClass()
+        {
+        }
+
+        public DrawClass(string id_, string printdll_, DataManager dm_)
+        {
+            ID = id_;
+            printDll = printdll_;
+            DataManager = dm_;
+        }
+
+        public DrawClass(string id_, string printdll_, DataSet ds_)
+        {
+            ID = id_;
+            printDll = printdll_;
+            DataSet = ds_;
+        }
+
+        public string ID { get; set; }
+        public DataManager DataManager { get; set; }
+        public DataSet DataSet { get; set; }
+        public string DocumentName { get; set; }
+        /// <summary>明細の行。[表番号（要素１ - 1）][行番号]</summary>
+        public DataRow[][] DataRows { get; set; }
+        public int MaxPageNo { get { return maxPageNo; } set { maxPageNo = value; } }
+        public int CurPageNo { get; set; }
+        /// <summary>印字する控え（1 提出用、2 控用、4 入力用 の組み合わせ）</summary>
+        public int TargetFlags { get; set; } = 1;
+        /// <summary>いま描いている控えの番号（1 提出用、2 控用、3 入力用）</summary>
+        public int TargetNo { get; set; } = 1;
+        /// <summary>この帳票が印字できる控え</summary>
+        public TargetClass Target { get; } = new TargetClass();
+        /// <summary>印字可能範囲（1/100 インチ）</summary>
+        public Rectangle PrintableRect { get; set; }
+        /// <summary>頁全体をずらす量（ミリ）</summary>
+        public PointF Margin { get; set; }
+        /// <summary>描いた項目（項目名=文字）</summary>
+        public List<string> DrawItems { get; } = new List<string>();
+
+        /// <summary>レイアウト（初めて使うときに読む）</summary>
+        public PrintLayout Layout
+        {
+            get { return layout ?? (layout = PrintLayout.Load(printDll, ID)); }
+            set { layout = value; }
+        }
+
+        /// <summary>
+        /// 頁を描く。g_ の単位はミリにする。
+        /// </summary>
+        public virtual void DrawPage(Graphics g_, int pageNo_)
+        {
+            CurPageNo = pageNo_;
+            g_.PageUnit = GraphicsUnit.Millimeter;
+            g_.TranslateTransform(Margin.X, Margin.Y);
+            int dataPage = onDataRowNo != null ? onDataRowNo() : CurPageNo;
+            foreach (PrintLayout.Item item in Layout.Items)
+            {
+                if (item.Rows > 0)
+                {
+                    for (int line = 0; line < item.Rows; line++)
+                    {
+                        DrawItem(g_, item, item.First + (dataPage - 1) * item.Rows + line, line * item.Pitch);
+                    }
+                }
+                else
+                {
+                    DrawItem(g_, item, dataPage - 1, 0f);
+                }
+            }
+            SizeF paper = Layout.PaperSize;
+            OutRecClass header = NewOutRec("HEADER", new RectangleF(10f, 5f, paper.Width - 20f, 6f));
+            if (DrawHeader(ref header))
+                Render(g_, header);
+            OutRecClass footer = NewOutRec("FOOTER", new RectangleF(10f, paper.Height - 11f, paper.Width - 20f, 6f));
+            if (DrawFooter(ref footer))
+                Render(g_, footer);
+        }
+
+        protected virtual bool DrawHeader(ref OutRecClass outrec_)
+        {
+            return false;
+        }
+
+        protected virtual bool DrawFooter(ref OutRecClass outrec_)
+        {
+            return false;
+        }
+
+        OutRecClass NewOutRec(string name_, RectangleF range_)
+        {
+            OutRecClass outrec = new OutRecClass();
+            outrec.FieldName = new FieldNameClass(name_, DataKind.定数);
+            outrec.Range = range_;
+            outrec.Font = new Font(FontFamily.GenericSansSerif, 3f, GraphicsUnit.Millimeter);
+            return outrec;
+        }
+
+        void DrawItem(Graphics g_, PrintLayout.Item item_, int recno_, float offset_)
+        {
+            OutRecClass outrec = new OutRecClass();
+            outrec.FieldName = new FieldNameClass(item_.Name, item_.Kind);
+            if (item_.Kind == DataKind.Data && !HasRow(outrec.FieldName, recno_))
+                return;
+            outrec.Code = item_.Code;
+            outrec.Range = new RectangleF(item_.Range.X, item_.Range.Y + offset_, item_.Range.Width, item_.Range.Height);
+            outrec.Font = new Font(FontFamily.GenericSansSerif, item_.FontSize, GraphicsUnit.Millimeter);
+            outrec.IsVert = item_.Vert;
+            outrec.Position.Alignment = item_.Align;
+            outrec.Position.LineAlignment = item_.VAlign;
+            if (item_.Vert)
+                outrec.Position.FormatFlags |= StringFormatFlags.DirectionVertical;
+            outrec.OutFormat.FormatString = item_.Format;
+            outrec.OutFormat.固定桁数 = item_.Fixed;
+            outrec.OutFormat.切捨単位 = item_.Unit;
+            outrec.Jyoken.個別判定要素 = item_.Cond;
+            outrec.Jyoken.実体なし = item_.NoEntity;
+            outrec.Jyoken.条件あり = item_.Cond.Length > 0;
+            outrec.Text[0] = item_.Text;
+
+            valueIsZero = false;
+            switch (item_.Kind)
+            {
+                case DataKind.Text:
+                case DataKind.Number:
+                case DataKind.Corp:
+                case DataKind.Data:
+                    if (!item_.NoEntity)
+                        OnDataManager(ref outrec, recno_);
+                    break;
+            }
+            onProcessData?.Invoke(ref outrec);
+            if (valueIsZero && !item_.Zero)
+                outrec.IsPrint = outrec.IsPrint && PrintsZero(outrec.FieldName, recno_);
+            onJudgeJyoken?.Invoke(ref outrec, DataManager, recno_);
+            if (!outrec.IsPrint)
+                return;
+            if (item_.Kind == DataKind.Corp && item_.Fixed > 0)
+                RenderBoxed(g_, outrec, item_.Fixed);
+            else
+                Render(g_, outrec);
+        }
+
+        bool HasRow(FieldNameClass fieldname_, int recno_)
+        {
+            int table;
+            if (!int.TryParse(fieldname_.要素１, out table))
+                table = 1;
+            return DataRows != null && table >= 1 && table <= DataRows.Length && DataRows[table - 1] != null
+                && recno_ >= 0 && recno_ < DataRows[table - 1].Length && DataRows[table - 1][recno_] != null;
+        }
+
+        bool PrintsZero(FieldNameClass fieldname_, int recno_)
+        {
+            if (onJyokenZero == null)
+                return false;
+            foreach (JyokenZero zero in onJyokenZero.GetInvocationList())
+            {
+                if (zero(fieldname_, DataManager, recno_))
+                    return true;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// 項目の値をデータマネージャ（明細は DataRows の recno_ 行）から出力レコードに入れる。
+        /// 数値は切捨単位で割り、絶対値を書式で編集し、負なら IsMinus にする。
+        /// </summary>
+        public virtual void OnDataManager(ref OutRecClass outrec_, int recno_)
+        {
+            object value;
+            FieldNameClass name = outrec_.FieldName;
+            if (name._データ種類 == DataKind.Data)
+            {
+                int table;
+                if (!int.TryParse(name.要素１, out table))
+                    table = 1;
+                DataRow row = DataRows[table - 1][recno_];
+                // レイアウトにあって表にない列は空とする
+                value = row.Table.Columns.Contains(name.Column) ? row[name.Column] : null;
+            }
+            else if (DataManager != null)
+            {
+                string s = DataManager[name.ToString()].S;
+                decimal d;
+                bool numeric = name._データ種類 == DataKind.Number || outrec_.Code == DrawCode.数値
+                    || outrec_.OutFormat.FormatString.Length > 0 || outrec_.Code == DrawCode.丸印 || outrec_.Code == DrawCode.レ点;
+                if (numeric && decimal.TryParse(string.IsNullOrEmpty(s) ? "0" : s, NumberStyles.Number, CultureInfo.InvariantCulture, out d))
+                    value = d;
+                else
+                    value = s;
+            }
+            else
+            {
+                return;
+            }
+
+            if (value is decimal || value is int || value is long || value is double || value is short)
+            {
+                decimal d = Convert.ToDecimal(value);
+                int unit = outrec_.OutFormat.切捨単位 > 0 ? outrec_.OutFormat.切捨単位 : 1;
+                d = decimal.Truncate(d / unit);
+                valueIsZero = d == 0;
+                outrec_.IsMinus = d < 0;
+                string format = outrec_.OutFormat.FormatString.Length > 0 ? outrec_.OutFormat.FormatString : "{0:#,0.##}";
+                outrec_.Text[0] = (outrec_.Code == DrawCode.丸印 || outrec_.Code == DrawCode.レ点)
+                    ? string.Empty : string.Format(format, Math.Abs(d));
+            }
+            else
+            {
+                outrec_.Text[0] = value == null || value == DBNull.Value ? string.Empty : value.ToString();
+            }
+        }
+
+        void Render(Graphics g_, OutRecClass outrec_)
+        {
+            DrawItems.Add(outrec_.ToString());
+            RectangleF r = outrec_.Range;
+            using (Pen pen = new Pen(Color.Black, 0.3f))
+            {
+                switch (outrec_.Code)
+                {
+                    case DrawCode.丸印:
+                        g_.DrawEllipse(pen, r);
+                        return;
+                    case DrawCode.レ点:
+                        g_.DrawLines(pen, new PointF[] {
+                            new PointF(r.Left, r.Top + r.Height / 2), new PointF(r.Left + r.Width / 3, r.Bottom), new PointF(r.Right, r.Top) });
+                        return;
+                }
+            }
+            string text = string.Join("\n", outrec_.Text);
+            if (outrec_.IsMinus)
+                text = "△" + text;
+            float stretch = outrec_.Stretch > 0 ? outrec_.Stretch : 1f;
+            System.Drawing.Drawing2D.GraphicsState state = g_.Save();
+            g_.TranslateTransform(r.X, r.Y);
+            g_.ScaleTransform(stretch, 1f);
+            g_.DrawString(text, outrec_.Font, Brushes.Black, new RectangleF(0, 0, r.Width / stretch, r.Height), outrec_.Position);
+            g_.Restore(state);
+        }
+
+        void RenderBoxed(Graphics g_, OutRecClass outrec_, int boxes_)
+        {
+            DrawItems.Add(outrec_.ToString());
+            string text = outrec_.Text[0] ?? string.Empty;
+            float w = outrec_.Range.Width / boxes_;
+            using (StringFormat center = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
+            {
+                for (int i = 0; i < text.Length && i < boxes_; i++)
+                {
+                    g_.DrawString(text[i].ToString(), outrec_.Font, Brushes.Black,
+                        new RectangleF(outrec_.Range.X + w * i, outrec_.Range.Y, w, outrec_.Range.Height), center);
+                }
+            }
+        }
+    }
+}

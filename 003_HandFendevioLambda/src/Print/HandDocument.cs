@@ -1,0 +1,91 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Printing;
+
+namespace Hand.Fendevio.Lambda.Print
+{
+    /// <summary>印刷の種類</summary>
+    public enum PrintMode { Preview, Kobetsu, OCR, Atena }
+
+    /// <summary>
+    /// DrawClassList の DrawClass を順に、控え（TargetFlags の立っているもの）ごとに
+    /// 1 頁から MaxPageNo 頁まで印刷する文書。頁の大きさは各レイアウトの用紙。
+    /// PrinterSettings の PrintRange が SomePages か CurrentPage なら FromPage から ToPage までの頁だけ出す。
+    /// </summary>
+    public class HandDocument : PrintDocument
+    {
+        struct Page
+        {
+            public DrawClass Draw;
+            public int TargetNo;
+            public int PageNo;
+        }
+
+        readonly List<Page> pages = new List<Page>();
+        int current;
+
+        public ArrayList DrawClassList { get; } = new ArrayList();
+        public PrintMode PrintMode { get; set; }
+        /// <summary>印刷が中止された</summary>
+        public bool IsAbort { get; set; }
+        /// <summary>印字可能範囲（1/100 インチ）</summary>
+        public Rectangle PrintableRect { get; set; }
+        /// <summary>用紙の範囲（1/100 インチ）</summary>
+        public Rectangle PaperRect { get; set; }
+
+        protected override void OnBeginPrint(PrintEventArgs e)
+        {
+            base.OnBeginPrint(e);
+            pages.Clear();
+            current = 0;
+            IsAbort = false;
+            int no = 0;
+            bool range = PrinterSettings.PrintRange == PrintRange.SomePages || PrinterSettings.PrintRange == PrintRange.CurrentPage;
+            foreach (DrawClass draw in DrawClassList)
+            {
+                draw.DrawItems.Clear();
+                draw.PrintableRect = PrintableRect;
+                for (int target = 1; target <= 3; target++)
+                {
+                    if ((draw.TargetFlags & (1 << (target - 1))) == 0)
+                        continue;
+                    for (int p = 1; p <= draw.MaxPageNo; p++)
+                    {
+                        no++;
+                        if (range && (no < PrinterSettings.FromPage || no > PrinterSettings.ToPage))
+                            continue;
+                        pages.Add(new Page { Draw = draw, TargetNo = target, PageNo = p });
+                    }
+                }
+            }
+            e.Cancel = pages.Count == 0;
+        }
+
+        protected override void OnQueryPageSettings(QueryPageSettingsEventArgs e)
+        {
+            base.OnQueryPageSettings(e);
+            if (current < pages.Count)
+            {
+                SizeF mm = pages[current].Draw.Layout.PaperSize;
+                e.PageSettings.Landscape = false;
+                e.PageSettings.PaperSize = new PaperSize("Layout", (int)(mm.Width / 0.254f + 0.5f), (int)(mm.Height / 0.254f + 0.5f));
+            }
+        }
+
+        protected override void OnPrintPage(PrintPageEventArgs e)
+        {
+            base.OnPrintPage(e);
+            if (e.Cancel || current >= pages.Count)
+            {
+                IsAbort = e.Cancel;
+                e.HasMorePages = false;
+                return;
+            }
+            Page page = pages[current++];
+            page.Draw.TargetNo = page.TargetNo;
+            page.Draw.DrawPage(e.Graphics, page.PageNo);
+            e.HasMorePages = current < pages.Count;
+        }
+    }
+}

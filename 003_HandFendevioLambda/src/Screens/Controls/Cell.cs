@@ -1,0 +1,120 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Globalization;
+using System.Text;
+
+namespace Hand.Fendevio.Lambda.Controls
+{
+    /// <summary>
+    /// 入力セル：DataManager の一つのフィールドに結び付く。単一項目は &lt;ID&gt;_T_.. 、
+    /// 明細は &lt;ID&gt;_D_&lt;n&gt;_C&lt;k&gt;（明細テーブル &lt;ID&gt;&lt;n&gt; の列 C&lt;k&gt;）。
+    /// </summary>
+    [TypeConverter(typeof(CellConverter<Cell>))]
+    public class Cell
+    {
+        public string FieldName { get; set; }
+        /// <summary>行（Row）の中の位置と大きさ</summary>
+        public Rectangle Bounds { get; set; }
+        public ValueType ValueType { get; set; }
+        public FieldAttribute Attribute { get; set; }
+        public int MaxInt { get; set; } = 13;
+        public int MaxDec { get; set; }
+        public bool CommaOff { get; set; }
+        public bool HalfNum { get; set; }
+        public bool MultiLine { get; set; }
+        public int MaxLine { get; set; } = 1;
+        public int StringNum { get; set; }
+        /// <summary>Tab/Enter・Shift+Tab・右矢印で移る先のフィールド番号（空は並び順）</summary>
+        public string MoveNext { get; set; }
+        public string MovePrev { get; set; }
+        public string MoveRight { get; set; }
+
+        /// <summary>明細セルのとき true</summary>
+        internal bool IsDetail
+        {
+            get { return FieldName != null && FieldName.Contains("_D_"); }
+        }
+
+        /// <summary>明細セルの列名（C&lt;k&gt;）</summary>
+        internal string ColumnName
+        {
+            get { return FieldName.Substring(FieldName.LastIndexOf('_') + 1); }
+        }
+
+        /// <summary>フィールドの帳票ID（計算クラスの FormName）</summary>
+        internal string FormId
+        {
+            get
+            {
+                int i = FieldName.IndexOf(IsDetail ? "_D_" : "_T_");
+                return i > 0 ? FieldName.Substring(0, i) : FieldName;
+            }
+        }
+
+        internal bool IsNumber
+        {
+            get { return ValueType == ValueType.整数値_000; }
+        }
+    }
+
+    /// <summary>
+    /// 見出しの固定セル（文字だけ）
+    /// </summary>
+    [TypeConverter(typeof(CellConverter<FixedCell>))]
+    public class FixedCell
+    {
+        public string Text { get; set; }
+        public Rectangle Bounds { get; set; }
+        public Color ForeColor { get; set; } = Color.Black;
+    }
+
+    /// <summary>
+    /// .resx の文字列 "名前=値;名前=値…" と Cell・FixedCell を相互に変換する。
+    /// 値は各プロパティの型の TypeConverter（不変カルチャ）で読む。
+    /// </summary>
+    public class CellConverter<T> : TypeConverter where T : new()
+    {
+        public override bool CanConvertFrom(ITypeDescriptorContext context, Type sourceType)
+        {
+            return sourceType == typeof(string) || base.CanConvertFrom(context, sourceType);
+        }
+
+        public override bool CanConvertTo(ITypeDescriptorContext context, Type destinationType)
+        {
+            return destinationType == typeof(string) || base.CanConvertTo(context, destinationType);
+        }
+
+        public override object ConvertFrom(ITypeDescriptorContext context, CultureInfo culture, object value)
+        {
+            string text = value as string;
+            if (text == null) { return base.ConvertFrom(context, culture, value); }
+            object cell = new T();
+            PropertyDescriptorCollection props = TypeDescriptor.GetProperties(typeof(T));
+            foreach (string pair in text.Split(';'))
+            {
+                int eq = pair.IndexOf('=');
+                if (eq <= 0) { continue; }
+                PropertyDescriptor prop = props[pair.Substring(0, eq)];
+                if (prop == null) { continue; }
+                prop.SetValue(cell, prop.Converter.ConvertFromInvariantString(pair.Substring(eq + 1)));
+            }
+            return cell;
+        }
+
+        public override object ConvertTo(ITypeDescriptorContext context, CultureInfo culture, object value, Type destinationType)
+        {
+            if (destinationType != typeof(string) || value == null) { return base.ConvertTo(context, culture, value, destinationType); }
+            StringBuilder text = new StringBuilder();
+            object blank = new T();
+            foreach (PropertyDescriptor prop in TypeDescriptor.GetProperties(value))
+            {
+                object v = prop.GetValue(value);
+                if (v == null || Equals(v, prop.GetValue(blank))) { continue; }
+                if (text.Length > 0) { text.Append(';'); }
+                text.Append(prop.Name).Append('=').Append(prop.Converter.ConvertToInvariantString(v));
+            }
+            return text.ToString();
+        }
+    }
+}

@@ -1,0 +1,393 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Hand.Fendevio.Lambda.Controls;
+
+namespace Hand.Fendevio.Lambda
+{
+    /// <summary>
+    /// 帳票画面（MDI 子）の基底。画面の行（Row・RowList）を DataManager に結び、
+    /// セルの入力を DataManager に入れて計算を起こし、セル間の移動と行の追加を受け持つ。
+    /// </summary>
+    public partial class FormMDIBase : FormBase
+    {
+        public delegate void InvokeChangeState();
+        public delegate void InvokeChangeRowsEditState(RowEditState state_);
+        public delegate void InvokeChangeCellEditState(CellEditState state_);
+        public delegate void InvokeChangeSaveState();
+        public delegate void InvokeChangePageState();
+        public delegate void InvokeAfterCalcurate(string ID_, string fieldNo_, DataRow row_);
+
+        /// <summary>上書き状態が変わった</summary>
+        public event InvokeChangeState ChangeOverWriteState;
+        public event InvokeChangeState ChangeSelectComboBox;
+        public event InvokeChangeRowsEditState ChangeRowEditState;
+        public event InvokeChangeCellEditState ChangeCellEditState;
+        /// <summary>データが変わった（保存の状態）</summary>
+        public event InvokeChangeSaveState ChangeSaveState;
+        public event InvokeChangePageState ChangePageState;
+        /// <summary>セルの入力の計算が終わった（帳票ID、フィールド番号、明細の行）</summary>
+        public event InvokeAfterCalcurate AfterCalcurate;
+
+        DataManager d;
+
+        public FormMDIBase()
+        {
+            DummyScrollControl = new Control { Name = "DummyScrollControl", Size = new Size(1, 1), TabStop = false };
+            Controls.Add(DummyScrollControl);
+            AutoScroll = true;
+            KeyPreview = true;
+            Activated += FormMDIBase_Activated;
+            Deactivate += FormMDIBase_Deactivate;
+        }
+
+        /// <summary>スクロール位置を保つための見えない部品</summary>
+        public Control DummyScrollControl { get; private set; }
+
+        /// <summary>画面のデータ。入れると画面のすべての行がこのデータを表示する。</summary>
+        public DataManager D
+        {
+            get { return d; }
+            set
+            {
+                d = value;
+                foreach (Row row in AllRows()) { row.DataManager = value; row.MDI = this; }
+            }
+        }
+
+        /// <summary>表示したとき最初に入るフィールド番号</summary>
+        public string DefaultFieldNo { get; set; }
+        public bool IsAdjustMoveCell { get; set; }
+        /// <summary>入力中の行</summary>
+        public Row Row { get; private set; }
+
+        #region 行の一覧
+        /// <summary>画面のすべての行を上から順に（明細表は見出し・明細・合計の順）</summary>
+        internal List<Row> AllRows()
+        {
+            List<Row> rows = new List<Row>();
+            CollectRows(this, rows);
+            return rows.OrderBy(r => OffsetOf(r).Y).ThenBy(r => OffsetOf(r).X).ToList();
+        }
+
+        static void CollectRows(Control parent_, List<Row> rows_)
+        {
+            foreach (Control c in parent_.Controls)
+            {
+                if (c is Row) { rows_.Add((Row)c); }
+                else { CollectRows(c, rows_); }
+            }
+        }
+
+        Point OffsetOf(Control c_)
+        {
+            Point p = Point.Empty;
+            for (Control c = c_; c != null && c != this; c = c.Parent) { p.Offset(c.Location); }
+            return p;
+        }
+
+        Row FindRow(string fno_)
+        {
+            return AllRows().FirstOrDefault(r => r.IndexOf(fno_) >= 0);
+        }
+        #endregion
+
+        #region 表示
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (D == null) { return; }
+            DBReDraw();
+            ReDraw();
+            if (!string.IsNullOrEmpty(DefaultFieldNo) && FindRow(DefaultFieldNo) != null) { MoveFieldNo(DefaultFieldNo); }
+            else
+            {
+                var first = MoveOrder().FirstOrDefault(m => m.Row.IsMoveCell(m.Row.Cells[m.Index].FieldName, m.Record));
+                if (first.Row != null) { first.Row.EnterCell(first.Index, first.Record); }
+            }
+        }
+
+        /// <summary>明細テーブルの行を明細に結び直す（明細を持つ画面が書く）</summary>
+        public virtual void DBReDraw()
+        {
+        }
+
+        /// <summary>すべてのセルを描き直し、入力中のセルの値を読み直す</summary>
+        public void ReDraw()
+        {
+            foreach (Row row in AllRows()) { row.Invalidate(); }
+            if (Row != null && Row.ActiveCell != null && Row.Editor is IInputCompo) { ((IInputCompo)Row.Editor).RefreshCell(); }
+        }
+
+        /// <summary>画面の倍率が変わったとき（派生画面が大きさを直す）</summary>
+        public virtual void DPISizeChange()
+        {
+        }
+
+        /// <summary>入力中のセルが見えるようにスクロールする</summary>
+        public void ControlScroll()
+        {
+            if (Row != null && Row.Editor != null && Row.ActiveCell != null) { ScrollControlIntoView(Row.Editor); }
+        }
+
+        /// <summary>画面を閉じる前の検査（false で閉じない）</summary>
+        public virtual bool FormValidating()
+        {
+            return true;
+        }
+        #endregion
+
+        #region セル
+        public Cell GetCell(string fno_)
+        {
+            Row row = FindRow(fno_);
+            return row != null ? row.Cells[row.IndexOf(fno_)] : null;
+        }
+
+        public string GetActiveFldNo()
+        {
+            return (Row != null && Row.ActiveCell != null) ? Row.ActiveCell.FieldName : string.Empty;
+        }
+
+        public DataRow GetActiveRow()
+        {
+            Rows rows = Row as Rows;
+            return rows != null ? rows.GetDataRow(rows.CurrentRowNum) : null;
+        }
+
+        public int GetActiveRowIndex()
+        {
+            return (Row is Rows) ? ((Rows)Row).CurrentRowNum : -1;
+        }
+
+        /// <summary>明細のすべての行の中での入力中の行の番号</summary>
+        public int GetAllActiveRowIndex()
+        {
+            return GetActiveRowIndex();
+        }
+
+        public bool GetIsFirstRow()
+        {
+            return (Row is Rows) && ((Rows)Row).CurrentRowNum == 0;
+        }
+
+        public bool GetIsFinalRow()
+        {
+            Rows rows = Row as Rows;
+            return rows != null && rows.CurrentRowNum == rows.AllRowsCount - 1;
+        }
+
+        internal void SetActiveRow(Row row_)
+        {
+            Row = row_;
+        }
+
+        /// <summary>入力中のセルの値を確定して入力部品を外す</summary>
+        internal void LeaveActiveCell()
+        {
+            if (Row == null || Row.ActiveCell == null) { return; }
+            if (Row.Editor is IInputCompo) { ((IInputCompo)Row.Editor).LeaveCell(); }
+            Row.HideEditor();
+        }
+
+        public void MoveFieldNo(string fno_)
+        {
+            Row row = FindRow(fno_);
+            if (row != null) { row.EnterCell(row.IndexOf(fno_), Math.Max(Math.Min(row.CurrentRecord, row.RecordCount - 1), 0)); }
+        }
+
+        /// <summary>明細の rowIndex_ 行目のセルへ移る</summary>
+        public void MoveFieldNo(string fno_, int rowIndex_)
+        {
+            Row row = FindRow(fno_);
+            if (row != null && rowIndex_ >= 0 && rowIndex_ < row.RecordCount) { row.EnterCell(row.IndexOf(fno_), rowIndex_); }
+        }
+
+        public void MoveFieldNo(RowList rowList_, string fno_)
+        {
+            MoveFieldNo(rowList_, fno_, rowList_.meisai.CurrentRowNum);
+        }
+
+        /// <summary>明細表のセルへ移る：isTop_ なら明細の最初の行、でなければ最後の行</summary>
+        public void MoveFieldNo(RowList rowList_, string fno_, bool isTop_)
+        {
+            MoveFieldNo(rowList_, fno_, isTop_ ? 0 : rowList_.meisai.AllRowsCount - 1);
+        }
+
+        void MoveFieldNo(RowList rowList_, string fno_, int record_)
+        {
+            foreach (Row row in rowList_.Parts)
+            {
+                int index = row.IndexOf(fno_);
+                if (index >= 0 && row.RecordCount > 0) { row.EnterCell(index, Math.Max(Math.Min(record_, row.RecordCount - 1), 0)); return; }
+            }
+        }
+
+        /// <summary>入力を移る順（行・明細の行・セル）</summary>
+        IEnumerable<(Row Row, int Record, int Index)> MoveOrder()
+        {
+            foreach (Row row in AllRows())
+            {
+                if (!row.Visible && row.Parent != null && row.Parent.Visible) { continue; }
+                for (int record = 0; record < row.RecordCount; record++)
+                {
+                    for (int index = 0; index < row.Cells.Count; index++) { yield return (row, record, index); }
+                }
+            }
+        }
+        #endregion
+
+        #region イベント（派生画面が書き換える）
+        /// <summary>
+        /// セル移動：Tab・Enter で次の、Shift を押して前の入力できるセルへ（Cell の MoveNext・MovePrev が
+        /// あればそのセルへ）、上下の矢印で明細の上下の行の同じ列へ移る。
+        /// </summary>
+        public virtual void FormMDIBase_MovingCell(MoveEventArgs e_)
+        {
+            if (e_.Handled || Row == null || Row.ActiveCell == null) { return; }
+            e_.Handled = true;
+            Row row = Row;
+            Cell cell = row.ActiveCell;
+            int record = row.CurrentRecord;
+            Keys key = e_.KeyEventArgs.KeyCode;
+            bool back = e_.KeyEventArgs.Shift || key == Keys.Up;
+            if ((key == Keys.Up || key == Keys.Down) && row is Rows)
+            {
+                int next = record + (back ? -1 : 1);
+                if (next >= 0 && next < row.RecordCount) { row.EnterCell(row.IndexOf(cell.FieldName), next); return; }
+            }
+            string named = back ? cell.MovePrev : cell.MoveNext;
+            if (!string.IsNullOrEmpty(named)) { MoveFieldNo(named); return; }
+            var order = MoveOrder().ToList();
+            int at = order.FindIndex(m => m.Row == row && m.Record == record && m.Row.Cells[m.Index] == cell);
+            for (int i = 1; i < order.Count; i++)
+            {
+                var m = order[((at + (back ? -i : i)) % order.Count + order.Count) % order.Count];
+                if (m.Row.IsMoveCell(m.Row.Cells[m.Index].FieldName, m.Record)) { m.Row.EnterCell(m.Index, m.Record); return; }
+            }
+            row.EnterCell(row.IndexOf(cell.FieldName), record);
+        }
+
+        /// <summary>セルに入った（sender は入力部品）</summary>
+        public virtual void FormMDIBase_EnterCell(object sender)
+        {
+            StateChange();
+        }
+
+        /// <summary>入力を DataManager に入れる前（e.Value を直す、Handled で取り消す）</summary>
+        public virtual void FormMDIBase_BeforeCalculate(CalcEventArgs e)
+        {
+        }
+
+        /// <summary>入力したセルの計算が終わった</summary>
+        public virtual void FormMDIBase_CalculatedCell(string fno_)
+        {
+        }
+
+        /// <summary>入力部品の幅を決める（Handled で e.Width を使う）</summary>
+        public virtual void FormMDIBase_InputAreaSizeChange(SizeChangeEventArgs e)
+        {
+        }
+
+        public virtual void FormMDIBase_Activated(object sender, EventArgs e)
+        {
+            StateChange();
+        }
+
+        public virtual void FormMDIBase_Deactivate(object sender, EventArgs e)
+        {
+            LeaveActiveCell();
+        }
+
+        protected virtual RowEditState ChangeRowEditStateEx()
+        {
+            RowEditState state = new RowEditState();
+            Rows rows = Row as Rows;
+            if (rows != null && rows.AllRowsCount > 0 && D != null && !D.IsReadOnly)
+            {
+                state.IsLength = true;
+                state.IsInsert = state.IsDelete = state.IsCopy = state.IsPaste = true;
+                state.IsTop = rows.CurrentRowNum > 0;
+                state.IsBottom = rows.CurrentRowNum < rows.AllRowsCount - 1;
+            }
+            return state;
+        }
+
+        protected virtual CellEditState ChangeCellEditStateEx()
+        {
+            return new CellEditState();
+        }
+
+        public void ExecuteChangeCellEditState()
+        {
+            if (ChangeCellEditState != null) { ChangeCellEditState(ChangeCellEditStateEx()); }
+        }
+
+        public void ExecuteChangeOverWriteState()
+        {
+            if (ChangeOverWriteState != null) { ChangeOverWriteState(); }
+        }
+
+        /// <summary>メイン画面に状態（行編集・セル編集・保存・上書き・頁）を知らせる</summary>
+        public void StateChange()
+        {
+            if (ChangeRowEditState != null) { ChangeRowEditState(ChangeRowEditStateEx()); }
+            ExecuteChangeCellEditState();
+            if (ChangeSaveState != null) { ChangeSaveState(); }
+            ExecuteChangeOverWriteState();
+            if (ChangePageState != null) { ChangePageState(); }
+        }
+        #endregion
+
+        #region 入力と行の追加
+        /// <summary>
+        /// セルの入力：計算前イベントの後、単一項目は DataItem.SC（DataManager が計算を起こす）、
+        /// 明細は行の列に入れて帳票の計算を起こす。その後、計算済みイベントを起こして描き直す。
+        /// </summary>
+        internal void InputValue(Row row_, Cell cell_, DataRow dataRow_, string value_)
+        {
+            CalcEventArgs e = new CalcEventArgs(cell_.FieldName, value_);
+            FormMDIBase_BeforeCalculate(e);
+            if (!e.Handled && D != null)
+            {
+                if (cell_.IsDetail)
+                {
+                    if (dataRow_ == null) { return; }
+                    DataColumn column = dataRow_.Table.Columns[cell_.ColumnName];
+                    dataRow_[column] = (string.IsNullOrEmpty(e.Value) && column.DataType != typeof(string))
+                        ? (object)DBNull.Value : Convert.ChangeType(e.Value, column.DataType);
+                    D.ForcedInvokeCalculate(cell_.FormId);
+                }
+                else
+                {
+                    D[cell_.FieldName].SC = e.Value;
+                }
+                FormMDIBase_CalculatedCell(cell_.FieldName);
+                if (AfterCalcurate != null) { AfterCalcurate(cell_.FormId, cell_.FieldName, dataRow_); }
+                if (ChangeSaveState != null) { ChangeSaveState(); }
+            }
+            ReDraw();
+        }
+
+        /// <summary>
+        /// 明細テーブル tableId_ の表示順 index_ の位置に空の行を入れ（下の行は一つずつ下がる）、
+        /// 明細を結び直して新しい行のセル fieldNo_ へ移る。
+        /// </summary>
+        public virtual void RowAdd(int index_, string tableId_, string fieldNo_)
+        {
+            DataTable table = D.T.Tables[tableId_];
+            DataRow[] rows = table.Select("", "VIEWIDX");
+            for (int i = rows.Length - 1; i >= index_ && i >= 0; i--) { rows[i]["VIEWIDX"] = i + 2; }
+            DataRow row = table.NewRow();
+            row["VIEWIDX"] = index_ + 1;
+            table.Rows.Add(row);
+            DBReDraw();
+            ReDraw();
+            MoveFieldNo(fieldNo_, index_);
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,45 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Windows.Forms;
+
+namespace Hand.Fendevio.Lambda
+{
+    /// <summary>
+    /// ヘルプ（実行ファイルと同じ名前の PDF）を開く。
+    /// </summary>
+    public static class ShowHelp
+    {
+        public static void ShowPDFHelp(int pageNo_)
+        {
+            string pdf = Path.ChangeExtension(Application.ExecutablePath, ".pdf");
+            if (!File.Exists(pdf)) { return; }
+            try
+            {
+                Process.Start(new ProcessStartInfo(pdf) { UseShellExecute = true });
+            }
+            catch (Exception)
+            {
+                // PDF を開くアプリケーションが無い
+            }
+        }
+    }
+
+    /// <summary>
+    /// メニュー（DataManager のテーブル MainMenu）の操作
+    /// </summary>
+    public static class MenuUtility
+    {
+        /// <summary>帳票 id_ が区分 kubun_ のメニューで選ばれている（表示される）なら true</summary>
+        public static bool IsFormSelected(DataManager dm_, string id_, string kubun_)
+        {
+            System.Data.DataTable menu = dm_.T.Tables["MainMenu"];
+            if (menu == null) { return false; }
+            foreach (System.Data.DataRow row in menu.Rows)
+            {
+                if (Equals(row["ID"], id_) && Equals(row["KUBUN"], kubun_) && Equals(row["VISIBLE"], true)) { return true; }
+            }
+            return false;
+        }
+    }
+}
