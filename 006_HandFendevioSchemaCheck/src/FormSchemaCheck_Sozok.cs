@@ -1,5 +1,4 @@
-using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.VelsaLia;
+using Hand.Fendevio.FendevioCommon2;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -65,9 +65,9 @@ namespace Hand.Fendevio.Lambda.Print
         public DataRow[][] DataRows { get; set; }
         public int MaxPageNo { get { return maxPageNo; } set { maxPageNo = value; } }
         public int CurPageNo { get; set; }
-        /// <summary>印字する控え（1 提出用、2 控用、4 入力用 の組み合わせ）</summary>
+        /// <summary>印字する控え（1 提出用、2 入力用、4 控用 の組み合わせ）</summary>
         public int TargetFlags { get; set; } = 1;
-        /// <summary>いま描いている控えの番号（1 提出用、2 控用、3 入力用）</summary>
+        /// <summary>いま描いている控えの番号（1 提出用、2 入力用、3 控用）</summary>
         public int TargetNo { get; set; } = 1;
         /// <summary>この帳票が印字できる控え</summary>
         public TargetClass Target { get; } = new TargetClass();

@@ -379,11 +379,14 @@ namespace Hand.Fendevio.Lambda
         public virtual void RowAdd(int index_, string tableId_, string fieldNo_)
         {
             DataTable table = D.T.Tables[tableId_];
-            DataRow[] rows = table.Select("", "VIEWIDX");
-            for (int i = rows.Length - 1; i >= index_ && i >= 0; i--) { rows[i]["VIEWIDX"] = i + 2; }
+            List<DataRow> rows = table.Select("", "VIEWIDX").ToList();
+            int first = rows.Count > 0 ? Convert.ToInt32(rows[0]["VIEWIDX"]) : 0;
             DataRow row = table.NewRow();
-            row["VIEWIDX"] = index_ + 1;
+            rows.Insert(Math.Max(Math.Min(index_, rows.Count), 0), row);
+            row["VIEWIDX"] = first;
             table.Rows.Add(row);
+            // 表示順を振り直す（最初の行の番号から一つずつ）
+            for (int i = 0; i < rows.Count; i++) { rows[i]["VIEWIDX"] = first + i; }
             DBReDraw();
             ReDraw();
             MoveFieldNo(fieldNo_, index_);

@@ -18,17 +18,23 @@ namespace Hand.Fendevio.Lambda.Controls
         public Rectangle Bounds { get; set; }
         public ValueType ValueType { get; set; }
         public FieldAttribute Attribute { get; set; }
-        public int MaxInt { get; set; } = 13;
-        public int MaxDec { get; set; }
+        /// <summary>数値は整数部の桁数、文字列は半角で数えた文字数の上限（0 は無制限）</summary>
+        public short MaxInt { get; set; }
+        /// <summary>小数部の桁数</summary>
+        public short MaxDec { get; set; }
+        /// <summary>三桁区切りをしない</summary>
         public bool CommaOff { get; set; }
+        /// <summary>半角数字だけの入力</summary>
         public bool HalfNum { get; set; }
         public bool MultiLine { get; set; }
-        public int MaxLine { get; set; } = 1;
-        public int StringNum { get; set; }
+        /// <summary>複数行セルの行数</summary>
+        public short MaxLine { get; set; } = 1;
+        /// <summary>数字の文字列（末尾の小数点を付けない）</summary>
+        public bool StringNum { get; set; }
         /// <summary>Tab/Enter・Shift+Tab・右矢印で移る先のフィールド番号（空は並び順）</summary>
-        public string MoveNext { get; set; }
-        public string MovePrev { get; set; }
-        public string MoveRight { get; set; }
+        public string MoveNext { get; set; } = string.Empty;
+        public string MovePrev { get; set; } = string.Empty;
+        public string MoveRight { get; set; } = string.Empty;
 
         /// <summary>明細セルのとき true</summary>
         internal bool IsDetail
@@ -54,7 +60,7 @@ namespace Hand.Fendevio.Lambda.Controls
 
         internal bool IsNumber
         {
-            get { return ValueType == ValueType.整数値_000; }
+            get { return ValueType != ValueType.文字列; }
         }
     }
 

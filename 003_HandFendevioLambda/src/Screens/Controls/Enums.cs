@@ -24,7 +24,12 @@ namespace Hand.Fendevio.Lambda.Controls
     /// </summary>
     public enum ValueType
     {
-        整数値_000, Text, CHAR, 文字列
+        /// <summary>数値</summary>
+        整数値_000,
+        /// <summary>文字列</summary>
+        文字列,
+        Text = 文字列,
+        CHAR = 文字列,
     }
 
     internal static class LaColor

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
@@ -125,17 +126,31 @@ namespace Hand.Fendevio.Lambda.Controls
 
         #region 表示
         /// <summary>
-        /// セルに表示する文字列：数値セルは三桁区切り（CommaOff のときは無し）。
+        /// セルに表示する文字列：数値セルは整数部を MaxInt 桁・小数部を MaxDec 桁までにし、三桁区切りを付ける
+        /// （CommaOff のときは付けない）。数字でない文字列はそのまま。
         /// </summary>
         public static string GetDisplayValue(Cell cell_, string value_)
         {
-            decimal number;
-            if (cell_ == null || !cell_.IsNumber || cell_.CommaOff ||
-                !decimal.TryParse(value_, NumberStyles.Number, CultureInfo.InvariantCulture, out number))
+            string text = value_ ?? string.Empty;
+            string clean = text.Replace(",", string.Empty);
+            bool minus = clean.StartsWith("-");
+            if (minus) { clean = clean.Substring(1); }
+            int dot = clean.IndexOf('.');
+            string intPart = dot < 0 ? clean : clean.Substring(0, dot);
+            string decPart = dot < 0 ? null : clean.Substring(dot + 1);
+            if (cell_ == null || !cell_.IsNumber || intPart.Length == 0 || !(intPart + decPart).All(char.IsDigit)) { return text; }
+            if (cell_.MaxInt > 0 && intPart.Length > cell_.MaxInt) { intPart = intPart.Substring(0, cell_.MaxInt); }
+            if (!cell_.StringNum)
             {
-                return value_ ?? string.Empty;
+                intPart = intPart.TrimStart('0');
+                if (intPart.Length == 0) { intPart = "0"; }
+                if (!cell_.CommaOff) { intPart = decimal.Parse(intPart, CultureInfo.InvariantCulture).ToString("#,0", CultureInfo.InvariantCulture); }
             }
-            return number.ToString(cell_.MaxDec > 0 ? "#,0." + new string('#', cell_.MaxDec) : "#,0", CultureInfo.InvariantCulture);
+            if (decPart != null && cell_.MaxDec > 0)
+            {
+                intPart += "." + decPart.Substring(0, Math.Min(decPart.Length, cell_.MaxDec));
+            }
+            return (minus ? "-" : string.Empty) + intPart;
         }
 
         /// <summary>半角文字なら true</summary>
@@ -146,16 +161,16 @@ namespace Hand.Fendevio.Lambda.Controls
         }
 
         /// <summary>
-        /// セルの文字数の上限（StringNum、半角で数える。0 は無制限）に収まるよう切り詰める。
+        /// セルの文字数の上限（MaxInt、半角で数える。0 は無制限）に収まるよう切り詰める。
         /// </summary>
         public string LimitInputCheckStr(Cell cell_, string value_)
         {
-            if (cell_ == null || cell_.StringNum <= 0 || value_ == null) { return value_; }
+            if (cell_ == null || cell_.MaxInt <= 0 || value_ == null) { return value_; }
             int count = 0;
             for (int i = 0; i < value_.Length; i++)
             {
                 count += IsHalfWidth(value_[i].ToString()) ? 1 : 2;
-                if (count > cell_.StringNum) { return value_.Substring(0, i); }
+                if (count > cell_.MaxInt) { return value_.Substring(0, i); }
             }
             return value_;
         }
@@ -167,7 +182,7 @@ namespace Hand.Fendevio.Lambda.Controls
         {
             if (cell_ == null || value_ == null) { return value_; }
             string[] lines = value_.Replace("\r\n", "\n").Split('\n');
-            int count = Math.Min(lines.Length, Math.Max(cell_.MaxLine, 1));
+            int count = Math.Min(lines.Length, Math.Max((int)cell_.MaxLine, 1));
             for (int i = 0; i < count; i++) { lines[i] = LimitInputCheckStr(cell_, lines[i]); }
             return string.Join("\r\n", lines, 0, count);
         }

@@ -1,0 +1,137 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Hand.Fendevio.Lambda;
+using Hand.Fendevio.SchemaCheck;
+using Infragistics.Win.UltraWinTree;
+using Xunit;
+
+namespace Hand.Fendevio.Tests
+{
+    /// <summary>
+    /// The e-filing data check (part 006) over the map and schema files shipped beside SchemaCheck.dll.
+    /// </summary>
+    public class SchemaCheckTests
+    {
+        /// <summary>A return whose e-filing basic information (DKIHON, DORGNZ, DSOUFU) is complete.</summary>
+        private static DataManager CompleteReturn()
+        {
+            DataManager d = new DataManager { Version = "2.1" };
+            d["X_KokuzeiCheck"].S = "1";
+            d["X_TihozeiCheck"].S = "1";
+            d["DKIHON_T_1_1_1"].S = "株式会社見本";
+            d["DKIHON_T_1_1_9"].S = "東京都千代田区霞が関３－１－１";
+            d["X_USER_ID"].S = "1234567890123456";
+            d["DSOUFU_T_1_1_2"].S = "2";
+            d["DSOUFU_T_1_1_3"].S = "5";
+            d["DSOUFU_T_1_1_4"].S = "31";
+            d["DSOUFU_T_1_1_5"].S = "麹町税務署長";
+            DataTable pref = new DataTable("C060001");
+            pref.Columns.Add("C401");
+            pref.Columns.Add("C402");
+            pref.Columns.Add("VIEWIDX", typeof(int));
+            pref.Rows.Add("13000", "東京都", 1);
+            pref.Rows.Add("", "", 2);
+            d.T.Tables.Add(pref);
+            DataTable city = new DataTable("C200001");
+            city.Columns.Add("C401");
+            city.Columns.Add("C402");
+            city.Columns.Add("VIEWIDX", typeof(int));
+            city.Rows.Add("1", "13101", 1);
+            d.T.Tables.Add(city);
+            return d;
+        }
+
+        private static List<SchemaErrorClass> Check(DataManager d, UltraTree tree = null)
+        {
+            SchemaIkkatsuCheck check = new SchemaIkkatsuCheck(SchemaUtility.GetSchemaCheckClass(d), d, tree);
+            check.Execute();
+            return check.ErrorList;
+        }
+
+        private static string Describe(SchemaErrorClass e)
+        {
+            return e.Target + " " + e.Id + " " + e.Mei + " " + e.FieldNo + " " + e.ViewIdx + " " + e.Message;
+        }
+
+        [Fact]
+        public void CompleteReturnGivesNoErrors()
+        {
+            Assert.Empty(Check(CompleteReturn()));
+        }
+
+        [Fact]
+        public void MissingRequiredItemIsListedForEachTargetItIsRequiredFor()
+        {
+            DataManager d = CompleteReturn();
+            d["DKIHON_T_1_1_1"].S = "";
+            Assert.Equal(new[]
+            {
+                "Kokuzei DKIHON 法人名 DKIHON_T_1_1_1 0 必須項目が未入力です",
+                "Tihozei DKIHON 法人名 DKIHON_T_1_1_1 0 必須項目が未入力です",
+            }, Check(d).Select(Describe));
+        }
+
+        [Fact]
+        public void TooLongTextIsListedWithItsLimit()
+        {
+            DataManager d = CompleteReturn();
+            d["X_TihozeiCheck"].S = "0";
+            d["DKIHON_T_1_1_9"].S = new string('一', 61);
+            Assert.Equal(new[] { "Kokuzei DKIHON 法人住所 DKIHON_T_1_1_9 0 文字数が 60 を超えています（61）" }, Check(d).Select(Describe));
+        }
+
+        [Fact]
+        public void RulesForCharactersDatesDetailRowsAndHiddenFields()
+        {
+            DataManager d = CompleteReturn();
+            d["DKIHON_T_1_1_9"].S = "東京都\r\n" + new string('一', 57);     // 60 once the line break is dropped
+            d["X_USER_ID"].S = "12345678901234ｱ";                            // half-width kana
+            d["DSOUFU_T_1_1_4"].S = "0";                                     // date entered in part
+            d["DSOUFU_T_1_1_9"].S = "①";                                     // hidden: reported on its input field
+            d.T.Tables["C060001"].Rows[1]["C402"] = "大阪府";                 // second row entered without its code
+            Assert.Equal(new[]
+            {
+                "Kokuzei DKIHON 利用者識別番号 X_USER_ID 0 利用できない文字「ｱ」が含まれています",
+                "Tihozei DORGNZ 提出先（都道府県） C06000_D_1_C401 2 必須項目が未入力です",
+                "Kokuzei DSOUFU 提出年月日 DSOUFU_T_1_1_4 0 一括入力項目の一部が未入力です",
+                "Kokuzei DSOUFU 税理士等 DSOUFU_T_1_1_6 0 利用できない文字「①」が含まれています",
+            }, Check(d).Select(Describe));
+        }
+
+        [Fact]
+        public void OnlyFormsInTheFormTreeAreChecked()
+        {
+            DataManager d = CompleteReturn();
+            d["DKIHON_T_1_1_1"].S = "";
+            d["DSOUFU_T_1_1_5"].S = "";
+            UltraTree tree = new UltraTree();
+            tree.Nodes.Add("DENSHI", "電子申告").Nodes.Add("DSOUFU_DENSHI", "送付書");
+            Assert.Equal(new[] { "送付書 提出先税務署" }, Check(d, tree).Select(e => e.TyohyoName + " " + e.Mei));
+        }
+
+        [Fact]
+        public void ErrorPaneListsErrorsInTheirTargetTab()
+        {
+            DataManager d = CompleteReturn();
+            d["DKIHON_T_1_1_1"].S = "";
+            d.T.Tables["C060001"].Rows[0]["C401"] = "";
+            SchemaClass sc = SchemaUtility.GetSchemaCheckClass(d);
+            SchemaIkkatsuCheck check = new SchemaIkkatsuCheck(sc, d, null);
+            using (UCSchemaError pane = new UCSchemaError())
+            {
+                pane.SetCellValue += (column, id, row) => column + ":" + row["C402"];
+                pane.IkkatsuCheck = check;
+                pane.SetTabPageSetting(sc.ErrorTabPages.ToArray());
+                check.Execute();
+
+                TabControl tabs = pane.Controls.OfType<TabControl>().Single();
+                Assert.Equal(new[] { "国税（1件）", "地方税（2件）" }, tabs.TabPages.Cast<TabPage>().Select(t => t.Text));
+                DataGridView grid = (DataGridView)tabs.TabPages[1].Controls[0];
+                Assert.Equal(new object[] { "DORGNZ", "提出先（都道府県）", "必須項目が未入力です", "都道府県名:東京都", "市町村名:東京都" },
+                    grid.Rows[1].Cells.Cast<DataGridViewCell>().Select(c => c.Value));
+            }
+        }
+    }
+}
