@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Linq;
 using Hand.Fendevio.FendevioCommon2;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.License;
@@ -159,6 +160,55 @@ namespace Hand.Fendevio.Tests
             Assert.Equal("", D["ZTEST1_T_1_1_1"].S);
             Assert.Equal("2", D["H01010_T_1_1_1"].S);
             Assert.Empty(D.T.Tables["ZTEST11"].Rows);
+        }
+
+        [Fact]
+        public void FormHasDataOnlyBeyondItsConditionsAndLeftOutFields()
+        {
+            DataManager D = NewManager("2.1");
+            D.InvokeEvent = false;
+            Dictionary<string, string> dic = new Dictionary<string, string> { { "DSOUFU_T_1_1_5", "税務署長" } };
+            D["DSOUFU_T_1_1_5"].SS = "税務署長";
+            D["DSOUFU_T_1_1_9"].SS = "0";
+            Assert.False(D.IsExistHashData("DSOUFU", dic));
+            D["DSOUFU_T_1_1_1"].SS = "東京都";
+            Assert.True(D.IsExistHashData("DSOUFU", dic));
+            D["DSOUFU_T_1_1_5"].SS = "殿";
+            Assert.False(D.IsExistHashData("DSOUFU", dic));
+            D["KZTMP1_T_1_1_29"].SS = "メモ";
+            Assert.False(D.IsExistHashData("KZTMP1", new Dictionary<string, string>(), new List<string> { "KZTMP1_T_1_1_29" }));
+
+            // A detail table has data when a row holds a C value other than empty or zero.
+            D.CreateInitDBRows("ZTEST11", 2);
+            D.T.Tables["ZTEST11"].Rows[1]["C1"] = 0m;
+            Assert.False(D.IsExistTableData("ZTEST11"));
+            D.T.Tables["ZTEST11"].Rows[1]["C2"] = 3m;
+            Assert.True(D.IsExistTableData("ZTEST11"));
+        }
+
+        [Fact]
+        public void RowDeleteNumbersTheRowsAgainAndMoveSwapsTheirOrderThenCalculates()
+        {
+            DataManager D = NewManager("2.1");
+            D.InvokeEvent = false;
+            D.CreateInitDBRows("ZTEST11", 3);
+            DataTable table = D.T.Tables["ZTEST11"];
+            for (int i = 0; i < 3; i++) { table.Rows[i]["C1"] = i + 1m; }
+            Func<string> order = () => string.Join(",", table.Select("", "VIEWIDX").Select(r => r["C1"] + ":" + r["VIEWIDX"]));
+            D.InvokeEvent = true;
+            CalculateZTEST1.Calls = 0;
+
+            D.DBRowEdit(table.Rows[0], DBEditType.DeleteRow);
+            Assert.Equal("2:0,3:1", order());
+            Assert.Equal(1, CalculateZTEST1.Calls);
+            Assert.Equal(6m, (decimal)table.Select("VIEWIDX = 1")[0]["C2"]);
+
+            D.DBRowEdit(table.Select("VIEWIDX = 1")[0], DBEditType.MoveUpRow);
+            Assert.Equal("3:0,2:1", order());
+            // The first row cannot move up: nothing changes and nothing is calculated.
+            D.DBRowEdit(table.Select("VIEWIDX = 0")[0], DBEditType.MoveUpRow);
+            Assert.Equal("3:0,2:1", order());
+            Assert.Equal(2, CalculateZTEST1.Calls);
         }
 
         [Fact]

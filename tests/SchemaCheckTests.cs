@@ -17,7 +17,7 @@ namespace Hand.Fendevio.Tests
         /// <summary>A return whose e-filing basic information (DKIHON, DORGNZ, DSOUFU) is complete.</summary>
         private static DataManager CompleteReturn()
         {
-            DataManager d = new DataManager { Version = "2.1" };
+            DataManager d = new DataManager { Version = "2.1", InvokeEvent = false };
             d["X_KokuzeiCheck"].S = "1";
             d["X_TihozeiCheck"].S = "1";
             d["DKIHON_T_1_1_1"].S = "株式会社見本";

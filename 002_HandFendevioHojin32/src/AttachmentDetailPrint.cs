@@ -7,8 +7,6 @@ using System.Drawing;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
 
-using Hand.Fendevio.MainC;
-using Hand.Fendevio.Genka;
 
 namespace Hand.Fendevio.Hojin32
 {

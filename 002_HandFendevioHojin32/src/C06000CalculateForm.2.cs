@@ -1,8 +1,4 @@
-using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.TaxReturnSchema;
-using Infragistics.Win.UltraWinTree;
-using Infragistics.Win.UltraWinEditors;
 
 namespace Hand.Fendevio.Hojin32
 {

@@ -1,7 +1,3 @@
-using System.Windows.Forms;
-using System.Xml.Schema;
-using Infragistics.Win.UltraWinGrid;
-using Hand.Fendevio;
 using Hand.Fendevio.Lambda;
 
 namespace Hand.Fendevio.Hojin32
@@ -9,7 +5,7 @@ namespace Hand.Fendevio.Hojin32
   /// <summary>
   /// 損益計算書のC06000CalculateFormクラスです。
   /// </summary>
-  public class C06000CalculateForm : ICalculate
+  public partial class C06000CalculateForm : ICalculate
   {
     /// <summary>
     /// 対象フォーム名称
@@ -19,6 +15,13 @@ namespace Hand.Fendevio.Hojin32
       // This string must match the form identifier the application uses to pick this calculation
       // rule.
       get { return "C06000"; }
+    }
+
+    /// <summary>
+    /// C06000 の都道府県別の集計は PrefectureDistributionCalculator が行う。このクラスの計算項目は無い。
+    /// </summary>
+    public void Calculate(DataManager D, System.EventArgs eventArgs_)
+    {
     }
   }
 }

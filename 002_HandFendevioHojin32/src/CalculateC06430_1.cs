@@ -1,6 +1,5 @@
 using Hand.Fendevio.Lambda;
 using System;
-using System.Data;
 
 namespace Hand.Fendevio.Hojin32
 {

@@ -1,5 +1,4 @@
 using Hand.Fendevio.Lambda;
-using System.Windows.Forms;
 using System;
 
 namespace Hand.Fendevio.Hojin32

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
 
 namespace Hand.Fendevio.Hojin32

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
-using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Hojin32;
 
 namespace Hand.Fendevio.Hojin32 {
 	/// <summary>

@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using Hand.Fendevio.Lambda;
 using System.Data;
 

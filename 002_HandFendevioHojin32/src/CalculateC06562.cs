@@ -1,9 +1,4 @@
 using System;
-using System.Windows.Forms;
-using Hand.Fendevio.Step;
-using Hand.Fendevio.Shared;
-using Hand.Fendevio.Drawing;
-using Hand.Util.Validation;
 using Hand.Fendevio.Lambda;
 
 namespace Hand.Fendevio.Hojin32

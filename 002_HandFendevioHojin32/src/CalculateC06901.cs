@@ -235,11 +235,11 @@ namespace Hand.Fendevio.Hojin32
 
 				// For an 中間申告 filing, the current year's amounts are 0 and no carryforward detail
 				// lines are built.
-				D["C06901_T_1_4_12"].C = (D["X_SHINKOKUKBNkubunCD"].I != (int)ShinkokushoKubun.中間申告) ? D["C06901_T_1_2_14"].C : 0;
-				D["C06901_T_1_4_10"].C = (D["X_SHINKOKUKBNkubunCD"].I != (int)ShinkokushoKubun.中間申告) ? D["C06901_T_1_2_11"].C : 0;
+				D["C06901_T_1_4_12"].C = (D["X_SHINKOKUKBNkubunCD"].I != (int)Lambda.ShinkokuKubunCD.中間) ? D["C06901_T_1_2_14"].C : 0;
+				D["C06901_T_1_4_10"].C = (D["X_SHINKOKUKBNkubunCD"].I != (int)Lambda.ShinkokuKubunCD.中間) ? D["C06901_T_1_2_11"].C : 0;
 				D["C06901_T_1_4_13"].C = D["C06901_T_1_4_10"].C + D["C06901_T_1_4_11"].C + D["C06901_T_1_4_12"].C;
 
-				if (D["X_SHINKOKUKBNkubunCD"].I != (int)ShinkokushoKubun.中間申告)
+				if (D["X_SHINKOKUKBNkubunCD"].I != (int)Lambda.ShinkokuKubunCD.中間)
 				{
 					int counter = 2;
 					//get the business start date

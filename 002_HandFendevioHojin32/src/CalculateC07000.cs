@@ -1,12 +1,6 @@
 using System;
-using System.Windows.Forms;
 using System.Data;
-using System.Data.SqlClient;
-using Hand.Fendevio.Common;
-using Hand.Fendevio.Denshi;
-using System.Management;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Lambda.Helper;
 
 namespace Hand.Fendevio.Hojin32
 {

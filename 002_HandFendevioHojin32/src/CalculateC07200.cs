@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Xml.Schema;
 
 using Hand.Fendevio.Lambda;
 

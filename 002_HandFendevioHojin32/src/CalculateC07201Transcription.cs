@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Data;
 using Hand.Fendevio.Lambda;
 

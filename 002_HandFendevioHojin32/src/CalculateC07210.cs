@@ -1,7 +1,5 @@
 using System;
-using System.Resources;
 using System.Data;
-using System.Windows.Forms;
 
 namespace Hand.Fendevio.Hojin32
 {

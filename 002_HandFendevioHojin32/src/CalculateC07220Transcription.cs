@@ -1,12 +1,5 @@
 using System;
-using System.Windows.Forms;
 using System.Data;
-using Infragistics.Win;
-using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinToolbars;
-using Infragistics.Win.UltraWinTabControl;
-using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinTree;
 
 namespace Hand.Fendevio.Hojin32
 {

@@ -1,18 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Windows.Forms;
 
 
-using Hand;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.SchemaCheck;
 
-using Hand.Fendevio;
-using Hand.Fendevio.Shared32;
 
-using GenkaData31;
-using DenshiMaster2;
 
 namespace Hand.Fendevio.Hojin32
 {

@@ -1,6 +1,4 @@
 using System;
-using System.Linq;
-using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
 
 namespace Hand.Fendevio.Hojin32

@@ -1,12 +1,6 @@
-using System;
 using System.Data;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Common;
-using Hand.Fendevio.Library;
 using Hand.Fendevio.Athena.DenshiMaster2;
-using Hand.Fendevio.Hojin32;
-using System.Windows.Forms;
-using Hand.Fendevio.Common.Const;
 
 namespace Hand.Fendevio.Hojin32 {
 	/// <summary>

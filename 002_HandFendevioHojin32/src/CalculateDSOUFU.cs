@@ -1,9 +1,5 @@
 using System;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Common;
-using Hand.Fendevio.Hojin32;
-using Hand.Fendevio.Library;
-using Hand.Fendevio.Common.Const;
 
 namespace Hand.Fendevio.Hojin32 {
 	/// <summary>

@@ -1,13 +1,7 @@
 using System;
 using System.Data;
 
-using Infragistics.Win;
-using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinToolbars;
-using Infragistics.Win.UltraWinListView;
-using Infragistics.Win.UltraWinTree;
 using Hand.Fendevio.Lambda;
-using System.Windows.Forms;
 
 namespace Hand.Fendevio.Hojin32
 {

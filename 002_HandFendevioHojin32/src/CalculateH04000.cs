@@ -1,6 +1,5 @@
 using System;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Hojin32;
 using System.Data;
 
 namespace Hand.Fendevio.Hojin32

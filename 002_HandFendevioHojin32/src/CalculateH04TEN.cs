@@ -1,9 +1,5 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
 using System.Data;
 using Hand.Fendevio.Lambda;
-using System.Windows.Forms;
 
 namespace Hand.Fendevio.Hojin32
 {

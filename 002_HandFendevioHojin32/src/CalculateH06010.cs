@@ -1,15 +1,5 @@
 using System;
 using System.Data;
-using System.Windows.Forms;
-using Microsoft.Win32;
-using System.Xml.Schema;
-using System.Xml.XPath;
-using Infragistics.Win;
-using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinTabControl;
-using Infragistics.Win.UltraWinToolbars;
-using Infragistics.Win.UltraWinDataSource;
 using Lambda_ = Hand.Fendevio.Lambda;
 
 namespace Hand.Fendevio.Hojin32

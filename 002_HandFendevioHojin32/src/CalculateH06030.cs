@@ -1,8 +1,5 @@
 using System;
-using System.Windows.Forms;
 
-using Hand.Fendevio;
-using Hand.Fendevio.Hojin32;
 
 namespace Hand.Fendevio.Hojin32
 {

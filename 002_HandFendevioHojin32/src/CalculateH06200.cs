@@ -1,6 +1,5 @@
 using System;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Shared;
 
 namespace Hand.Fendevio.Hojin32
 {

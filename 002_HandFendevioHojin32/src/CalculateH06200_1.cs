@@ -1,6 +1,5 @@
 using System;
 using Hand.Fendevio.Lambda;
-using System.Windows.Forms;
 
 namespace Hand.Fendevio.Hojin32
 {

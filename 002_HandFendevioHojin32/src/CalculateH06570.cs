@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
 
 namespace Hand.Fendevio.Hojin32

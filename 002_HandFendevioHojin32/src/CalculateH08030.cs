@@ -3,7 +3,6 @@
 
 using System;
 using Hand.Fendevio.Lambda;
-using System.Windows.Forms;
 
 namespace Hand.Fendevio.Hojin32 {
     /// <summary>

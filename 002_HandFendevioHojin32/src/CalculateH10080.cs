@@ -1,12 +1,5 @@
 using System;
-using System.Linq;
-using System.Windows.Forms;
 using System.Data;
-using Infragistics.Win;
-using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.Misc;
-using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinTabControl;
 using Hand.Fendevio.Lambda;
 
 namespace Hand.Fendevio.Hojin32

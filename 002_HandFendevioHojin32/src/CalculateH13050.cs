@@ -1,7 +1,6 @@
 using Hand.Fendevio.Lambda;
 using System;
 using System.Data;
-using System.Linq;
 
 namespace Hand.Fendevio.Hojin32
 {

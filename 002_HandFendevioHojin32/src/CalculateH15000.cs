@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using Hand.Fendevio.Lambda;
-using System.Windows.Forms;
 
 namespace Hand.Fendevio.Hojin32
 {

@@ -1,14 +1,6 @@
 using System;
-using System.Windows.Forms;
 using System.Data;
 using Hand.Fendevio.Lambda;
-using Infragistics.Win;
-using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinToolbars;
-using Infragistics.Win.UltraWinTree;
-using Infragistics.Win.UltraWinTabbedMdi;
-using Microsoft.VisualBasic;
-using Infragistics.Win.UltraWinEditors;
 
 namespace Hand.Fendevio.Hojin32
 {

@@ -1,7 +1,5 @@
 using System;
-using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Hojin32;
 
 namespace Hand.Fendevio.Hojin32
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Linq;
 using Hand.Fendevio.Lambda;
 
 namespace Hand.Fendevio.Hojin32

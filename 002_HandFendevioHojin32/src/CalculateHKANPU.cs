@@ -1,19 +1,5 @@
 using System;
-using System.Linq;
-using System.Windows.Forms;
-using Infragistics.Win;
-using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinToolbars;
-using Infragistics.Win.UltraWinDock;
-using Infragistics.Win.UltraWinTabControl;
-using Infragistics.Win.Misc;
-using Infragistics.Win.UltraWinTree;
-using Infragistics.Win.UltraWinListView;
-using Infragistics.Win.UltraWinDataSource;
-using Infragistics.Win.UltraWinGrid;
-using Hand.Fendevio;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Hojin32;
 
 namespace Hand.Fendevio.Hojin32
 {

@@ -1,6 +1,4 @@
-using System;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Shared;
 
 namespace Hand.Fendevio.Hojin32
 {

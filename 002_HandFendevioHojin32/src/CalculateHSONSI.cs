@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Shared;
 
 namespace Hand.Fendevio.Hojin32
 {

@@ -1,5 +1,4 @@
 using System;
-using System.Xml.Schema;
 using System.Data;
 using Hand.Fendevio.Lambda;
 

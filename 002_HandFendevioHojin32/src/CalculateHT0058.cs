@@ -1,6 +1,4 @@
-using Hand.Fendevio.Cipher;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.MyNumber;
 using System;
 namespace Hand.Fendevio.Hojin32 {
 public class CalculateHT0058 : ICalculate {

@@ -1,12 +1,5 @@
 using System;
-using System.Data.OleDb;
-using Hand.Fendevio;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.MahoujinCommon;
-using Hand.Fendevio.Lambda.Controls;
-using Infragistics.Win;
-using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinEditors;
 
 namespace Hand.Fendevio.Hojin32
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
-using System.Linq;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.VelsaLia;
 
 //{LKURIC}
 

@@ -1,8 +1,7 @@
 using System;
 using System.Data;
-using System.Linq;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.VelsaLia;
+using Hand.Fendevio.FendevioCommon2;
 
 //{LSICHO}
 

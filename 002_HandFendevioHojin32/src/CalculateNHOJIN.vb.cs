@@ -2,8 +2,6 @@ namespace Hand.Fendevio.Hojin32
 {
 	using System;
 	using Hand.Fendevio.Lambda;
-	using Hand.Fendevio.VelsaLia;
-	using Microsoft.VisualBasic;
 
 	/// <summary>
 	/// NHOJINの計算処理クラスです。

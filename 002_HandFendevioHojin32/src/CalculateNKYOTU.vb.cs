@@ -1,7 +1,5 @@
 using System;
 using Hand.Fendevio.Lambda;
-using Infragistics.Win.UltraWinEditors;
-using Hand.Fendevio.VelsaLia;
 
 namespace Hand.Fendevio.Hojin32
 {

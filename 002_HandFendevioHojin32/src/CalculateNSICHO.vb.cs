@@ -1,8 +1,7 @@
 using System;
 using Hand.Fendevio.Lambda;
-using Infragistics.Win.UltraWinEditors;
 using System.Data;
-using Hand.Fendevio.VelsaLia;
+using Hand.Fendevio.FendevioCommon2;
 
 namespace Hand.Fendevio.Hojin32
 {

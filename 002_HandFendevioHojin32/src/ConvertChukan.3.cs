@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 using System.Data;
 using Hand.Fendevio.Lambda;
 
@@ -9,7 +8,7 @@ namespace Hand.Fendevio.Hojin32
     /// <summary>
     /// 期中更新プログラム
     /// </summary>
-    public class ConvertChukan
+    public partial class ConvertChukan
     {
         /// <summary>
 		/// 指定列の前期分項目を強制的に表示する

@@ -1,13 +1,7 @@
 using System;
-using System.Xml.Schema;
-using System.Windows.Forms;
 using System.Data;
 
 using Hand.Fendevio.Lambda;
-using Hand.Util.Inspection;
-using Hand.Fendevio.Lambda.Syokyaku;
-using Hand.Com.Infragistics.Win.UltraWinGrid;
-using Hand.Completion.DenshiMaster;
 
 namespace Hand.Fendevio.Hojin32
 {

@@ -1,15 +1,7 @@
 using System;
-using System.Windows.Forms;
-using Infragistics.Win;
-using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinToolbars;
-using Infragistics.Win.UltraWinTabControl;
 using System.Data;
-using Lambda2.ControlModule;
-using Hand.Fendevio;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.IO;
-using Hand.Fendevio.VelsaLia;
+using Hand.Fendevio.FendevioCommon2;
 
 namespace Hand.Fendevio.Hojin32
 {

@@ -1,10 +1,9 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 
 namespace Hand.Fendevio.Hojin32
 {
-    public class ConvertKurikoshi
+    public partial class ConvertKurikoshi
     {
         public static void NewDataProc(Lambda.DataManager D)
         {
@@ -40,6 +39,27 @@ namespace Hand.Fendevio.Hojin32
 
         }
 
+		/// <summary>
+		/// 最新エディション用の変換。リキミ表・個別税額を繰り越し、付加フィールドを作成して、確定申告のデータにする。
+		/// bkData は OldExecute と共有する変換前データ。
+		/// </summary>
+		public static void Execute(Lambda.DataManager D, ConvertBackupData bkData)
+		{
+			try
+			{
+				//リキミ表・個別税額の繰越処理を実行
+				ConvertKurikoshiHIREN.Execute(D);
+
+				FuhyoProc(D);
+
+				//申請区分を確定に
+				D["X_SHINKOKUKBNkubunCD"].SS = Convert.ToString(1);
+			}
+			catch (Exception ex)
+			{
+				throw new FendevioCommon2.LambdaException("データ変換エラー <ConvertKurikoshi>", ex);
+			}
+		}
 
 		public static void PreExecute1(Lambda.DataManager D)
 		{

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.VelsaLia;
+using Hand.Fendevio.FendevioCommon2;
 
 namespace Hand.Fendevio.Hojin32
 {

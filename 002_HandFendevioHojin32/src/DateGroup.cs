@@ -1,6 +1,5 @@
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.VelsaLia;
-using System.Windows.Forms;
 
 namespace Hand.Fendevio.Hojin32 {
     /// <summary>

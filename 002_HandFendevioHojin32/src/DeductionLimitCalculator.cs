@@ -1,10 +1,6 @@
 using System;
-using System.Linq;
-using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.TaxReturnSchema;
-using Infragistics.Win.UltraWinTree;
-using Infragistics.Win.UltraWinEditors;
 
 namespace Hand.Fendevio.Hojin32
 {

@@ -1,8 +1,6 @@
 namespace Hand.Fendevio.Hojin32 {
-    using System.Windows.Forms;
     using System;
     using System.Data;
-    using Hand.Fendevio.VelsaLia;
     using Hand.Fendevio.Lambda;
 
     /// <summary>
@@ -173,7 +171,7 @@ namespace Hand.Fendevio.Hojin32 {
         /// <summary>
         /// 値を decimal に変換する（変換できない場合は 0）
         /// </summary>
-        public static decimal ConvDeci(object col_) {
+        public static decimal ConvDeci(this object col_) {
             try {
                 // Null, empty and unconvertible input all give 0, so callers cannot tell them
                 // apart.
@@ -223,7 +221,7 @@ namespace Hand.Fendevio.Hojin32 {
         /// <summary>
         /// 年を加算する（範囲外の場合は MaxValue / MinValue）
         /// </summary>
-        public static DateTime DateTimeAddYears(DateTime date, int value) {
+        public static DateTime DateTimeAddYears(this DateTime date, int value) {
             try {
                 return date.AddYears(value);
             } catch {
@@ -258,7 +256,7 @@ namespace Hand.Fendevio.Hojin32 {
         /// <summary>
         /// 改行文字を取り除く
         /// </summary>
-        public static string TrimCRLF(string value) {
+        public static string TrimCRLF(this string value) {
             // Every CR and LF is removed, including those inside the text, not only at the ends.
             return value.Replace("\r", "").Replace("\n", "");
         }

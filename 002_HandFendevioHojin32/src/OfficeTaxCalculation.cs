@@ -1,18 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Windows.Forms;
-using Infragistics.Win;
-using Infragistics.Win.Misc;
-using Infragistics.Win.UltraWinDock;
-using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinListView;
-using Infragistics.Win.UltraWinTabbedMdi;
-using Infragistics.Win.UltraWinTabControl;
-using Infragistics.Win.UltraWinToolbars;
-using Infragistics.Win.UltraWinTree;
-using Hand.Fendevio.Hojin32;
 using Hand.Fendevio.Lambda;
 
 namespace Hand.Fendevio.Hojin32

@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.TaxReturnSchema;
-using Infragistics.Win.UltraWinTree;
-using Infragistics.Win.UltraWinEditors;
 using System.Data;
 
 namespace Hand.Fendevio.Hojin32

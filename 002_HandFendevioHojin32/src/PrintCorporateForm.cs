@@ -1,13 +1,10 @@
 using System;
 using Hand.Fendevio.Lambda.Print;
 using System.Data;
-using Hand.Fendevio.MojiShitsu;
 using Microsoft.VisualBasic;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Lib;
 using static Hand.Fendevio.Lambda.Print.DrawClass;
 using System.Windows.Forms;
-using Hand.Fendevio.Shared;
 
 namespace Hand.Fendevio.Hojin32
 {

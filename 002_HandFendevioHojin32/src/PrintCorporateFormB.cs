@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
-using Hand.Fendevio.Lambda.Print.ConditionClass;
 
 namespace Hand.Fendevio.Hojin32
 {

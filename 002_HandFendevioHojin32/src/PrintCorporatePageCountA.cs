@@ -1,6 +1,5 @@
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
-using Hand.Fendevio.Lambda.Print.ConditionClass;
 
 namespace Hand.Fendevio.Hojin32
 {

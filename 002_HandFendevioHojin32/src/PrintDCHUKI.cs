@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Text;
 using System.Data;
-using DenshiMaster;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
 

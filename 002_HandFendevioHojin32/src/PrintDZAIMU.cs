@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Text;
 using System.Data;
 using System.Windows.Forms;
-using DenshiMaster;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
-using Hand.Fendevio.SingleSheet;
 
 namespace Hand.Fendevio.Hojin32
 {

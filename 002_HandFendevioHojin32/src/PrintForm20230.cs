@@ -2,9 +2,6 @@ using System;
 
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
-using Hand.Fendevio.Lambda.Print.DrawClass;
-using Hand.Fendevio.MyBase;
-using Hand.Fendevio.CellObject;
 using Hand.Fendevio;
 
 namespace Hand.Fendevio.Hojin32 {

@@ -4,15 +4,8 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 
-using Hand.Fendevio.Common;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Lambda.Class;
-using Hand.Fendevio.Lambda.Delegate;
-using Hand.Fendevio.Lambda.Enum;
-using Hand.Fendevio.Lambda.Exception;
 using Hand.Fendevio.Lambda.Print;
-using Hand.Fendevio.Lambda.Struct;
-using Hand.Fendevio.Lambda.UI;
 
 namespace Hand.Fendevio.Hojin32
 {

@@ -1,13 +1,7 @@
 using System;
 
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Lambda.Class;
-using Hand.Fendevio.Lambda.Delegate;
-using Hand.Fendevio.Lambda.Enum;
-using Hand.Fendevio.Lambda.Exception;
 using Hand.Fendevio.Lambda.Print;
-using Hand.Fendevio.Lambda.Struct;
-using Hand.Fendevio.Lambda.UI;
 
 
 namespace Hand.Fendevio.Hojin32

@@ -4,9 +4,6 @@ using System.Linq;
 
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
-using Hand.Fendevio.Lambda.Print.DrawClass;
-using Hand.Fendevio.MyBase;
-using Hand.Fendevio.CellObject;
 
 namespace Hand.Fendevio.Hojin32 {
 	/// <summary>

@@ -5,9 +5,6 @@ using System.Drawing.Text;
 
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
-using Hand.Fendevio.Shared;
-using Hand.Fendevio.VB10.Compatible;
-using Hand.Fendevio.Hojin32.Format;
 
 namespace Hand.Fendevio.Hojin32 
 {

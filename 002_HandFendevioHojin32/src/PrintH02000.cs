@@ -6,9 +6,6 @@ using System.Drawing.Text;
 
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
-using Hand.Fendevio.Shared;
-using Hand.Fendevio.VB10.Compatible;
-using Hand.Fendevio.Hojin32.Format;
 
 namespace Hand.Fendevio.Hojin32 
 {
@@ -67,7 +64,7 @@ namespace Hand.Fendevio.Hojin32
                 {
                     case "H02000_T_1_1_3":
 
-                        // Blanked when the source amount is non-zero.
+                        // A zero prints only when the source amount is non-zero.
                         iChk = dm_["H02000_T_1_1_1"].C == 0 ? false : true;
 
                         break;

@@ -4,9 +4,6 @@ using System.Drawing.Text;
 
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
-using Hand.Fendevio.Shared;
-using Hand.Fendevio.VB10.Compatible;
-using Hand.Fendevio.Hojin32.Format;
 
 namespace Hand.Fendevio.Hojin32 
 {

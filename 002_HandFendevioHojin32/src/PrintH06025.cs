@@ -2,9 +2,6 @@ using System;
 using System.Linq;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
-using Hand.Fendevio.Lambda.Print.DrawClass;
-using Hand.Fendevio.Lambda.TablesObjects;
-using Hand.Fendevio.Hojin32.Kaiko;
 
 namespace Hand.Fendevio.Hojin32
 {

@@ -3,8 +3,6 @@ using System.Linq;
 using Hand.Fendevio.Lambda.Print;
 using Hand.Fendevio.Lambda;
 using System.Data;
-using Hand.Fendevio.Lambda.Control;
-using Hand.Fendevio.Lambda.Format;
 
 namespace Hand.Fendevio.Hojin32
 {

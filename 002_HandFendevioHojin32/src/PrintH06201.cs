@@ -1,4 +1,3 @@
-using Hand.Fendevio.Common;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
 using DrawClass=Hand.Fendevio.Lambda.Print.DrawClass;

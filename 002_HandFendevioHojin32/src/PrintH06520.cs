@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 
-using Hand.Fendevio.Common;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
 using DrawClass=Hand.Fendevio.Lambda.Print.DrawClass;

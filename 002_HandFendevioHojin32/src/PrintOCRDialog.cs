@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Lambda.Parser;
 using Hand.Fendevio.Lambda.Print;
 
 namespace Hand.Fendevio.Hojin32

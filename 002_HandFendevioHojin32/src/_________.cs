@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Windows.Forms;
 
 using Hand.Fendevio.FendevioCommon2;
 using Hand.Fendevio.Lambda;

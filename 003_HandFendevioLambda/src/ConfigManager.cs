@@ -57,5 +57,9 @@ namespace Hand.Fendevio.Lambda
         public bool IsTooltipShow { get; set; } = true;
         public bool IsRealTimeCalc { get; set; } = true;
         public bool IsUseProxyServer { get; set; }
+        /// <summary>データ一覧で選んだフォルダ。</summary>
+        public string SelectDirectory { get; set; } = "";
+        /// <summary>申告作成の設定。</summary>
+        public HoteiSetting HoteiSetting { get; set; } = new HoteiSetting();
     }
 }

@@ -8,6 +8,7 @@ using System.Reflection;
 using System.Text.RegularExpressions;
 using Hand.Fendevio.FendevioCipher;
 using Hand.Fendevio.FendevioCommon2;
+using Hand.Fendevio.VelsaLia;
 
 namespace Hand.Fendevio.Lambda
 {
@@ -38,6 +39,7 @@ namespace Hand.Fendevio.Lambda
 
         Dictionary<string, DataItem> items = new Dictionary<string, DataItem>();
         Dictionary<string, List<ICalculate>> calculators;
+        List<Type> calculatorsTypes;
         DataSet t;
         bool isCalculating;
         bool isLoading;
@@ -45,6 +47,15 @@ namespace Hand.Fendevio.Lambda
         public GetListNameProc getListNameProc;
         public GetDenshiListProc getDenshiListProc;
         public GetDenshiListViewProc getDenshiListViewProc;
+
+        static DataManager()
+        {
+            // An assembly loaded later (e.g. the program's) adds its calculations to those already found.
+            AppDomain.CurrentDomain.AssemblyLoad += delegate(object sender, AssemblyLoadEventArgs e)
+            {
+                if (calculatorTypes != null) { calculatorTypes = calculatorTypes.Concat(CalculatorTypes(e.LoadedAssembly)).ToList(); }
+            };
+        }
 
         public DataManager()
         {
@@ -109,6 +120,14 @@ namespace Hand.Fendevio.Lambda
         public bool IsInUse { get; set; }
         /// <summary>ロック中のファイル (開いていなければ null)。</summary>
         public FileStream DataFile { get; set; }
+        /// <summary>変換処理をスキップする (true の間、開いたデータの変換をしない)。</summary>
+        public bool IsHenkanMode { get; set; }
+        /// <summary>共通のメッセージ。</summary>
+        public MessageManager MessageMan { get; set; }
+        /// <summary>プログラム個別のメッセージ (HOJINxxx)。</summary>
+        public MessageManager MessageManKobetu { get; set; }
+        /// <summary>処理中の進捗ダイアログ (無ければ null)。</summary>
+        public DialogProgress2 ProgressDialog2 { get; set; }
         #endregion
 
         #region フィールド・テーブル操作
@@ -142,6 +161,83 @@ namespace Hand.Fendevio.Lambda
                 if (table.Columns.Contains("VIEWIDX")) { row["VIEWIDX"] = viewIdx++; }
                 table.Rows.Add(row);
             }
+        }
+
+        /// <summary>
+        /// 帳票 formId_ の単一フィールドにデータがあるか: every field of conditions_ holds exactly its
+        /// value, and another field of the form (not a condition, not in excludedFields_) holds data.
+        /// </summary>
+        public bool IsExistHashData(string formId_, Dictionary<string, string> conditions_)
+        {
+            return IsExistHashData(formId_, conditions_, new List<string>());
+        }
+
+        public bool IsExistHashData(string formId_, Dictionary<string, string> conditions_, List<string> excludedFields_)
+        {
+            DataItem item;
+            if (conditions_.Any(x => (items.TryGetValue(x.Key, out item) ? item.S : "") != x.Value)) { return false; }
+            return items.Any(x => x.Key.StartsWith(formId_ + "_") && !conditions_.ContainsKey(x.Key)
+                && !excludedFields_.Contains(x.Key) && HasData(x.Value.S));
+        }
+
+        /// <summary>明細テーブルに、C 列のどれかにデータを持つ行があるか。</summary>
+        public bool IsExistTableData(string tableName_)
+        {
+            DataTable table = T.Tables[tableName_];
+            if (table == null) { return false; }
+            List<DataColumn> columns = table.Columns.Cast<DataColumn>().Where(x => x.ColumnName.StartsWith("C")).ToList();
+            return table.Rows.Cast<DataRow>().Any(r => r.RowState != DataRowState.Deleted && columns.Any(c => HasData(r[c])));
+        }
+
+        /// <summary>A value is data unless it is empty or a zero.</summary>
+        static bool HasData(object value_)
+        {
+            string s = Convert.ToString(value_);
+            decimal d;
+            return s != "" && !(decimal.TryParse(s, out d) && d == 0);
+        }
+
+        /// <summary>
+        /// 明細行の編集: DeleteRow removes row_ and numbers the VIEWIDX of the rows left in order again
+        /// from the first row's number; MoveUpRow / MoveDownRow swap row_'s VIEWIDX with the row above /
+        /// below. Then the form's calculation runs, as after a changed row.
+        /// </summary>
+        public void DBRowEdit(DataRow row_, DBEditType type_)
+        {
+            if (IsReadOnly) { return; }
+            DataTable table = row_.Table;
+            List<DataRow> rows = table.Select("", "VIEWIDX").ToList();
+            bool invokeEvent = InvokeEvent;
+            InvokeEvent = false;
+            try
+            {
+                switch (type_)
+                {
+                    case DBEditType.DeleteRow:
+                        int first = Convert.ToInt32(rows[0]["VIEWIDX"]);
+                        rows.Remove(row_);
+                        table.Rows.Remove(row_);
+                        for (int i = 0; i < rows.Count; i++) { rows[i]["VIEWIDX"] = first + i; }
+                        break;
+                    case DBEditType.MoveUpRow:
+                    case DBEditType.MoveDownRow:
+                        int other = rows.IndexOf(row_) + (type_ == DBEditType.MoveUpRow ? -1 : 1);
+                        if (other < 0 || other >= rows.Count) { return; }
+                        object viewIdx = row_["VIEWIDX"];
+                        row_["VIEWIDX"] = rows[other]["VIEWIDX"];
+                        rows[other]["VIEWIDX"] = viewIdx;
+                        break;
+                    default:
+                        return;
+                }
+            }
+            finally
+            {
+                InvokeEvent = invokeEvent;
+            }
+            Modified = true;
+            string formId = FormIdOfTable(table.TableName);
+            if (formId != null && InvokeEvent) { RunCalculators(formId, EventArgs.Empty); }
         }
 
         /// <summary>帳票 ID の全フィールドと明細テーブルの行を削除する。</summary>
@@ -223,22 +319,14 @@ namespace Hand.Fendevio.Lambda
         /// <summary>The ICalculate classes of the loaded assemblies, one instance each, by FormName.</summary>
         Dictionary<string, List<ICalculate>> GetCalculators()
         {
-            if (calculators != null) { return calculators; }
             if (calculatorTypes == null)
             {
-                List<Type> types = new List<Type>();
-                foreach (Assembly asm in AppDomain.CurrentDomain.GetAssemblies())
-                {
-                    Type[] asmTypes;
-                    try { asmTypes = asm.GetTypes(); }
-                    catch (ReflectionTypeLoadException ex) { asmTypes = ex.Types.Where(x => x != null).ToArray(); }
-                    types.AddRange(asmTypes.Where(x => x.IsClass && !x.IsAbstract
-                        && typeof(ICalculate).IsAssignableFrom(x) && x.GetConstructor(Type.EmptyTypes) != null));
-                }
-                calculatorTypes = types;
+                calculatorTypes = AppDomain.CurrentDomain.GetAssemblies().SelectMany(CalculatorTypes).ToList();
             }
+            if (calculators != null && calculatorsTypes == calculatorTypes) { return calculators; }
+            calculatorsTypes = calculatorTypes;
             calculators = new Dictionary<string, List<ICalculate>>();
-            foreach (Type type in calculatorTypes)
+            foreach (Type type in calculatorsTypes)
             {
                 ICalculate calc = (ICalculate)Activator.CreateInstance(type);
                 string name = calc.FormName ?? "";
@@ -246,6 +334,16 @@ namespace Hand.Fendevio.Lambda
                 calculators[name].Add(calc);
             }
             return calculators;
+        }
+
+        static IEnumerable<Type> CalculatorTypes(Assembly asm_)
+        {
+            Type[] asmTypes;
+            if (asm_.IsDynamic) { return Type.EmptyTypes; }
+            try { asmTypes = asm_.GetTypes(); }
+            catch (ReflectionTypeLoadException ex) { asmTypes = ex.Types.Where(x => x != null).ToArray(); }
+            return asmTypes.Where(x => x.IsClass && !x.IsAbstract
+                && typeof(ICalculate).IsAssignableFrom(x) && x.GetConstructor(Type.EmptyTypes) != null);
         }
         #endregion
 

@@ -30,6 +30,12 @@ namespace Hand.Fendevio.Lambda
                 Utility.GengoShortString(D[f + "TOera"].I), D[f + "TOyy"].I, D[f + "TOmm"].I, D[f + "TOdd"].I);
         }
 
+        /// <summary>申告区分コード (X_SHINKOKUKBNkubunCD) の申告区分。</summary>
+        public static ShinkokuKubunCD ShinkokuKubun(int code_)
+        {
+            return (ShinkokuKubunCD)code_;
+        }
+
         /// <summary>申告区分コード (X_SHINKOKUKBNkubunCD) の表示名。</summary>
         public static string ShinkokuKubunString(string code_)
         {

@@ -335,7 +335,7 @@ namespace Hand.Fendevio.Lambda
         /// </summary>
         /// <param name="decimal_"></param>
         /// <returns></returns>
-        public static decimal NegativeToZero(decimal decimal_)
+        public static decimal NegativeToZero(this decimal decimal_)
         {
             return (decimal_ < 0) ? 0 : decimal_;
         }
@@ -354,7 +354,7 @@ namespace Hand.Fendevio.Lambda
         /// </summary>
         /// <param name="list_"></param>
         /// <returns></returns>
-        public static decimal Smallest(decimal[] list_)
+        public static decimal Smallest(params decimal[] list_)
         {
             // For an empty array, decimal.MaxValue is returned, not zero.
             decimal f = decimal.MaxValue;
@@ -381,7 +381,7 @@ namespace Hand.Fendevio.Lambda
         ///【確認済】切捨て関数
         /// </summary>
         /// <returns></returns>
-        public static decimal RoundDown(decimal value_, int digit_)
+        public static decimal RoundDown(this decimal value_, int digit_ = 0)
         {
             //切りあげる桁
             decimal decimal_ = (decimal)Math.Pow(10, digit_);
@@ -400,7 +400,7 @@ namespace Hand.Fendevio.Lambda
         ///【確認済】切り上げ関数
         /// </summary>
         /// <returns></returns>
-        public static decimal RoundUp(decimal value_, int digit_)
+        public static decimal RoundUp(this decimal value_, int digit_)
         {
             //切りさげる桁
             decimal decimal_ = (decimal)Math.Pow(10, digit_);
@@ -811,6 +811,14 @@ namespace Hand.Fendevio.Lambda
         private static readonly int YEAR_FOR_WAREKI = 1988;
 
         /// <summary>
+        /// 元号番号 (CommonUtility.Gengo と同じ番号)。
+        /// </summary>
+        public enum Gengou
+        {
+            Heisei = 4,
+        }
+
+        /// <summary>
         ///【確認済】
         ///年が入力されていれば平成の元号番号を返す
         /// </summary>
@@ -919,7 +927,7 @@ namespace Hand.Fendevio.Lambda
         /// </summary>
         /// <param name="gengoString_"></param>
         /// <returns></returns>
-        public static int GengoNo(string gengoString_)
+        public static int GengoNo(this string gengoString_)
         {
             try
             {

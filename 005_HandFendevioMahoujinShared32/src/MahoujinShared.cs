@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 
-using Hand.Fendevio.VelsaLia;
+using Hand.Fendevio.FendevioCommon2;
 using Hand.Fendevio.Lambda;
 
 namespace Hand.Fendevio.MahoujinShared32

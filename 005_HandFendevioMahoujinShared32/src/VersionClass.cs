@@ -1,24 +1,4 @@
 using System;
-using System.Management;
-using System.Media;
-using System.Runtime;
-using System.Runtime.Serialization.Formatters.Binary;
-using System.Runtime.Serialization.Json;
-using System.Security.Cryptography;
-using System.Security.Cryptography.X509Certificates;
-using System.Security.Policy;
-using System.Security.Principal;
-using System.Timers;
-using System.Web;
-using System.Web.Hosting;
-using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Forms;
-using System.Xml.Serialization;
-
-
-using Hand.Fendevio;
-using Hand.Fendevio.MahoujinCommon32;
 
 namespace Hand.Fendevio.MahoujinShared32
 {

@@ -86,12 +86,13 @@ namespace Hand.Fendevio.Lambda.Print
         }
 
         /// <summary>
-        /// 頁を描く。g_ の単位はミリにする。
+        /// 頁を描く。g_ は印刷の既定の単位（1/100 インチ）のまま、座標をミリにする変換をかける。
         /// </summary>
         public virtual void DrawPage(Graphics g_, int pageNo_)
         {
             CurPageNo = pageNo_;
-            g_.PageUnit = GraphicsUnit.Millimeter;
+            g_.PageUnit = GraphicsUnit.Display;
+            g_.ScaleTransform(100f / 25.4f, 100f / 25.4f);
             g_.TranslateTransform(Margin.X, Margin.Y);
             int dataPage = onDataRowNo != null ? onDataRowNo() : CurPageNo;
             foreach (PrintLayout.Item item in Layout.Items)
@@ -276,8 +277,24 @@ namespace Hand.Fendevio.Lambda.Print
             System.Drawing.Drawing2D.GraphicsState state = g_.Save();
             g_.TranslateTransform(r.X, r.Y);
             g_.ScaleTransform(stretch, 1f);
-            g_.DrawString(text, outrec_.Font, Brushes.Black, new RectangleF(0, 0, r.Width / stretch, r.Height), outrec_.Position);
+            using (Font font = WorldFont(outrec_.Font))
+                g_.DrawString(text, font, Brushes.Black, new RectangleF(0, 0, r.Width / stretch, r.Height), outrec_.Position);
             g_.Restore(state);
+        }
+
+        /// <summary>同じ大きさの、座標の単位（ミリ）で測る字体</summary>
+        static Font WorldFont(Font font_)
+        {
+            float mm;
+            switch (font_.Unit)
+            {
+                case GraphicsUnit.Millimeter: mm = font_.Size; break;
+                case GraphicsUnit.Inch: mm = font_.Size * 25.4f; break;
+                case GraphicsUnit.Document: mm = font_.Size * 25.4f / 300f; break;
+                case GraphicsUnit.Point: mm = font_.Size * 25.4f / 72f; break;
+                default: mm = font_.Size; break;
+            }
+            return new Font(font_.FontFamily, mm, font_.Style, GraphicsUnit.World);
         }
 
         void RenderBoxed(Graphics g_, OutRecClass outrec_, int boxes_)
@@ -285,11 +302,12 @@ namespace Hand.Fendevio.Lambda.Print
             DrawItems.Add(outrec_.ToString());
             string text = outrec_.Text[0] ?? string.Empty;
             float w = outrec_.Range.Width / boxes_;
+            using (Font font = WorldFont(outrec_.Font))
             using (StringFormat center = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
             {
                 for (int i = 0; i < text.Length && i < boxes_; i++)
                 {
-                    g_.DrawString(text[i].ToString(), outrec_.Font, Brushes.Black,
+                    g_.DrawString(text[i].ToString(), font, Brushes.Black,
                         new RectangleF(outrec_.Range.X + w * i, outrec_.Range.Y, w, outrec_.Range.Height), center);
                 }
             }

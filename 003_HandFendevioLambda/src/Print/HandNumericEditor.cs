@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Globalization;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
@@ -9,7 +10,7 @@ namespace Hand.Fendevio.Lambda.Print
     /// 数値の入力欄。NumericType が Double なら Value は double、それ以外は int。
     /// 範囲外の値は MinValue / MaxValue に収める。
     /// </summary>
-    public class HandNumericEditor : UserControl
+    public class HandNumericEditor : UserControl, ISupportInitialize
     {
         readonly TextBox textBox = new TextBox();
 
@@ -21,6 +22,9 @@ namespace Hand.Fendevio.Lambda.Print
             Controls.Add(textBox);
             Value = 0;
         }
+
+        public void BeginInit() { }
+        public void EndInit() { }
 
         public NumericType NumericType { get; set; }
         public object MinValue { get; set; }

@@ -44,6 +44,11 @@ namespace Hand.Fendevio.Lambda
             Deactivate += FormMDIBase_Deactivate;
         }
 
+        public FormMDIBase(DataManager dataManager_) : this()
+        {
+            D = dataManager_;
+        }
+
         /// <summary>スクロール位置を保つための見えない部品</summary>
         public Control DummyScrollControl { get; private set; }
 
@@ -54,8 +59,14 @@ namespace Hand.Fendevio.Lambda
             set
             {
                 d = value;
-                foreach (Row row in AllRows()) { row.DataManager = value; row.MDI = this; }
+                BindRows();
             }
+        }
+
+        /// <summary>画面のすべての行をデータと画面に結ぶ</summary>
+        void BindRows()
+        {
+            foreach (Row row in AllRows()) { row.DataManager = d; row.MDI = this; }
         }
 
         /// <summary>表示したとき最初に入るフィールド番号</summary>
@@ -100,6 +111,7 @@ namespace Hand.Fendevio.Lambda
         {
             base.OnLoad(e);
             if (D == null) { return; }
+            BindRows();
             DBReDraw();
             ReDraw();
             if (!string.IsNullOrEmpty(DefaultFieldNo) && FindRow(DefaultFieldNo) != null) { MoveFieldNo(DefaultFieldNo); }
@@ -344,8 +356,8 @@ namespace Hand.Fendevio.Lambda
 
         #region 入力と行の追加
         /// <summary>
-        /// セルの入力：計算前イベントの後、単一項目は DataItem.SC（DataManager が計算を起こす）、
-        /// 明細は行の列に入れて帳票の計算を起こす。その後、計算済みイベントを起こして描き直す。
+        /// セルの入力：計算前イベントの後、単一項目は DataItem.SC に、明細は行の列に入れる（DataManager が
+        /// 帳票の計算を起こす）。その後、計算済みイベントを起こして描き直す。
         /// </summary>
         internal void InputValue(Row row_, Cell cell_, DataRow dataRow_, string value_)
         {
@@ -357,9 +369,19 @@ namespace Hand.Fendevio.Lambda
                 {
                     if (dataRow_ == null) { return; }
                     DataColumn column = dataRow_.Table.Columns[cell_.ColumnName];
-                    dataRow_[column] = (string.IsNullOrEmpty(e.Value) && column.DataType != typeof(string))
-                        ? (object)DBNull.Value : Convert.ChangeType(e.Value, column.DataType);
-                    D.ForcedInvokeCalculate(cell_.FormId);
+                    object value;
+                    try
+                    {
+                        value = (string.IsNullOrEmpty(e.Value) && column.DataType != typeof(string))
+                            ? (object)DBNull.Value : Convert.ChangeType(e.Value, column.DataType, System.Globalization.CultureInfo.InvariantCulture);
+                    }
+                    catch (Exception ex) when (ex is FormatException || ex is OverflowException)
+                    {
+                        // 列の型に合わない入力は取り消す
+                        ReDraw();
+                        return;
+                    }
+                    dataRow_[column] = value;
                 }
                 else
                 {
@@ -381,12 +403,22 @@ namespace Hand.Fendevio.Lambda
             DataTable table = D.T.Tables[tableId_];
             List<DataRow> rows = table.Select("", "VIEWIDX").ToList();
             int first = rows.Count > 0 ? Convert.ToInt32(rows[0]["VIEWIDX"]) : 0;
-            DataRow row = table.NewRow();
-            rows.Insert(Math.Max(Math.Min(index_, rows.Count), 0), row);
-            row["VIEWIDX"] = first;
-            table.Rows.Add(row);
-            // 表示順を振り直す（最初の行の番号から一つずつ）
-            for (int i = 0; i < rows.Count; i++) { rows[i]["VIEWIDX"] = first + i; }
+            bool invokeEvent = D.InvokeEvent;
+            // 行を入れる間は計算しない（計算は派生画面が行の追加の後に起こす）
+            D.InvokeEvent = false;
+            try
+            {
+                DataRow row = table.NewRow();
+                rows.Insert(Math.Max(Math.Min(index_, rows.Count), 0), row);
+                row["VIEWIDX"] = first;
+                table.Rows.Add(row);
+                // 表示順を振り直す（最初の行の番号から一つずつ）
+                for (int i = 0; i < rows.Count; i++) { rows[i]["VIEWIDX"] = first + i; }
+            }
+            finally
+            {
+                D.InvokeEvent = invokeEvent;
+            }
             DBReDraw();
             ReDraw();
             MoveFieldNo(fieldNo_, index_);

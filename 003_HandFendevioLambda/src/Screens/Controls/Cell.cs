@@ -14,9 +14,13 @@ namespace Hand.Fendevio.Lambda.Controls
     public class Cell
     {
         public string FieldName { get; set; }
-        /// <summary>行（Row）の中の位置と大きさ</summary>
-        public Rectangle Bounds { get; set; }
+        /// <summary>行（Row）の中の位置</summary>
+        public Point Location { get; set; }
+        public Size Size { get; set; }
+        internal Rectangle Bounds { get { return new Rectangle(Location, Size); } }
         public ValueType ValueType { get; set; }
+        /// <summary>入力部品の種類</summary>
+        public CellControl ControlType { get; set; }
         public FieldAttribute Attribute { get; set; }
         /// <summary>数値は整数部の桁数、文字列は半角で数えた文字数の上限（0 は無制限）</summary>
         public short MaxInt { get; set; }
@@ -65,14 +69,26 @@ namespace Hand.Fendevio.Lambda.Controls
     }
 
     /// <summary>
+    /// セルの入力部品の種類：Calc は数値の入力、Text は文字列の入力
+    /// </summary>
+    public enum CellControl
+    {
+        Calc,
+        Text,
+    }
+
+    /// <summary>
     /// 見出しの固定セル（文字だけ）
     /// </summary>
     [TypeConverter(typeof(CellConverter<FixedCell>))]
     public class FixedCell
     {
         public string Text { get; set; }
-        public Rectangle Bounds { get; set; }
-        public Color ForeColor { get; set; } = Color.Black;
+        public Point Location { get; set; }
+        public Size Size { get; set; }
+        /// <summary>文字の色</summary>
+        public LaColorIndex ForeColor { get; set; } = LaColorIndex.Black;
+        internal Rectangle Bounds { get { return new Rectangle(Location, Size); } }
     }
 
     /// <summary>

@@ -56,6 +56,12 @@ namespace Hand.Fendevio.Lambda.Controls
         }
         internal virtual int CurrentRecord { get { return 0; } set { } }
         internal virtual DataRow GetDataRow(int record_) { return null; }
+        /// <summary>入力中のセルの値を確定する</summary>
+        public void ExecuteLeaveCell()
+        {
+            if (Editor is IInputCompo) { ((IInputCompo)Editor).LeaveCell(); }
+        }
+
         internal Cell ActiveCell { get { return activeCell >= 0 && editor.Cell != null ? Cells[activeCell] : null; } }
 
         #region 値と属性
@@ -153,6 +159,19 @@ namespace Hand.Fendevio.Lambda.Controls
             return (minus ? "-" : string.Empty) + intPart;
         }
 
+        /// <summary>
+        /// セルに表示するデータの値：数値は三桁区切り（CommaOff のときは無し）、小数は桁を落とさない。
+        /// </summary>
+        internal static string FormatValue(Cell cell_, string value_)
+        {
+            decimal number;
+            if (!cell_.IsNumber || cell_.StringNum || !decimal.TryParse(value_, NumberStyles.Number, CultureInfo.InvariantCulture, out number))
+            {
+                return value_ ?? string.Empty;
+            }
+            return number.ToString(cell_.CommaOff ? "0.##########" : "#,0.##########", CultureInfo.InvariantCulture);
+        }
+
         /// <summary>半角文字なら true</summary>
         public static bool IsHalfWidth(string char_)
         {
@@ -214,7 +233,7 @@ namespace Hand.Fendevio.Lambda.Controls
                 Rectangle r = cell.Bounds;
                 r.Offset(offset_);
                 g.DrawRectangle(Pens.DimGray, r);
-                TextRenderer.DrawText(g, cell.Text, Font, r, cell.ForeColor, TextFormatFlags.WordBreak | TextFormatFlags.VerticalCenter);
+                TextRenderer.DrawText(g, cell.Text, Font, r, LaColor.ToForeColor(cell.ForeColor), TextFormatFlags.WordBreak | TextFormatFlags.VerticalCenter);
             }
             foreach (Cell cell in Cells)
             {
@@ -222,7 +241,7 @@ namespace Hand.Fendevio.Lambda.Controls
                 r.Offset(offset_);
                 using (Brush brush = new SolidBrush(GetCellColor(cell, record_))) { g.FillRectangle(brush, r); }
                 g.DrawRectangle(Pens.DimGray, r);
-                string text = GetAttribute(cell, record_) == FieldAttribute.参照不可 ? string.Empty : GetDisplayValue(cell, GetValue(cell, record_));
+                string text = GetAttribute(cell, record_) == FieldAttribute.参照不可 ? string.Empty : FormatValue(cell, GetValue(cell, record_));
                 TextRenderer.DrawText(g, text, Font, r, ForeColor,
                     (cell.IsNumber ? TextFormatFlags.Right : TextFormatFlags.Left) | TextFormatFlags.VerticalCenter |
                     (cell.MultiLine ? TextFormatFlags.WordBreak : TextFormatFlags.SingleLine));

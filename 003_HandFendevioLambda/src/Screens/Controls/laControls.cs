@@ -39,7 +39,7 @@ namespace Hand.Fendevio.Lambda.Controls
             if (Owner != null && Cell != null)
             {
                 refreshing = true;
-                Text = Owner.GetValue(Cell, CurrentRecordNum);
+                Text = Row.FormatValue(Cell, Owner.GetValue(Cell, CurrentRecordNum));
                 refreshing = false;
                 IsInput = false;
                 ReadOnly = !Owner.IsInputCell(Cell, CurrentRecordNum);
@@ -118,6 +118,15 @@ namespace Hand.Fendevio.Lambda.Controls
 
     public class laButton : Button
     {
+        public laButton()
+        {
+        }
+
+        public laButton(System.ComponentModel.IContainer container_)
+        {
+            container_.Add(this);
+        }
+
         public Cell Cell { get; set; }
         public int CurrentRecordNum { get; set; }
         public DataItem DataItem { get; set; }

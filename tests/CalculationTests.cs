@@ -1,0 +1,283 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Text.RegularExpressions;
+using Hand.Fendevio.FendevioCommon2;
+using Hand.Fendevio.Hojin32;
+using Hand.Fendevio.Lambda;
+using Hand.Fendevio.MahoujinShared32;
+using Xunit;
+
+namespace Hand.Fendevio.Tests
+{
+    public class CalculationTests
+    {
+        /// <summary>計算の条件式・型変換が文字列・整数として読む明細の列。ほかの C 列は decimal。</summary>
+        static readonly Dictionary<string, Type> ColumnTypes = new Dictionary<string, Type>();
+
+        static readonly object TenkiLock = new object();
+        static bool tenkiLoaded;
+
+        static CalculationTests()
+        {
+            foreach (string c in ("C060001.C1 C060001.C401 C200001.C1 C200001.C3 C200001.C402 CJIGYO1.C3 CJIGYO1.C5 CJIGYO1.C22 "
+                + "H050101.C2 C100001.C5 C100031.C5 C220211.C3 H140401.C25 H020001.C5 "
+                + "HTEKIY1.C1 HTEKIY1.C2 HTEKIY1.C3 HTEKIY1.C4 HTEKIY1.C5 HTEKIY1.C6 HTEKIY1.C8 HTEKIY1.C9").Split(' '))
+            {
+                ColumnTypes[c] = typeof(string);
+            }
+            ColumnTypes["H050101.C1"] = typeof(byte);
+            foreach (string c in new[] { "H020001.C1", "H020001.C2", "H020001.C11" }) { ColumnTypes[c] = typeof(int); }
+            foreach (int n in new[] { 150, 808, 1068 }) { ColumnTypes["C060001.C" + n] = typeof(decimal); }
+            foreach (int n in Enumerable.Range(307, 5).Concat(Enumerable.Range(502, 22))) { ColumnTypes["C200001.C" + n] = typeof(decimal); }
+        }
+
+        /// <summary>
+        /// 新しい申告：プログラムのコードが名指しする明細テーブル（VIEWIDX、C1～C40 と属性 A_C1～A_C40、
+        /// 条件式が読むそれ以外の列）、財務諸表、メニュー（MenuData.xml）、転記表（TenkiTable.xml）。
+        /// </summary>
+        static DataManager NewReturn()
+        {
+            DataManager D = new DataManager { Product = ProductType.Hojin };
+            foreach (string name in TableNames())
+            {
+                D.T.Tables.Add(NewTable(name));
+            }
+            foreach (string name in new[] { "XBRLBS", "XBRLPL", "XBRLSC", "XBRLSE" })
+            {
+                DataTable xbrl = D.T.Tables.Add(name);
+                foreach (string c in new[] { "Value", "PrevValue", "UserValue", "UserPrevValue" }) { xbrl.Columns.Add(c); }
+            }
+            D.T.Tables.Add(ReadMenu("Hand.Fendevio.Hojin32.MenuData.xml"));
+            D.T.Tables.Add("TENKI");
+            lock (TenkiLock)
+            {
+                // TenkiManager.Load は１プロセスに１回（呼ぶたびに転記項目が加わる）
+                if (!tenkiLoaded) { TenkiManager.Load(D); tenkiLoaded = true; }
+            }
+            TenkiManager.SetDefaultTable(D);
+            return D;
+        }
+
+        static DataTable ReadMenu(string resource_)
+        {
+            MainMenuDataSet menu = new MainMenuDataSet();
+            using (Stream s = typeof(CalculateMain).Assembly.GetManifestResourceStream(resource_))
+            {
+                menu.ReadXml(new StreamReader(s, Encoding.UTF8));
+            }
+            return menu.Tables["MainMenu"].Copy();
+        }
+
+        static DataTable NewTable(string name_)
+        {
+            DataTable table = new DataTable(name_);
+            table.Columns.Add("VIEWIDX", typeof(int)).DefaultValue = 0;
+            IEnumerable<string> columns = Enumerable.Range(1, 40).Select(n => "C" + n)
+                .Concat(ColumnTypes.Keys.Where(k => k.StartsWith(name_ + ".")).Select(k => k.Substring(name_.Length + 1)));
+            foreach (string c in columns.Distinct())
+            {
+                Type type;
+                if (!ColumnTypes.TryGetValue(name_ + "." + c, out type)) { type = typeof(decimal); }
+                table.Columns.Add(c, type).DefaultValue = type == typeof(string) ? (object)"" : Convert.ChangeType(0, type);
+                table.Columns.Add("A_" + c, typeof(byte)).DefaultValue = (byte)0;
+            }
+            return table;
+        }
+
+        /// <summary>プログラムの IL の文字列定数のうち明細テーブル名（帳票 ID＋番号）のもの。</summary>
+        static IEnumerable<string> TableNames()
+        {
+            Regex tableName = new Regex(@"^[A-Z][A-Z0-9]{5}\d+$");
+            HashSet<string> names = new HashSet<string>();
+            const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly;
+            foreach (Type type in typeof(CalculateMain).Assembly.GetTypes())
+            {
+                foreach (MethodBase method in type.GetMethods(all).Cast<MethodBase>().Concat(type.GetConstructors(all)))
+                {
+                    MethodBody body = method.GetMethodBody();
+                    byte[] il = body == null ? null : body.GetILAsByteArray();
+                    for (int i = 0; il != null && i + 4 < il.Length; i++)
+                    {
+                        int token = BitConverter.ToInt32(il, i + 1);
+                        if (il[i] != 0x72 || (token >> 24) != 0x70) { continue; }
+                        try
+                        {
+                            string s = method.Module.ResolveString(token);
+                            if (tableName.IsMatch(s)) { names.Add(s); }
+                        }
+                        catch (ArgumentException) { }
+                    }
+                }
+            }
+            return names;
+        }
+
+        [Fact]
+        public void EnteredFieldOrDetailRowRunsItsFormsCalculation()
+        {
+            DataManager D = NewReturn();
+            DataTable rows = D.T.Tables["H050101"];
+            D.CreateInitDBRows("H050101", 1);
+            rows.Rows[0]["C3"] = 500m;
+            rows.Rows[0]["C4"] = 100m;
+            rows.Rows[0]["C5"] = 50m;
+
+            D["H05010_T_1_2_1"].SC = "1000";
+
+            // 期首の合計 = 明細の期首 + 期首の各欄、明細の期末 = 期首 − 減少 + 増加
+            Assert.Equal(1500m, D["H05010_T_2_2_10"].C);
+            Assert.Equal(450m, (decimal)rows.Rows[0]["C6"]);
+            Assert.Equal(50m, D["H05010_T_2_4_13"].C);
+        }
+
+        [Fact]
+        public void BasicInformationSetsTheReturnKind()
+        {
+            DataManager D = NewReturn();
+            D["X_JIGYONENDOFROMyy"].SS = "6";
+            D["X_JIGYONENDOFROMmm"].SS = "4";
+            D["X_JIGYONENDOFROMdd"].SS = "-1";
+            D["X_JIGYONENDOTOyy"].SS = "7";
+            D["X_JIGYONENDOTOmm"].SS = "3";
+            D["X_JIGYONENDOTOdd"].SS = "31";
+
+            D["K01000_T_1_1_2"].SC = "0";
+            Assert.Equal(1, D["X_SHINKOKUKBNkubunCD"].I);
+            Assert.Equal("0", D["X_JIGYONENDOFROMdd"].S);
+            Assert.Equal(12m, D["K01000_T_1_1_11"].C);
+            Assert.Equal(12m, D["K01000_T_3_1_1"].C);
+
+            D["K01000_T_1_1_2"].SC = "1";
+            Assert.Equal(2, D["X_SHINKOKUKBNkubunCD"].I);
+            Assert.Equal(6m, D["K01000_T_3_1_1"].C);
+
+            D["K01000_T_1_1_2"].SC = "3";
+            Assert.Equal(27, D["X_SHINKOKUKBNkubunCD"].I);
+        }
+
+        [Fact]
+        public void ShareholderRowsAreGroupedAndTheirRelationCoded()
+        {
+            DataManager D = NewReturn();
+            DataTable rows = D.T.Tables["H020001"];
+            D.CreateInitDBRows("H020001", 2);
+            rows.Rows[0]["C6"] = 600m;
+            rows.Rows[1]["C1"] = 1;
+            rows.Rows[1]["C5"] = "配 偶 者";
+            rows.Rows[1]["C6"] = 100m;
+
+            Assert.Equal(1, rows.Rows[0]["C1"]);
+            Assert.Equal("本      人", rows.Rows[0]["C5"]);
+            Assert.Equal(1, rows.Rows[0]["C11"]);
+            Assert.Equal(2, rows.Rows[1]["C11"]);
+            Assert.Equal(700m, D["H02000_T_3_1_1"].C);
+        }
+
+        [Fact]
+        public void AddedItemOfSchedule4IsTransferredToSchedule5()
+        {
+            DataManager D = NewReturn();
+            D.InvokeEvent = false;
+            D["H04000_T_2_2_6"].SS = "1000";
+            // 科目の選択リスト（転記した科目が先頭に入る）
+            D.getListNameProc = (DataManager owner_, string fieldName_, DataRow row_, ref bool isDenshi_) => fieldName_;
+            ListManager.SetList(D, "H05010_D_1_C2", "H05010_D_1_C2", new string[1, 2]);
+
+            D.ForcedInvokeCalculate("H04TEN");
+
+            DataRow row = D.T.Tables["H050101"].Select("C1 = 0 AND C2 = '減価償却の償却超過額'").Single();
+            Assert.Equal(1000m, (decimal)row["C5"]);
+            Assert.Equal("減価償却の償却超過額", D["H05010_D_1_C2"].L[null][0, 0]);
+            Assert.Equal("減価償却の償却超過額", TenkiManager.GetDefaultItem5Value("減価償却の償却超過額", true));
+            Assert.Equal("表にない項目", TenkiManager.GetDefaultItem5Value("表にない項目", true));
+        }
+
+        [Fact]
+        public void AllExecuteCarriesIncomeOfSchedule4IntoSchedule1()
+        {
+            DataManager D = NewReturn();
+            D.InvokeEvent = false;
+            D["H04000_T_1_1_1"].SS = "5000000";
+
+            CalculateMain.AllExecute(D, new EventArgs());
+
+            Assert.Equal(5000000m, D["H04000_T_13_1_1"].C);
+            Assert.Equal(5000000m, D["H01020_T_1_1_1"].C);
+        }
+
+        [Fact]
+        public void CarryForwardMakesNextYearsFinalReturn()
+        {
+            DataManager D = NewReturn();
+            D.InvokeEvent = false;
+            D["X_SHINKOKUKBNkubunCD"].SS = "3";
+            D["X_JIGYONENDOFROMera"].SS = "5";
+            D["X_JIGYONENDOFROMyy"].SS = "6";
+            D["H06560_T_3_7_2"].SS = "555";
+
+            ConvertMain.Kurikoshi(D);
+
+            Assert.Equal("1", D["X_SHINKOKUKBNkubunCD"].S);
+            Assert.Equal("555", D["H06560_T_3_1_2"].S);
+            Assert.Equal((FieldAttribute)4, D["HT0002_T_1_1_7"].A);
+        }
+
+        [Fact]
+        public void CarryForwardOfProvisionalReturnSwapsYearsAndRestoresTheMenu()
+        {
+            DataManager D = NewReturn();
+            D.InvokeEvent = false;
+            // 予定申告の間のメニューは予定申告用、通常のメニューは MainMenuBK にある
+            DataTable regular = D.T.Tables["MainMenu"];
+            regular.TableName = "MainMenuBK";
+            DataTable provisional = ReadMenu("Hand.Fendevio.Hojin32.MenuData_Yotei.xml");
+            D.T.Tables.Add(provisional);
+            provisional.Select("ID = 'H02000' AND KUBUN = 'HOJIN'")[0]["VISIBLE"] = false;
+            D["X_SHINKOKUKBNkubunCD"].SS = "27";
+            D["X_JIGYONENDOFROMera"].SS = "5";
+            D["X_JIGYONENDOFROMyy"].SS = "6";
+            D["K01000_T_1_1_26"].SS = "5";
+            D["K01000_T_1_1_27"].SS = "7";
+            D["K01000_T_1_1_28"].SS = "4";
+
+            ConvertMain.Kurikoshi(D);
+
+            Assert.Equal("7", D["X_JIGYONENDOFROMyy"].S);
+            Assert.Equal("4", D["X_JIGYONENDOFROMmm"].S);
+            Assert.Equal("6", D["K01000_T_2_1_1"].S);
+            Assert.Equal("1", D["X_SHINKOKUKBNkubunCD"].S);
+            Assert.False(D.T.Tables.Contains("MainMenuBK"));
+            Assert.False(MenuUtility.IsFormSelected(D, "H02000", "HOJIN"));
+            Assert.True(MenuUtility.IsFormSelected(D, "H05010", "HOJIN"));
+        }
+
+        [Fact]
+        public void CarryForwardOfReturnWithoutItsDetailTableIsAConversionError()
+        {
+            DataManager D = NewReturn();
+            D.InvokeEvent = false;
+            D.T.Tables.Remove("HT00551");
+
+            LambdaException e = Assert.Throws<LambdaException>(() => ConvertMain.Kurikoshi(D));
+
+            Assert.Equal("データ変換エラー <ConvertKurikoshi>", e.Message);
+        }
+
+        [Fact]
+        public void MenuEntryOfSchedule2FollowsTheBasicInformation()
+        {
+            DataManager D = NewReturn();
+            D.InvokeEvent = false;
+
+            Assert.True(MahoujinShared.IsSelect(D, "H02000"));
+            D["K01000_T_1_1_41"].SS = "1";
+            Assert.False(MahoujinShared.IsSelect(D, "H02000"));
+            Assert.False(MahoujinShared.IsSelect(null, "H02000"));
+        }
+    }
+}

@@ -1,0 +1,189 @@
+#!/usr/bin/env python3
+"""Writes the .resx of each schedule screen (a class whose InitializeComponent reads Cell / FixedCell
+objects through a ComponentResourceManager), in its plainest working form.
+
+Every key the designer asks for is written. A Cell gets a field name of DataManager taken from the
+fields that the form's own code, its Calculate class and its Print class use (<ID>_T_.. in order for
+the rows and the header/footer of the lists, <ID>_D_<n>_C<k> for the detail of table <ID><n>);
+a Cell for which no file names a field stays unbound. Cells are placed plainly, in order, in lines;
+FixedCells (captions) stay blank. Lists (MinusCancelFNoList) are empty.
+
+usage: resxgen.py SRC_DIR [--out DIR] [CLASS ...]   (no CLASS: every such class in SRC_DIR;
+       the .resx goes beside the designer file, or into DIR)
+"""
+import glob, math, os, re, sys
+from xml.sax.saxutils import escape
+
+# BinaryFormatter form of an empty System.Collections.ArrayList
+EMPTY_ARRAYLIST = ("AAEAAAD/////AQAAAAAAAAAEAQAAABxTeXN0ZW0uQ29sbGVjdGlvbnMuQXJyYXlMaXN0AwAAAAZfaXRlbXMFX3NpemUI"
+                   "X3ZlcnNpb24FAAAICAkCAAAAAAAAAAAAAAAQAgAAAAAAAAAL")
+CELL_TYPE = "Hand.Fendevio.Lambda.Controls.Cell, Lambda2"
+FIXED_TYPE = "Hand.Fendevio.Lambda.Controls.FixedCell, Lambda2"
+HEADER = """<?xml version="1.0" encoding="utf-8"?>
+<root>
+  <resheader name="resmimetype"><value>text/microsoft-resx</value></resheader>
+  <resheader name="version"><value>2.0</value></resheader>
+  <resheader name="reader"><value>System.Resources.ResXResourceReader, System.Windows.Forms, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089</value></resheader>
+  <resheader name="writer"><value>System.Resources.ResXResourceWriter, System.Windows.Forms, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089</value></resheader>
+"""
+KEY = re.compile(r'\(\s*([\w.:]+)\s*\)\s*\(?\s*\w+\.GetObject\(\s*"((\w+)\.([A-Za-z]+?)(\d*))"\s*\)')
+MANAGER = re.compile(r'ComponentResourceManager\(\s*typeof\s*\(\s*(?:[\w.]+\.)?(\w+)\s*\)\s*\)')
+# for (int i = 0; i < N; i++) { this.x.Prop.Add((T)resources.GetObject(... "x.Prop" ... i ...)); }
+LOOP = re.compile(r'for\s*\(\s*int i = (\d+); i (<=?) (\d+); i\+\+\)\s*\{([^{}]*\.GetObject[^{}]*)\}')
+CELL_H, GAP = 20, 2
+
+
+def unroll(text):
+    """Writes the designer's loops over numbered keys out as one GetObject per key."""
+    def expand(m):
+        end = int(m.group(3)) + (1 if m.group(2) == "<=" else 0)
+        typ = re.search(r'\(\s*([\w.:]+)\s*\)\s*\(?\s*\w+\.GetObject', m.group(4)).group(1)
+        key = re.search(r'"(\w+\.\w+)"', m.group(4)).group(1)
+        return " ".join('((%s)(resources.GetObject("%s%s")))' % (typ, key, i or "") for i in range(int(m.group(1)), end))
+    return LOOP.sub(expand, text)
+
+
+def read(path):
+    with open(path, encoding="utf-8-sig", errors="replace") as f:
+        return f.read()
+
+
+def num_key(field):
+    return [int(x) for x in re.findall(r"\d+", field.split("_", 1)[1])]
+
+
+def geometry(text, ctrl):
+    def grab(prop, default):
+        m = re.search(r"this\.%s\.%s = new System\.Drawing\.(?:Size|Point)\((\d+), (\d+)\)" % (ctrl, prop), text)
+        return (int(m.group(1)), int(m.group(2))) if m else default
+    def value(prop, default):
+        m = re.search(r"this\.%s\.%s = (\d+);" % (ctrl, prop), text)
+        return int(m.group(1)) if m else default
+    return grab("Location", (0, 0)), grab("Size", (700, 300)), value
+
+
+def layout(n, width, height, one_line=False):
+    """Places n cells in lines inside width x height; returns (x, y, w, h) of each."""
+    if n == 0:
+        return []
+    lines = 1 if one_line else max(1, height // (CELL_H + GAP))
+    per_line = max(1, math.ceil(n / lines))
+    w = max(40, min(200, width // per_line - GAP))
+    return [((i % per_line) * (w + GAP) + 1, (i // per_line) * (CELL_H + GAP) + 1, w, CELL_H) for i in range(n)]
+
+
+def generate(src, cls, files, all_files, out_dir=None):
+    design = next(f for f in files if any(m.group(1) == cls for m in MANAGER.finditer(read(f))))
+    text = unroll(read(design))
+    keys = [(m.group(1).split(".")[-1], m.group(2), m.group(3), m.group(4)) for m in KEY.finditer(text)]
+    own = "\n".join(read(f) for f in files)
+    ids = re.findall(r'"([A-Z][A-Z0-9]{5})_[TD]_', own)
+    if not ids:
+        ids = [re.sub(r"^Table_", "", cls)[:6]]
+    fid = max(set(ids), key=ids.count)
+    screen = re.sub(r"^Table_", "", cls)
+    related = set(f for f in all_files if fid in os.path.basename(f) or screen in os.path.basename(f)) | set(files)
+    code = "\n".join(read(f) for f in related)
+    single = r'"(%s_T_\d+(?:_\d+)*)"' % fid
+    # fields of the form's own code and its Print class first; the Calculate class's own
+    # working fields only as far as cells remain
+    shown = "\n".join(read(f) for f in related if not os.path.basename(f).startswith("Calculate"))
+    primary = set(re.findall(single, shown))
+    secondary = sorted(set(re.findall(single, code)) - primary, key=num_key)
+    cells = sum(1 for k in keys if k[3] in ("Cells", "HeaderCells", "FooterCells"))
+    singles = sorted(primary | set(secondary[:max(0, cells - len(primary))]), key=num_key)
+    details = {}
+    for n, k in set(re.findall(r'"%s_D_(\d+)_C(\d+)"' % fid, code)):
+        details.setdefault(int(n), set()).add(int(k))
+    tables = {m.group(1): int(m.group(2)) for m in
+              re.finditer(r'(\w+)\.meisai\.DataRows\s*=.*?Tables\["%s(\d+)"\]' % fid, own)}
+    calc_code = "\n".join(read(f) for f in related if os.path.basename(f).startswith("Calculate"))
+    calculated = set(re.findall(r'"(%s_T_[\d_]+)"\]\.(?:C|S|I|D|B|SS|ESS|SC)\s*=(?!=)' % fid, calc_code))
+    numeric = set(re.findall(r'"(%s_[TD]_[\d_C]+)"\]\.(?:C|I|D)\b' % fid, code))
+    textual = set(re.findall(r'"(%s_[TD]_[\d_C]+)"\]\.(?:S|SS|SC|ESS)\b' % fid, code)) - numeric
+
+    # containers of cells, in order down the screen
+    groups = {}
+    for typ, key, ctrl, prop in keys:
+        groups.setdefault((ctrl, prop), []).append((typ, key))
+    def place(item):
+        (ctrl, prop) = item
+        (x, y), (w, h), value = geometry(text, ctrl)
+        if prop.startswith("Footer"):
+            y += h - value("FooterHeight", 0)
+        elif prop.startswith("Meisai"):
+            y += value("HeaderHeight", 0)
+        return (y, x)
+    values = {}
+    queue = list(singles)
+    for ctrl, prop in sorted(groups, key=place):
+        items = groups[(ctrl, prop)]
+        (x, y), (w, h), value = geometry(text, ctrl)
+        if prop == "MinusCancelFNoList":
+            for _, key in items:
+                values[key] = None
+            continue
+        fixed = prop.endswith("FixedCells")
+        if fixed:
+            for _, key in items:
+                values[key] = (FIXED_TYPE, "Text=")
+            continue
+        if prop == "MeisaiCells":
+            n = tables.get(ctrl, int(re.sub(r"\D", "", ctrl) or 1))
+            cols = sorted(details.get(n, set()))
+            k = 1
+            while len(cols) < len(items):
+                if k not in cols:
+                    cols.append(k)
+                k += 1
+            names = ["%s_D_%d_C%d" % (fid, n, c) for c in sorted(cols[:len(items)])]
+            rects = layout(len(items), value("HeaderWidth", w), CELL_H, one_line=True)
+        else:
+            names = [queue.pop(0) if queue else "" for _ in items]
+            if prop == "HeaderCells":
+                w, h = value("HeaderWidth", w), value("HeaderHeight", h)
+            elif prop == "FooterCells":
+                w, h = value("FooterWidth", w), value("FooterHeight", h)
+            rects = layout(len(items), w, h)
+        for (_, key), name, r in zip(items, names, rects):
+            text_cell = name in textual or (prop == "MeisaiCells" and re.search(
+                r'\["C%s"\]\s*=\s*"' % name.rsplit("C", 1)[-1], code) is not None)
+            spec = ("FieldName=%s;" % name if name else "") + "Location=%d, %d;Size=%d, %d" % r
+            spec += ";ValueType=文字列;ControlType=Text" if text_cell else ""
+            values[key] = (CELL_TYPE, spec + (";Attribute=計算" if name in calculated else ""))
+    out = [HEADER]
+    for typ, key, ctrl, prop in keys:
+        v = values[key]
+        if v is None:
+            out.append('  <data name="%s" mimetype="application/x-microsoft.net.object.binary.base64">\n'
+                       '    <value>%s</value>\n  </data>\n' % (key, EMPTY_ARRAYLIST))
+        else:
+            out.append('  <data name="%s" type="%s"><value>%s</value></data>\n' % (key, v[0], escape(v[1])))
+    out.append("</root>\n")
+    target = os.path.join(os.path.dirname(design), cls)
+    if out_dir:
+        target = os.path.join(out_dir, os.path.basename(target))
+    with open(target + ".resx", "w", encoding="utf-8") as f:
+        f.write("".join(out))
+    used = len(singles) - len(queue)
+    print("%s: %s.resx, %d keys, %d/%d single fields placed" % (cls, os.path.basename(target), len(keys), used, len(singles)))
+
+
+def main():
+    src, args, out_dir = sys.argv[1], sys.argv[2:], None
+    if args[:1] == ["--out"]:
+        out_dir, args = args[1], args[2:]
+    all_files = [f for f in glob.glob(os.path.join(src, "**", "*"), recursive=True) if f.lower().endswith(".cs")]
+    classes = {}
+    for f in all_files:
+        m = MANAGER.search(read(f))
+        if m and re.search(r"Cell\s*\)\s*\(?\s*\w+\.GetObject", read(f)):
+            classes[m.group(1)] = None
+    wanted = args or sorted(classes)
+    for cls in wanted:
+        files = [f for f in all_files if re.search(r"\bpartial class %s\b|\bclass %s\b" % (cls, cls), read(f))]
+        generate(src, cls, files, all_files, out_dir)
+
+
+if __name__ == "__main__":
+    main()
