@@ -4,10 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Hand.Fendevio;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Lambda.GD;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.WG;
-using Hand.Fendevio.DenshiTax;
 
 namespace Hand.Fendevio.Hojin32
 {

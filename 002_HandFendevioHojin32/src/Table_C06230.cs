@@ -5,7 +5,6 @@ using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
 using System.Collections;
 using Hand.Fendevio.SchemaCheck;
-using Hand.Fendevio.Lambda.LaException;
 
 namespace Hand.Fendevio.Hojin32
 {

@@ -1,7 +1,5 @@
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.Lambda.DataDictionary;
-using Hand.Fendevio.Utility;
 using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;

@@ -7,14 +7,10 @@ namespace Hand.Fendevio.Hojin32 {
 	using System.Windows.Forms;
 	using System.Data;
 	using System.Collections;
-	using Hand.Com.Rot;
 	using Hand.Fendevio.Lambda;
 	using Hand.Fendevio.Lambda.Controls;
-	using Hand.Fendevio.Lambda.Ucm;
 	using Hand.Fendevio.Common;
-	using Hand.Fendevio.Common.Ucm;
 	using Infragistics.Win.UltraWinGrid; 
-	using Hand.Fendevio.Shared32;
 
 	public class Table_C06524 : Hand.Fendevio.Lambda.FormMDIBase {
 

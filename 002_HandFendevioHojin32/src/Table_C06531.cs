@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.Lambda.Duck;
-using Hand.Fendevio.Shared;
 
 namespace Hand.Fendevio.Hojin32
 {

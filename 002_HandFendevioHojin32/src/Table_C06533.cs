@@ -217,7 +217,7 @@ namespace Hand.Fendevio.Hojin32
 			this.rowList1.ColumnCursorHeight = 0;
 			this.rowList1.CurrentRowNum = 0;
 			this.rowList1.DataRows = null;
-			this.rowList1.DesignRowCount = ((uint)(10u));
+			this.rowList1.DesignRowCount = 10;
 			this.rowList1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(128)));
 			this.rowList1.FooterCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.FooterCells"))));
 			this.rowList1.FooterFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells"))));
@@ -265,7 +265,7 @@ namespace Hand.Fendevio.Hojin32
 			this.rowList2.ColumnCursorHeight = 0;
 			this.rowList2.CurrentRowNum = 0;
 			this.rowList2.DataRows = null;
-			this.rowList2.DesignRowCount = ((uint)(10u));
+			this.rowList2.DesignRowCount = 10;
 			this.rowList2.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(128)));
 			this.rowList2.FooterCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList2.FooterCells"))));
 			this.rowList2.FooterCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList2.FooterCells1"))));

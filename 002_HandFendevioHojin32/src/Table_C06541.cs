@@ -4,12 +4,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 
-using Hand.Windows.Forms;
 using Infragistics.Win.UltraWinTabs;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
-using Hand.Fendevio.Pitari;
-using Hand.Fendevio.DenshiMaster;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
 

@@ -2,9 +2,7 @@ using System;
 using System.Windows.Forms;
 
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Shared;
 
-using DenshiMaster;
 
 namespace Hand.Fendevio.Hojin32
 {

@@ -5,7 +5,6 @@ namespace Hand.Fendevio.Hojin32 {
 	using System.Windows.Forms;
 	using Hand.Fendevio.Lambda;
 	using Hand.Fendevio.Lambda.Controls;
-	using Hand.Common;
 
 	/// <summary>
 	/// Schedule entry form: one grid of rows plus three read-only text boxes, refilled from the

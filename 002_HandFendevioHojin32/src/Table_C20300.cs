@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Data;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.Lambda.CipherData;
 
 namespace Hand.Fendevio.Hojin32
 {

@@ -2,7 +2,6 @@ using System.Data;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.Lambda.ComponentSystem;
 
 namespace Hand.Fendevio.Hojin32
 {

@@ -2,10 +2,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Lambda.Util;
-using SchemaCheck;
 using Infragistics.Win.UltraWinToolbars;
-using DenshiMaster2;
 using Hand.Fendevio.Lambda.Controls;
 
 namespace Hand.Fendevio.Hojin32

@@ -289,7 +289,7 @@ namespace Hand.Fendevio.Hojin32
             // MoveUnitDown pairs with the unit at index - 1 and any other type pairs with index +
             // 1. Callers must only request a move when ChangeRowEditStateEx reports that the
             // neighbour exists, since index -1 or 24 is outside _targetUnits.
-            string[] desColumns = GetColumnNames(index + (type == DBEditType.MoveUnitDown ? -1 : 1));
+            string[] desColumns = GetColumnNames(index + (type == DBEditType.MoveUp ? -1 : 1));
             // Events stay off while the six pairs are swapped, so handlers never see a
             // half-swapped row. The finally block turns them back on even if a swap throws.
             this.D.InvokeEvent = false;
@@ -385,7 +385,7 @@ namespace Hand.Fendevio.Hojin32
                         // The cursor stays in the same column position after the move. For
                         // example, moving C725 with a type other than MoveUnitDown lands on
                         // "C20000_D_1_C726".
-                        int newIndex = index + (type == DBEditType.MoveUnitDown ? -1 : 1);
+                        int newIndex = index + (type == DBEditType.MoveUp ? -1 : 1);
                         string fldno = current.Substring(0, current.IndexOf(columnName)) + _targetUnits[newIndex, j];
                         this.MoveFieldNo(fldno);
                         return;

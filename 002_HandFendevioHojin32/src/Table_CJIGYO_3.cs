@@ -20,7 +20,7 @@ namespace Hand.Fendevio.Hojin32
 		{
 		}
 
-		public override void FormMDIBase_MovingCell(MoveEventArgs e_)
+		public override void FormMDIBase_MovingCell(Hand.Fendevio.Lambda.Controls.MoveEventArgs e_)
 		{
 			try
 			{

@@ -558,19 +558,19 @@ namespace Hand.Fendevio.Hojin32
 
 		#endregion
 
-        private Mahoujin.Lambda.Controls.RowList rowList1;
+        private Hand.Fendevio.Lambda.Controls.RowList rowList1;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Panel panel2;
         private System.Windows.Forms.Button button1;
         private Hand.Fendevio.Lambda.Controls.Row row1;
         private Hand.Fendevio.Lambda.Controls.Row row2;
-        private Mahoujin.Lambda.Controls.laTextBox laTextBox1;
-        private Mahoujin.Lambda.Controls.laTextBox laTextBox2;
-        private Mahoujin.Lambda.Controls.laTextBox laTextBox3;
-        private Mahoujin.Lambda.Controls.laCheckBox laCheckBox1;
-        private Mahoujin.Lambda.Controls.laComboBox laComboBox1;
-        private Mahoujin.Lambda.Controls.laTextBox laTextBox4;
-        private Mahoujin.Lambda.Controls.laTextBox laTextBox5;
+        private Hand.Fendevio.Lambda.Controls.laTextBox laTextBox1;
+        private Hand.Fendevio.Lambda.Controls.laTextBox laTextBox2;
+        private Hand.Fendevio.Lambda.Controls.laTextBox laTextBox3;
+        private Hand.Fendevio.Lambda.Controls.laCheckBox laCheckBox1;
+        private Hand.Fendevio.Lambda.Controls.laComboBox laComboBox1;
+        private Hand.Fendevio.Lambda.Controls.laTextBox laTextBox4;
+        private Hand.Fendevio.Lambda.Controls.laTextBox laTextBox5;
 
 	}
 }

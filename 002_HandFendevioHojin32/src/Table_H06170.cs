@@ -12,11 +12,7 @@ using System.Xml.XPath;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
-using SchemaCheck;
 
-using DenshiMaster2;
-using MahoujinCipher;
-using MyNumberAPI;
 
 namespace Hand.Fendevio.Hojin32
 {

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.MahoScript;
 
 namespace Hand.Fendevio.Hojin32
 {

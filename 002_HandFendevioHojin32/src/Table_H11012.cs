@@ -3,8 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using MahoujinCipher;
-using MahoujinShared32;
 
 namespace Hand.Fendevio.Hojin32
 {

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.FendevioCommon;
 
 namespace Hand.Fendevio.Hojin32
 {

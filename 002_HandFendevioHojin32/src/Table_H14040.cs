@@ -3,15 +3,11 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
-using Hand.CrossPlatform.Data;
 
 using Hand.Fendevio;
-using Hand.Fendevio.MessageUtility;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.Lambda.MeisaiDetail;
 
-using Hand.Fendevio.Hojin32.CalculationFuncs;
 
 namespace Hand.Fendevio.Hojin32 {
     public class Table_H14040 : FormMDIBase {

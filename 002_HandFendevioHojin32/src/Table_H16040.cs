@@ -5,11 +5,7 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Lambda.Cell;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.Lambda.kakushu;
-using Hand.Fendevio.Lambda.kakushu.Tableroutines;
-using Hand.Fendevio.Lambda.Manifold;
 
 namespace Hand.Fendevio.Hojin32
 {

@@ -6,7 +6,6 @@ using System.Collections;
 using System.ComponentModel;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.Lambda.FormLogic;
 
 namespace Hand.Fendevio.Hojin32 
 {

@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using MahoujinCommon2.APIManagement;
 using Hand;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Lang;
 using Hand.Fendevio.Lambda.Controls;
 
 namespace Hand.Fendevio.Hojin32
@@ -19,9 +17,9 @@ namespace Hand.Fendevio.Hojin32
         private Hand.Fendevio.Lambda.Controls.RowList rowList1;
         public System.Windows.Forms.Panel panelHScrollbar;
         public System.Windows.Forms.Panel panelRowList;
-        private Mahoujin.Lambda.Controls.laTextBox laTextBox2;
-        private Mahoujin.Lambda.Controls.laComboBox laComboBox1;
-        private Mahoujin.Lambda.Controls.laTextBox laTextBox1;
+        private Hand.Fendevio.Lambda.Controls.laTextBox laTextBox2;
+        private Hand.Fendevio.Lambda.Controls.laComboBox laComboBox1;
+        private Hand.Fendevio.Lambda.Controls.laTextBox laTextBox1;
 
        
         #region Windows フォーム デザイナで生成されたコード

@@ -36,7 +36,7 @@ namespace Hand.Fendevio.Hojin32
         {
             if (e.KeyCode == Keys.F1)
             {
-                Mahoujin.Lambda.ShowHelp.ShowPDFHelp(415);
+                Hand.Fendevio.Lambda.ShowHelp.ShowPDFHelp(415);
                 e.Handled = true;
             }
             base.OnKeyDown(e);

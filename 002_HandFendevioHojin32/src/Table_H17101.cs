@@ -2,9 +2,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.Lambda.Tools;
-using Hand.Fendevio.Lambda.Dialog;
-using Hand.Fendevio.Shared32;
 using Infragistics.Win.UltraWinGrid;
 
 namespace Hand.Fendevio.Hojin32

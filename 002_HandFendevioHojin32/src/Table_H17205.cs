@@ -189,7 +189,7 @@ namespace Hand.Fendevio.Hojin32
 			string[] targetFields = GetFieldNames(index);
 			// Down pairs the unit with the row before it and up with the row after; that neighbour
 			// must exist, so down needs index of at least 1 and up at most 5.
-			string[] movedFields = GetFieldNames(type ==DBEditType.UNIT_DOWN_MOVE ? index-1 : index + 1);
+			string[] movedFields = GetFieldNames(type ==DBEditType.MoveUp ? index-1 : index + 1);
 
 			// Fields are paired by column position, so every row of _targetUnits must list its 11
 			// fields in the same order.
@@ -274,7 +274,7 @@ namespace Hand.Fendevio.Hojin32
 					{
 						// This uses the same offset as MoveUnit, so the cursor lands on the same
 						// column in the row the values moved to.
-						int index = currentIndex + (type ==DBEditType.UNIT_DOWN_MOVE ? -1 : 1);
+						int index = currentIndex + (type ==DBEditType.MoveUp ? -1 : 1);
 						MoveFieldNo(_targetUnits[index,i]);
 						break;
 					}

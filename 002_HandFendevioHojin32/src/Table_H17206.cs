@@ -2,9 +2,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinListView;
-using Infragistics.Win.UltraWinTabbedMdi;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Hojin32.Masters;
 using Hand.Fendevio.Lambda.Controls;
 
 namespace Hand.Fendevio.Hojin32 {

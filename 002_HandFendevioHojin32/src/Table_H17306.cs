@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using Hand.Fendevio.Common;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Shared;
 using Hand.Fendevio.Lambda.Controls;
 
 namespace Hand.Fendevio.Hojin32

@@ -4,10 +4,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Data;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Lambda.Utils;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.Lambda.Calculation;
-using Hand.Fendevio.Commons.FendevioConstant;
 namespace Hand.Fendevio.Hojin32
 {
     /// <summary>

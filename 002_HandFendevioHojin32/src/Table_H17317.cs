@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Hand.Fendevio;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.Lambda.CmnData;
 
 
 namespace Hand.Fendevio.Hojin32

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Lambda.Calculation;
 using Hand.Fendevio.Lambda.Controls;
 using Hand.Fendevio.Hojin32;
 

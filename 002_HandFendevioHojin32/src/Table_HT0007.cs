@@ -2,7 +2,6 @@ using System.Data;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
 
-using GenkaData31;
 
 using Hand.Fendevio.Hojin32;
 using Hand.Fendevio.VelsaLia;

@@ -2,7 +2,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;//正規表現を使用する
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Shared32;
 
 namespace Hand.Fendevio.Hojin32
 {

@@ -6,11 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.MHD;
-using Hand.Fendevio.Shared;
-using Hand.Fendevio.Enum;
-using Hand.Fendevio.Hojin32.St;
-using Hand.Fendevio.Lambda.Xml;
 
 namespace Hand.Fendevio.Hojin32
 {

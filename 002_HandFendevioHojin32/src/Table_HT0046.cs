@@ -7,7 +7,6 @@ namespace Hand.Fendevio.Hojin32 {
 	using Infragistics.Win.UltraWinToolbars;
 	using Infragistics.Win.UltraWinDataSource;
 	using Infragistics.Win.UltraWinTabControl;
-	using Infragistics.Win.UltraWinTabbedMdi;
 	using Infragistics.Win.UltraWinEditors;
 	using Infragistics.Win.UltraWinGrid;
 	using Infragistics.Win.UltraWinListView;

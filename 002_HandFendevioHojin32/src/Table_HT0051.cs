@@ -5,28 +5,15 @@ using System.Drawing;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
-using Infragistics.Win.UltraWinTabbedMdi;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 
-using Inforestec.Cipher.AES;
-using Inforestec.Cipher;
-using Inforestec.Cipher.SHA;
-using Inforestec.Cipher.RSA;
-using Inforestec.Stream.Cipher;
-using Inforestec.Stream.Cipher.iSCS;
 
-using Lambda.Mahoujin.Hojin32.CsvSchemaToSystemData;
-using CsvSchemaToSystemData;
-using CsvSchemaToSystemData.Tweaks;
 
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.Hojin32.Sql;
-using Hand.Fendevio.Hojin32.Genka;
-using Hand.Fendevio.Lambda.Genka;
 
 namespace Hand.Fendevio.Hojin32
 {

@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
-using Hand.Fendevio.MyNumber;
-using Hand.Fendevio.Cipher;
 
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
@@ -13,8 +11,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinTree;
 
-using Hand.Fendevio.FendevioShared;
-using Hand.Fendevio.Hojin32.Exce;
 
 namespace Hand.Fendevio.Hojin32
 {

@@ -3,15 +3,10 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 
-using Ini;
-using ConstColors;
 
 using Microsoft.VisualBasic;
 using Hand;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Lambda.Function;
-using Hand.Fendevio.Lambda.FunctionList;
-using Hand.Fendevio.Lambda.DataAccess;
 using Hand.Fendevio.Lambda.Controls;
 
 

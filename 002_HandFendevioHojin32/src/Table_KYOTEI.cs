@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.Lambda.Schema;
 using ExtraClass = Hand.Fendevio.Lambda.ExtraClass;
 using RegExp = Hand.Fendevio.Lambda.RegExp;
 using db_Access = Hand.Fendevio.Lambda.db_Access;

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.Lambda.Reports;
 using MH = Hand.Fendevio.Hojin32;
 
 namespace Hand.Fendevio.Hojin32

@@ -4,10 +4,8 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 
-using Hand.Com.Globalization;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.Shared;
 using Hand.Fendevio.Common;
 
 namespace Hand.Fendevio.Hojin32

@@ -2,16 +2,8 @@ using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Hand.Fendevio.ElForms;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.Lambda.DB;
-using Hand.Fendevio.Lambda.Mouse;
-using Hand.Fendevio.Lambda.Query;
-using Hand.Fendevio.Lambda.Sql;
-using Hand.Fendevio.Lambda.SQL;
-using Hand.ServiceLibrary;
-using Hand.Fendevio.Cipher;
 
 namespace Hand.Fendevio.Hojin32
 {

@@ -3,15 +3,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Hand.Fendevio.ElForms;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.Lambda.DB;
-using Hand.Fendevio.Lambda.Mouse;
-using Hand.Fendevio.Lambda.Query;
-using Hand.Fendevio.Lambda.Sql;
-using Hand.ServiceLibrary;
-using Hand.Fendevio.Hojin;
 
 namespace Hand.Fendevio.Hojin32
 {

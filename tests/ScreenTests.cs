@@ -1,0 +1,250 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Hand.Fendevio.Hojin32;
+using Hand.Fendevio.Lambda;
+using Hand.Fendevio.Lambda.Controls;
+using Hand.Fendevio.VelsaLia;
+using Xunit;
+
+namespace Hand.Fendevio.Tests
+{
+    /// <summary>
+    /// The schedule screens (Table_*) on the screen framework (FormMDIBase, Row, RowList, Cell) and their
+    /// layouts (.resx). Run under xvfb-run: the screens are shown.
+    /// </summary>
+    public class ScreenTests
+    {
+        static IEnumerable<Type> Screens()
+        {
+            return typeof(Table_H02000).Assembly.GetTypes().Where(t => t.Name.StartsWith("Table_") && !t.IsAbstract
+                && typeof(FormMDIBase).IsAssignableFrom(t) && t.GetConstructor(new[] { typeof(DataManager) }) != null);
+        }
+
+        /// <summary>
+        /// A new return holding every detail table the screens' layouts show (&lt;ID&gt;&lt;n&gt; for the cells
+        /// &lt;ID&gt;_D_&lt;n&gt;_C&lt;k&gt;), with VIEWIDX, the columns C&lt;k&gt; (decimal 0, or text for text cells) and A_C&lt;k&gt;,
+        /// as the data file holds them: some screens read other screens' tables.
+        /// </summary>
+        static DataManager NewData()
+        {
+            DataManager d = new DataManager();
+            foreach (Cell cell in layoutCells.Value.Where(c => c.FieldName != null && c.FieldName.Contains("_D_")))
+            {
+                string[] parts = cell.FieldName.Split('_');
+                string tableName = string.Join("_", parts.Take(parts.Length - 3)) + parts[parts.Length - 2];
+                DataTable table = d.T.Tables[tableName] ?? d.T.Tables.Add(tableName);
+                if (!table.Columns.Contains("VIEWIDX")) { table.Columns.Add("VIEWIDX", typeof(int)); }
+                string column = parts[parts.Length - 1];
+                if (table.Columns.Contains(column)) { continue; }
+                bool isText = cell.ValueType == Lambda.Controls.ValueType.文字列;
+                table.Columns.Add(column, isText ? typeof(string) : typeof(decimal)).DefaultValue = isText ? (object)"" : 0m;
+                table.Columns.Add("A_" + column, typeof(byte)).DefaultValue = (byte)0;
+            }
+            return d;
+        }
+
+        /// <summary>The cells of every screen that has a layout of its own.</summary>
+        static readonly Lazy<List<Cell>> layoutCells = new Lazy<List<Cell>>(() =>
+        {
+            List<Cell> cells = new List<Cell>();
+            foreach (Type screen in Screens())
+            {
+                try
+                {
+                    System.Resources.ResourceSet layout = new System.ComponentModel.ComponentResourceManager(screen)
+                        .GetResourceSet(System.Globalization.CultureInfo.InvariantCulture, true, true);
+                    cells.AddRange(layout.Cast<System.Collections.DictionaryEntry>().Select(e => e.Value).OfType<Cell>());
+                }
+                catch (System.Resources.MissingManifestResourceException)
+                {
+                    // a base class whose derived screens carry the layout
+                }
+            }
+            return cells;
+        });
+
+        static IEnumerable<Control> Descendants(Control parent_)
+        {
+            foreach (Control c in parent_.Controls)
+            {
+                yield return c;
+                foreach (Control d in Descendants(c)) { yield return d; }
+            }
+        }
+
+        /// <summary>A new return with the detail table H020001 of 別表二.</summary>
+        static DataManager NewH02000Data()
+        {
+            DataManager d = new DataManager();
+            DataTable table = d.T.Tables.Add("H020001");
+            table.Columns.Add("VIEWIDX", typeof(int));
+            foreach (string c in new[] { "C1", "C2", "C11" }) { table.Columns.Add(c, typeof(int)).DefaultValue = 0; }
+            foreach (string c in new[] { "C3", "C4", "C5" }) { table.Columns.Add(c, typeof(string)).DefaultValue = ""; }
+            foreach (string c in new[] { "C6", "C7", "C8", "C9", "C10" }) { table.Columns.Add(c, typeof(decimal)).DefaultValue = 0m; }
+            for (int k = 1; k <= 11; k++) { table.Columns.Add("A_C" + k, typeof(byte)).DefaultValue = (byte)0; }
+            return d;
+        }
+
+        /// <summary>Table_H02000 (別表二) shown on the data.</summary>
+        static Table_H02000 ShowH02000(DataManager d_)
+        {
+            Table_H02000 form = new Table_H02000(d_) { MessageMan = new MessageManager() };
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        static laTextBox Editor(FormMDIBase form_)
+        {
+            return (laTextBox)form_.Row.Editor;
+        }
+
+        /// <summary>Presses a key in the cell being edited, as the keyboard does.</summary>
+        static void Press(FormMDIBase form_, Keys key_)
+        {
+            Message msg = new Message();
+            typeof(Control).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(Editor(form_), new object[] { msg, key_ });
+        }
+
+        static void Enter(FormMDIBase form_, string fno_, string text_)
+        {
+            form_.MoveFieldNo(fno_);
+            Editor(form_).Text = text_;
+            Press(form_, Keys.Return);
+        }
+
+        [Fact]
+        public void EveryScreenConstructsAndShows()
+        {
+            List<string> failures = new List<string>();
+            foreach (Type type in Screens())
+            {
+                try
+                {
+                    using (FormMDIBase form = (FormMDIBase)Activator.CreateInstance(type, NewData()))
+                    {
+                        form.MessageMan = new MessageManager();
+                        form.Show();
+                        Application.DoEvents();
+                        form.Close();
+                    }
+                }
+                catch (Exception e)
+                {
+                    failures.Add(type.Name + ": " + (e.InnerException ?? e).GetType().Name + " " + (e.InnerException ?? e).Message);
+                }
+            }
+            Assert.True(Screens().Count() >= 3);
+            Assert.True(failures.Count == 0, string.Join(Environment.NewLine, failures));
+        }
+
+        [Fact]
+        public void TypingSetsTheFieldAndTheCalculationFillsTheCalculatedCell()
+        {
+            DataManager d = NewH02000Data();
+            using (Table_H02000 form = ShowH02000(d))
+            {
+                Enter(form, "H02000_T_1_1_8", "1,000");
+                Enter(form, "H02000_T_1_1_9", "300");
+
+                DataManager expected = NewH02000Data();
+                expected.CreateInitDBRows("H020001", 40);
+                expected["H02000_T_1_1_8"].SS = "1000";
+                expected["H02000_T_1_1_9"].SS = "300";
+                new CalculateH02000().Calculate(expected, EventArgs.Empty);
+
+                Assert.Equal("1000", d["H02000_T_1_1_8"].S);
+                Assert.Equal("300", d["H02000_T_1_1_9"].S);
+                Assert.Equal(expected["H02000_T_1_1_10"].C, d["H02000_T_1_1_10"].C);
+                Assert.NotEqual(0m, d["H02000_T_1_1_10"].C);
+                // The cursor skipped the calculated cells 10 and 11; on the calculated cell itself the
+                // figure shows in the calculation colour and cannot be typed over.
+                Assert.Equal("H02000_T_1_1_12", form.GetActiveFldNo());
+                form.MoveFieldNo("H02000_T_1_1_10");
+                Assert.Equal(expected["H02000_T_1_1_10"].C, decimal.Parse(Editor(form).Text));
+                Assert.True(Editor(form).ReadOnly);
+                Assert.NotEqual(System.Drawing.Color.White, Editor(form).BackColor);
+            }
+        }
+
+        [Fact]
+        public void InputThatIsNoNumberLeavesANumberCellAsItWas()
+        {
+            DataManager d = NewH02000Data();
+            using (Table_H02000 form = ShowH02000(d))
+            {
+                Enter(form, "H02000_T_1_1_8", "12");
+                Enter(form, "H02000_T_1_1_8", "1２a");
+                Assert.Equal("12", d["H02000_T_1_1_8"].S);
+            }
+        }
+
+        [Fact]
+        public void DBReDrawShowsTheRowsOfTheDetailTableInViewOrder()
+        {
+            DataManager d = NewH02000Data();
+            using (Table_H02000 form = ShowH02000(d))
+            {
+                DataTable table = d.T.Tables["H020001"];
+                DataRow first = table.Select("", "VIEWIDX")[0];
+                // The last row moves to the top of the list.
+                DataRow last = table.Select("", "VIEWIDX").Last();
+                last["C3"] = "株主甲";
+                last["VIEWIDX"] = Convert.ToInt32(first["VIEWIDX"]) - 1;
+                form.DBReDraw();
+
+                form.MoveFieldNo("H02000_D_1_C3", 0);
+                Assert.Equal("株主甲", Editor(form).Text);
+                Assert.Equal(40, table.Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void RowAddInsertsARowIntoTheDetailTable()
+        {
+            DataManager d = NewH02000Data();
+            using (Table_H02000 form = ShowH02000(d))
+            {
+                form.MoveFieldNo("H02000_D_1_C6", 1);
+                Editor(form).Text = "500";
+                Press(form, Keys.Return);
+
+                form.RowAdd(1, "H020001", "H02000_D_1_C6");
+
+                DataRow[] rows = d.T.Tables["H020001"].Select("", "VIEWIDX");
+                Assert.Equal(41, rows.Length);
+                Assert.Equal(0m, rows[1]["C6"]);
+                Assert.Equal(500m, rows[2]["C6"]);
+                Assert.Equal("H02000_D_1_C6", form.GetActiveFldNo());
+                Assert.Equal(1, form.GetActiveRowIndex());
+            }
+        }
+
+        [Theory]
+        [InlineData("0", "H02000_T_1_1_9")]
+        [InlineData("200000000", "H02000_T_1_2_5")]
+        public void TabAndShiftTabMoveWhereTheScreenSays(string capital_, string backTo_)
+        {
+            DataManager d = NewH02000Data();
+            d["H05010_T_3_5_1"].SS = capital_;
+            using (Table_H02000 form = ShowH02000(d))
+            {
+                Enter(form, "H02000_T_1_1_1", "100");
+                form.MoveFieldNo("H02000_T_1_2_8");
+                Press(form, Keys.Tab);
+                Assert.Equal("H02000_D_1_C2", form.GetActiveFldNo());
+                Assert.True(form.GetIsFirstRow());
+
+                // From the first row Shift+Tab goes back to H02000_T_1_2_5 while the calculation leaves
+                // it an input cell (capital over 1 億), else to H02000_T_1_1_9.
+                Press(form, Keys.Shift | Keys.Tab);
+                Assert.Equal(backTo_, form.GetActiveFldNo());
+            }
+        }
+    }
+}
