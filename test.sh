@@ -1,11 +1,20 @@
 #!/usr/bin/env bash
-# Installs what is missing (Mono, Xvfb), builds every part and runs the tests under Mono.
+# Installs what is missing (Mono, Xvfb, CUPS with its PDF printer), builds every part and runs the tests under Mono.
 # Prints the runner's totals as "N passed, N failed"; exits non-zero when anything fails.
 set -uo pipefail
 cd "$(dirname "$0")"
 if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null; then
     apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq mono-complete xvfb xauth >/dev/null || exit 1
 fi
+# Print preview (PrintTests) needs an installed printer: CUPS, started here (no systemd), with its PDF queue as the default.
+if ! command -v cupsd >/dev/null || [ ! -e /usr/lib/cups/backend/cups-pdf ]; then
+    apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq cups printer-driver-cups-pdf >/dev/null || exit 1
+fi
+running() { LC_ALL=C lpstat -r 2>/dev/null | grep -x "scheduler is running" >/dev/null; }
+running || cupsd || exit 1
+for i in $(seq 30); do running && break; sleep 0.5; done
+lpstat -v PDF >/dev/null 2>&1 || lpadmin -p PDF -E -v cups-pdf:/ -m lsb/usr/cups-pdf/CUPS-PDF_opt.ppd 2>/dev/null || exit 1
+LC_ALL=C lpstat -d | grep ": PDF$" >/dev/null || lpadmin -d PDF || exit 1
 dotnet build Hojin.slnx -nologo -v q -clp:ErrorsOnly || exit 1
 export MONO_IOMAP=all
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)

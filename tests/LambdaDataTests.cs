@@ -95,6 +95,28 @@ namespace Hand.Fendevio.Tests
         }
 
         [Fact]
+        public void AutoSavedChangesComeBackWithRecoveryOpenUntilTheCopyIsDeleted()
+        {
+            string path = SaveReturn("auto.xml", "2.1");
+            DataManager D = NewManager("2.1");
+            D.Open(path, false);
+            D.InvokeEvent = false;
+            D["H01010_T_1_1_1"].SC = "999";
+            D.AutoSave(null, null);
+            D.Close();
+            Assert.False(D.IsDataAlive);
+            Assert.Equal("", D["H01010_T_1_1_1"].S);
+
+            D.RecoveryOpen(path, false);
+            Assert.True(D.IsDataAlive);
+            Assert.Equal("999", D["H01010_T_1_1_1"].S);
+            Assert.True(D.Modified);
+            D.TemporaryFileDelete();
+            D.RecoveryOpen(path, false);
+            Assert.Equal("12345", D["H01010_T_1_1_1"].S);
+        }
+
+        [Fact]
         public void FileOfAnotherVersionGoesToOldTForTheMigration()
         {
             string path = SaveReturn("old.xml", "2.0");

@@ -225,6 +225,42 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>Runs a row edit of a FormMDIWithDgv screen (NewRow, DeleteRow) as its buttons do.</summary>
+        static void EditRow(FormMDIWithDgv form_, string edit_)
+        {
+            MethodInfo editRow = typeof(FormMDIWithDgv).GetMethod("EditRow", BindingFlags.NonPublic | BindingFlags.Instance);
+            Type handler = editRow.GetParameters()[0].ParameterType;
+            editRow.Invoke(form_, new object[] { Delegate.CreateDelegate(handler, form_, edit_) });
+        }
+
+        [Fact]
+        public void ARowAddedAndDeletedThroughTheScreensRowEditingChangesTheDetailTable()
+        {
+            DataManager d = NewData();
+            using (Table_H13020 form = new Table_H13020(d) { MessageMan = new MessageManager() })
+            {
+                form.Show();
+                Application.DoEvents();
+                DataTable table = d.T.Tables["H130201"];
+                Assert.Single(table.Rows.Cast<DataRow>());
+
+                // A new row goes last (VIEWIDX one past the highest) and becomes the grid's current row.
+                EditRow(form, "NewRow");
+                EditRow(form, "NewRow");
+                DataRow[] rows = table.Select("", "VIEWIDX");
+                Assert.Equal(new[] { 1, 2, 3 }, rows.Select(r => (int)r["VIEWIDX"]));
+                DataGridView grid = (DataGridView)typeof(FormMDIWithDgv).GetField("dgvKey", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                Assert.Equal(2, grid.CurrentRow.Index);
+
+                // Deleting the middle row through the grid removes that row and numbers the rest again.
+                grid.CurrentCell = grid.Rows[1].Cells["C1"];
+                EditRow(form, "DeleteRow");
+                Assert.Equal(new[] { rows[0], rows[2] }, table.Select("", "VIEWIDX"));
+                Assert.Equal(new[] { 1, 2 }, table.Select("", "VIEWIDX").Select(r => (int)r["VIEWIDX"]));
+                Assert.Equal(2, grid.Rows.Count);
+            }
+        }
+
         [Theory]
         [InlineData("0", "H02000_T_1_1_9")]
         [InlineData("200000000", "H02000_T_1_2_5")]

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Lambda = Hand.Fendevio.Lambda;
-using FendevioShared = Hand.Fendevio.Shared;
 
 namespace Hand.Fendevio.Hojin32
 {

@@ -151,7 +151,7 @@ namespace Hand.Fendevio.Hojin32 {
         DataGridViewTextBoxColumn column = new DataGridViewTextBoxColumn();
         column.Name = col.Name;
         column.HeaderText = col.Text;
-        column.Width = Utility.AdjustDPI(this.Handle, col.Width);
+        column.Width = Math.Max(column.MinimumWidth, Utility.AdjustDPI(this.Handle, col.Width));
         column.Visible = col.Visible;
         column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
         column.HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
@@ -248,7 +248,7 @@ namespace Hand.Fendevio.Hojin32 {
         string showIndex = (int.Parse(index) - 1).ToString();
         string columnName = this.dgvKey.CurrentCell.OwningColumn.Name;
 
-        List<Form> children = new List<Form>(((FormMain)(this.MdiParent as FormMain)).MdiChildren);
+        List<Form> children = new List<Form>(this.MdiParent.MdiChildren);
 
         foreach(Form f in children.FindAll(MatchLinkageForm)) {
           ((IMdiFormLinkage)(f as IMdiFormLinkage)).SetSelectedIndexLinkage(f is FormMDIWithDgv ? index : showIndex, columnName);
@@ -310,7 +310,7 @@ namespace Hand.Fendevio.Hojin32 {
     /// </summary>
     private int GetInitalizeGridRowIndex() {
       if(this is IMdiFormLinkage) {
-        List<Form> children = new List<Form>(((FormMain)(this.MdiParent as FormMain)).MdiChildren);
+        List<Form> children = new List<Form>(this.MdiParent.MdiChildren);
 
         foreach(Form f in children.FindAll(MatchLinkageForm)) {
           return ((IMdiFormLinkage)(f as IMdiFormLinkage)).GetCurrentIndex();
@@ -369,7 +369,7 @@ namespace Hand.Fendevio.Hojin32 {
 
         //リンクしているフォーム
         if(this is IMdiFormLinkage) {
-          List<Form> children = new List<Form>(((FormMain)(this.MdiParent as FormMain)).MdiChildren);
+          List<Form> children = new List<Form>(this.MdiParent.MdiChildren);
 
           foreach(Form f in children.FindAll(MatchLinkageForm)) {
             ((IMdiFormLinkage)(f as IMdiFormLinkage)).CalculatedLinkage(_rowList.meisai.DataRows[0]);
@@ -448,7 +448,7 @@ namespace Hand.Fendevio.Hojin32 {
 
       try {
         if(this is IMdiFormLinkage) {
-          List<Form> children = new List<Form>(((FormMain)(this.MdiParent as FormMain)).MdiChildren);
+          List<Form> children = new List<Form>(this.MdiParent.MdiChildren);
 
           // Linked forms are notified before the table changes so they can prepare for the edit.
           foreach(Form f in children.FindAll(MatchLinkageForm)) {
@@ -472,7 +472,7 @@ namespace Hand.Fendevio.Hojin32 {
         }
 
         if(this is IMdiFormLinkage) {
-          List<Form> children = new List<Form>(((FormMain)(this.MdiParent as FormMain)).MdiChildren);
+          List<Form> children = new List<Form>(this.MdiParent.MdiChildren);
 
           foreach(Form f in children.FindAll(MatchLinkageForm)) {
             ((IMdiFormLinkage)(f as IMdiFormLinkage)).EditRowLinkage(rowIndex);

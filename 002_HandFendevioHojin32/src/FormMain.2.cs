@@ -12,23 +12,11 @@ using Infragistics.Win.UltraWinDock;
 using Infragistics.Win.Misc;
 using Infragistics.Win.Printing;
 
-using CodeKanji;
-using CodeKind;
-using Lambda2;
-using MahoujinCipher1;
-using MahoujinCommon2.rec;
 
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.DenshiMaster2;
-using Hand.Fendevio.Shared;
-using Hand.Fendevio.GenkaData31.Renzoku;
-using Hand.Fendevio.GenkaData31.Ichiran;
-using Hand.Fendevio.GenkaData31.DataList;
 
-using Hand.Fendevio.mySxmlNode;
 using Hand.Fendevio.SchemaCheck;
 
-using Hand.Fendevio.BeniverDataManager;
 
 namespace Hand.Fendevio.Hojin32
 {
@@ -38,7 +26,7 @@ namespace Hand.Fendevio.Hojin32
 	/// フォームメイン
 	/// </summary>
 	/// --------------------------------------------------
-	public class FormMain : FormMainBase
+	public partial class FormMain : FormMainBase
 	{
 		#region プライベートメソッド
 

@@ -4,15 +4,10 @@ namespace Hand.Fendevio.Hojin32
 	using System.Data;
 
 	using Hand.Fendevio.FendevioCommon2 ;
-	using Hand.Fendevio.GenkaData31.FormSelect ;
-	using Hand.Fendevio.GenkaData31.DatabaseManager ;
     using Hand.Fendevio.Lambda;
-    using DenshiMaster2.E_Gov;
-    using DenshiMaster2.DataModel;
     using Infragistics.Win;
     using Infragistics.Win.UltraWinToolbars;
     using Hand.Fendevio.FendevioCipher;
-    using MyNumberAPI;
     using Hand.Fendevio.SchemaCheck;
 
 	/// <summary>

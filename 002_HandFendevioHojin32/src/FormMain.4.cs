@@ -8,7 +8,6 @@ using System.Xml.XPath;
 using Hand.Fendevio.Hojin32.Properties;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.Lambda.Printing;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTree;

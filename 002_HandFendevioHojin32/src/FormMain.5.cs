@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Management;
 using System.Security.Cryptography;
 
-using Infragistics.Shared;
 
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Common;

@@ -4,13 +4,9 @@ using System.Data;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.Lambda.Controls.Grid.Enums;
-using Hand.Fendevio.Lambda.Printing;
-using Hand.Fendevio.Lambda.Printing.Enums;
 using Hand.Fendevio.SchemaCheck;
 using Infragistics.Win.UltraWinTabbedMdi;
 using Infragistics.Win.UltraWinToolbars;
-using MahoujinShared;
 
 namespace Hand.Fendevio.Hojin32
 {

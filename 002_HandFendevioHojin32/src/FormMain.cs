@@ -16,7 +16,6 @@ using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
 
 using Hand.Fendevio.FendevioCommon2;
-using FendevioCommon2ShareData;
 
 namespace Hand.Fendevio.Hojin32
 {

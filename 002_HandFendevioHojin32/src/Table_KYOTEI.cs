@@ -5,9 +5,6 @@ using System.Windows.Forms;
 
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using ExtraClass = Hand.Fendevio.Lambda.ExtraClass;
-using RegExp = Hand.Fendevio.Lambda.RegExp;
-using db_Access = Hand.Fendevio.Lambda.db_Access;
 
 namespace Hand.Fendevio.Hojin32
 {

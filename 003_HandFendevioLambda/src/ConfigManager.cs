@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using Hand.Fendevio.FendevioCommon2;
@@ -61,5 +62,49 @@ namespace Hand.Fendevio.Lambda
         public string SelectDirectory { get; set; } = "";
         /// <summary>申告作成の設定。</summary>
         public HoteiSetting HoteiSetting { get; set; } = new HoteiSetting();
+        /// <summary>出力先のフォルダ。</summary>
+        public string OutputDirectory { get; set; } = "";
+        /// <summary>最近開いたデータ (新しい順、最大 10 件)。</summary>
+        public List<string> OpenFileLog { get; set; } = new List<string>();
+
+        string workDirectory;
+        string oldFendevioDataDirectory;
+
+        /// <summary>作業フォルダ (データの置き場所)。未設定なら既定のフォルダ。</summary>
+        public string WorkDirectory
+        {
+            get { return string.IsNullOrEmpty(workDirectory) ? WorkDirectoryReset() : workDirectory; }
+            set { workDirectory = value; }
+        }
+
+        /// <summary>旧データ (繰越元) のフォルダ。未設定なら既定のフォルダ。</summary>
+        public string OldFendevioDataDirectory
+        {
+            get { return string.IsNullOrEmpty(oldFendevioDataDirectory) ? OldFendevioDataDirectoryReset() : oldFendevioDataDirectory; }
+            set { oldFendevioDataDirectory = value; }
+        }
+
+        /// <summary>作業フォルダを既定 (マイドキュメントの下、無ければ作る) に戻し、そのパスを返す。</summary>
+        public string WorkDirectoryReset()
+        {
+            workDirectory = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), Application.ProductName);
+            Directory.CreateDirectory(workDirectory);
+            return workDirectory;
+        }
+
+        /// <summary>旧データのフォルダを既定 (マイドキュメント) に戻し、そのパスを返す。</summary>
+        public string OldFendevioDataDirectoryReset()
+        {
+            oldFendevioDataDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
+            return oldFendevioDataDirectory;
+        }
+
+        /// <summary>開いた・保存したデータを最近のデータの先頭にする。</summary>
+        public void OpenFileLogAdd(string path_)
+        {
+            OpenFileLog.Remove(path_);
+            OpenFileLog.Insert(0, path_);
+            if (OpenFileLog.Count > 10) { OpenFileLog.RemoveRange(10, OpenFileLog.Count - 10); }
+        }
     }
 }

@@ -6,6 +6,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
+using System.Windows.Forms;
 using Hand.Fendevio.FendevioCipher;
 using Hand.Fendevio.FendevioCommon2;
 using Hand.Fendevio.VelsaLia;
@@ -31,6 +32,9 @@ namespace Hand.Fendevio.Lambda
     /// </summary>
     public class DataManager : Component
     {
+        /// <summary>データ変換 (繰越・修正申告・予定申告) の処理。</summary>
+        public delegate void ConvertProc(DataManager D);
+
         const string IT_TABLE = "IT";
         const string FIELDS_TABLE = "FIELDS";
         static readonly Regex fieldFormRegex = new Regex(@"^([A-Z0-9]{6})_[TD]_");
@@ -128,6 +132,23 @@ namespace Hand.Fendevio.Lambda
         public MessageManager MessageManKobetu { get; set; }
         /// <summary>処理中の進捗ダイアログ (無ければ null)。</summary>
         public DialogProgress2 ProgressDialog2 { get; set; }
+        /// <summary>データを開いている (New / Open の後、Close まで)。</summary>
+        public bool IsDataAlive { get; private set; }
+        /// <summary>まだ保存していない新しいデータのパスの始まり。</summary>
+        public string TempFilePath { get { return Path.Combine(Path.GetTempPath(), "LambdaNew"); } }
+        /// <summary>保存の前に保存先を聞くか (ConfirmSavePath)。</summary>
+        public CurrentDirecotryConfirmType IsSaveSameDirectory { get; set; }
+        /// <summary>ファイルをロックできなかった理由 (書き込み権限がなければ ACCESS_DENIED)。</summary>
+        public Win32ErrorCode ReadOnlyErrorMode { get; set; }
+        /// <summary>開いたときの申告区分 (X_SHINKOKUKBNkubunCD)。新規なら ""。</summary>
+        public string InitialShinkokuKubun { get; set; }
+        /// <summary>全帳票を再計算する指示 (再計算)。</summary>
+        public bool AllCalculate { get; set; }
+        /// <summary>読み込み・保存するデータの形式と、その置き場所。</summary>
+        public DBType LoadDBType { get; set; }
+        public DBType SaveDBType { get; set; }
+        public object StorageForLoad { get; set; }
+        public object StorageForSave { get; set; }
         #endregion
 
         #region フィールド・テーブル操作
@@ -348,6 +369,13 @@ namespace Hand.Fendevio.Lambda
         #endregion
 
         #region ファイル
+        /// <summary>データを閉じる: lets go of the file and empties the fields and rows.</summary>
+        public void Close()
+        {
+            New();
+            IsDataAlive = false;
+        }
+
         /// <summary>新規作成: empties the fields and the rows of T, keeping T's tables.</summary>
         public void New()
         {
@@ -363,6 +391,8 @@ namespace Hand.Fendevio.Lambda
             IsReadOnly = false;
             IsInUse = false;
             Modified = false;
+            InitialShinkokuKubun = "";
+            IsDataAlive = true;
         }
 
         /// <summary>Reads the file; locks it when isLock_ (another user's lock sets IsInUse).</summary>
@@ -372,6 +402,12 @@ namespace Hand.Fendevio.Lambda
             FilePath = filePath_;
             Modified = false;
             if (isLock_) { Lock(filePath_, false); }
+        }
+
+        /// <summary>変換の前に読む: reads the file without locking it.</summary>
+        public void ConvertPreOpen(string filePath_)
+        {
+            Open(filePath_, false);
         }
 
         /// <summary>Reads the automatic-save copy of the file if there is one, else the file itself.</summary>
@@ -398,7 +434,7 @@ namespace Hand.Fendevio.Lambda
                 this["X_Nendo"].ESS = Edition.ToString();
             }
             DataSet ds = BuildFileDataSet();
-            if (DataFile == null || path != FilePath) { UnLock(); Lock(path, true); }
+            if (DataFile == null || DataFile.Name != Path.GetFullPath(path)) { UnLock(); Lock(path, true); }
             DataFile.SetLength(0);
             ds.WriteXml(DataFile, XmlWriteMode.WriteSchema);
             DataFile.Flush();
@@ -406,10 +442,14 @@ namespace Hand.Fendevio.Lambda
             Modified = false;
         }
 
-        /// <summary>ファイルをロックする。A lock held elsewhere sets IsInUse, or throws when isThrow_.</summary>
+        /// <summary>
+        /// ファイルをロックする。A lock held elsewhere sets IsInUse, no write access sets ReadOnlyErrorMode;
+        /// either throws when isThrow_.
+        /// </summary>
         public void Lock(string filePath_, bool isThrow_)
         {
             UnLock();
+            ReadOnlyErrorMode = Win32ErrorCode.Success;
             try
             {
                 DataFile = new FileStream(filePath_, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.Read);
@@ -420,7 +460,66 @@ namespace Hand.Fendevio.Lambda
                 IsInUse = true;
                 if (isThrow_) { throw; }
             }
+            catch (UnauthorizedAccessException)
+            {
+                ReadOnlyErrorMode = Win32ErrorCode.ACCESS_DENIED;
+                if (isThrow_) { throw; }
+            }
         }
+
+        /// <summary>
+        /// 保存先の確認: asks for the file to save into (a SaveFileDialog in the work folder) when the data
+        /// has no file yet, when converting, or when IsSaveSameDirectory says so (一回だけ確認する only for
+        /// this once). False when cancelled; else FilePath is the file to save into.
+        /// </summary>
+        public bool ConfirmSavePath(IWin32Window owner_, bool isConvert_, MahoujinData data_, string caption_)
+        {
+            bool isNew = FilePath == "" || FilePath.StartsWith(TempFilePath);
+            if (!isNew && !isConvert_ && IsSaveSameDirectory != CurrentDirecotryConfirmType.確認する
+                && IsSaveSameDirectory != CurrentDirecotryConfirmType.一回だけ確認する) { return true; }
+            if (IsSaveSameDirectory == CurrentDirecotryConfirmType.一回だけ確認する) { IsSaveSameDirectory = CurrentDirecotryConfirmType.確認なし; }
+            string number = data_ == null ? this["X_Number"].S : data_.ItItem("X_Number");
+            string name = data_ == null ? this[LambdaMainProperty.NameField].S : data_.ItItem(LambdaMainProperty.NameField);
+            using (SaveFileDialog dialog = new SaveFileDialog())
+            {
+                dialog.Title = caption_;
+                dialog.InitialDirectory = isNew ? ConfigManager.GetInstance().Setting.WorkDirectory : Path.GetDirectoryName(FilePath);
+                dialog.FileName = DefaultFileName(number, name);
+                dialog.DefaultExt = LambdaMainProperty.Extention;
+                dialog.Filter = "データ (*" + LambdaMainProperty.Extention + ")|*" + LambdaMainProperty.Extention;
+                if (dialog.ShowDialog(owner_) != DialogResult.OK) { return false; }
+                FilePath = dialog.FileName;
+            }
+            return true;
+        }
+
+        /// <summary>名前を付けて保存: the file name is made again from 番号 and 名称, in the same folder.</summary>
+        public void RefleshFileName()
+        {
+            if (FilePath == "") { return; }
+            FilePath = Path.Combine(Path.GetDirectoryName(FilePath),
+                DefaultFileName(this["X_Number"].S, this[LambdaMainProperty.NameField].S) + LambdaMainProperty.Extention);
+        }
+
+        static string DefaultFileName(string number_, string name_)
+        {
+            return string.Concat((number_ + "_" + name_).Split(Path.GetInvalidFileNameChars()));
+        }
+
+        /// <summary>自動保存: writes the data, unsaved changes included, to the copy RecoveryOpen reads.</summary>
+        public void AutoSave(object state_, System.Timers.ElapsedEventArgs e_)
+        {
+            if (!IsDataAlive || !Modified || FilePath == "") { return; }
+            BuildFileDataSet().WriteXml(TemporaryFilePath(FilePath), XmlWriteMode.WriteSchema);
+        }
+
+        /// <summary>
+        /// マイナンバーの暗号化データの保存の準備・後始末・一時ファイルの削除。The MyNumber data is kept in
+        /// CipherD's own file, never in the return's file, so a save of the return has none to prepare or delete.
+        /// </summary>
+        public void MyNumberBeforeSave() { }
+        public void MyNumberBeforeDataDelete() { }
+        public void MTemporaryFileDelete() { }
 
         public void UnLock()
         {
@@ -498,6 +597,7 @@ namespace Hand.Fendevio.Lambda
                 ds.Tables.Remove(IT_TABLE);
                 ds.Tables.Remove(FIELDS_TABLE);
 
+                InitialShinkokuKubun = this["X_SHINKOKUKBNkubunCD"].S;
                 FileVersion = this["X_Version"].S ?? "";
                 FileEdition = this["X_Nendo"].S ?? "";
                 IsOldEdition = Edition != 0 && FileEdition != Edition.ToString();
@@ -512,6 +612,7 @@ namespace Hand.Fendevio.Lambda
             {
                 isLoading = false;
             }
+            IsDataAlive = true;
         }
         #endregion
     }

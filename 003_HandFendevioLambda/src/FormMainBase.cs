@@ -6,7 +6,6 @@ using System.Threading;
 using System.Timers;
 using System.Windows.Forms;
 using Hand.Fendevio.FendevioCommon2;
-using Hand.Fendevio.MyNumberAPI;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
@@ -22,8 +21,8 @@ namespace Hand.Fendevio.Lambda {
     /// <param name="oldHenkanProc_"></param>
     /// <param name="ProcessCaption_"></param>
     /// <param name="SubID_"></param>
-    protected void FormOldKurikoshiShowProc(FormOpenBase oldKurikoshiForm_, DataManager.ConvertProc convertProc_, 
-      DataManager.ConvertProc oldHenkanProc_, string ProcessCaption_, string SubID_) 
+    protected void FormOldKurikoshiShowProc(FormOpenBase oldKurikoshiForm_, Func<DataManager, MahoujinData, bool> convertProc_, 
+      Func<DataManager, MahoujinData, bool> oldHenkanProc_, string ProcessCaption_, string SubID_) 
     {
       
       bool ret = true;
@@ -89,7 +88,7 @@ namespace Hand.Fendevio.Lambda {
               dialog.SetCopySize("");
               foreach (string reFileName in oldKurikoshiForm_.SelectDatas) {
                 string fileName = reFileName;
-                FendevioData currentData;
+                MahoujinData currentData;
                 bool CancelFlag = false;
                 currentData = oldKurikoshiForm_.GetFendevioData(fileName);
                 number = currentData.ItItem("X_Number");

@@ -13,6 +13,15 @@ namespace Hand.Fendevio.Lambda
         /// <summary>名称のフィールド (ヘッダー IT にある)。</summary>
         public static string NameField { get; set; } = "X_NOZEISHANM";
         public static Icon ProgramIcon { get; set; }
+        /// <summary>データファイルの拡張子。</summary>
+        public static string Extention { get; set; } = ".xml";
+        /// <summary>画面・メッセージでの名称・申告区分の呼び方。</summary>
+        public static string NameCaption { get; set; } = "法人名";
+        public static string SinkokuKubunCaption { get; set; } = "申告区分";
+        /// <summary>データ変換で入力が要る項目 (変換できなかったデータのメッセージに出す)。</summary>
+        public static string MustInputFieldCaption { get; set; } = "番号・法人名・事業年度";
+        /// <summary>旧データのフォルダで使用中を示すファイル ("" なら使用中を調べない)。</summary>
+        public static string ExclusionCheckFileName { get; set; } = "";
 
         /// <summary>事業年度のフィールド名 (FROM/TO, yy/mm/dd/era が後に付く)。同じ名前を全申告区分で使う。</summary>
         public static string GetJigyoNendoFieldName(int shinkokuKubun_)
@@ -56,16 +65,23 @@ namespace Hand.Fendevio.Lambda
         }
     }
 
-    /// <summary>申告区分。The value is the code stored in X_SHINKOKUKBNkubunCD (27 = 予定申告).</summary>
+    /// <summary>
+    /// 申告区分。The value is the code stored in X_SHINKOKUKBNkubunCD (27 = 予定申告); a further name
+    /// after a value is that value under another name.
+    /// </summary>
     public enum ShinkokuKubunCD
     {
         確定 = 1,
+        DeclarationReport = 確定,
         中間 = 2,
+        Continuation = 中間,
         修正 = 3,
+        Errata = 修正,
         修正中間 = 4,
         過年修正 = 5,
         再生 = 6,
         新設法人 = 7,
         予定 = 27,
+        AmendedReturnReport = 予定,
     }
 }

@@ -22,6 +22,11 @@ namespace Hand.Fendevio.Lambda
             if (listName_ != null) { lists[listName_] = list_; }
         }
 
+        /// <summary>一覧を保存する。The lists are made again by the calculations (e.g. CalculateH04TEN), so none is written.</summary>
+        public static void Save()
+        {
+        }
+
         /// <summary>
         /// The display text of the field's value (the detail column of a detail field
         /// &lt;ID&gt;_D_n_Ck in row_, else the field) in the list; "" when not listed.

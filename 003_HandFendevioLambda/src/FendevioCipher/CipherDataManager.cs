@@ -9,5 +9,7 @@ namespace Hand.Fendevio.FendevioCipher
     public partial class CipherDataManager : Component
     {
         public string FilePath { get; set; } = "";
+        /// <summary>暗号化ファイルをロックできなかった理由。</summary>
+        public Hand.Fendevio.FendevioCommon2.Win32ErrorCode ReadOnlyErrorMode { get; set; }
     }
 }

@@ -73,6 +73,8 @@ namespace Hand.Fendevio.Lambda.Print
         public TargetClass Target { get; } = new TargetClass();
         /// <summary>印字可能範囲（1/100 インチ）</summary>
         public Rectangle PrintableRect { get; set; }
+        /// <summary>税務署印字項目を除く（税務署が印字した用紙に印刷する）</summary>
+        public bool IsZeimu { get; set; }
         /// <summary>頁全体をずらす量（ミリ）</summary>
         public PointF Margin { get; set; }
         /// <summary>描いた項目（項目名=文字）</summary>
@@ -139,6 +141,8 @@ namespace Hand.Fendevio.Lambda.Print
 
         void DrawItem(Graphics g_, PrintLayout.Item item_, int recno_, float offset_)
         {
+            if (IsZeimu && item_.Zeimu)
+                return;
             OutRecClass outrec = new OutRecClass();
             outrec.FieldName = new FieldNameClass(item_.Name, item_.Kind);
             if (item_.Kind == DataKind.Data && !HasRow(outrec.FieldName, recno_))

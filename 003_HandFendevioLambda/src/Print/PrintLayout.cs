@@ -15,6 +15,7 @@ namespace Hand.Fendevio.Lambda.Print
     ///   F 項目名 データ種類 描画コード X Y 幅 高さ [キー=値 ...]
     /// キー: fmt=書式 font=文字高(mm) align=L|C|R valign=T|C|B vert rows=行数 pitch=行送り(mm)
     ///       first=最初の行番号 text=固定文字 cond=個別判定要素 noent zero fixed=固定桁数 unit=切捨単位
+    ///       zeimu（税務署が用紙に印字する項目）
     /// </summary>
     public class PrintLayout
     {
@@ -47,6 +48,8 @@ namespace Hand.Fendevio.Lambda.Print
             public bool Zero;
             public int Fixed;
             public int Unit = 1;
+            /// <summary>税務署印字項目（DrawClass.IsZeimu のとき描かない）</summary>
+            public bool Zeimu;
         }
 
         /// <summary>
@@ -143,6 +146,7 @@ namespace Hand.Fendevio.Lambda.Print
                 case "zero": item_.Zero = true; break;
                 case "fixed": item_.Fixed = int.Parse(value); break;
                 case "unit": item_.Unit = int.Parse(value); break;
+                case "zeimu": item_.Zeimu = true; break;
                 default:
                     throw new FormatException("帳票レイアウトの不明なキー: " + key);
             }

@@ -363,6 +363,12 @@ namespace Hand.Fendevio.Lambda.Controls
             int index = IndexOf(fno_);
             if (index >= 0 && CurrentRecord < RecordCount) { EnterCell(index, CurrentRecord); }
         }
+
+        /// <summary>この行（明細なら入力中の行）のセルへ移る</summary>
+        public void MoveControl(Cell cell_)
+        {
+            MoveFieldNo(cell_.FieldName);
+        }
         #endregion
     }
 
