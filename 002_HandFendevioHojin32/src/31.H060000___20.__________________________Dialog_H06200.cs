@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Shared;
 
 namespace Hand.Fendevio.Hojin32
 {

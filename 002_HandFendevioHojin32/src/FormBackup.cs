@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using Hand.Fendevio.FendevioCommon2;
 using Hand.Fendevio.Lambda;
+using Hand.Fendevio.VelsaLia;
 using Infragistics.Win.UltraWinGrid;
 
 namespace Hand.Fendevio.Hojin32
@@ -47,7 +48,7 @@ namespace Hand.Fendevio.Hojin32
 		/// <summary>
 		/// 法人区分 ログ拡張項目セット
 		/// </summary>
-		protected override void ExtLogSet(BackupDB.LOGLSTRow row_, FendevioData fendevioData_)
+		protected override void ExtLogSet(BackupDB.LOGLSTRow row_, MahoujinData fendevioData_)
 		{
 			// The format string maps 0, 1 and 2 to their labels, so a stored 1 is logged as 公益.
 			row_.EXT1 = Hand.Fendevio.Lambda.Utility.FieldFormatDecode(fendevioData_, "<X_HOJINKUBUN=0:普通,1:公益,2:協同組合>");

@@ -6,6 +6,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinToolbars;
 
 using Hand.Fendevio.VelsaLia;
+using Hand.Fendevio.FendevioCommon2;
 
 namespace Hand.Fendevio.Hojin32
 {

@@ -9,6 +9,7 @@ using System;
 using System.ComponentModel;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.VelsaLia;
+using Hand.Fendevio.FendevioCommon2;
 using System.Drawing.Drawing2D;
 
 namespace Hand.Fendevio.Hojin32 {

@@ -14,6 +14,7 @@ using Hand.Fendevio.Athena;
 using Hand.Fendevio.Athena.DenshiMaster2;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
+using Hand.Fendevio.VelsaLia;
 
 using Hand.Fendevio.FendevioCommon2;
 

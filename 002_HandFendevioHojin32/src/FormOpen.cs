@@ -7,6 +7,7 @@ using Hand.Fendevio.Lambda;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolbars;
 using Hand.Fendevio.VelsaLia;
+using Hand.Fendevio.FendevioCommon2;
 
 namespace Hand.Fendevio.Hojin32 {
 	/// <summary>

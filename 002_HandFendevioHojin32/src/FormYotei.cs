@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Hand.Fendevio.FendevioCommon2;
 using Hand.Fendevio.Lambda;
+using Hand.Fendevio.VelsaLia;
 
 namespace Hand.Fendevio.Hojin32
 {

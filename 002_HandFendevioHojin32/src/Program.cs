@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 
+using Hand.Fendevio.FendevioCommon2;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.VelsaLia;
 

@@ -171,16 +171,28 @@ namespace Hand.Fendevio.Lambda
             foreach (KeyValuePair<string, DataItem> pair in items.ToList()) { proc_(pair.Key, pair.Value); }
         }
 
-        /// <summary>Adds rows to the table until it has count_ rows; new rows get the next VIEWIDX.</summary>
+        /// <summary>
+        /// Adds rows to the table until it has count_ rows; new rows get the next VIEWIDX. These empty
+        /// rows change no data: no calculation runs and Modified stays.
+        /// </summary>
         public void CreateInitDBRows(string tableName_, int count_)
         {
             DataTable table = T.Tables[tableName_];
             int viewIdx = table.Rows.Count;
-            while (table.Rows.Count < count_)
+            bool back = isLoading;
+            isLoading = true;
+            try
             {
-                DataRow row = table.NewRow();
-                if (table.Columns.Contains("VIEWIDX")) { row["VIEWIDX"] = viewIdx++; }
-                table.Rows.Add(row);
+                while (table.Rows.Count < count_)
+                {
+                    DataRow row = table.NewRow();
+                    if (table.Columns.Contains("VIEWIDX")) { row["VIEWIDX"] = viewIdx++; }
+                    table.Rows.Add(row);
+                }
+            }
+            finally
+            {
+                isLoading = back;
             }
         }
 

@@ -1,7 +1,5 @@
 using System.Windows.Forms;
-using Hand.Fendevio.VelsaLia;
 using Infragistics.Win.Misc;
-using Infragistics.Win.UltraWinToolTip;
 
 namespace Hand.Fendevio.Lambda
 {
@@ -15,32 +13,10 @@ namespace Hand.Fendevio.Lambda
 		protected UltraButton buttonHelp;
 		protected UltraButton buttonCancel;
 		protected UltraButton buttonOK;
-		protected UltraToolTipManager ultraToolTipManagerBase = new UltraToolTipManager();
 
 		public FormDialogBase2()
 		{
 			InitializeComponent();
-		}
-
-		/// <summary>コントロールにツールチップ（本文、見出し）を付ける</summary>
-		public void SetTooltip(Control control_, string text_, string title_)
-		{
-			CommonUtility.SetTooltip(ultraToolTipManagerBase, control_, text_, title_);
-		}
-
-		/// <summary>画面の全コントロールのツールチップを出す・出さない</summary>
-		public void SetTooltipEnable(bool enable_)
-		{
-			SetTooltipEnable(this.Controls, enable_);
-		}
-
-		private void SetTooltipEnable(Control.ControlCollection controls_, bool enable_)
-		{
-			foreach (Control c in controls_)
-			{
-				CommonUtility.SetTooltipEnable(ultraToolTipManagerBase, c, enable_);
-				SetTooltipEnable(c.Controls, enable_);
-			}
 		}
 
 		#region Windows フォーム デザイナで生成されたコード

@@ -36,6 +36,7 @@ namespace Hand.Fendevio.Lambda {
     protected UltraButton ultraButtonMenuSet;
     protected UltraTree TreeTyohyo;
     protected System.Data.DataSet mainMenuDataSet;
+    protected ContextMenuStrip contextMenuStrip1;
     protected ImageList imageList1;
     protected ImageList imageList2;
     protected UCDataListRecentOpen UCDataListRecentOpen;
@@ -65,6 +66,7 @@ namespace Hand.Fendevio.Lambda {
       this.imageList1 = new ImageList(this.components);
       this.imageList2 = new ImageList(this.components);
       this.UCDataListRecentOpen = new UCDataListRecentOpen();
+      this.contextMenuStrip1 = new ContextMenuStrip(this.components);
       this.messageManagerLambda = new MessageManager();
       ((System.ComponentModel.ISupportInitialize)(this.ultraToolbarsManager1)).BeginInit();
       this.SuspendLayout();
@@ -74,15 +76,13 @@ namespace Hand.Fendevio.Lambda {
       this.ultraToolbarsManager1.DockWithinContainer = this;
       string[][] toolbars = {
         new[] { "ファイルツールバー", "新規作成", "開く", "上書き", "名前を付けて保存", "閉じる", "バックアップ", "リストア", "削除", "ステータス変更" },
-        new[] { "編集ツールバー", "コピー", "切り取り", "貼り付け", "行の貼付け", "行の削除" },
-        new[] { "印刷ツールバー", "印刷プレビュー", "白紙印刷", "OCR印刷", "あて名印刷" },
-        new[] { "再計算ツールバー", "再計算" },
-        new[] { "処理ツールバー", "処理選択", "印字設定", "帳票メニューの設定", "ウィンドウリスト", "設定", "目次", "バージョン情報" },
+        new[] { "編集ツールバー", "コピー", "切り取り", "貼り付け", "行の貼付け", "行の削除", "印刷プレビュー", "白紙印刷", "OCR印刷", "あて名印刷" },
+        new[] { "再計算ツールバー", "再計算", "処理選択", "印字設定", "帳票メニューの設定", "ウィンドウリスト", "設定", "目次", "バージョン情報" },
         new[] { "HojinInfoToolBar" },
       };
       for (int i = 0; i < toolbars.Length; i++) {
         UltraToolbar toolbar = this.ultraToolbarsManager1.Toolbars.AddToolbar(toolbars[i][0]);
-        toolbar.DockedRow = i < 4 ? 0 : 1;
+        toolbar.DockedRow = i;
         toolbar.DockedColumn = i;
         for (int t = 1; t < toolbars[i].Length; t++) {
           ButtonTool tool = new ButtonTool(toolbars[i][t]);
@@ -99,6 +99,15 @@ namespace Hand.Fendevio.Lambda {
       this.TreeTyohyo.Name = "TreeTyohyo";
       this.TreeTyohyo.AfterSelect += new TreeViewEventHandler(this.TreeTyohyo_AfterSelect);
       // 
+      // contextMenuStrip1: 明細の行の右クリック
+      // 
+      string[] rowEdits = { "行の挿入", "行の削除", "行のコピー", "行の貼付", "行を上へ移動", "行を下へ移動" };
+      DBEditType[] rowEditTypes = { DBEditType.Insert, DBEditType.Delete, DBEditType.Copy, DBEditType.Paste, DBEditType.MoveUp, DBEditType.MoveDown };
+      for (int i = 0; i < rowEdits.Length; i++) {
+        this.contextMenuStrip1.Items.Add(rowEdits[i]).Tag = rowEditTypes[i];
+      }
+      this.contextMenuStrip1.ItemClicked += new ToolStripItemClickedEventHandler(this.ContextMenuStrip1_ItemClicked);
+      // 
       // ultraButtonMenuSet
       // 
       this.ultraButtonMenuSet.Dock = DockStyle.Bottom;
@@ -110,6 +119,7 @@ namespace Hand.Fendevio.Lambda {
       this.ultraGroupBox1.Dock = DockStyle.Fill;
       this.ultraGroupBox1.Controls.Add(this.TreeTyohyo);
       this.ultraGroupBox1.Controls.Add(this.ultraButtonMenuSet);
+      this.dockableWindow2.Dock = DockStyle.Fill;
       this.dockableWindow2.Controls.Add(this.ultraGroupBox1);
       this.dockableWindow2.Text = "帳票メニュー";
       this.windowDockingArea2.Dock = DockStyle.Left;

@@ -179,7 +179,7 @@ namespace Hand.Fendevio.Lambda {
     }
 
     private void TreeTyohyo_AfterSelect(object sender, TreeViewEventArgs e) {
-      if (e.Node != null && e.Node.Parent != null && _dataManager.IsDataAlive) {
+      if (!selectingFromChild && e.Node != null && e.Node.Parent != null && _dataManager.IsDataAlive) {
         TyouhyouShow(e.Node.Name, e.Node.Text);
       }
     }
@@ -223,13 +223,13 @@ namespace Hand.Fendevio.Lambda {
       }
     }
 
-    /// <summary>各帳票を保存済みの状態にする</summary>
-    private void ChangeSaveState() {
-      _dataManager.Modified = false;
-      foreach (FormMDIBase child in MdiChildren.OfType<FormMDIBase>()) {
-        child.StateChange();
-      }
+    /// <summary>データの変更の有無をタイトルに出す（保存の後、帳票の入力の後）</summary>
+    protected void ChangeSaveState() {
+      string title = _dataManager.IsDataAlive && !string.IsNullOrEmpty(_dataManager.FilePath) ? Path.GetFileName(_dataManager.FilePath) : "";
+      Text = (productTitle ?? (productTitle = Text)) + (title == "" ? "" : " - " + title) + (_dataManager.Modified ? " *" : "");
     }
+
+    private string productTitle;
 
     /// <summary>明細行の編集（挿入・削除・コピー・貼付け・移動）</summary>
     protected virtual void RowEdit(FormMDIBase mdi_, DBEditType type_) {
@@ -239,6 +239,85 @@ namespace Hand.Fendevio.Lambda {
       }
       _dataManager.DBRowEdit(row, type_);
       RedrawMDIChildren();
+    }
+
+    /// <summary>開いている帳票（名前 ID_KUBUN）があるか</summary>
+    protected bool IsMdiChildExistence(string name_) {
+      return SearchChildForm(name_) != null;
+    }
+
+    /// <summary>開いている帳票を前に出し、帳票メニューでも選ぶ</summary>
+    protected void ActivateMdi(string name_) {
+      FormMDIBase form = SearchChildForm(name_);
+      if (form != null) {
+        form.Activate();
+        TreeActive();
+      }
+    }
+
+    /// <summary>前に出ている帳票を帳票メニューで選ぶ</summary>
+    protected void TreeActive() {
+      if (ActiveMdiChild == null) {
+        return;
+      }
+      TreeNode[] nodes = TreeTyohyo.Nodes.Find(ActiveMdiChild.Name, true);
+      if (nodes.Length > 0 && TreeTyohyo.SelectedNode != nodes[0]) {
+        selectingFromChild = true;
+        try {
+          TreeTyohyo.SelectedNode = nodes[0];
+        } finally {
+          selectingFromChild = false;
+        }
+      }
+    }
+
+    private bool selectingFromChild;
+
+    /// <summary>帳票を替える：name_ の帳票を閉じ、newName_（ID_KUBUN）の帳票を開いて前に出す</summary>
+    protected void ChildFormChange(string name_, string newName_) {
+      if (name_ != newName_) {
+        ChildFormClose(name_);
+      }
+      if (IsMdiChildExistence(newName_)) {
+        ActivateMdi(newName_);
+        return;
+      }
+      TreeNode[] nodes = TreeTyohyo.Nodes.Find(newName_, true);
+      TyouhyouShow(newName_, nodes.Length > 0 ? nodes[0].Text : "");
+    }
+
+    /// <summary>行編集のできる状態を、行のツールと右クリックのメニューに映す</summary>
+    protected void ChangeRowEditState(RowEditState state_) {
+      bool editable = !_dataManager.IsReadOnly;
+      MenuEnableSetSub("行の貼付け", editable && state_.IsPaste);
+      MenuEnableSetSub("行の削除", editable && state_.IsDelete);
+      foreach (ToolStripItem item in contextMenuStrip1.Items) {
+        DBEditType type = (DBEditType)item.Tag;
+        item.Enabled = editable && (type == DBEditType.Insert ? state_.IsInsert : type == DBEditType.Delete ? state_.IsDelete
+          : type == DBEditType.Copy ? state_.IsCopy : type == DBEditType.Paste ? state_.IsPaste
+          : type == DBEditType.MoveUp ? state_.IsTop : state_.IsBottom);
+      }
+    }
+
+    /// <summary>セルの編集（コピー・切り取り・貼り付け）は、読み取り専用でなければできる</summary>
+    protected void ChangeCellEditState(CellEditState state_) {
+      MenuEnableSetSub("切り取り", !_dataManager.IsReadOnly);
+      MenuEnableSetSub("貼り付け", !_dataManager.IsReadOnly);
+    }
+
+    /// <summary>上書き・挿入の切り替えと、一覧の選択の変化：ツールの状態を付け直す</summary>
+    protected void ChangeOverWeiteState() {
+      MenuEnableSet();
+    }
+
+    protected void ChangeSelectComboBox() {
+      MenuEnableSet();
+    }
+
+    private void ContextMenuStrip1_ItemClicked(object sender, ToolStripItemClickedEventArgs e) {
+      if (ActiveMdiChild is FormMDIBase) {
+        RowEdit((FormMDIBase)ActiveMdiChild, (DBEditType)e.ClickedItem.Tag);
+      }
     }
 
     public virtual void JigyosyoFormAllClose() {

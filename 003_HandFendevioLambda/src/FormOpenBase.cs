@@ -55,6 +55,10 @@ namespace Hand.Fendevio.Lambda
             buttonOK.Click += delegate { Decide(); };
             userControlDataList1.DoubleClickDataSelected += delegate { Decide(); };
             userControlFolderTree.RootDirectoryReset += delegate { return RootDirectoryReset != null ? RootDirectoryReset() : WorkDirectory; };
+            userControlDataList1.SystemFilter.FilterItems[0].AddCheck += delegate (MahoujinData data_)
+            {
+                return IsShowOldBanData || DataManager == null || DataManager.Edition == 0 || data_.ItItem("X_Nendo") == DataManager.Edition.ToString();
+            };
         }
 
         public DataManager DataManager { get; set; }
@@ -65,6 +69,8 @@ namespace Hand.Fendevio.Lambda
         public DialogPropertyEditBase PropertyDialog { get; set; }
         /// <summary>ステータスを変えられる一覧か</summary>
         public bool IsStatusEditable { get; set; }
+        /// <summary>前の年度版のデータも一覧に出すか（繰越の元を選ぶとき）</summary>
+        public bool IsShowOldBanData { get; set; }
         public InvokeUltraSettingReset UltraSettingReset { get; set; }
         public InvokeOptionSet OptionSet { get; set; }
         public InvokeDockPaneReset DockPaneReset { get; set; }

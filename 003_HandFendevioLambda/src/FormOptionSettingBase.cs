@@ -1,10 +1,12 @@
 using System;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinTree;
 
 namespace Hand.Fendevio.Lambda
 {
     /// <summary>
-    /// 設定：作業用ディレクトリ（データを開いている間は変えられない）、ツールチップ、即時計算、画面配置の初期化。
+    /// 設定：左の木（ultraTree1）で項目を選び、右でその設定を変える。作業用ディレクトリ（データを開いている間は
+    /// 変えられない）、旧データのディレクトリ（IsUseOldMahoujin のとき）、ツールチップ、即時計算、画面配置の初期化。
     /// OK で ConfigManager に保存する。
     /// </summary>
     public class FormOptionSettingBase : FormBase
@@ -12,35 +14,31 @@ namespace Hand.Fendevio.Lambda
         public delegate bool InvokeUltraSettingReset();
         public delegate void InvokeDockPaneReset();
 
-        protected readonly TextBox textWorkDirectory = new TextBox { Width = 360 };
-        readonly Button buttonWorkDirectory = new Button { Text = "参照...", Width = 80 };
+        protected UltraTree ultraTree1 = new UltraTree { Dock = DockStyle.Left, Width = 200, HideSelection = false };
+        readonly Panel panelPage = new Panel { Dock = DockStyle.Fill, Padding = new Padding(8) };
+        readonly TextBox textWorkDirectory = new TextBox { Width = 360 };
+        readonly TextBox textOldDirectory = new TextBox { Width = 360 };
         readonly CheckBox checkTooltip = new CheckBox { Text = "ツールチップを表示する", AutoSize = true };
         readonly CheckBox checkRealTimeCalc = new CheckBox { Text = "即時計算する", AutoSize = true };
         readonly Button buttonReset = new Button { Text = "画面の配置を初期化", AutoSize = true };
-        readonly Button buttonOK = new Button { Text = "OK", DialogResult = DialogResult.OK, Width = 90 };
-        readonly Button buttonCancel = new Button { Text = "キャンセル", DialogResult = DialogResult.Cancel, Width = 90 };
 
         public FormOptionSettingBase()
         {
             Text = "設定";
             StartPosition = FormStartPosition.CenterParent;
-            FlowLayoutPanel panel = new FlowLayoutPanel { Dock = DockStyle.Fill, FlowDirection = FlowDirection.TopDown, Padding = new Padding(8) };
-            FlowLayoutPanel work = new FlowLayoutPanel { AutoSize = true };
-            work.Controls.AddRange(new Control[] { new Label { Text = "作業用ディレクトリ", AutoSize = true }, textWorkDirectory, buttonWorkDirectory });
-            panel.Controls.AddRange(new Control[] { work, checkTooltip, checkRealTimeCalc, buttonReset });
+            Button buttonOK = new Button { Text = "OK", DialogResult = DialogResult.OK, Width = 90 };
+            Button buttonCancel = new Button { Text = "キャンセル", DialogResult = DialogResult.Cancel, Width = 90 };
             FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36, FlowDirection = FlowDirection.RightToLeft };
             buttons.Controls.AddRange(new Control[] { buttonCancel, buttonOK });
-            Controls.Add(panel);
+            Controls.Add(panelPage);
+            Controls.Add(ultraTree1);
             Controls.Add(buttons);
             AcceptButton = buttonOK;
             CancelButton = buttonCancel;
-            buttonWorkDirectory.Click += delegate
-            {
-                using (FolderBrowserDialog dialog = new FolderBrowserDialog { SelectedPath = textWorkDirectory.Text })
-                {
-                    if (dialog.ShowDialog(this) == DialogResult.OK) { textWorkDirectory.Text = dialog.SelectedPath; }
-                }
-            };
+            AddPage("作業用ディレクトリ", DirectoryRow(textWorkDirectory));
+            AddPage("表示", checkTooltip, buttonReset);
+            AddPage("計算", checkRealTimeCalc);
+            ultraTree1.AfterSelect += delegate (object sender, TreeViewEventArgs e) { ShowPage((Control[])e.Node.Tag); };
             buttonReset.Click += delegate
             {
                 if (UltraSettingReset != null) { UltraSettingReset(); }
@@ -50,6 +48,7 @@ namespace Hand.Fendevio.Lambda
             {
                 ConfigSerializeClass setting = ConfigManager.GetInstance().Setting;
                 if (!WorkDirectoryLock) { setting.WorkDirectory = textWorkDirectory.Text; }
+                if (IsUseOldMahoujin) { setting.OldFendevioDataDirectory = textOldDirectory.Text; }
                 setting.IsTooltipShow = checkTooltip.Checked;
                 setting.IsRealTimeCalc = checkRealTimeCalc.Checked;
                 ConfigManager.GetInstance().Save();
@@ -60,15 +59,48 @@ namespace Hand.Fendevio.Lambda
         public InvokeDockPaneReset DockPaneReset { get; set; }
         /// <summary>データを開いている間は作業用ディレクトリを変えられない</summary>
         public bool WorkDirectoryLock { get; set; }
+        /// <summary>旧データ（前の製品）のディレクトリの設定を出すか</summary>
+        public bool IsUseOldMahoujin { get; set; }
+
+        void AddPage(string caption_, params Control[] controls_)
+        {
+            ultraTree1.Nodes.Add(caption_).Tag = controls_;
+        }
+
+        void ShowPage(Control[] controls_)
+        {
+            panelPage.Controls.Clear();
+            FlowLayoutPanel page = new FlowLayoutPanel { Dock = DockStyle.Fill, FlowDirection = FlowDirection.TopDown };
+            page.Controls.AddRange(controls_);
+            panelPage.Controls.Add(page);
+        }
+
+        Control DirectoryRow(TextBox text_)
+        {
+            Button browse = new Button { Text = "参照...", Width = 80 };
+            browse.Click += delegate
+            {
+                using (FolderBrowserDialog dialog = new FolderBrowserDialog { SelectedPath = text_.Text })
+                {
+                    if (dialog.ShowDialog(this) == DialogResult.OK) { text_.Text = dialog.SelectedPath; }
+                }
+            };
+            FlowLayoutPanel row = new FlowLayoutPanel { AutoSize = true };
+            row.Controls.AddRange(new Control[] { text_, browse });
+            return row;
+        }
 
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
             ConfigSerializeClass setting = ConfigManager.GetInstance().Setting;
             textWorkDirectory.Text = setting.WorkDirectory;
-            textWorkDirectory.Enabled = buttonWorkDirectory.Enabled = !WorkDirectoryLock;
+            textWorkDirectory.Parent.Enabled = !WorkDirectoryLock;
+            textOldDirectory.Text = setting.OldFendevioDataDirectory;
+            if (IsUseOldMahoujin) { AddPage("旧データのディレクトリ", DirectoryRow(textOldDirectory)); }
             checkTooltip.Checked = setting.IsTooltipShow;
             checkRealTimeCalc.Checked = setting.IsRealTimeCalc;
+            ultraTree1.SelectedNode = ultraTree1.Nodes[0];
         }
     }
 }

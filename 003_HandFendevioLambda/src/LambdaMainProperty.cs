@@ -45,6 +45,12 @@ namespace Hand.Fendevio.Lambda
             return (ShinkokuKubunCD)code_;
         }
 
+        /// <summary>申告区分の X_SHINKOKUKBNkubunCD に入れるコード。</summary>
+        public static int ShinkokuKubunNo(ShinkokuKubunCD cd_)
+        {
+            return (int)cd_;
+        }
+
         /// <summary>申告区分コード (X_SHINKOKUKBNkubunCD) の表示名。</summary>
         public static string ShinkokuKubunString(string code_)
         {
@@ -72,9 +78,9 @@ namespace Hand.Fendevio.Lambda
     public enum ShinkokuKubunCD
     {
         確定 = 1,
-        DeclarationReport = 確定,
+        DeclarationReport = 確定, YoteiKigen = 確定,
         中間 = 2,
-        Continuation = 中間,
+        Continuation = 中間, YoteiChukanKigen = 中間,
         修正 = 3,
         Errata = 修正,
         修正中間 = 4,

@@ -109,7 +109,7 @@ namespace Infragistics.Win.Misc
     {
         public Appearance Appearance { get; set; } = new Appearance();
         public bool UseAppStyling { get; set; } = true;
-        public Padding ContentPadding { get => Padding; set => Padding = value; }
+        public Size ContentPadding => new Size(Padding.Horizontal, Padding.Vertical);
 
         public void BeginInit() => SuspendLayout();
         public void EndInit() => ResumeLayout();

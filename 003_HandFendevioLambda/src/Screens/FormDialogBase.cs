@@ -5,5 +5,10 @@ namespace Hand.Fendevio.Lambda
     /// </summary>
     public class FormDialogBase : FormBase
     {
+        /// <summary>アプリケーションの設定</summary>
+        protected ConfigManager ConfigManager
+        {
+            get { return ConfigManager.GetInstance(); }
+        }
     }
 }

@@ -69,11 +69,39 @@ namespace Hand.Fendevio.Lambda
             foreach (Row row in AllRows()) { row.DataManager = d; row.MDI = this; }
         }
 
+        /// <summary>計算セルの色（画面のすべての行が使う）</summary>
+        public LaColorIndex CalcColor
+        {
+            get { return calcColor; }
+            set
+            {
+                calcColor = value;
+                foreach (Row row in AllRows()) { row.CalcColor = value; row.Invalidate(); }
+            }
+        }
+        LaColorIndex calcColor;
+
+        /// <summary>画面・行・入力部品の右クリックメニュー（メイン画面の編集メニュー）</summary>
+        public void SetContextMenuStrip(ContextMenuStrip menu_)
+        {
+            ContextMenuStrip = menu_;
+            foreach (Row row in AllRows())
+            {
+                row.ContextMenuStrip = menu_;
+                if (row.Editor != null) { row.Editor.ContextMenuStrip = menu_; }
+            }
+        }
+
         /// <summary>表示したとき最初に入るフィールド番号</summary>
         public string DefaultFieldNo { get; set; }
         public bool IsAdjustMoveCell { get; set; }
-        /// <summary>入力中の行</summary>
-        public Row Row { get; private set; }
+        /// <summary>入力中の行（まだセルに入っていなければ画面の最初の行）</summary>
+        public Row Row
+        {
+            get { return row ?? (row = AllRows().FirstOrDefault()); }
+            private set { row = value; }
+        }
+        Row row;
 
         #region 行の一覧
         /// <summary>画面のすべての行を上から順に（明細表は見出し・明細・合計の順）</summary>

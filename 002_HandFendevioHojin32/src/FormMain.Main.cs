@@ -1,0 +1,130 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Hand.Fendevio.Lambda;
+using Hand.Fendevio.SchemaCheck;
+
+namespace Hand.Fendevio.Hojin32
+{
+    /// <summary>メインフォームの生成と起動、帳票・スキーマチェックから呼ばれる処理</summary>
+    public partial class FormMain
+    {
+        /// <summary>スキーマチェックの定義（読めなければ null）と一括チェック</summary>
+        private SchemaClass _schemaClass;
+        private SchemaIkkatsuCheck _schemaIkkatsu;
+        /// <summary>スキーマチェックの定義が読めなかった理由（M126 に出す）</summary>
+        private string schemaCheckLoadErrorMessage = "";
+
+        public FormMain()
+        {
+            InitializeComponent();
+            this.ultraToolbarsManager1.ToolClick += new Infragistics.Win.UltraWinToolbars.ToolClickEventHandler(this.ultraToolbarsManager1_ToolClick);
+            this.Text = Program.PRODUCTNAME;
+            this._dataManager.Version = Program.VERSION;
+            this._dataManager.MessageManKobetu = this.messageManagerKobetu;
+        }
+
+        /// <summary>起動：設定の移し替え、スキーマチェックの定義の読込、ツールチップ、メニュー</summary>
+        private void FormMain_Load(object sender, EventArgs e)
+        {
+            IniFileMove();
+            OldListMove();
+            try
+            {
+                SchemaMapFileLoad();
+            }
+            catch (Exception ex)
+            {
+                this._schemaClass = null;
+                this.schemaCheckLoadErrorMessage = ex.Message;
+            }
+            SetTooltipEnabled();
+            MenuEnableSet();
+        }
+
+        /// <summary>表示の後：データを開いていなければ最近開いたデータを出す</summary>
+        private void FormMain_Shown(object sender, EventArgs e)
+        {
+            UCDataListRecentOpen.Visible = !this._dataManager.IsDataAlive;
+            this.Activate();
+        }
+
+        /// <summary>帳票の頁が変わった：処理選択・印字設定・印刷プレビューの可否を付け直す</summary>
+        private void ChangePageState()
+        {
+            MenuEnableSet();
+        }
+
+        /// <summary>帳票を離れる前に入力を確かめる（日付などが正しくなければ離れない）</summary>
+        private void FormMDIBase_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            FormMDIBase mdi = sender as FormMDIBase;
+            if (mdi != null && !mdi.FormValidating())
+            {
+                e.Cancel = true;
+            }
+        }
+
+        private void FormMDIBase_LostFocus(object sender, EventArgs e)
+        {
+            MenuEnableSet();
+        }
+
+        /// <summary>スキーマエラーの一覧を閉じた：下のドックを隠す</summary>
+        private void SchemaErrorDockClose(object sender, EventArgs e)
+        {
+            this.dockableWindow1.Visible = false;
+        }
+
+        /// <summary>項目（フィールド番号）の帳票のキー ID_KUBUN（帳票メニューに無ければ null）</summary>
+        private string GetForm(string fieldNo_)
+        {
+            string id = fieldNo_.Split('_')[0];
+            DataRow[] rows = this._dataManager.T.Tables["MainMenu"].Select("ID = '" + id + "'");
+            return rows.Length == 0 ? null : id + "_" + rows[0]["KUBUN"];
+        }
+
+        /// <summary>明細の項目（ID_D_n_Ckk）の行（VIEWIDX 順）</summary>
+        private DataRow[] GetDatas(string fieldNo_)
+        {
+            string[] parts = fieldNo_.Split('_');
+            DataTable table = parts.Length == 4 ? this._dataManager.T.Tables[parts[0] + parts[2]] : null;
+            return table == null ? null : table.Select("", table.Columns.Contains("VIEWIDX") ? "VIEWIDX" : "");
+        }
+
+        /// <summary>明細の行をチェックするか：入力のある行だけ</summary>
+        private bool RowKobetuCheck(string fieldNo_, DataRow row_)
+        {
+            return !MahoujinShared32.MahoujinShared.IsEmptyRow(row_, row_.Table);
+        }
+
+        /// <summary>連番の項目：明細の行の数だけの連番</summary>
+        private string[] GetSeqRows(string fieldNo_)
+        {
+            DataRow[] rows = GetDatas(fieldNo_);
+            return rows == null ? null : Enumerable.Range(1, rows.Length).Select(i => i.ToString()).ToArray();
+        }
+
+        /// <summary>帳票ごとの項目の調整：帳票メニューで選ばれていない帳票の項目は飛ばす</summary>
+        private void ChangeDetailItem(TyohyoClass tyohyo_, Detail item_)
+        {
+            if (!MenuUtility.IsFormSelected(this._dataManager, tyohyo_.Id, tyohyo_.Kubun))
+            {
+                item_.Skip = true;
+            }
+        }
+
+        /// <summary>帳票ごとのチェックの後：足すエラーは無い</summary>
+        private void TyohyoKobetuCheck(TyohyoClass tyohyo_, STargets target_, List<SchemaErrorClass> errors_)
+        {
+        }
+
+        /// <summary>一括チェックの後：エラーの一覧を出す</summary>
+        private void AfterExecuteProcess(object sender, EventArgs e)
+        {
+            this.dockableWindow1.Visible = true;
+        }
+    }
+}

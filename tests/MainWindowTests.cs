@@ -1,0 +1,83 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Hand.Fendevio.Hojin32;
+using Hand.Fendevio.Lambda;
+using Hand.Fendevio.VelsaLia;
+using Xunit;
+
+namespace Hand.Fendevio.Tests
+{
+    /// <summary>
+    /// The jobs of the main window's data dialogs (the data list of the work directory, backup). Run under
+    /// xvfb-run: the dialogs are shown.
+    /// </summary>
+    public class MainWindowTests
+    {
+        /// <summary>A return saved as a data file in directory_ (and let go of).</summary>
+        static string SaveReturn(string directory_, string number_, string name_, string hojinKubun_)
+        {
+            DataManager d = new DataManager();
+            d.New();
+            d["X_Number"].SS = number_;
+            d[LambdaMainProperty.NameField].SS = name_;
+            d["X_HOJINKUBUN"].SS = hojinKubun_;
+            string path = Path.Combine(directory_, number_ + LambdaMainProperty.Extention);
+            d.Save(path);
+            d.Close();
+            return path;
+        }
+
+        static Button FindButton(Control parent_, string text_)
+        {
+            foreach (Control c in parent_.Controls)
+            {
+                if (c is Button && c.Text == text_) { return (Button)c; }
+                Button found = FindButton(c, text_);
+                if (found != null) { return found; }
+            }
+            return null;
+        }
+
+        [Fact]
+        public void BackupCopiesTheChosenReturnAndLogsItsCorporationKind()
+        {
+            string root = Path.Combine(Path.GetTempPath(), "MainWindowTests_" + Guid.NewGuid().ToString("N"));
+            string work = Directory.CreateDirectory(Path.Combine(root, "work")).FullName;
+            string backup = Directory.CreateDirectory(Path.Combine(root, "backup")).FullName;
+            ConfigSerializeClass setting = ConfigManager.GetInstance().Setting;
+            string workBack = setting.WorkDirectory;
+            setting.WorkDirectory = work;
+            try
+            {
+                string koeki = SaveReturn(work, "0001", "公益の会社", "1");
+                SaveReturn(work, "0002", "普通の会社", "0");
+                using (FormBackup form = new FormBackup(new DataManager(), new MessageManager(), true))
+                {
+                    form.BackupDirectory = backup;
+                    form.WorkDirectoryReset();
+                    form.Show();
+                    Application.DoEvents();
+                    Assert.Equal(2, form.GetDataListControl().Datas.Count);
+                    form.GetDataListControl().SelectDatas = new List<string> { koeki };
+                    FindButton(form, "OK").PerformClick();
+                }
+                Assert.True(File.Exists(Path.Combine(backup, Path.GetFileName(koeki))));
+                Assert.False(File.Exists(Path.Combine(backup, "0002" + LambdaMainProperty.Extention)));
+                BackupDB log = new BackupDB();
+                log.ReadXml(Path.Combine(backup, BackupDB.FILENAME));
+                BackupDB.LOGLSTRow row = log.LOGLST.Rows.Cast<BackupDB.LOGLSTRow>().Single();
+                Assert.Equal("0001", row.X_Number);
+                Assert.Equal("バックアップ", row.KUBUN);
+                Assert.Equal("公益", row.EXT1);
+            }
+            finally
+            {
+                setting.WorkDirectory = workBack;
+                Directory.Delete(root, true);
+            }
+        }
+    }
+}
