@@ -16,10 +16,13 @@ namespace Hand.Fendevio.Tests
     /// </summary>
     public class MainWindowTests
     {
+        /// <summary>This edition's 版 (Program.NENDO): returns carry it in their header and are opened only by an edition as new.</summary>
+        const string Nendo = "32";
+
         /// <summary>A return saved as a data file in directory_ (and let go of).</summary>
         static string SaveReturn(string directory_, string number_, string name_, string hojinKubun_)
         {
-            DataManager d = new DataManager();
+            DataManager d = new DataManager { Ban = Nendo, Version = "2.1", Edition = 32 };
             d.New();
             d["X_Number"].SS = number_;
             d[LambdaMainProperty.NameField].SS = name_;

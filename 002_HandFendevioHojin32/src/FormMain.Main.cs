@@ -22,7 +22,11 @@ namespace Hand.Fendevio.Hojin32
             InitializeComponent();
             this.ultraToolbarsManager1.ToolClick += new Infragistics.Win.UltraWinToolbars.ToolClickEventHandler(this.ultraToolbarsManager1_ToolClick);
             this.Text = Program.PRODUCTNAME;
+            // 版（年度版）・バージョンはデータのヘッダーに書かれ、開くときに比べられる
+            this._dataManager.Ban = Program.NENDO;
             this._dataManager.Version = Program.VERSION;
+            this._dataManager.Edition = int.Parse(Program.NENDO);
+            this._dataManager.Product = Hand.Fendevio.FendevioCommon2.ProductType.Hojin;
             this._dataManager.MessageManKobetu = this.messageManagerKobetu;
         }
 

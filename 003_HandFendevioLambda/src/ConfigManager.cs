@@ -62,6 +62,8 @@ namespace Hand.Fendevio.Lambda
         public string SelectDirectory { get; set; } = "";
         /// <summary>申告作成の設定。</summary>
         public HoteiSetting HoteiSetting { get; set; } = new HoteiSetting();
+        /// <summary>計算セルの色。</summary>
+        public Controls.LaColorIndex ColorIndex { get; set; } = Controls.LaColorIndex.Calc;
         /// <summary>出力先のフォルダ。</summary>
         public string OutputDirectory { get; set; } = "";
         /// <summary>最近開いたデータ (新しい順、最大 10 件)。</summary>

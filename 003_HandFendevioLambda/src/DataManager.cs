@@ -273,6 +273,14 @@ namespace Hand.Fendevio.Lambda
             if (formId != null && InvokeEvent) { RunCalculators(formId, EventArgs.Empty); }
         }
 
+        /// <summary>帳票 formId_ の区分 section_ の単一フィールド (&lt;formId_&gt;_T_&lt;section_&gt;_..) を削除する。明細テーブルは残す。</summary>
+        public void DeleteFormIdDatasNonDB(string formId_, string section_)
+        {
+            string prefix = formId_ + "_T_" + section_ + "_";
+            foreach (string key in items.Keys.Where(k => k.StartsWith(prefix)).ToList()) { items.Remove(key); }
+            Modified = true;
+        }
+
         /// <summary>帳票 ID の全フィールドと明細テーブルの行を削除する。</summary>
         public void DeleteFormIdDatas(List<string> formIds_)
         {

@@ -1,0 +1,354 @@
+#!/usr/bin/env python3
+"""Writes the schema of a blank return (the empty tables of DataManager.T) as the XML Schema of one DataSet,
+in the form DataSet.WriteXmlSchema writes and DataSet.ReadXmlSchema reads.
+
+Detail tables <ID><n>: every table the code names -- the fields <ID>_D_<n>_C<k> (code and the screens' layouts),
+T.Tables["<ID><n>"] and other "<ID><n>" literals of a form ID the code knows, and Tables[x + "<n>"] in a file of
+form <ID> (Print<ID>, Calculate<ID>, Table_<ID> ...). Columns: VIEWIDX (int), C1 .. C<max> (max: the highest
+column the code or a layout uses on the table; for the tables of other products only the columns used) and
+A_C<k> (byte, the FieldAttribute of each cell). A column's type comes from how the code reads it, in the code
+that names the table: a cast (int) / (decimal) / (byte) / (string) gives its type; a text cell of a layout,
+a string put into it (= "..", = x.ToString()) or a text comparison in a filter (C2 = '..', LIKE) makes it text;
+else decimal. Defaults: 0 for numbers, "" for text (CreateInitDBRows makes rows of the defaults).
+Other tables: MainMenu (MenuData.xml), TENKI (TenkiTable.xml), XBRLBS/PL/SC/SE/NT (DB.cs's XBRLSE).
+
+usage: returnschemagen.py REPO_DIR [OUT.xsd]   (default out: 002_HandFendevioHojin32/Resources/ReturnSchema.xsd)
+"""
+import glob, itertools, os, re, sys
+from collections import defaultdict
+
+TABLE = re.compile(r'"([A-Z][A-Z0-9]{5})(\d)"')
+FIELD = re.compile(r'"([A-Z][A-Z0-9]{5})_D_(\d+)_C(\d+)"')
+KNOWN = re.compile(r'"([A-Z][A-Z0-9]{5})_[TD]_\d')
+LITERAL_TABLE = re.compile(r'Tables\[\s*@?"(\w+)"\s*\]')
+DYNAMIC_TABLE = re.compile(r"Tables\[\s*[\w.]+(?:\.Substring\(0, ?6\))?\s*\+\s*[\"'](\d)[\"']\s*\]")
+OWN_ID = re.compile(r"(?:Calculate|Print|Table_|Dialog_|Convert)([A-Z][A-Z0-9]{5})")
+MEMBER = re.compile(r"^\s*(?:(?:public|private|protected|internal|static|override|virtual)\s+)+[^;=\n]*\([^;]*$", re.M)
+ROWREF = r'(?P<v>Tables\[[^\]]+\]|\w+)(?:\s*\.\s*Rows)?(?:\s*\[[^\]"\[]*\])*\s*'
+BIND = re.compile(r'(?:\b(\w+)\s*=(?!=)\s*([^;]*);)|(?:foreach\s*\(\s*[\w.\[\]]+\s+(\w+)\s+in\s+([^\n]*))')
+USE = re.compile(ROWREF + r'\[\s*"(?:A_)?C(?P<k>\d{1,4})"\s*\]')
+LAMBDA = re.compile(r'"([A-Z][A-Z0-9]{5}\d)"\s*,\s*\(?\s*(?:DataRow\s+)?(\w+)\s*\)?\s*=>')
+FILTER = re.compile(r'(?P<v>Tables\[[^\]]+\]|\w+)\s*\.\s*(?:Select|Compute)\s*\(([^;]*)')
+IN_STRING = re.compile(r'"([^"\n]*)"')
+EXPR_COLUMN = re.compile(r"\bC(\d{1,4})\b")
+CAST = re.compile(r'\(\s*(int|decimal|byte|string|Int32|Decimal|Byte|String)\s*\)\s*\(?\s*' + ROWREF + r'\[\s*"C(?P<k>\d{1,4})"\s*\]')
+PUT = re.compile(ROWREF + r'\[\s*"C(?P<k>\d{1,4})"\s*\]\s*=(?!=)\s*(?P<rhs>[^;]*);')
+COPY = re.compile(r'^\(?\s*' + ROWREF.replace("?P<v>", "?P<w>") + r'\[\s*"C(?P<j>\d{1,4})"\s*\]\s*\)?$')
+# a column named by an expression of loop variables: "C" + (a + b * i), string.Format("C{0}", ..), "C" + Convert.ToString(..)
+DYN_COLUMN = re.compile(r'"(?:A_)?C"\s*\+\s*(?:Convert\.ToString\()?|[Ss]tring\.Format\(\s*"(?:A_)?C\{0\}"\s*,')
+LOOP = re.compile(r'for\s*\(\s*(?:int\s+)?(\w+)\s*=\s*(\d+)\s*;\s*\1\s*(<=?)\s*(\d+)\s*;')
+DERIVED = re.compile(r'\bint\s+(\w+)\s*=\s*([\w\s+*\-()]+);')
+STRING_FUNC = re.compile(r'\b(?:public|private|protected|internal|static)\s+(?:static\s+)?string\s+(\w+)\s*\(')
+TEXT_CALLS = {"ToString", "Substring", "Trim", "TrimEnd", "TrimStart", "Replace", "Format", "PadLeft", "PadRight", "Join", "Concat", "ToUpper", "ToLower"}
+TEXT_FILTER = re.compile(r"\bC(\d{1,4})\s*(?:(?:=|<>)\s*'|LIKE\b)")
+XBRL = ["XBRLBS", "XBRLPL", "XBRLSC", "XBRLSE", "XBRLNT"]
+XSD_TYPE = {"decimal": "xs:decimal", "string": "xs:string", "int": "xs:int", "byte": "xs:unsignedByte",
+            "boolean": "xs:boolean"}
+
+
+def read(path):
+    with open(path, encoding="utf-8-sig", errors="replace") as f:
+        return f.read()
+
+
+def chunks(text):
+    """The text cut at each member header: a method's code with the tables and columns it uses."""
+    cuts = [m.start() for m in MEMBER.finditer(text)] + [len(text)]
+    return [text[a:b] for a, b in zip([0] + cuts, cuts)]
+
+
+def main():
+    repo = sys.argv[1]
+    out = sys.argv[2] if len(sys.argv) > 2 else os.path.join(repo, "002_HandFendevioHojin32", "Resources", "ReturnSchema.xsd")
+    files = [f for d in ("002_HandFendevioHojin32", "005_HandFendevioMahoujinShared32")
+             for f in glob.glob(os.path.join(repo, d, "src", "**", "*.cs"), recursive=True)]
+    code = {f: read(f) for f in files}
+    known = set()
+    for text in code.values():
+        known.update(KNOWN.findall(text))
+    known.update(re.findall(r"<ID>([A-Z][A-Z0-9]{5})</ID>", read(os.path.join(repo, "002_HandFendevioHojin32", "Resources", "MenuData.xml"))))
+
+    text_calls = set(TEXT_CALLS)
+    for text in code.values():
+        text_calls.update(STRING_FUNC.findall(text))
+    for f in glob.glob(os.path.join(repo, "003_HandFendevioLambda", "src", "**", "*.cs"), recursive=True):
+        text_calls.update(STRING_FUNC.findall(read(f)))
+
+    def closing(text, i):
+        depth = 0
+        for j in range(i, len(text)):
+            depth += {"(": 1, ")": -1}.get(text[j], 0)
+            if depth == 0:
+                return j
+        return -1
+
+    def is_text(rhs, part):
+        """A value put into a cell is text: a string, string.Empty, x.ToString(), a call returning string,
+        a local string variable; a conditional is text when either of its values is."""
+        rhs = rhs.strip()
+        m = re.match(r"^(?:[\w.]+\.)?(\w+)\s*\(", rhs)
+        if m and closing(rhs, m.end() - 1) == len(rhs) - 1:
+            return m.group(1) in text_calls
+        if "?" in rhs and ":" in rhs:
+            return any(is_text(b, part) for b in rhs.split("?", 1)[1].rsplit(":", 1))
+        if rhs.startswith("(") and closing(rhs, 0) == len(rhs) - 1:
+            return is_text(rhs[1:-1], part)
+        if rhs.startswith('"') or rhs.startswith('@"') or rhs in ("string.Empty", "String.Empty"):
+            return True
+        m = re.search(r"\.(\w+)\s*\([^()]*\)\s*$", rhs)
+        if m and m.group(1) in text_calls:
+            return True
+        return re.fullmatch(r"\w+", rhs) is not None and re.search(r"\bstring\s+%s\b" % rhs, part) is not None
+
+    copies = []                           # ((table, k), (table, j)): a cell copied from another
+    columns = defaultdict(set)           # table -> column numbers
+    votes = defaultdict(lambda: defaultdict(float))   # (table, k) -> type -> weight
+    other = set()                         # tables of no known form: only the columns used
+    for f, text in code.items():
+        own = OWN_ID.search(os.path.basename(f))
+        ids = KNOWN.findall(text)
+        own_id = own.group(1) if own else (max(set(ids), key=ids.count) if ids else None)
+
+        def tables_in(expr):
+            found = set()
+            for name in LITERAL_TABLE.findall(expr):
+                if re.match(r"^[A-Z][A-Z0-9]{5}\d$", name):
+                    found.add(name)
+                    if name[:6] not in known:
+                        other.add(name)
+            if own_id in known:
+                found.update(own_id + n for n in DYNAMIC_TABLE.findall(expr))
+            return found
+
+        for fid, n, k in FIELD.findall(text):
+            columns[fid + n].add(int(k))
+        def scan(part, named, binds, ranges):
+            """The tables and columns a piece of code uses; binds / ranges: what a caller passes in."""
+            # variables holding a table, its rows or a row of it: the last binding before a use counts
+
+            def bound(var, pos):
+                earlier = [t for p, t in binds.get(var, []) if p < pos]
+                return earlier[-1] if earlier else None
+            for m in sorted(list(BIND.finditer(part)) + list(LAMBDA.finditer(part)), key=lambda m: m.start()):
+                if m.re is LAMBDA:
+                    var, t = m.group(2), tables_in('Tables["%s"]' % m.group(1))
+                else:
+                    var, rhs = (m.group(1), m.group(2)) if m.group(1) else (m.group(3), m.group(4))
+                    t = tables_in(rhs)
+                    lead = re.match(r"\s*(?:\(\s*[\w.\[\]]+\s*\)\s*)?\(?\s*(\w+)", rhs)
+                    if not t and lead:   # rows[i], table.Rows[i], (DataRow)list[i] ...
+                        t = set(bound(lead.group(1), m.start()) or set())
+                if t:
+                    binds[var].append((m.start(), t))
+
+            def owner(var, pos):
+                if var.startswith("Tables["):
+                    return tables_in(var)
+                t = bound(var, pos)
+                if t is not None:
+                    return t
+                return named if len(named) == 1 else set()
+
+            def add(m, k, typ=None, w=0):
+                var = m.group("v")
+                for t in owner(var, m.start()):
+                    columns[t].add(int(k))
+                    if typ:   # the form's own code counts double
+                        votes[(t, int(k))][typ] += w * (2 if t[:6] == own_id else 1)
+            for m in USE.finditer(part):
+                add(m, m.group("k"))
+            for m in FILTER.finditer(part):
+                for s in IN_STRING.findall(m.group(2)):
+                    for k in EXPR_COLUMN.findall(s):
+                        add(m, k)
+                    for k in TEXT_FILTER.findall(s):
+                        add(m, k, "string", 2)
+            for m in CAST.finditer(part):
+                add(m, m.group("k"), {"Int32": "int"}.get(m.group(1), m.group(1).lower()), 4)
+            for m in PUT.finditer(part):
+                rhs = m.group("rhs")
+                if is_text(rhs, part):
+                    add(m, m.group("k"), "string", 2)
+                c = COPY.match(rhs.strip())
+                if c:
+                    for t in owner(m.group("v"), m.start()):
+                        for u in owner(c.group("w"), m.start()):
+                            copies.append(((t, int(m.group("k"))), (u, int(c.group("j")))))
+            # columns named by loop variables: every value over the loops' literal bounds
+            # (position, variable, values) of each for loop over literal bounds and each int derived from one
+            ranges = ranges + [(m.start(), m.group(1), list(range(int(m.group(2)), int(m.group(4)) + (1 if m.group(3) == "<=" else 0))))
+                      for m in LOOP.finditer(part)]
+            for m in re.finditer(r"foreach\s*\(\s*int\s+(\w+)\s+in\s+(\w+|new\s+int\s*\[\s*\]\s*\{[\d\s,]+\})\s*\)", part):
+                a = re.search(r"\{([\d\s,]+)\}", m.group(2)) or re.search(
+                    r"\b%s\s*=\s*new\s+int\s*\[\s*\]\s*\{([\d\s,]+)\}" % m.group(2), part)
+                if a:
+                    ranges.append((m.start(), m.group(1), [int(x) for x in a.group(1).split(",") if x.strip()]))
+            for m in DERIVED.finditer(part):    # int i1 = i * 5;
+                loops = {v: r for p, v, r in ranges if p < m.start()}
+                names = set(re.findall(r"[A-Za-z_]\w*", m.group(2)))
+                if len(names) == 1 and names <= set(loops):
+                    n = names.pop()
+                    ranges.append((m.start(), m.group(1), sorted(set(eval(m.group(2), {}, {n: x}) for x in loops[n]))))
+            for kv, d in re.findall(r"foreach\s*\(\s*KeyValuePair<[^>]*>\s+(\w+)\s+in\s+(\w+)\s*\)", part):
+                pairs = re.findall(r'%s\.Add\(\s*"C\d{1,4}"\s*,\s*(\d+)\s*\)' % d, part)
+                if pairs:
+                    ranges.append((part.index(kv + " in " + d), kv + "__Value", sorted(set(int(x) for x in pairs))))
+            ranges.sort(key=lambda r: r[0])
+            for m in re.finditer(r"\b(\w+)\s*\(\s*(\w+)\s*,\s*([\w\s+*\-]+)\)\s*;", part):
+                loops = {v: r for p, v, r in ranges if p < m.start()}
+                names = sorted(set(re.findall(r"[A-Za-z_]\w*", m.group(3))))
+                if len(names) == 1 and names[0] in loops and owner(m.group(2), m.start()):
+                    calls[m.group(1)].append((owner(m.group(2), m.start()),
+                                              set(eval(m.group(3), {}, {names[0]: x}) for x in loops[names[0]])))
+            def column_of(m, text, pos):
+                """The loop variables of a column named by an expression, its values for them, and where it ends."""
+                e, depth, i = "", 0, m.end()
+                while i < len(text) and i < m.end() + 80:
+                    depth += {"(": 1, ")": -1}.get(text[i], 0)
+                    if depth < 0 or (depth == 0 and text[i] in "],;"):
+                        break
+                    e += text[i]
+                    i += 1
+                e = re.sub(r"\.ToString\(\)", "", e).strip().replace(".Value", "__Value")
+                loops = {v: r for p, v, r in ranges if p < pos}
+                names = sorted(set(re.findall(r"[A-Za-z_]\w*", e)))
+                if not re.fullmatch(r"[\w\s+*\-()]+", e) or not set(names) <= set(loops) or len(names) > 2:
+                    return None
+                combos = list(itertools.product(*[loops[n] for n in names]))
+                return names, combos, [eval(e, {}, dict(zip(names, c))) for c in combos], i
+
+            colvars = {}   # string col = "C" + (501 + i);  -> the column names it takes
+
+            def put_dynamic(targets, names, values, rhs, pos):
+                if is_text(rhs, part):
+                    for t in targets:
+                        for k in values:
+                            votes[(t, k)]["string"] += 2
+                for branch in (rhs.split("?", 1)[1].rsplit(":", 1) if "?" in rhs else [rhs]):
+                    src = re.match(r"^\(?\s*(\w+)\s*\[\s*\(?\s*", branch.strip())
+                    d = DYN_COLUMN.match(branch.strip(), src.end()) if src else None
+                    other_col = column_of(d, branch.strip(), pos) if d else None
+                    if other_col and other_col[0] == names:
+                        for t in targets:
+                            for u in owner(src.group(1), pos):
+                                copies.extend(((t, a), (u, b)) for a, b in zip(values, other_col[2]))
+
+            for m in DYN_COLUMN.finditer(part):
+                col = column_of(m, part, m.start())
+                if not col:
+                    continue
+                names, combos, values, end = col
+                var = re.search(r"(\w+)\s*\[\s*\(?\s*$", part[:m.start()])
+                colvar = re.search(r"\b(\w+)\s*=\s*\(?\s*$", part[:m.start()])
+                if colvar:
+                    colvars.setdefault(colvar.group(1), []).append((m.start(), names, values))
+                targets = owner(var.group(1), m.start()) if var else (named if len(named) == 1 else set())
+                for t in targets:
+                    columns[t].update(k for k in values if 0 < k < 10000)
+                cast = re.search(r"\(\s*(int|decimal|byte|string|Int32|Decimal|Byte|String)\s*\)\s*\(?\s*\w+\s*\[\s*\(?\s*$", part[:m.start()])
+                for t in (targets if cast else ()):
+                    for k in values:
+                        votes[(t, k)][{"Int32": "int"}.get(cast.group(1), cast.group(1).lower())] += 4
+                put = re.match(r"\s*\)?\s*\)?\s*\]\s*=(?!=)\s*([^;]*);", part[end:])
+                if var and put:
+                    put_dynamic(targets, names, values, put.group(1), m.start())
+            for m in re.finditer(r"(\w+)\s*\[\s*(\w+)\s*\]\s*=(?!=)\s*([^;]*);", part):
+                earlier = [c for c in colvars.get(m.group(2), []) if c[0] < m.start()]
+                if earlier:
+                    _, names, values = earlier[-1]
+                    put_dynamic(owner(m.group(1), m.start()), names, values, m.group(3), m.start())
+            # columns named by the keys of a dictionary: foreach (KeyValuePair<string, int> k in d) r[k.Key] = ..
+            keys = defaultdict(set)
+            for d, k in re.findall(r'(\w+)\.Add\(\s*"C(\d{1,4})"', part):
+                keys[d].add(int(k))
+            for kv, d in re.findall(r"foreach\s*\(\s*KeyValuePair<[^>]*>\s+(\w+)\s+in\s+(\w+)\s*\)", part):
+                for m in re.finditer(r"(\w+)\s*\[\s*%s\.Key\s*\]\s*=(?!=)\s*([^;]*);" % kv, part):
+                    for t in owner(m.group(1), m.start()):
+                        columns[t].update(keys[d])
+                    put_dynamic(owner(m.group(1), m.start()), [], sorted(keys[d]), m.group(2), m.start())
+            # a literal cell copied from another in a conditional: r["C299"] = x ? r["C295"] : r["C293"]
+            for m in PUT.finditer(part):
+                rhs = m.group("rhs").strip()
+                if "?" in rhs and ":" in rhs:
+                    for branch in rhs.split("?", 1)[1].rsplit(":", 1):
+                        c = COPY.match(branch.strip())
+                        if c:
+                            for t in owner(m.group("v"), m.start()):
+                                for u in owner(c.group("w"), m.start()):
+                                    copies.append(((t, int(m.group("k"))), (u, int(c.group("j")))))
+
+        calls = defaultdict(list)    # method -> [(tables of its DataRow argument, values of its int argument)]
+        pieces = chunks(text)
+        for part in pieces:
+            named = tables_in(part) | set(a + b for a, b in TABLE.findall(part) if a in known)
+            if named:
+                scan(part, named, defaultdict(list), [])
+        # a method given a row and an int from a loop: Block(dr, block * 200)
+        for part in pieces:
+            header = re.match(r"[^(]*?(\w+)\s*\(\s*DataRow\s+(\w+)\s*,\s*int\s+(\w+)\s*\)", part.strip())
+            if header and header.group(1) in calls and not tables_in(part):
+                tables = set().union(*[t for t, _ in calls[header.group(1)]])
+                values = sorted(set().union(*[v for _, v in calls[header.group(1)]]))
+                scan(part, tables, defaultdict(list, {header.group(2): [(-1, tables)]}), [(-1, header.group(3), values)])
+
+    # the screens' layouts: the cells of the detail tables, text cells as text
+    for resx in glob.glob(os.path.join(repo, "002_HandFendevioHojin32", "src", "*.resx")):
+        for name, n, k, spec in re.findall(r"FieldName=([A-Z][A-Z0-9]{5})_D_(\d+)_C(\d+);([^<]*)", read(resx)):
+            columns[name + n].add(int(k))
+            if "ValueType=文字列" in spec:
+                votes[(name + n, int(k))]["string"] += 2
+
+    # a cell copied from a text cell is text
+    for _ in range(3):
+        for a, b in copies + [(b, a) for a, b in copies]:
+            if votes.get(b) and max(votes[b], key=votes[b].get) == "string" and not votes[a].get("string"):
+                votes[a]["string"] += 1
+    tables = []
+    for t in sorted(columns):
+        if t in XBRL:
+            continue
+        ks = sorted(columns[t] | {1})
+        cols = [("VIEWIDX", "int", None)]
+        for k in ks:
+            v = votes.get((t, k))
+            typ = max(v, key=v.get) if v else "decimal"
+            cols.append(("C%d" % k, typ, "" if typ == "string" else "0"))
+        cols += [("A_C%d" % k, "byte", "0") for k in ks]
+        tables.append((t, cols, None))
+    menu = [("ID", "string", None), ("KUBUN", "string", None), ("MEI", "string", None), ("VISIBLE", "boolean", None),
+            ("LEVEL", "int", None), ("SORT", "int", None), ("CANDEL", "boolean", None)]
+    tables.append(("MainMenu", menu, ("ID", "KUBUN")))
+    tables.append(("TENKI", [("Item4", "string", None), ("Item5", "string", None), ("AddType", "boolean", None),
+                             ("IncreaseType", "boolean", None)], None))
+    se = [("VIEWIDX", "int", None), ("ElementName", "string", None), ("LabelValue", "string", None),
+          ("Level", "int", None), ("Attribute", "int", None), ("DataType", "string", None), ("Extended", "string", None)]
+    se += [(c, "string", "") for c in ("Value", "PrevValue", "UserValue", "UserPrevValue")]
+    tables += [(x, se, None) for x in XBRL]
+
+    w = ['<?xml version="1.0" standalone="yes"?>\n'
+         '<xs:schema id="LambdaData" xmlns="" xmlns:xs="http://www.w3.org/2001/XMLSchema" '
+         'xmlns:msdata="urn:schemas-microsoft-com:xml-msdata">\n'
+         '  <xs:element name="LambdaData" msdata:IsDataSet="true" msdata:UseCurrentLocale="true">\n'
+         '    <xs:complexType>\n      <xs:choice minOccurs="0" maxOccurs="unbounded">\n']
+    for name, cols, key in tables:
+        w.append('        <xs:element name="%s">\n          <xs:complexType>\n            <xs:sequence>\n' % name)
+        for c, typ, default in cols:
+            opt = "" if key and c in key else ' minOccurs="0"'
+            dv = '' if default is None else ' default="%s"' % default
+            w.append('              <xs:element name="%s" type="%s"%s%s />\n' % (c, XSD_TYPE[typ], dv, opt))
+        w.append('            </xs:sequence>\n          </xs:complexType>\n        </xs:element>\n')
+    w.append('      </xs:choice>\n    </xs:complexType>\n')
+    for name, cols, key in tables:
+        if key:
+            w.append('    <xs:unique name="%s_Constraint1" msdata:ConstraintName="Constraint1" msdata:PrimaryKey="true">\n'
+                     '      <xs:selector xpath=".//%s" />\n' % (name, name))
+            w += ['      <xs:field xpath="%s" />\n' % c for c in key]
+            w.append('    </xs:unique>\n')
+    w.append('  </xs:element>\n</xs:schema>\n')
+    with open(out, "w", encoding="utf-8") as f:
+        f.write("".join(w))
+    print("%s: %d tables, %d columns" % (out, len(tables), sum(len(c) for _, c, _ in tables)))
+
+
+if __name__ == "__main__":
+    main()
