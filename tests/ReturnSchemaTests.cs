@@ -1,12 +1,15 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing.Printing;
 using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
 using Hand.Fendevio.FendevioCommon2;
 using Hand.Fendevio.Hojin32;
 using Hand.Fendevio.Lambda;
+using Hand.Fendevio.Lambda.Print;
+using Hand.Fendevio.VelsaLia;
 using Xunit;
 
 namespace Hand.Fendevio.Tests
@@ -97,11 +100,33 @@ namespace Hand.Fendevio.Tests
                 foreach (string form in Calculations().Select(t => ((ICalculate)Activator.CreateInstance(t)).FormName).Distinct())
                 {
                     try { D.ForcedInvokeCalculate(form); }
-                    catch (Exception e) { System.IO.File.AppendAllText("/tmp/rs_fail.txt", form + "\n" + e + "\n\n"); failed.Add(form + ": " + (e.InnerException ?? e).GetType().Name + " " + (e.InnerException ?? e).Message + " @" + Regex.Match(e.ToString(), @"at Hand\.Fendevio\.Hojin32\.[^(]*").Value); }
+                    catch (Exception e) { failed.Add(form + ": " + (e.InnerException ?? e).GetType().Name + " " + (e.InnerException ?? e).Message + " @" + Regex.Match(e.ToString(), @"at Hand\.Fendevio\.Hojin32\.[^(]*").Value); }
                 }
                 Assert.True(failed.Count == 0, (blankRows ? "blank rows\n" : "no rows\n") + string.Join("\n", failed));
                 CalculateMain.AllExecute(D, new EventArgs());
             }
+        }
+
+        /// <summary>A screen and its print on a blank return: the screen makes its blank rows, the print previews them.</summary>
+        [Fact]
+        public void ScreenAndPrintPreviewWorkOnABlankReturn()
+        {
+            DataManager D = NewReturn();
+            using (Table_H05010 form = new Table_H05010(D) { MessageMan = new MessageManager() })
+            {
+                form.Show();
+                System.Windows.Forms.Application.DoEvents();
+            }
+            Assert.NotEqual(0, D.T.Tables["H050101"].Rows.Count);
+
+            PrintClass pc = (PrintClass)typeof(CalculateMain).Assembly.GetType("Hand.Fendevio.Hojin32.PrintHojin")
+                .GetMethod("Load", new[] { typeof(string), typeof(DataManager) }).Invoke(null, new object[] { "H05010", D });
+            HandDocument doc = new HandDocument();
+            doc.DrawClassList.AddRange(pc.DrawClasses);
+            PreviewPrintController controller = new PreviewPrintController();
+            doc.PrintController = controller;
+            doc.Print();
+            Assert.NotEmpty(controller.GetPreviewPageInfo());
         }
     }
 }

@@ -137,6 +137,17 @@ namespace Hand.Fendevio.Lambda {
       // 
       this.UCDataListRecentOpen.Dock = DockStyle.Fill;
       // 
+      // messageManagerLambda: データを閉じる確認（OK で閉じる）
+      // 
+      foreach (string id in new[] { "M10", "M120" }) {
+        this.messageManagerLambda.MessageSettings.Add(new Hand.Fendevio.FendevioCommon2.MessageSetting {
+          ID = id, Title = "データを閉じる", IconType = Hand.Fendevio.FendevioCommon2.MessageIconType.Question,
+          MessageMain = "データ「<0>」を閉じて、<1>。" + System.Environment.NewLine + "保存していない変更は失われます。よろしいですか？",
+          Button = new System.Collections.Generic.List<string> { id + "OK", id + "Cancel" }, AcceptButton = id + "Cancel", CancelButton = id + "Cancel" });
+        this.messageManagerLambda.MessageButtons.Add(new Hand.Fendevio.FendevioCommon2.MessageButton { ID = id + "OK", Text = "OK" });
+        this.messageManagerLambda.MessageButtons.Add(new Hand.Fendevio.FendevioCommon2.MessageButton { ID = id + "Cancel", Text = "キャンセル" });
+      }
+      // 
       // FormMainBase
       // 
       this.IsMdiContainer = true;

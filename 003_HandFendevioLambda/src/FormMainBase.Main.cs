@@ -338,12 +338,10 @@ namespace Hand.Fendevio.Lambda {
         return true;
       }
       if (_dataManager.Modified && !_dataManager.IsReadOnly) {
+        // 保存していない変更は、確認（M10／M120 の OK）のうえで捨てる。CloseWithConfirm と同じボタン
         string ret = messageManagerLambda.MessageShow(SubID_ != DATACLOSE_SUBID ? "M10" : "M120", SubID_,
           new[] { _dataManager["X_Number"].S, ProcessString_ });
-        if (ret.EndsWith("Cancel")) {
-          return false;
-        }
-        if (ret.EndsWith("Yes") && !SaveProc(false)) {
+        if (ret != "M10OK" && ret != "M120OK") {
           return false;
         }
       }

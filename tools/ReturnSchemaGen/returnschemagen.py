@@ -2,15 +2,20 @@
 """Writes the schema of a blank return (the empty tables of DataManager.T) as the XML Schema of one DataSet,
 in the form DataSet.WriteXmlSchema writes and DataSet.ReadXmlSchema reads.
 
-Detail tables <ID><n>: every table the code names -- the fields <ID>_D_<n>_C<k> (code and the screens' layouts),
-T.Tables["<ID><n>"] and other "<ID><n>" literals of a form ID the code knows, and Tables[x + "<n>"] in a file of
-form <ID> (Print<ID>, Calculate<ID>, Table_<ID> ...). Columns: VIEWIDX (int), C1 .. C<max> (max: the highest
-column the code or a layout uses on the table; for the tables of other products only the columns used) and
-A_C<k> (byte, the FieldAttribute of each cell). A column's type comes from how the code reads it, in the code
-that names the table: a cast (int) / (decimal) / (byte) / (string) gives its type; a text cell of a layout,
-a string put into it (= "..", = x.ToString()) or a text comparison in a filter (C2 = '..', LIKE) makes it text;
-else decimal. Defaults: 0 for numbers, "" for text (CreateInitDBRows makes rows of the defaults).
-Other tables: MainMenu (MenuData.xml), TENKI (TenkiTable.xml), XBRLBS/PL/SC/SE/NT (DB.cs's XBRLSE).
+Detail tables <ID><n>: every table the code of 002 and 005 names -- the fields <ID>_D_<n>_C<k> (code and the
+screens' layouts), T.Tables["<ID><n>"], "<ID><n>" literals of a form ID the code knows, and Tables[x + "<n>"] in a
+file of form <ID> (Print<ID>, Calculate<ID> ...). Columns: VIEWIDX (int), each C<k> the code or a layout uses on
+the table -- named by a literal, in a Select/Compute expression, or by an expression over literal loop bounds
+("C" + (a + b * i), string.Format("C{0}", ..), a dictionary's keys) -- and A_C<k> (byte, the FieldAttribute of
+the cell). A column is bound to its table through the variable holding the table or row (its last assignment
+before the use); in a method naming one table only, every column is that table's. Type: a cast (int) / (decimal)
+/ (byte) / (string) gives it (the form's own code counting double); a text cell of a layout, a string put into
+it (a literal, string.Empty, x.ToString(), a call of a method returning string, a string variable), a text
+comparison in a filter (C2 = '..', LIKE) or a copy from a text cell makes it text, unless filters compare it
+with numbers more (C150 = 1: a text column would throw); else decimal (as resxgen).
+Defaults 0 / "" (CreateInitDBRows makes new rows of the defaults; the calculations cast without DBNull checks).
+Other tables: MainMenu (MenuData.xml), TENKI (TenkiTable.xml), XBRLBS/PL/SC/SE/NT (DB.cs's XBRLSE),
+XBRLMATCHING (the columns UserControlXBRL5 / FormXBRLMatching use).
 
 usage: returnschemagen.py REPO_DIR [OUT.xsd]   (default out: 002_HandFendevioHojin32/Resources/ReturnSchema.xsd)
 """
@@ -41,6 +46,7 @@ DERIVED = re.compile(r'\bint\s+(\w+)\s*=\s*([\w\s+*\-()]+);')
 STRING_FUNC = re.compile(r'\b(?:public|private|protected|internal|static)\s+(?:static\s+)?string\s+(\w+)\s*\(')
 TEXT_CALLS = {"ToString", "Substring", "Trim", "TrimEnd", "TrimStart", "Replace", "Format", "PadLeft", "PadRight", "Join", "Concat", "ToUpper", "ToLower"}
 TEXT_FILTER = re.compile(r"\bC(\d{1,4})\s*(?:(?:=|<>)\s*'|LIKE\b)")
+NUMBER_FILTER = re.compile(r"\bC(\d{1,4})\s*(?:=|<>|<=|>=|<|>)\s*-?\d")
 XBRL = ["XBRLBS", "XBRLPL", "XBRLSC", "XBRLSE", "XBRLNT"]
 XSD_TYPE = {"decimal": "xs:decimal", "string": "xs:string", "int": "xs:int", "byte": "xs:unsignedByte",
             "boolean": "xs:boolean"}
@@ -61,7 +67,7 @@ def main():
     repo = sys.argv[1]
     out = sys.argv[2] if len(sys.argv) > 2 else os.path.join(repo, "002_HandFendevioHojin32", "Resources", "ReturnSchema.xsd")
     files = [f for d in ("002_HandFendevioHojin32", "005_HandFendevioMahoujinShared32")
-             for f in glob.glob(os.path.join(repo, d, "src", "**", "*.cs"), recursive=True)]
+             for f in sorted(glob.glob(os.path.join(repo, d, "src", "**", "*.cs"), recursive=True))]
     code = {f: read(f) for f in files}
     known = set()
     for text in code.values():
@@ -103,29 +109,26 @@ def main():
     copies = []                           # ((table, k), (table, j)): a cell copied from another
     columns = defaultdict(set)           # table -> column numbers
     votes = defaultdict(lambda: defaultdict(float))   # (table, k) -> type -> weight
-    other = set()                         # tables of no known form: only the columns used
     for f, text in code.items():
         own = OWN_ID.search(os.path.basename(f))
         ids = KNOWN.findall(text)
-        own_id = own.group(1) if own else (max(set(ids), key=ids.count) if ids else None)
+        own_id = own.group(1) if own else (max(sorted(set(ids)), key=ids.count) if ids else None)
 
         def tables_in(expr):
             found = set()
             for name in LITERAL_TABLE.findall(expr):
                 if re.match(r"^[A-Z][A-Z0-9]{5}\d$", name):
                     found.add(name)
-                    if name[:6] not in known:
-                        other.add(name)
             if own_id in known:
                 found.update(own_id + n for n in DYNAMIC_TABLE.findall(expr))
             return found
 
         for fid, n, k in FIELD.findall(text):
             columns[fid + n].add(int(k))
+
         def scan(part, named, binds, ranges):
             """The tables and columns a piece of code uses; binds / ranges: what a caller passes in."""
             # variables holding a table, its rows or a row of it: the last binding before a use counts
-
             def bound(var, pos):
                 earlier = [t for p, t in binds.get(var, []) if p < pos]
                 return earlier[-1] if earlier else None
@@ -163,6 +166,8 @@ def main():
                         add(m, k)
                     for k in TEXT_FILTER.findall(s):
                         add(m, k, "string", 2)
+                    for k in NUMBER_FILTER.findall(s):   # a text column compared with a number throws
+                        add(m, k, "number", 3)
             for m in CAST.finditer(part):
                 add(m, m.group("k"), {"Int32": "int"}.get(m.group(1), m.group(1).lower()), 4)
             for m in PUT.finditer(part):
@@ -174,8 +179,8 @@ def main():
                     for t in owner(m.group("v"), m.start()):
                         for u in owner(c.group("w"), m.start()):
                             copies.append(((t, int(m.group("k"))), (u, int(c.group("j")))))
-            # columns named by loop variables: every value over the loops' literal bounds
-            # (position, variable, values) of each for loop over literal bounds and each int derived from one
+            # columns named by loop variables: (position, variable, values) of each for loop over literal bounds,
+            # foreach over an int array, int derived from a loop variable, dictionary value
             ranges = ranges + [(m.start(), m.group(1), list(range(int(m.group(2)), int(m.group(4)) + (1 if m.group(3) == "<=" else 0))))
                       for m in LOOP.finditer(part)]
             for m in re.finditer(r"foreach\s*\(\s*int\s+(\w+)\s+in\s+(\w+|new\s+int\s*\[\s*\]\s*\{[\d\s,]+\})\s*\)", part):
@@ -200,6 +205,7 @@ def main():
                 if len(names) == 1 and names[0] in loops and owner(m.group(2), m.start()):
                     calls[m.group(1)].append((owner(m.group(2), m.start()),
                                               set(eval(m.group(3), {}, {names[0]: x}) for x in loops[names[0]])))
+
             def column_of(m, text, pos):
                 """The loop variables of a column named by an expression, its values for them, and where it ends."""
                 e, depth, i = "", 0, m.end()
@@ -292,7 +298,7 @@ def main():
                 scan(part, tables, defaultdict(list, {header.group(2): [(-1, tables)]}), [(-1, header.group(3), values)])
 
     # the screens' layouts: the cells of the detail tables, text cells as text
-    for resx in glob.glob(os.path.join(repo, "002_HandFendevioHojin32", "src", "*.resx")):
+    for resx in sorted(glob.glob(os.path.join(repo, "002_HandFendevioHojin32", "src", "*.resx"))):
         for name, n, k, spec in re.findall(r"FieldName=([A-Z][A-Z0-9]{5})_D_(\d+)_C(\d+);([^<]*)", read(resx)):
             columns[name + n].add(int(k))
             if "ValueType=文字列" in spec:
@@ -305,13 +311,16 @@ def main():
                 votes[a]["string"] += 1
     tables = []
     for t in sorted(columns):
-        if t in XBRL:
+        if t in XBRL or t == "XBRLMATCHING":
             continue
         ks = sorted(columns[t] | {1})
         cols = [("VIEWIDX", "int", None)]
         for k in ks:
-            v = votes.get((t, k))
+            v = dict(votes.get((t, k), {}))
+            number = v.pop("number", 0)
             typ = max(v, key=v.get) if v else "decimal"
+            if typ == "string" and number > v["string"]:
+                typ = "decimal"
             cols.append(("C%d" % k, typ, "" if typ == "string" else "0"))
         cols += [("A_C%d" % k, "byte", "0") for k in ks]
         tables.append((t, cols, None))
@@ -324,6 +333,7 @@ def main():
           ("Level", "int", None), ("Attribute", "int", None), ("DataType", "string", None), ("Extended", "string", None)]
     se += [(c, "string", "") for c in ("Value", "PrevValue", "UserValue", "UserPrevValue")]
     tables += [(x, se, None) for x in XBRL]
+    tables.append(("XBRLMATCHING", [(c, "string", None) for c in ("Cyohyo", "Kamoku", "ConvertKamoku", "ConvertLabelName")], None))
 
     w = ['<?xml version="1.0" standalone="yes"?>\n'
          '<xs:schema id="LambdaData" xmlns="" xmlns:xs="http://www.w3.org/2001/XMLSchema" '
