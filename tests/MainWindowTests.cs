@@ -82,5 +82,95 @@ namespace Hand.Fendevio.Tests
                 Directory.Delete(root, true);
             }
         }
+
+        /// <summary>The main window's base, with its open-a-file path reachable from the test.</summary>
+        class MainWindow : FormMainBase
+        {
+            public DataManager Data { get { return _dataManager; } }
+            public bool Open(string fileName_) { return FileOpenProc(fileName_); }
+            public void Tool(string key_) { ultraToolbarsManager1_ToolClick(this, new Infragistics.Win.UltraWinToolbars.ToolClickEventArgs(Toolbars.Tools[key_], null)); }
+        }
+
+        /// <summary>Presses the button buttonId_ of the message box that is open, each time it opens.</summary>
+        static Timer AnswerMessages(string buttonId_, List<string> shown_)
+        {
+            Timer answer = new Timer { Interval = 200 };
+            answer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    Button button = f.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).SelectMany(c => c.Controls.Cast<Control>().Concat(new[] { c }))
+                        .OfType<Button>().FirstOrDefault(b => (b.Tag as string) == buttonId_);
+                    if (button != null) { shown_.Add(buttonId_); button.PerformClick(); }
+                }
+            };
+            answer.Start();
+            return answer;
+        }
+
+        [Fact]
+        public void ClosingAChangedReturnAsksAndKeepsItOnCancel()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.Tool("新規作成");
+                main.Data["X_Number"].SS = "0004";
+                main.Data.Modified = true;
+                List<string> answered = new List<string>();
+                using (AnswerMessages("M120Cancel", answered))
+                {
+                    main.Tool("閉じる");
+                }
+                Assert.Equal(new[] { "M120Cancel" }, answered);
+                Assert.True(main.Data.IsDataAlive);
+                using (AnswerMessages("M120OK", answered))
+                {
+                    main.Tool("閉じる");
+                }
+                Assert.False(main.Data.IsDataAlive);
+            }
+        }
+
+        [Fact]
+        public void OpeningAReadOnlyReturnFromTheMainWindowKeepsItReadOnly()
+        {
+            string root = Path.Combine(Path.GetTempPath(), "MainWindowTests_" + Guid.NewGuid().ToString("N"));
+            string file = SaveReturn(Directory.CreateDirectory(root).FullName, "0003", "読取専用の会社", "0");
+            File.SetAttributes(file, FileAttributes.ReadOnly);
+            string shownMessage = null;
+            Timer closer = new Timer { Interval = 200 };
+            closer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Text == "M43").ToList())
+                {
+                    shownMessage = f.Text;
+                    f.Close();
+                }
+            };
+            try
+            {
+                using (MainWindow main = new MainWindow())
+                {
+                    main.Data.Ban = Nendo;
+                    main.Data.Version = "2.1";
+                    main.Data.Edition = 32;
+                    main.Show();
+                    closer.Start();
+                    Assert.True(main.Open(file));
+                    Assert.True(main.Data.IsDataAlive);
+                    Assert.Equal("読取専用の会社", main.Data[LambdaMainProperty.NameField].S);
+                    Assert.True(main.Data.IsReadOnly);
+                    Assert.Equal("M43", shownMessage);
+                    main.Data.Close();
+                }
+            }
+            finally
+            {
+                closer.Dispose();
+                File.SetAttributes(file, FileAttributes.Normal);
+                Directory.Delete(root, true);
+            }
+        }
     }
 }

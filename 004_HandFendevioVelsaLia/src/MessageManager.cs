@@ -43,10 +43,34 @@ namespace Hand.Fendevio.VelsaLia
                 captions, setting.AcceptButton, setting.CancelButton);
         }
 
+        /// <summary>処理（SubID）から出すメッセージ：SubID は呼び出し元を示すだけで、表示は MessageShow(id_, args_) と同じ</summary>
+        public string MessageShow(string id_, string subId_, string[] args_)
+        {
+            return MessageShow(id_, args_);
+        }
+
+        /// <summary>
+        /// id_ のメッセージをボタン yesId_・noId_ で出し、押されたボタンの ID を返す（閉じたら noId_）。
+        /// isDefaultYes_ が false なら noId_ が既定のボタン。
+        /// </summary>
+        public string SMessageShow(string id_, string[] args_, string yesId_, string noId_, bool isDefaultYes_ = true)
+        {
+            MessageSetting setting = messageSettings.Find(s => s.ID == id_) ?? new MessageSetting { ID = id_, Title = id_, MessageMain = id_ };
+            List<KeyValuePair<string, string>> captions = new List<KeyValuePair<string, string>>();
+            foreach (string buttonId in new[] { yesId_, noId_ })
+            {
+                MessageButton button = messageButtons.Find(b => b.ID == buttonId);
+                captions.Add(new KeyValuePair<string, string>(buttonId, button == null ? buttonId : button.Text));
+            }
+            return ShowDialog(Format(setting.Title, args_), Format(setting.MessageMain, args_),
+                IsDetailMessageDisp ? Format(setting.MessageDetail, args_) : "", setting.IconType,
+                captions, isDefaultYes_ ? yesId_ : noId_, noId_);
+        }
+
         /// <summary>
         /// Shows a message that has no setting: one OK button, and returns "OK".
         /// </summary>
-        public static string SimpleMessageShow(string title_, string main_, string detail_, string place_, MessageIconType icon_)
+        public static string SimpleMessageShow(string title_, string main_, string detail_, string place_, MessageIconType icon_ = MessageIconType.Error)
         {
             string detail = string.IsNullOrEmpty(place_) ? detail_ : detail_ + Environment.NewLine + place_;
             return ShowDialog(title_, main_, detail, icon_,
