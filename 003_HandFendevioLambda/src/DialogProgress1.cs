@@ -49,7 +49,7 @@ namespace Hand.Fendevio.Lambda
         /// <summary>自動で進めるのはこの位置まで (その先は Worker が SetPosition で進める)。</summary>
         public void SetNextStopPosition(int position_) { stopPosition = position_; }
 
-        void OnUIThread(MethodInvoker action_)
+        protected void OnUIThread(MethodInvoker action_)
         {
             if (InvokeRequired) { Invoke(action_); } else { action_(); }
         }

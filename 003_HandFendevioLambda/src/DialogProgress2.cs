@@ -1,51 +1,20 @@
-using System;
 using System.Drawing;
-using System.Threading;
-using System.Windows.Forms;
-using Hand.Fendevio.FendevioCommon2;
 using Hand.Fendevio.VelsaLia;
 
 namespace Hand.Fendevio.Lambda
 {
     /// <summary>
-    /// 進捗ダイアログ (件数つき)。ShowDialog runs Worker on its own thread with the dialog as its
-    /// argument; the bar advances by itself every AutoProgress ms until the worker sets it. The dialog
-    /// closes when the worker ends, with the DialogResult the worker set (OK when it set none); an
-    /// exception the worker throws is kept in Threadexception. 中止 aborts the worker (Cancel).
+    /// 進捗ダイアログ (件数つき)。DialogProgress1 whose first line shows the count; the worker may also
+    /// show a message over it (MessageShow).
     /// </summary>
-    public class DialogProgress2 : Form
+    public class DialogProgress2 : DialogProgress1
     {
-        Thread thread;
-        DialogResult result;
-        readonly Label labelCopyCount = new Label { Dock = DockStyle.Top, Height = 24 };
-        readonly Label labelCopySize = new Label { Dock = DockStyle.Top, Height = 24 };
-        readonly ProgressBar progressBar = new ProgressBar { Dock = DockStyle.Top };
-        readonly Button buttonCancel = new Button { Dock = DockStyle.Bottom, Text = "中止" };
-        readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
-
         public DialogProgress2()
         {
-            FormBorderStyle = FormBorderStyle.FixedDialog;
-            StartPosition = FormStartPosition.CenterParent;
-            ControlBox = false;
-            ShowInTaskbar = false;
             ClientSize = new Size(360, 110);
-            Controls.AddRange(new Control[] { buttonCancel, progressBar, labelCopySize, labelCopyCount });
-            buttonCancel.Click += delegate { if (thread != null && thread.IsAlive) { thread.Abort(); } };
-            timer.Tick += Timer_Tick;
         }
 
-        public ParameterizedThreadStart Worker { get; set; }
-        /// <summary>Worker が投げた例外 (呼び出し側が見て null に戻す)。</summary>
-        public LambdaException Threadexception { get; set; }
-        /// <summary>バーを自動で進める間隔 (ミリ秒)。</summary>
-        public int AutoProgress { get { return timer.Interval; } set { timer.Interval = value; } }
-        /// <summary>The worker's result; the dialog closes with it once the worker has ended.</summary>
-        public new DialogResult DialogResult { get { return result; } set { result = value; } }
-
-        public void SetCopyCount(string text_) { OnUIThread(delegate { labelCopyCount.Text = text_; }); }
-        public void SetCopySize(string text_) { OnUIThread(delegate { labelCopySize.Text = text_; }); }
-        public void SetPosition(int position_) { OnUIThread(delegate { progressBar.Value = position_; }); }
+        public void SetCopyCount(string text_) { SetFileName(text_); }
 
         /// <summary>ダイアログの上にメッセージを出し、押されたボタンの ID を返す (Worker からも呼べる)。</summary>
         public string MessageShow(MessageManager man_, string id_, string[] args_)
@@ -53,54 +22,6 @@ namespace Hand.Fendevio.Lambda
             string ret = null;
             OnUIThread(delegate { ret = man_.MessageShow(id_, args_); });
             return ret;
-        }
-
-        void OnUIThread(MethodInvoker action_)
-        {
-            if (InvokeRequired) { Invoke(action_); } else { action_(); }
-        }
-
-        protected override void OnShown(EventArgs e)
-        {
-            base.OnShown(e);
-            result = DialogResult.None;
-            progressBar.Value = 0;
-            if (Worker == null) { return; }
-            thread = new Thread(Run) { IsBackground = true };
-            thread.Start(this);
-            timer.Start();
-        }
-
-        void Run(object dialog_)
-        {
-            try
-            {
-                Worker(dialog_);
-            }
-            catch (ThreadAbortException)
-            {
-                result = DialogResult.Cancel;
-                Thread.ResetAbort();
-            }
-            catch (Exception ex)
-            {
-                Threadexception = ex as LambdaException ?? new LambdaException("", ex);
-                result = DialogResult.OK;
-            }
-        }
-
-        void Timer_Tick(object sender, EventArgs e)
-        {
-            if (progressBar.Value < progressBar.Maximum - 1) { progressBar.Value++; }
-            if (thread.IsAlive) { return; }
-            timer.Stop();
-            base.DialogResult = result == DialogResult.None ? DialogResult.OK : result;
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing) { timer.Dispose(); }
-            base.Dispose(disposing);
         }
     }
 }
