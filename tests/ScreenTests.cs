@@ -24,48 +24,13 @@ namespace Hand.Fendevio.Tests
                 && typeof(FormMDIBase).IsAssignableFrom(t) && t.GetConstructor(new[] { typeof(DataManager) }) != null);
         }
 
-        /// <summary>
-        /// A new return holding every detail table the screens' layouts show (&lt;ID&gt;&lt;n&gt; for the cells
-        /// &lt;ID&gt;_D_&lt;n&gt;_C&lt;k&gt;), with VIEWIDX, the columns C&lt;k&gt; (decimal 0, or text for text cells) and A_C&lt;k&gt;,
-        /// as the data file holds them: some screens read other screens' tables.
-        /// </summary>
+        /// <summary>A new return with the program's blank tables (ReturnSchema), as 新規作成 makes it.</summary>
         static DataManager NewData()
         {
             DataManager d = new DataManager();
-            foreach (Cell cell in layoutCells.Value.Where(c => c.FieldName != null && c.FieldName.Contains("_D_")))
-            {
-                string[] parts = cell.FieldName.Split('_');
-                string tableName = string.Join("_", parts.Take(parts.Length - 3)) + parts[parts.Length - 2];
-                DataTable table = d.T.Tables[tableName] ?? d.T.Tables.Add(tableName);
-                if (!table.Columns.Contains("VIEWIDX")) { table.Columns.Add("VIEWIDX", typeof(int)); }
-                string column = parts[parts.Length - 1];
-                if (table.Columns.Contains(column)) { continue; }
-                bool isText = cell.ValueType == Lambda.Controls.ValueType.文字列;
-                table.Columns.Add(column, isText ? typeof(string) : typeof(decimal)).DefaultValue = isText ? (object)"" : 0m;
-                table.Columns.Add("A_" + column, typeof(byte)).DefaultValue = (byte)0;
-            }
+            ReturnSchema.SetTables(d);
             return d;
         }
-
-        /// <summary>The cells of every screen that has a layout of its own.</summary>
-        static readonly Lazy<List<Cell>> layoutCells = new Lazy<List<Cell>>(() =>
-        {
-            List<Cell> cells = new List<Cell>();
-            foreach (Type screen in Screens())
-            {
-                try
-                {
-                    System.Resources.ResourceSet layout = new System.ComponentModel.ComponentResourceManager(screen)
-                        .GetResourceSet(System.Globalization.CultureInfo.InvariantCulture, true, true);
-                    cells.AddRange(layout.Cast<System.Collections.DictionaryEntry>().Select(e => e.Value).OfType<Cell>());
-                }
-                catch (System.Resources.MissingManifestResourceException)
-                {
-                    // a base class whose derived screens carry the layout
-                }
-            }
-            return cells;
-        });
 
         static IEnumerable<Control> Descendants(Control parent_)
         {

@@ -197,7 +197,7 @@ namespace Hand.Fendevio.Lambda {
 
     #region 子ウィンドウ
     /// <summary>名前（ID_KUBUN）で開いている帳票を探す</summary>
-    protected FormMDIBase SearchChildForm(string name_) {
+    public FormMDIBase SearchChildForm(string name_) {
       return MdiChildren.OfType<FormMDIBase>().FirstOrDefault(f => f.Name == name_);
     }
 
