@@ -28,6 +28,9 @@ namespace Hand.Fendevio.Hojin32
             this._dataManager.Edition = int.Parse(Program.NENDO);
             this._dataManager.Product = Hand.Fendevio.FendevioCommon2.ProductType.Hojin;
             this._dataManager.MessageManKobetu = this.messageManagerKobetu;
+            // 空の申告データの表（明細表・メニュー）と転記表
+            ReturnSchema.SetTables(this._dataManager);
+            TenkiManager.Load(this._dataManager);
         }
 
         /// <summary>起動：設定の移し替え、スキーマチェックの定義の読込、ツールチップ、メニュー</summary>
