@@ -304,6 +304,14 @@ def main():
             if "ValueType=文字列" in spec:
                 votes[(name + n, int(k))]["string"] += 2
 
+    # the grid screens (FormMDIWithDgv): the key columns their grids show (a caption such as 区分), as text
+    for f, text in code.items():
+        table = re.search(r'_tableName\s*=\s*"(\w+)"', text)
+        for k in re.findall(r'GridColumn\("C(\d+)"', text) if table else []:
+            if int(k) not in columns[table.group(1)]:
+                columns[table.group(1)].add(int(k))
+                votes[(table.group(1), int(k))]["string"] += 2
+
     # a cell copied from a text cell is text
     for _ in range(3):
         for a, b in copies + [(b, a) for a, b in copies]:
