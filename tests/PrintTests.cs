@@ -143,6 +143,20 @@ namespace Hand.Fendevio.Tests
         }
 
         [Fact]
+        public void RateOfScheduleElevenOneTwoDropsTrailingZerosAndDot()
+        {
+            // PrintH11012 prints H11012_T_1_1_5 (its layout format has two decimals) without trailing
+            // zeros; a blank return (zero, not printed) previews too.
+            DataManager D = new DataManager();
+            ReturnSchema.SetTables(D);
+            int pages;
+            Assert.DoesNotContain(Drawn(Preview("H11012", D, out pages)), s => s.StartsWith("H11012_T_1_1_5="));
+
+            D["H11012_T_1_1_5"].SC = "12.5";
+            Assert.Contains("H11012_T_1_1_5=12.5", Drawn(Preview("H11012", D, out pages)));
+        }
+
+        [Fact]
         public void AnUnknownLayoutIsReportedWithItsId()
         {
             DrawClass draw = new DrawClass("NOLAYOUT", "HojinPrn32.dll", NewReturn(0));

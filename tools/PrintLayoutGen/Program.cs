@@ -9,7 +9,7 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
 {
     /// <summary>
     /// 帳票レイアウト（HojinPrn32/layouts/*.lay）を作る。forms.txt の各行
-    ///   レイアウトＩＤ [rows=明細行数] [first=先頭のデータ行番号]
+    ///   レイアウトＩＤ [rows=明細行数] [first=先頭のデータ行番号] [項目名=数値の書式]
     /// について、その帳票の画面・計算・印刷のコード（ファイル名に帳票ＩＤを含む 002 のソース）が使う
     /// 項目を集め、A4 縦に並べる。単一項目は２列、明細は rows 行の表にする。
     /// ＩＤが "_n" で終わる継続頁は明細だけを出す。
@@ -31,7 +31,7 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
                     continue;
                 string[] f = line.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
                 int rows = Option(f, "rows", 10), first = Option(f, "first", 0);
-                File.WriteAllText(Path.Combine(outDir, f[0] + ".lay"), Layout(f[0], rows, first, files), new UTF8Encoding(false));
+                File.WriteAllText(Path.Combine(outDir, f[0] + ".lay"), Layout(f[0], rows, first, files, f), new UTF8Encoding(false));
             }
             return 0;
         }
@@ -42,7 +42,7 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
             return o == null ? default_ : int.Parse(o.Substring(key_.Length + 1));
         }
 
-        static string Layout(string layoutId_, int rows_, int first_, string[] files_)
+        static string Layout(string layoutId_, int rows_, int first_, string[] files_, string[] options_)
         {
             string form = layoutId_.Substring(0, 6);
             bool continuation = layoutId_.Length > 6;
@@ -74,7 +74,7 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
                     float x = Left + (i % 2) * Width / 2;
                     sb.AppendLine(string.Format("F\t{0}\t{1}\t{2}\t{3}\t{4}\t{5}\t5{6}",
                         name, numeric ? "Number" : "Text", numeric ? "数値" : "文字列", x, y + (i / 2) * Pitch, Width / 2 - 2,
-                        numeric ? "\tfmt={0:#,0.##}\talign=R" : ""));
+                        numeric ? "\tfmt=" + (options_.FirstOrDefault(o => o.StartsWith(name + "=")) ?? name + "={0:#,0.##}").Substring(name.Length + 1) + "\talign=R" : ""));
                 }
                 y += (singles.Count + 1) / 2 * Pitch + Pitch;
             }

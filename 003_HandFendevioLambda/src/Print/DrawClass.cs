@@ -243,8 +243,8 @@ namespace Hand.Fendevio.Lambda.Print
             if (value is decimal || value is int || value is long || value is double || value is short)
             {
                 decimal d = Convert.ToDecimal(value);
-                int unit = outrec_.OutFormat.切捨単位 > 0 ? outrec_.OutFormat.切捨単位 : 1;
-                d = decimal.Truncate(d / unit);
+                if (outrec_.OutFormat.切捨単位 > 1)
+                    d = decimal.Truncate(d / outrec_.OutFormat.切捨単位);
                 valueIsZero = d == 0;
                 outrec_.IsMinus = d < 0;
                 string format = outrec_.OutFormat.FormatString.Length > 0 ? outrec_.OutFormat.FormatString : "{0:#,0.##}";
