@@ -1,0 +1,111 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using Hand.Fendevio.Hojin32;
+using Hand.Fendevio.Lambda;
+using Xunit;
+
+namespace Hand.Fendevio.Tests
+{
+    /// <summary>
+    /// The processing-choice / print-setting dialogs that FormMain.ProcessSelect opens for a schedule,
+    /// on the program's blank return. Run under xvfb-run: the dialogs are shown.
+    /// </summary>
+    public class DialogTests
+    {
+        static DataManager NewData()
+        {
+            DataManager d = new DataManager();
+            ReturnSchema.SetTables(d);
+            return d;
+        }
+
+        static Control Find(Control parent_, string name_)
+        {
+            foreach (Control c in parent_.Controls)
+            {
+                if (c.Name == name_) { return c; }
+                Control found = Find(c, name_);
+                if (found != null) { return found; }
+            }
+            return null;
+        }
+
+        /// <summary>Every dialog ProcessSelect opens, with the form id it passes.</summary>
+        static IEnumerable<Func<DataManager, Form>> Dialogs()
+        {
+            yield return d => new Dialog_K01000(d, "KYOTEI");
+            yield return d => new Dialog_H01010Syori(d, "H01011");
+            yield return d => new Dialog_H01010(d, "H01021");
+            yield return d => new Dialog_H01012(d, "H01012");
+            yield return d => new Dialog_H03010(d, "H03011");
+            yield return d => new Dialog_H04000(d, "H05010");
+            yield return d => new Dialog_H06350(d, "H06350");
+            yield return d => new Dialog_H06370(d, "H06370");
+            yield return d => new Dialog_H06261(d, "H06261");
+            yield return d => new Dialog_H06290(d, "H06290");
+            yield return d => new Dialog_H07010(d, "H07010");
+            yield return d => new Dialog_H07030(d, "H07030");
+            yield return d => new Dialog_H08000(d, "H08000");
+            yield return d => new Dialog_H11010(d, "H11010");
+            yield return d => new Dialog_H11012(d, "H11012");
+            yield return d => new Dialog_H14010(d, "H14010");
+            yield return d => new Dialog_H16010(d, "H16040");
+            yield return d => new Dialog_H16060(d, "H16060");
+            yield return d => new Dialog_CKYOTU(d, "CKYOTU");
+            yield return d => new Dialog_CKYOTUInji(d, "CKYOTU");
+            yield return d => new Dialog_C20000Syori(d, "C20001");
+            yield return d => new Dialog_C20000SyoriSelect(d, "C20000");
+            yield return d => new Dialog_C06900(d, "C06900");
+            yield return d => new Dialog_C06901(d, "C06901");
+            yield return d => new Dialog_C07100(d, "C07100");
+            yield return d => new Dialog_C07101(d, "C07101");
+            yield return d => new Dialog_C07200(d, "C07200");
+            yield return d => new Dialog_C07201(d, "C07201");
+            yield return d => new Dialog_C20320(d, "C20320");
+            yield return d => new Dialog_C20400(d, "C20400");
+        }
+
+        [Fact]
+        public void EveryProcessSelectDialogOpensOnABlankReturn()
+        {
+            List<string> failures = new List<string>();
+            foreach (Func<DataManager, Form> make in Dialogs())
+            {
+                string name = "?";
+                try
+                {
+                    using (Form dialog = make(NewData()))
+                    {
+                        name = dialog.GetType().Name;
+                        dialog.Show();
+                        Application.DoEvents();
+                        dialog.Close();
+                    }
+                }
+                catch (Exception e)
+                {
+                    failures.Add(name + ": " + e.GetType().Name + " " + e.Message);
+                }
+            }
+            Assert.True(failures.Count == 0, string.Join(Environment.NewLine, failures));
+        }
+
+        [Fact]
+        public void OkWritesTheOptionThatTheCorporateTaxCalculationReads()
+        {
+            // 別表一次葉's processing choice: not applying the reduced rate makes CalculateH01010 put
+            // 19% instead of 15% on the part up to 8 million (a blank return's period start is no era).
+            DataManager d = NewData();
+            using (Dialog_H01012 dialog = new Dialog_H01012(d, "H01012"))
+            {
+                dialog.Show();
+                Application.DoEvents();
+                ((CheckBox)Find(dialog, "checkBox1")).Checked = true;
+                ((Button)Find(dialog, "buttonOK")).PerformClick();
+            }
+            Assert.Equal(1, d["H01010_T_11_1_2"].I);
+            Assert.Equal(19.0m, d["H01010_T_2_2_1"].C);
+        }
+    }
+}
