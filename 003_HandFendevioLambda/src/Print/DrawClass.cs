@@ -31,7 +31,8 @@ namespace Hand.Fendevio.Lambda.Print
         public enum AoiroKubun { 青色 = 1 }
         public enum TokureiKubunCode { 青色事業者の特例 = 1, 青色申告特別控除を使用しない青色の申告書を提出する場合の特例 = 2 }
         public enum HojinzeiShinkokuKubun { 連結納税適用申告 = 4 }
-        public enum DenshiJyoho { 電子申告対象 = 1 }
+        // CKYOTU_T_11_1_1：0 のとき支店の頁は自らの所在地を印字する（他の印刷クラスと同じ）
+        public enum DenshiJyoho { 電子申告対象 = 0 }
         public enum RengouKeisankiType { 非連結親法人 = 0 }
 
         string printDll;
