@@ -1,0 +1,60 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Hand.Fendevio.Hojin32;
+using Hand.Fendevio.Lambda;
+using Xunit;
+
+namespace Hand.Fendevio.Tests
+{
+    /// <summary>
+    /// Data brought in from elsewhere: the 措置法 article list of 適用額明細書 (Dialog_TekiyoGakuMeisai),
+    /// financial statements from XBRL (FormXBRLImport) and depreciation data (FormGenkaImport).
+    /// </summary>
+    public class ImportTests
+    {
+        /// <summary>A new return with the program's blank tables (ReturnSchema), as 新規作成 makes it.</summary>
+        static DataManager NewData()
+        {
+            DataManager d = new DataManager();
+            ReturnSchema.SetTables(d);
+            return d;
+        }
+
+        static T Field<T>(object owner_, string name_)
+        {
+            return (T)owner_.GetType().GetField(name_, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner_);
+        }
+
+        /// <summary>
+        /// 適用額明細書 view 7 (特別償却不足額, the measure fixed by the dialog): the article picked from the
+        /// shipped list is written to the row's C1–C9, and only view 7 opens C3 for entry.
+        /// </summary>
+        [Fact]
+        public void TekiyoGakuMeisaiWritesChosenArticleToItsRow()
+        {
+            DataManager d = NewData();
+            DataTable table = d.T.Tables["HTEKIY1"];
+            for (int i = 1; i <= 8; i++)
+            {
+                DataRow row = table.NewRow();
+                row["VIEWIDX"] = i;
+                row["A_C3"] = FieldAttribute.WriteProtect;
+                table.Rows.Add(row);
+            }
+            using (Dialog_TekiyoGakuMeisai dialog = new Dialog_TekiyoGakuMeisai(d, 7))
+            {
+                ComboBox article = Field<ComboBox>(dialog, "comboBox_Jyoukou");
+                article.SelectedItem = "第52条の2第1項";
+                Assert.Equal("00187", Field<Label>(dialog, "label_KubunBangou").Text);
+                dialog.ExecuteTenki();
+            }
+            DataRow written = table.Select("VIEWIDX = 7")[0];
+            Assert.Equal(new object[] { "52", "の2", "1", "", "", "00187", "特別償却不足額がある場合の償却限度額の計算の特例", "" },
+                new[] { "C1", "C2", "C3", "C4", "C5", "C6", "C8", "C9" }.Select(c => written[c]).ToArray());
+            Assert.Equal(FieldAttribute.MOJI_IN, (FieldAttribute)(byte)written["A_C3"]);
+        }
+    }
+}
