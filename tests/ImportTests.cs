@@ -56,5 +56,27 @@ namespace Hand.Fendevio.Tests
                 new[] { "C1", "C2", "C3", "C4", "C5", "C6", "C8", "C9" }.Select(c => written[c]).ToArray());
             Assert.Equal(FieldAttribute.MOJI_IN, (FieldAttribute)(byte)written["A_C3"]);
         }
+
+        /// <summary>
+        /// The debug window shows the return's intermediate values (here of C20400) as the schedule prints
+        /// them: amounts (column 7) with thousands separators, dates (column 6) as era・yy・mm・dd.
+        /// </summary>
+        [Fact]
+        public void DebugWindowShowsValuesOfTheReturn()
+        {
+            DataManager d = NewData();
+            d["C20400_T_2_7_6"].SS = "1234567";
+            d["C20400_T_2_6_52"].SS = "令和";
+            d["C20400_T_2_6_53"].SS = "2";
+            d["C20400_T_2_6_54"].SS = "4";
+            d["C20400_T_2_6_55"].SS = "1";
+            using (FormDebug form = new FormDebug(d))
+            {
+                form.Show();
+                Application.DoEvents();
+                Assert.Equal("1,234,567", Field<Label>(form, "label_C20400_T_2_7_6").Text);
+                Assert.Equal("令和02 ・ 04 ・ 01", Field<Label>(form, "label_C20400_T_2_6_52").Text);
+            }
+        }
     }
 }

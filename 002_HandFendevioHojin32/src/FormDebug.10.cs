@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using Hand;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Shared;
 using Hand.Fendevio.Hojin32;
 
 namespace Hand.Fendevio.Hojin32

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using Shared.Toriatsukai.Command;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
 using Infragistics.Win.UltraWinDataSource;

@@ -1,10 +1,6 @@
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
 
-using Hand.Fendevio.Shared;
-using Hand.Fendevio.ExceptionObject;
-using Hand.Fendevio.Collection;
-using Hand.Fendevio.Constant;
 
 namespace Hand.Fendevio.Hojin32
 {

@@ -6,8 +6,6 @@ using Microsoft.VisualBasic;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Shared32;
-using Hand.Fendevio.GenkaData31;
 using System.IO.Pipes;
 
 #endregion

@@ -8,17 +8,7 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 
-using Hand.Com.Lib;
-using Hand.Com.Log;
-using Hand.Com.Util;
-using Hand.Com.Util.Properties;
-using Hand.Corp.Select;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.DenshiApi;
-using Hand.Fendevio.Shared;
-using Hand.Fendevio.Shared.Genka31Calc.Hojin31;
-using Hand.Fendevio.Shared.Helper;
-using Hand.Fendevio.Shared.Unified;
 
 namespace Hand.Fendevio.Hojin32
 {

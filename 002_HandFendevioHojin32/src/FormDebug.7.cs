@@ -1,15 +1,7 @@
 using Hand.Fendevio;
 using System.Drawing;
 using System.Windows.Forms;
-using ExecExpression;
-using FendevioCommon.Data;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Lambda.Controls.NeoForm;
-using Hand.Fendevio.Lambda.Dto.Job;
-using Hand.Fendevio.Lambda.Mapping;
-using Hand.Fendevio.Lambda.Version;
-using Hand.Fendevio.Lambda.CustomAttributes;
-using Hand.Fendevio.Shared.TypeLibrary;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinDataSource;
@@ -19,25 +11,6 @@ using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTree;
-using Hand.Fendevio.Lambda.Controls.NeoForm.Attributes;
-using Hand.Fendevio.Lambda.Controls.NeoForm.Util;
-using Hand.Fendevio.Lambda.Controls.NeoForm.Params;
-using Infragistics.Shared;
-using FendevioCommon.Util;
-using Hand.Fendevio.Lambda.Services;
-using Hand.Fendevio.Lambda.Services.IF;
-using Hand.Fendevio.Lambda.Packet;
-using FendevioCommon;
-using FendevioCommon.Runtime;
-using FendevioShared32.Authentication;
-using FendevioShared32.Job.ProgressMessage;
-using Hand.Fendevio.Shared.DataConverter;
-using Hand.Fendevio.Lambda.Controls.NeoForm.Interface;
-using InputType = Hand.Fendevio.Lambda.Controls.NeoForm.Params.InputType;
-using InputParameter = Hand.Fendevio.Lambda.Controls.NeoForm.Params.InputParameter;
-using OutputParameter = Hand.Fendevio.Lambda.Controls.NeoForm.Params.OutputParameter;
-using OutputType = Hand.Fendevio.Lambda.Controls.NeoForm.Params.OutputType;
-using Structure = Hand.Fendevio.Lambda.Controls.NeoForm.Params.Structure;
 
 namespace Hand.Fendevio.Hojin32
 {

@@ -2,18 +2,9 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using Infragistics.Win.UltraWinGrid;
 
-using Commonlib.Miscellaneous;
-using Commonlib.Dao;
-using Commonlib.Entity;
 using System.Drawing;
 using Hand.Fendevio.Lambda;
 
-using Node;
-using DialogStart;
-using ExcelTools;
-using DataImported;
-using Hojin;
-using Hojin32;
 
 namespace Hand.Fendevio.Hojin32
 {
