@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinToolTip;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.VelsaLia;
+using Hand.Fendevio.FendevioCommon2;
 
 namespace Hand.Fendevio.Hojin32
 {

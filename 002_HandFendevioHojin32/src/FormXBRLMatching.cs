@@ -1,6 +1,7 @@
 namespace Hand.Fendevio.Hojin32 {
     using Hand.Fendevio.Lambda;
     using Hand.Fendevio.FendevioCommon2;
+    using Hand.Fendevio.VelsaLia;
     using Infragistics.Win;
     using Infragistics.Win.Misc;
     using Infragistics.Win.UltraWinDataSource;

@@ -7,11 +7,11 @@ using System.IO;
 using System.Text;
 using System.Windows.Forms;
 
-using Infragistics.Shared;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.VelsaLia;
+using Hand.Fendevio.FendevioCommon2;
 
 
 namespace Hand.Fendevio.Hojin32 {
@@ -91,7 +91,7 @@ namespace Hand.Fendevio.Hojin32 {
                             biko != "電子申告勘定科目一覧に同じ科目名が複数あります" &&
                             biko != "金額の入力ができない項目です") {
                             row.Cells["SETTING"].Value = string.Empty;
-                            row.Cells["SETTING"].Style = ColumnStyle.Edit;
+                            row.Cells["SETTING"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.Edit;
                             row.Cells["SETTING"].ButtonAppearance.BackColor = Color.Transparent;
                         }
                     }

@@ -66,6 +66,8 @@ namespace Hand.Fendevio.Lambda
         public Controls.LaColorIndex ColorIndex { get; set; } = Controls.LaColorIndex.Calc;
         /// <summary>出力先のフォルダ。</summary>
         public string OutputDirectory { get; set; } = "";
+        /// <summary>書き出し（財務諸表インポートログなど）の保存先フォルダ。</summary>
+        public string DataExportDirectory { get; set; } = "";
         /// <summary>最近開いたデータ (新しい順、最大 10 件)。</summary>
         public List<string> OpenFileLog { get; set; } = new List<string>();
 

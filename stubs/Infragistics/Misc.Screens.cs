@@ -7,9 +7,11 @@ namespace Infragistics.Win.Misc
     {
         Default,
         None,
+        Rectangular,
         Rectangular3D,
         RectangularIndented3D,
         RectangularSolid,
+        BoxContainerBottom,
     }
 
     public partial class UltraGroupBox

@@ -37,15 +37,15 @@ namespace Infragistics.Win.UltraWinGrid
     /// <summary>Settings that apply to every band of the grid.</summary>
     public partial class UltraGridOverride
     {
-        public Appearance ActiveRowAppearance { get; } = new Appearance();
-        public Appearance CardAreaAppearance { get; } = new Appearance();
-        public Appearance EditCellAppearance { get; } = new Appearance();
-        public Appearance HeaderAppearance { get; } = new Appearance();
-        public Appearance HotTrackHeaderAppearance { get; } = new Appearance();
-        public Appearance HotTrackRowAppearance { get; } = new Appearance();
-        public Appearance RowAlternateAppearance { get; } = new Appearance();
-        public Appearance RowAppearance { get; } = new Appearance();
-        public Appearance SelectedRowAppearance { get; } = new Appearance();
+        public Appearance ActiveRowAppearance { get; set; } = new Appearance();
+        public Appearance CardAreaAppearance { get; set; } = new Appearance();
+        public Appearance EditCellAppearance { get; set; } = new Appearance();
+        public Appearance HeaderAppearance { get; set; } = new Appearance();
+        public Appearance HotTrackHeaderAppearance { get; set; } = new Appearance();
+        public Appearance HotTrackRowAppearance { get; set; } = new Appearance();
+        public Appearance RowAlternateAppearance { get; set; } = new Appearance();
+        public Appearance RowAppearance { get; set; } = new Appearance();
+        public Appearance SelectedRowAppearance { get; set; } = new Appearance();
         public AllowAddNew AllowAddNew { get; set; }
         public DefaultableBoolean AllowDelete { get; set; }
         public DefaultableBoolean AllowRowFiltering { get; set; }
@@ -79,7 +79,7 @@ namespace Infragistics.Win.UltraWinGrid
             Bands = new BandsCollection(grid);
         }
 
-        public Appearance Appearance { get; } = new Appearance();
+        public Appearance Appearance { get; set; } = new Appearance();
         public DefaultableBoolean CaptionVisible { get; set; }
         public GroupByBox GroupByBox { get; } = new GroupByBox();
         public int MaxColScrollRegions { get; set; }
@@ -176,7 +176,7 @@ namespace Infragistics.Win.UltraWinGrid
             Header = new ColumnHeader(this);
         }
 
-        internal DataGridViewColumn GridColumn { get; }
+        internal DataGridViewColumn GridColumn { get; private set; }
         public string Key => GridColumn.Name;
         public ColumnHeader Header { get; }
         public int Width { get => GridColumn.Width; set => GridColumn.Width = value; }

@@ -37,5 +37,11 @@ namespace Hand.Fendevio.Hojin32.Properties {
                 return ((System.Drawing.Bitmap)(ResourceManager.GetObject("helpHot")));
             }
         }
+        
+        internal static System.Drawing.Bitmap right {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("right")));
+            }
+        }
     }
 }
