@@ -1,0 +1,136 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Hand.Fendevio.Hojin32;
+using Hand.Fendevio.Lambda;
+using Hand.Fendevio.VelsaLia;
+using Xunit;
+
+namespace Hand.Fendevio.Tests
+{
+    /// <summary>
+    /// Data brought in from elsewhere: the 措置法 article list of 適用額明細書 (Dialog_TekiyoGakuMeisai),
+    /// financial statements from XBRL (FormXBRLImport) and depreciation data (FormGenkaImport).
+    /// </summary>
+    public class ImportTests
+    {
+        /// <summary>A new return with the program's blank tables (ReturnSchema), as 新規作成 makes it.</summary>
+        static DataManager NewData()
+        {
+            DataManager d = new DataManager();
+            ReturnSchema.SetTables(d);
+            return d;
+        }
+
+        static T Field<T>(object owner_, string name_)
+        {
+            return (T)owner_.GetType().GetField(name_, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner_);
+        }
+
+        /// <summary>
+        /// 適用額明細書 view 7 (特別償却不足額, the measure fixed by the dialog): the article picked from the
+        /// shipped list is written to the row's C1–C9, and only view 7 opens C3 for entry.
+        /// </summary>
+        [Fact]
+        public void TekiyoGakuMeisaiWritesChosenArticleToItsRow()
+        {
+            DataManager d = NewData();
+            DataTable table = d.T.Tables["HTEKIY1"];
+            for (int i = 1; i <= 8; i++)
+            {
+                DataRow row = table.NewRow();
+                row["VIEWIDX"] = i;
+                row["A_C3"] = FieldAttribute.WriteProtect;
+                table.Rows.Add(row);
+            }
+            using (Dialog_TekiyoGakuMeisai dialog = new Dialog_TekiyoGakuMeisai(d, 7))
+            {
+                ComboBox article = Field<ComboBox>(dialog, "comboBox_Jyoukou");
+                article.SelectedItem = "第52条の2第1項";
+                Assert.Equal("00187", Field<Label>(dialog, "label_KubunBangou").Text);
+                dialog.ExecuteTenki();
+            }
+            DataRow written = table.Select("VIEWIDX = 7")[0];
+            Assert.Equal(new object[] { "52", "の2", "1", "", "", "00187", "特別償却不足額がある場合の償却限度額の計算の特例", "" },
+                new[] { "C1", "C2", "C3", "C4", "C5", "C6", "C8", "C9" }.Select(c => written[c]).ToArray());
+            Assert.Equal(FieldAttribute.MOJI_IN, (FieldAttribute)(byte)written["A_C3"]);
+        }
+
+        /// <summary>
+        /// The debug window shows the return's intermediate values (here of C20400) as the schedule prints
+        /// them: amounts (column 7) with thousands separators, dates (column 6) as era・yy・mm・dd.
+        /// </summary>
+        [Fact]
+        public void DebugWindowShowsValuesOfTheReturn()
+        {
+            DataManager d = NewData();
+            d["C20400_T_2_7_6"].SS = "1234567";
+            d["C20400_T_2_6_52"].SS = "令和";
+            d["C20400_T_2_6_53"].SS = "2";
+            d["C20400_T_2_6_54"].SS = "4";
+            d["C20400_T_2_6_55"].SS = "1";
+            using (FormDebug form = new FormDebug(d))
+            {
+                form.Show();
+                Application.DoEvents();
+                Assert.Equal("1,234,567", Field<Label>(form, "label_C20400_T_2_7_6").Text);
+                Assert.Equal("令和02 ・ 04 ・ 01", Field<Label>(form, "label_C20400_T_2_6_52").Text);
+            }
+        }
+
+        static void AddAccount(DataTable table_, int viewIdx_, string element_, string label_, int attribute_, string dataType_)
+        {
+            DataRow row = table_.NewRow();
+            row["VIEWIDX"] = viewIdx_;
+            row["ElementName"] = element_;
+            row["LabelValue"] = label_;
+            row["Level"] = 1;
+            row["Attribute"] = attribute_;
+            row["DataType"] = dataType_;
+            row["Value"] = "";
+            table_.Rows.Add(row);
+        }
+
+        /// <summary>
+        /// 財務諸表インポート: the wizard reads a statement CSV (a header line, then 帳票名・勘定科目・金額), puts each amount
+        /// on the account of the same name, or the one the matching list (XBRLMATCHING) gives, adding up accounts that
+        /// go to one; a heading or an unknown account is left in the import log for the result page.
+        /// </summary>
+        [Fact]
+        public void XbrlImportFillsStatementsFromCsv()
+        {
+            DataManager d = NewData();
+            AddAccount(d.T.Tables["XBRLBS"], 1, "CurrentAssetsAbstract", "流動資産", 2, "stringItemType");
+            AddAccount(d.T.Tables["XBRLBS"], 2, "CashAndDeposits", "現金及び預金", 0, "monetaryItemType");
+            AddAccount(d.T.Tables["XBRLPL"], 1, "NetSales", "売上高", 0, "monetaryItemType");
+            d.T.Tables["XBRLMATCHING"].Rows.Add("貸借対照表", "普通預金", "現金及び預金", "CashAndDeposits");
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "xbrl_import_test.csv");
+            System.IO.File.WriteAllText(file, "帳票名,勘定科目,金額\r\n貸借対照表,流動資産,\r\n貸借対照表,現金及び預金,\"1,000\"\r\n"
+                + "貸借対照表,普通預金,500\r\n損益計算書,売上高,3000\r\n損益計算書,雑収入,20\r\n", System.Text.Encoding.GetEncoding("Shift_JIS"));
+
+            using (FormXBRLImport form = new FormXBRLImport(d, new MessageManager(), new MessageManager()))
+            {
+                form.Show();
+                Application.DoEvents();
+                Field<TextBox>(Field<UserControlXBRL1>(form, "userControlXBRL1"), "textBoxFile").Text = file;
+                MethodInfo next = typeof(FormXBRLImport).GetMethod("buttonNext_Click", BindingFlags.NonPublic | BindingFlags.Instance);
+                for (int page = 1; page <= 3; page++)
+                {
+                    next.Invoke(form, new object[] { form, EventArgs.Empty });
+                    Application.DoEvents();
+                }
+                Assert.Equal((short)4, Field<short>(form, "pageNo"));
+                DataTable log = Field<XBRLManager>(form, "xbrlManager").ErrTable;
+                Assert.Equal(new[] { "雑収入:" + XBRLManager.ErrNotExist },
+                    log.Rows.Cast<DataRow>().Select(r => r["KAMOKU"] + ":" + r["BIKO"]).ToArray());
+                var shown = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(Field<UserControlXBRL5>(form, "userControlXBRL5"), "ErrListUltraGrid");
+                Assert.Equal("雑収入", shown.Rows[0].Cells["KAMOKU"].Text);
+            }
+            Assert.Equal("1500", d.T.Tables["XBRLBS"].Select("ElementName = 'CashAndDeposits'")[0]["Value"]);
+            Assert.Equal("", d.T.Tables["XBRLBS"].Select("ElementName = 'CurrentAssetsAbstract'")[0]["Value"]);
+            Assert.Equal("3000", d.T.Tables["XBRLPL"].Select("ElementName = 'NetSales'")[0]["Value"]);
+        }
+    }
+}
