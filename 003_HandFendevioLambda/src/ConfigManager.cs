@@ -58,6 +58,8 @@ namespace Hand.Fendevio.Lambda
         public bool IsTooltipShow { get; set; } = true;
         public bool IsRealTimeCalc { get; set; } = true;
         public bool IsUseProxyServer { get; set; }
+        /// <summary>デバッグモードでつなぐ会員サイト（テスト用）。</summary>
+        public string CloudURL { get; set; } = "";
         /// <summary>データ一覧で選んだフォルダ。</summary>
         public string SelectDirectory { get; set; } = "";
         /// <summary>申告作成の設定。</summary>

@@ -67,6 +67,8 @@ namespace Hand.Fendevio.Lambda
             OldT = new DataSet("LambdaData");
             InvokeEvent = true;
             FilePath = FileVersion = FileEdition = Ban = Version = "";
+            CipherD = new CipherDataManager();
+            LinkD = new Hand.Fendevio.MyNumberAPI.LinkDataManager();
         }
 
         #region プロパティ
@@ -149,6 +151,63 @@ namespace Hand.Fendevio.Lambda
         public DBType SaveDBType { get; set; }
         public object StorageForLoad { get; set; }
         public object StorageForSave { get; set; }
+        #endregion
+
+        #region マイナンバー
+        List<string[]> listAuthorityErr;
+        List<string[]> listNotExistMynumber;
+        List<string[]> listBirthErr;
+        Dictionary<string, string[]> hash;
+
+        /// <summary>会員サイト（マイナンバークラウド）との連携情報</summary>
+        public Hand.Fendevio.MyNumberAPI.LinkDataManager LinkD { get; set; }
+        /// <summary>会員サイトとやり取りした番号：ID → {番号（または会員サイトのID）, 削除日, 名称}。null を入れても読むと空。</summary>
+        public Dictionary<string, string[]> myHash
+        {
+            get { return hash ?? (hash = new Dictionary<string, string[]>()); }
+            set { hash = value; }
+        }
+        /// <summary>アクセス権のない人（{名称, 会員サイトのID}、印刷では {帳票名, 名称, 会員サイトのID}）</summary>
+        public List<string[]> ListAuthorityErr
+        {
+            get { return listAuthorityErr ?? (listAuthorityErr = new List<string[]>()); }
+            set { listAuthorityErr = value; }
+        }
+        /// <summary>マイナンバーが会員サイトに未登録の人（{帳票名, 名称, 会員サイトのID}）</summary>
+        public List<string[]> ListNotExistMynumber
+        {
+            get { return listNotExistMynumber ?? (listNotExistMynumber = new List<string[]>()); }
+            set { listNotExistMynumber = value; }
+        }
+        /// <summary>生年月日が存命年齢でない人（{名称, 生年月日}）</summary>
+        public List<string[]> ListBirthErr
+        {
+            get { return listBirthErr ?? (listBirthErr = new List<string[]>()); }
+            set { listBirthErr = value; }
+        }
+        /// <summary>注意を出すか（チェックで「次から表示しない」にすると false）：会員サイトのデータの印刷・プレビュー、ローカルのマイナンバーの印刷・プレビュー</summary>
+        public bool IsCautionCloudPrint { get; set; } = true;
+        public bool IsCautionCloudPrintPreview { get; set; } = true;
+        public bool IsCautionMynumberPrint { get; set; } = true;
+        public bool IsCautionMynumberPreview { get; set; } = true;
+        /// <summary>会員サイトの動作モード（"0": 会員サイトにも保存できる、"1": ローカルに保存、"": 不明）</summary>
+        public string ModeSettei { get; set; }
+        /// <summary>会員サイトにこのデータがある（無ければ false）</summary>
+        public bool IsExistCloudData { get; set; } = true;
+        /// <summary>送受信の数が上限に達した</summary>
+        public bool IsOverUploadData { get; set; }
+        /// <summary>会員サイトに送る製品ID</summary>
+        public string ProductID { get; set; }
+        /// <summary>全帳票を再計算する処理（紐付け解除の後に呼ぶ）</summary>
+        public EventHandler calculateAllExecute;
+        /// <summary>自動保存のタイマー（Elapsed は FormMainBase.AutoSaveProc）</summary>
+        public System.Timers.Timer AutoSaveTimer { get; set; }
+
+        /// <summary>自動保存のタイマーを（止めていたら）また動かす。</summary>
+        public void StartTimer()
+        {
+            if (AutoSaveTimer != null) { AutoSaveTimer.Start(); }
+        }
         #endregion
 
         #region フィールド・テーブル操作
@@ -460,6 +519,17 @@ namespace Hand.Fendevio.Lambda
             DataFile.Flush();
             FilePath = path;
             Modified = false;
+        }
+
+        /// <summary>
+        /// 進捗ダイアログ（progress_、DialogProgressMynumber など）の Worker の中から FilePath に保存する。保存先が無ければ
+        /// false。Save(null) は保存先を指定しない Save(string) になる。
+        /// </summary>
+        public bool Save(object progress_)
+        {
+            if (FilePath == "") { return false; }
+            Save(FilePath);
+            return true;
         }
 
         /// <summary>

@@ -12,11 +12,11 @@ using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
+using Hand.Fendevio.FendevioCommon2;
 using Hand.Fendevio.VelsaLia;
-using Hand.Fendevio.MahoujinCipher;
-using Hand.MynumberAPIUtil;
+using Hand.Fendevio.FendevioCipher;
 using Hand.Fendevio.Lambda.MyNumberAPI;
-using Hand.Fendevio.MahoujinLog;
+using Hand.Fendevio.FendevioLog;
 namespace Hand.Fendevio.Lambda
 {
     public partial class FormMainBase : Form
@@ -62,7 +62,7 @@ namespace Hand.Fendevio.Lambda
 
                         string Path = string.Empty;
                         if (ResetDataID(ref Path))
-                            Complete_PasswordLog(MahoujinMyNumberLogType.紐付け解除01, Path);
+                            Complete_PasswordLog(FendevioMyNumberLogType.紐付け解除01, Path);
                     }
                     return;
                 }
@@ -112,7 +112,7 @@ namespace Hand.Fendevio.Lambda
                                 case DialogResult.Ignore:
                                     string cipherFileTmp = string.Empty;
                                     if (ResetDataID(ref cipherFileTmp))
-                                        Complete_PasswordLog(MahoujinMyNumberLogType.紐付け解除01, cipherFileTmp);
+                                        Complete_PasswordLog(FendevioMyNumberLogType.紐付け解除01, cipherFileTmp);
                                     break;
                             }
                            
@@ -205,7 +205,7 @@ namespace Hand.Fendevio.Lambda
                                 string cipherFileTmp = string.Empty;
                                 if (ResetDataID(ref cipherFileTmp))
                                 {
-                                    Complete_PasswordLog(MahoujinMyNumberLogType.紐付け解除01, cipherFileTmp);
+                                    Complete_PasswordLog(FendevioMyNumberLogType.紐付け解除01, cipherFileTmp);
                                     return false;
                                 }
                                 break;
@@ -534,21 +534,21 @@ namespace Hand.Fendevio.Lambda
 
         #region --- ログ関連
 
-        public void Complete_PasswordLog(MahoujinMyNumberLogType Type_)
+        public void Complete_PasswordLog(FendevioMyNumberLogType Type_)
         {
-            if (MahoujinLogControl.IsMahoujinLogControl != null)
-                MahoujinLogControl.IsMahoujinLogControl.ExecWriteMLog(Type_, string.Empty, Utility.MyNumberLogDetailCommon(_dataManager));
+            if (FendevioLogControl.IsFendevioLogControl != null)
+                FendevioLogControl.IsFendevioLogControl.ExecWriteMLog(Type_, string.Empty, Utility.MyNumberLogDetailCommon(_dataManager));
         }
 
-        public void Complete_PasswordLog(MahoujinMyNumberLogType Type_, string MyNumberFilePath_)
+        public void Complete_PasswordLog(FendevioMyNumberLogType Type_, string MyNumberFilePath_)
         {
             string[] details = Utility.MyNumberLogDetailCommon(_dataManager);
             // Index 6 of the common detail array holds the personal-number file path; this assumes
             // the array has at least 7 elements.
             details[6] = MyNumberFilePath_; //マイナンバーファイルのパス
 
-            if (MahoujinLogControl.IsMahoujinLogControl != null)
-                MahoujinLogControl.IsMahoujinLogControl.ExecWriteMLog(Type_, string.Empty, details);
+            if (FendevioLogControl.IsFendevioLogControl != null)
+                FendevioLogControl.IsFendevioLogControl.ExecWriteMLog(Type_, string.Empty, details);
         }
 
         public void Complete_PasswordLog(bool Complete_, bool IsChange_, CipherDataManager C)
@@ -566,8 +566,8 @@ namespace Hand.Fendevio.Lambda
                 Array.Resize<string>(ref details, details.Length + 2);
                 details[details.Length - 1] = Complete_ ? "成功" : "失敗";
 
-                if (MahoujinLogControl.IsMahoujinLogControl != null)
-                    MahoujinLogControl.IsMahoujinLogControl.ExecWriteMLog(IsChange_ ? MahoujinMyNumberLogType.ＩＤ復号化 : MahoujinMyNumberLogType.ＩＤ復元, C["X_DataID"].S, details);
+                if (FendevioLogControl.IsFendevioLogControl != null)
+                    FendevioLogControl.IsFendevioLogControl.ExecWriteMLog(IsChange_ ? FendevioMyNumberLogType.ＩＤ復号化 : FendevioMyNumberLogType.ＩＤ復元, C["X_DataID"].S, details);
             }
             catch
             {
@@ -582,17 +582,17 @@ namespace Hand.Fendevio.Lambda
             details.CopyTo(details = new string[details.Length + 2], 0);
             details[details.Length - 1] = Complete_ ? "成功" : "失敗";
 
-            if (MahoujinLogControl.IsMahoujinLogControl != null)
-                MahoujinLogControl.IsMahoujinLogControl.ExecWriteMLog(MahoujinMyNumberLogType.クラウドからダウンロード, _dataManager["X_DataID"].S, details);
+            if (FendevioLogControl.IsFendevioLogControl != null)
+                FendevioLogControl.IsFendevioLogControl.ExecWriteMLog(FendevioMyNumberLogType.クラウドからダウンロード, _dataManager["X_DataID"].S, details);
         }
 
-        public void Complete_PasswordLog_Cloud(MahoujinMyNumberLogType Type_, string MyNumberFilePath_)
+        public void Complete_PasswordLog_Cloud(FendevioMyNumberLogType Type_, string MyNumberFilePath_)
         {
             string[] details = Utility.MyNumberLogDetailCommon(_dataManager);
             details[6] = MyNumberFilePath_; //マイナンバーファイルのパス
 
-            if (MahoujinLogControl.IsMahoujinLogControl != null)
-                MahoujinLogControl.IsMahoujinLogControl.ExecWriteMLog(Type_, _dataManager["X_DataID"].S, details);
+            if (FendevioLogControl.IsFendevioLogControl != null)
+                FendevioLogControl.IsFendevioLogControl.ExecWriteMLog(Type_, _dataManager["X_DataID"].S, details);
         }
         #endregion ------------------------------------------ マイナンバー
 

@@ -5,9 +5,10 @@ namespace Hand.Fendevio.Lambda
     using System.IO;
     using System.Windows.Forms;
     using System.Xml;
-    using Hand.Fendevio.MahoujinCipher;
+    using Hand.Fendevio.FendevioCipher;
+    using Hand.Fendevio.FendevioCommon2;
     using Hand.Fendevio.VelsaLia;
-    using Hand.Fendevio.MahoujinLog;
+    using Hand.Fendevio.FendevioLog;
     using Hand.Fendevio.Lambda.MyNumberAPI;
     using Infragistics.Win.UltraWinToolbars;
 
@@ -732,7 +733,7 @@ namespace Hand.Fendevio.Lambda
             _dataManager.CipherD.Clear();
             SetMenuList("MYNUM", "マイナンバー");
             MenuEnableSet();
-            Complete_PasswordLog(MahoujinMyNumberLogType.ローカルマイナンバー削除, pass);
+            Complete_PasswordLog(FendevioMyNumberLogType.ローカルマイナンバー削除, pass);
         }
 
         #endregion マイナンバー 個人番号連携情報クリア
@@ -750,7 +751,7 @@ namespace Hand.Fendevio.Lambda
                     string cLogPath = string.Empty;
                     if (ResetDataID(ref cLogPath, type_))
                     {
-                        Complete_PasswordLog(MahoujinMyNumberLogType.ローカルマイナンバー削除, cLogPath);
+                        Complete_PasswordLog(FendevioMyNumberLogType.ローカルマイナンバー削除, cLogPath);
                     }
                 }
                 return;
@@ -782,7 +783,7 @@ namespace Hand.Fendevio.Lambda
                             string cLogPath = string.Empty;
                             if (ResetDataID(ref cLogPath, type_))
                             {
-                                Complete_PasswordLog(MahoujinMyNumberLogType.初期化, cLogPath);
+                                Complete_PasswordLog(FendevioMyNumberLogType.初期化, cLogPath);
                             }
                         }
                         else
@@ -827,7 +828,7 @@ namespace Hand.Fendevio.Lambda
                 {
                     var mcm = MynumberConfigManager.GetInstance();
                     mcm.Load();
-                    if (!this.CheckMynumberWorkDirectory(mcm.Setting.DataDirectory, WorkDirectoryType.Cloud, this.messageManagerLambda, false, true))
+                    if (!CheckMynumberWorkDirectory(mcm.Setting.DataDirectory, WorkDirectoryType.Cloud, this.messageManagerLambda, false, true))
                     {
                         _dataManager.CipherD.Clear();
                         return;

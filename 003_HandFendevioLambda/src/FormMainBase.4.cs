@@ -6,13 +6,11 @@ using System.Windows.Forms;
 using System.Xml;
 using System.Xml.XPath;
 using Infragistics.Win.UltraWinGrid;
-using Hand.Fendevio.MahoujinCipher;
+using Hand.Fendevio.FendevioCipher;
+using Hand.Fendevio.FendevioCommon2;
 using Hand.Fendevio.VelsaLia;
-using Hand.Fendevio.VelsaLia.Core;
-using Hand.Fendevio.MahoujinLog;
+using Hand.Fendevio.FendevioLog;
 using Hand.Fendevio.Lambda.MyNumberAPI;
-using Hand.Fendevio.Lambda.SystemSettings;
-using Hand.Fendevio.GenerateSeikyusyoK9;
 using Hand.Fendevio.MyNumberAPI;
 
 namespace Hand.Fendevio.Lambda
@@ -393,7 +391,7 @@ namespace Hand.Fendevio.Lambda
                 if (ResetDataID(ref dataGuide, ForgetPasswordType.loss))
                 {
                     //忘却ログ
-                    this.Complete_PasswordLog_Cloud(MahoujinMyNumberLogType.lossDataID, dataGuide);
+                    this.Complete_PasswordLog_Cloud(FendevioMyNumberLogType.lossDataID, dataGuide);
                 }
                 return;
             }
@@ -412,7 +410,7 @@ namespace Hand.Fendevio.Lambda
                 if (ResetDataID(ref dataGuide, ForgetPasswordType.loss))
                 {
                     //忘却ログ
-                    this.Complete_PasswordLog_Cloud(MahoujinMyNumberLogType.lossDataID, dataGuide);
+                    this.Complete_PasswordLog_Cloud(FendevioMyNumberLogType.lossDataID, dataGuide);
                 }
             }
             else

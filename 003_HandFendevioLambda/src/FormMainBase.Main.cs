@@ -504,7 +504,7 @@ namespace Hand.Fendevio.Lambda {
       }
     }
 
-    private void ExceptionProcAtSave(LambdaException lex_) {
+    public void ExceptionProcAtSave(LambdaException lex_) {
       messageManagerLambda.MessageShow("M17", new[] { "", lex_.GetExceptionDetailString() });
     }
 

@@ -17,6 +17,7 @@ namespace Hand.Fendevio.Lambda
         public static string Extention { get; set; } = ".xml";
         /// <summary>画面・メッセージでの名称・申告区分の呼び方。</summary>
         public static string NameCaption { get; set; } = "法人名";
+        public static string NumberCaption { get; set; } = "番号";
         public static string SinkokuKubunCaption { get; set; } = "申告区分";
         /// <summary>データ変換で入力が要る項目 (変換できなかったデータのメッセージに出す)。</summary>
         public static string MustInputFieldCaption { get; set; } = "番号・法人名・事業年度";

@@ -26,6 +26,16 @@ namespace Hand.Fendevio.FendevioCommon2
         }
 
         /// <summary>
+        /// situation_ の処理で起きたこの例外を知らせるメッセージの ID：持っている ID（MessageIDAdd）があればそれ、
+        /// 無ければ保存の失敗は M17（詳細を二つ目に出す）。
+        /// </summary>
+        public string JudgmentException(ExceptionSituation situation_)
+        {
+            if (messageID != "") { return messageID; }
+            return situation_ == ExceptionSituation.保存 ? "M17" : "";
+        }
+
+        /// <summary>
         /// The message, type and stack trace of this exception and of every inner one, for the
         /// detail part of an error message.
         /// </summary>
@@ -39,5 +49,11 @@ namespace Hand.Fendevio.FendevioCommon2
             }
             return detail.ToString();
         }
+    }
+
+    /// <summary>例外が起きた処理（LambdaException.JudgmentException）</summary>
+    public enum ExceptionSituation
+    {
+        保存,
     }
 }

@@ -23,11 +23,15 @@ namespace Hand.Fendevio.VelsaLia
         /// <summary>詳細メッセージを表示するか</summary>
         public bool IsDetailMessageDisp { get; set; }
 
+        /// <summary>最後に出したメッセージのチェックボックス（CheckBoxText、「次から表示しない」など）にチェックが付いたか</summary>
+        public bool MessageCheck { get; private set; }
+
         public string MessageShow(string id_, params string[] args_)
         {
             MessageSetting setting = messageSettings.Find(s => s.ID == id_);
             if (setting == null)
             {
+                MessageCheck = false;
                 return SimpleMessageShow(id_, id_, string.Join(Environment.NewLine, args_ ?? new string[0]), "", MessageIconType.Information);
             }
             List<string> buttons = setting.Button ?? new List<string>();
@@ -38,9 +42,12 @@ namespace Hand.Fendevio.VelsaLia
                 MessageButton button = messageButtons.Find(b => b.ID == buttonId);
                 captions.Add(new KeyValuePair<string, string>(buttonId, button == null ? buttonId : button.Text));
             }
-            return ShowDialog(Format(setting.Title, args_), Format(setting.MessageMain, args_),
+            bool check;
+            string result = ShowDialog(Format(setting.Title, args_), Format(setting.MessageMain, args_),
                 IsDetailMessageDisp ? Format(setting.MessageDetail, args_) : "", setting.IconType,
-                captions, setting.AcceptButton, setting.CancelButton);
+                captions, setting.AcceptButton, setting.CancelButton, setting.CheckBoxText, out check);
+            MessageCheck = check;
+            return result;
         }
 
         /// <summary>処理（SubID）から出すメッセージ：SubID は呼び出し元を示すだけで、表示は MessageShow(id_, args_) と同じ</summary>
@@ -62,9 +69,12 @@ namespace Hand.Fendevio.VelsaLia
                 MessageButton button = messageButtons.Find(b => b.ID == buttonId);
                 captions.Add(new KeyValuePair<string, string>(buttonId, button == null ? buttonId : button.Text));
             }
-            return ShowDialog(Format(setting.Title, args_), Format(setting.MessageMain, args_),
+            bool check;
+            string result = ShowDialog(Format(setting.Title, args_), Format(setting.MessageMain, args_),
                 IsDetailMessageDisp ? Format(setting.MessageDetail, args_) : "", setting.IconType,
-                captions, isDefaultYes_ ? yesId_ : noId_, noId_);
+                captions, isDefaultYes_ ? yesId_ : noId_, noId_, setting.CheckBoxText, out check);
+            MessageCheck = check;
+            return result;
         }
 
         /// <summary>
@@ -73,8 +83,9 @@ namespace Hand.Fendevio.VelsaLia
         public static string SimpleMessageShow(string title_, string main_, string detail_, string place_, MessageIconType icon_ = MessageIconType.Error)
         {
             string detail = string.IsNullOrEmpty(place_) ? detail_ : detail_ + Environment.NewLine + place_;
+            bool check;
             return ShowDialog(title_, main_, detail, icon_,
-                new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>("OK", "OK") }, "OK", "OK");
+                new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>("OK", "OK") }, "OK", "OK", null, out check);
         }
 
         private static string Format(string text_, string[] args_)
@@ -88,7 +99,7 @@ namespace Hand.Fendevio.VelsaLia
         }
 
         private static string ShowDialog(string title_, string main_, string detail_, MessageIconType icon_,
-            List<KeyValuePair<string, string>> buttons_, string accept_, string cancel_)
+            List<KeyValuePair<string, string>> buttons_, string accept_, string cancel_, string checkText_, out bool check_)
         {
             using (Form form = new Form())
             {
@@ -105,6 +116,8 @@ namespace Hand.Fendevio.VelsaLia
                 {
                     panel.Controls.Add(new Label { Text = detail_, AutoSize = true, MaximumSize = new Size(480, 0) });
                 }
+                CheckBox checkBox = new CheckBox { Text = checkText_, AutoSize = true, Visible = !string.IsNullOrEmpty(checkText_) };
+                panel.Controls.Add(checkBox);
                 FlowLayoutPanel buttonPanel = new FlowLayoutPanel { AutoSize = true };
                 string result = cancel_;
                 foreach (KeyValuePair<string, string> pair in buttons_)
@@ -118,6 +131,7 @@ namespace Hand.Fendevio.VelsaLia
                 panel.Controls.Add(buttonPanel);
                 form.Controls.Add(panel);
                 form.ShowDialog();
+                check_ = !string.IsNullOrEmpty(checkText_) && checkBox.Checked;
                 return result;
             }
         }

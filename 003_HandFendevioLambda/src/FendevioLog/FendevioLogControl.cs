@@ -1,5 +1,8 @@
 using System;
+using System.Data;
 using System.IO;
+using System.Linq;
+using Infragistics.Win.UltraWinDataSource;
 
 namespace Hand.Fendevio.FendevioLog
 {
@@ -21,6 +24,15 @@ namespace Hand.Fendevio.FendevioLog
             File.AppendAllText(Path.Combine(IsMyNumberFolderPath, "MyNumberLog.txt"),
                 string.Join("\t", DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss"), type_, text_, string.Join("\t", details_)) + Environment.NewLine);
         }
+
+        /// <summary>
+        /// マイナンバー入力のログ：表 tableName_ の行数を、入力前（myNumberTable_）と入力後（uds_）で書く（番号は書かない）。
+        /// </summary>
+        public void ExecWriteMyNumberInputLog(DataTable myNumberTable_, UltraDataSource uds_, string tableName_, string dataId_, string[] details_)
+        {
+            ExecWriteMLog(FendevioMyNumberLogType.修正, dataId_, details_.Concat(new[] {
+                tableName_, (myNumberTable_ == null ? 0 : myNumberTable_.Rows.Count).ToString(), uds_.Rows.Count.ToString() }).ToArray());
+        }
     }
 
     /// <summary>マイナンバーログの種別。</summary>
@@ -28,6 +40,17 @@ namespace Hand.Fendevio.FendevioLog
     {
         FolderChange,
         LogFolderChange,
+        新規,
+        修正,
+        印刷,
+        見る引継,
+        ＩＤ復元,
+        ＩＤ復号化,
+        紐付け解除01,
+        初期化,
+        ローカルマイナンバー削除,
+        クラウドからダウンロード,
+        lossDataID,
     }
 
     /// <summary>ログ共通処理。</summary>

@@ -220,7 +220,7 @@ namespace Hand.Fendevio.Lambda.KaikeiImport
             {
                 this.columnSettings.ColumnDataSource.Rows.Clear();
                 this.kaikeiDatas.Clear();
-                throw new MahoujinCommon2.LambdaException("", ex);
+                throw new FendevioCommon2.LambdaException("", ex);
             }
 
         }

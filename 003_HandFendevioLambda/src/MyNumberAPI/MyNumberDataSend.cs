@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Threading;
 
 using Hand.Fendevio.FendevioCommon2;
-using Hand.Fendevio.Lambda.DenshiMaster;
+using Hand.Fendevio.VelsaLia;
 
 namespace Hand.Fendevio.Lambda.MyNumberAPI
 {

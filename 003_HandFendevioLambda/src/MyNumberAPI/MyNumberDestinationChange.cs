@@ -2,9 +2,9 @@ using System;
 using System.Windows.Forms;
 
 using Hand.Fendevio.FendevioCommon2;
+using Hand.Fendevio.VelsaLia;
 using Hand.Fendevio.FendevioCipher;
 
-using Hand.Fendevio.Lambda.FendevioCommon;
 
 namespace Hand.Fendevio.Lambda.MyNumberAPI
 {

@@ -1,4 +1,5 @@
 using Hand.Fendevio.FendevioCommon2;
+using Hand.Fendevio.VelsaLia;
 
 namespace Hand.Fendevio.Lambda.MyNumberAPI
 {

@@ -117,7 +117,7 @@ namespace Hand.Fendevio.Lambda.MyNumberInput {
                 LOG.FendevioLogControl.IsFendevioLogControl.ExecWriteMLog(
                     LOG.FendevioMyNumberLogType.見る引継,
                     D["X_DataID"].S,
-                    Hand.Fendevio.Lambda.MyNumberInput.Utility.MyNumberLogDetailCommon(D)
+                    Utility.MyNumberLogDetailCommon(D)
                     );
             }
         }
@@ -487,7 +487,7 @@ namespace Hand.Fendevio.Lambda.MyNumberInput {
         }
 
         protected void WriteLogCall(LOG.FendevioMyNumberLogType InLogType_, string Complete_) {
-            string[] tmpData = MyNumberInput.Utility.MyNumberLogDetailCommon(D);
+            string[] tmpData = Utility.MyNumberLogDetailCommon(D);
 
             if (Complete_ != string.Empty) {
                 // Two slots are added but only the last one is filled, so the second-to-last entry
@@ -507,7 +507,7 @@ namespace Hand.Fendevio.Lambda.MyNumberInput {
         /// マイナンバー入力のログを出力します。
         /// </summary>
         protected void WriteLogCall(DataTable MyNumberTable_, UltraDataSource uds_, string TableName_) {
-            string[] tmpData = MyNumberInput.Utility.MyNumberLogDetailCommon(D, TableName_);
+            string[] tmpData = Utility.MyNumberLogDetailCommon(D, TableName_);
 
             if (LOG.FendevioLogControl.IsFendevioLogControl != null) {
                 LOG.FendevioLogControl.IsFendevioLogControl.ExecWriteMyNumberInputLog(MyNumberTable_, uds_, TableName_, D["X_DataID"].S, tmpData);
@@ -550,7 +550,7 @@ namespace Hand.Fendevio.Lambda.MyNumberInput {
                 MynumberCfmListPreview(ds);
             } catch (Exception ex) {
                 MC.LambdaException lex = new MC.LambdaException("プレビューエラー" + System.Environment.NewLine + "マイナンバー登録確認一覧表のプレビューでエラーが発生しました", ex);
-                MC.MessageManager.SimpleMessageShow("プレビューエラー", lex.Message, lex.GetExceptionDetailString(), "MynumberCfmList-Preview", MC.MessageIconType.ERROR);
+                Hand.Fendevio.VelsaLia.MessageManager.SimpleMessageShow("プレビューエラー", lex.Message, lex.GetExceptionDetailString(), "MynumberCfmList-Preview", MC.MessageIconType.ERROR);
             }
         }
 
