@@ -30,10 +30,6 @@ namespace Hand.Fendevio.FendevioCipher
         /// <summary>ヘルプ（パスワードについて）</summary>
         public event InvokeShowHelpPDF ShowHelpPDF;
 
-        public DialogPasswordBase() : this(new CipherDataManager(), false)
-        {
-        }
-
         protected DialogPasswordBase(CipherDataManager cipher_, bool isTooltipShow_)
         {
             cipher = cipher_;

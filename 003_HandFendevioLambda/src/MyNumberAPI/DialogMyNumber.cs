@@ -14,10 +14,6 @@ namespace Hand.Fendevio.Lambda.MyNumberAPI
         protected readonly FlowLayoutPanel body = new FlowLayoutPanel { AutoSize = true, FlowDirection = FlowDirection.TopDown, Dock = DockStyle.Fill, Padding = new Padding(12) };
         protected readonly FlowLayoutPanel buttons = new FlowLayoutPanel { AutoSize = true, FlowDirection = FlowDirection.RightToLeft };
 
-        public DialogMyNumberBase() : this(null)
-        {
-        }
-
         protected DialogMyNumberBase(DataManager dataManager_)
         {
             dataManager = dataManager_;

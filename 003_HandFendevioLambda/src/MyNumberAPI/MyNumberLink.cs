@@ -20,14 +20,12 @@ namespace Hand.Fendevio.MyNumberAPI
 
         readonly LinkDataManager linkD;
 
+        /// <param name="icon_">会員サイトの画面に付けるアイコン（画面は出さない）</param>
         public MyNumberLink(LinkDataManager linkD_, Icon icon_)
         {
             linkD = linkD_;
-            Icon = icon_;
         }
 
-        /// <summary>会員サイトの画面に付けるアイコン</summary>
-        public Icon Icon { get; private set; }
         /// <summary>テスト用の会員サイト（デバッグモード）</summary>
         public string TestServerName { get; set; } = "";
 
