@@ -20,7 +20,7 @@ namespace Hand.Fendevio.Tests
     {
         static IEnumerable<Type> Screens()
         {
-            return typeof(Table_H02000).Assembly.GetTypes().Where(t => t.Name.StartsWith("Table_") && !t.IsAbstract
+            return typeof(Table_H02000).Assembly.GetTypes().Concat(typeof(FormMDIBase).Assembly.GetTypes()).Where(t => t.Name.StartsWith("Table_") && !t.IsAbstract
                 && typeof(FormMDIBase).IsAssignableFrom(t) && t.GetConstructor(new[] { typeof(DataManager) }) != null);
         }
 

@@ -297,6 +297,19 @@ def main():
                 values = sorted(set().union(*[v for _, v in calls[header.group(1)]]))
                 scan(part, tables, defaultdict(list, {header.group(2): [(-1, tables)]}), [(-1, header.group(3), values)])
 
+    # rows edited through a helper: EditRows(D, "<table>", row => { LockColumns(row, 15, Range(301, 305)); SetColumns(row, 0, 22) })
+    for text in code.values():
+        for m in re.finditer(r'EditRows\(\s*\w+\s*,\s*"(\w+)"\s*,\s*\w+\s*=>\s*\{(.*?)\n\s*\}\s*\);', text, re.S):
+            for call, args in re.findall(r"\b(LockColumns|SetColumns)\(\s*\w+\s*,([^;]*)\)\s*;", m.group(2)):
+                value = None
+                if call == "SetColumns":
+                    value, args = args.split(",", 1)
+                nums = [k for a, b in re.findall(r"Range\(\s*(\d+)\s*,\s*(\d+)\s*\)", args) for k in range(int(a), int(b) + 1)]
+                nums += [int(k) for k in re.findall(r"\b\d+\b", re.sub(r"Range\([^)]*\)", "", args))]
+                columns[m.group(1)].update(nums)
+                for k in nums if value is not None else []:
+                    votes[(m.group(1), k)]["string" if value.strip() == '""' else "number"] += 2
+
     # the screens' layouts: the cells of the detail tables, text cells as text
     for resx in sorted(glob.glob(os.path.join(repo, "002_HandFendevioHojin32", "src", "*.resx"))):
         for name, n, k, spec in re.findall(r"FieldName=([A-Z][A-Z0-9]{5})_D_(\d+)_C(\d+);([^<]*)", read(resx)):
