@@ -1,9 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
+using Hand.Fendevio.Lambda.License;
 using Hand.Fendevio.SchemaCheck;
 
 namespace Hand.Fendevio.Hojin32
@@ -16,6 +19,8 @@ namespace Hand.Fendevio.Hojin32
         private SchemaIkkatsuCheck _schemaIkkatsu;
         /// <summary>スキーマチェックの定義が読めなかった理由（M126 に出す）</summary>
         private string schemaCheckLoadErrorMessage = "";
+        /// <summary>この製品・年度版のライセンス（バージョン情報に出す）</summary>
+        private LicenseDataManagerBase licenseDataManager;
 
         public FormMain()
         {
@@ -28,6 +33,12 @@ namespace Hand.Fendevio.Hojin32
             this._dataManager.Edition = int.Parse(Program.NENDO);
             this._dataManager.Product = Hand.Fendevio.FendevioCommon2.ProductType.Hojin;
             this._dataManager.MessageManKobetu = this.messageManagerKobetu;
+            this.licenseDataManager = new LicenseDataManagerBase(Program.PRODUCT_ID, Program.EDITION_DISPLAY_NAME, int.Parse(Program.NENDO));
+            // モジュールのメニュー（MenuData.xml）：帳票の名前と既定の並び順
+            using (StreamReader r = new StreamReader(typeof(FormMain).Assembly.GetManifestResourceStream("Hand.Fendevio.Hojin32.MenuData.xml"), Encoding.UTF8))
+            {
+                this.mainMenuDataSet.ReadXml(r);
+            }
             // 空の申告データの表（明細表・メニュー）と転記表
             ReturnSchema.SetTables(this._dataManager);
             TenkiManager.Load(this._dataManager);

@@ -67,6 +67,14 @@ namespace Hand.Fendevio.Lambda
             OldT = new DataSet("LambdaData");
             InvokeEvent = true;
             FilePath = FileVersion = FileEdition = Ban = Version = "";
+            LinkD = new Hand.Fendevio.MyNumberAPI.LinkDataManager();
+            myHash = new Dictionary<string, string[]>();
+            ListAuthorityErr = new List<string[]>();
+            ListBirthErr = new List<string[]>();
+            ListNotExistMynumber = new List<string[]>();
+            IsExistCloudData = true;
+            IsCautionAccessAuthority = IsCautionCloudPrint = IsCautionCloudPrintPreview = true;
+            IsCautionMynumberPreview = IsCautionMynumberPreview2 = IsCautionMynumberPrint = IsCautionMynumberPrint2 = true;
         }
 
         #region プロパティ
@@ -149,6 +157,48 @@ namespace Hand.Fendevio.Lambda
         public DBType SaveDBType { get; set; }
         public object StorageForLoad { get; set; }
         public object StorageForSave { get; set; }
+        /// <summary>旧版のテーブル (OldT) を今の版へ移す方法。</summary>
+        public OldTSetVersionUpType OldTSetVersionUpType { get; set; }
+        /// <summary>データを扱う処理の種類。</summary>
+        public FendevioOperationType Operation { get; set; }
+        /// <summary>製品の ID (データ連携の設定ファイルに書く)。</summary>
+        public string ProductID { get; set; }
+        /// <summary>データファイルを圧縮するか (デザイナーの設定値。読む処理はなく、ファイルは XML のまま書く)。</summary>
+        public bool IsCompress { get; set; }
+        /// <summary>再計算の要求。</summary>
+        public bool RecalculateFlag { get; set; }
+        /// <summary>計算による変更を再計算の対象から外すか。</summary>
+        public bool ExcludeReCalcChange { get; set; }
+        /// <summary>保存の確認に使うファイル一覧 (データ一覧・フォルダーの木)。</summary>
+        public List<string> CheckSaveFileDBList { get; set; }
+        public List<string> CheckSaveFileTreeList { get; set; }
+        #endregion
+
+        #region マイナンバー
+        /// <summary>マイナンバーのクラウド連携 (サインインの状態、データ ID)。</summary>
+        public Hand.Fendevio.MyNumberAPI.LinkDataManager LinkD { get; set; }
+        /// <summary>マイナンバー管理の設定 ("0"・"1"、読めなければ "")。</summary>
+        public string ModeSettei { get; set; }
+        /// <summary>クラウドから受け取ったマイナンバー (ID → 値・日付・名前)。</summary>
+        public Dictionary<string, string[]> myHash { get; set; }
+        /// <summary>アクセス権のない委託者・受託者。</summary>
+        public List<string[]> ListAuthorityErr { get; set; }
+        /// <summary>存命の年齢でない生年月日の委託者・受託者。</summary>
+        public List<string[]> ListBirthErr { get; set; }
+        /// <summary>マイナンバーが登録されていない委託者・受託者。</summary>
+        public List<string[]> ListNotExistMynumber { get; set; }
+        /// <summary>クラウドにデータがある。</summary>
+        public bool IsExistCloudData { get; set; }
+        /// <summary>クラウドへ送るデータが上限を超えた。</summary>
+        public bool IsOverUploadData { get; set; }
+        /// <summary>マイナンバー・クラウドの注意を出すか (出さないにチェックされると false)。</summary>
+        public bool IsCautionAccessAuthority { get; set; }
+        public bool IsCautionCloudPrint { get; set; }
+        public bool IsCautionCloudPrintPreview { get; set; }
+        public bool IsCautionMynumberPreview { get; set; }
+        public bool IsCautionMynumberPreview2 { get; set; }
+        public bool IsCautionMynumberPrint { get; set; }
+        public bool IsCautionMynumberPrint2 { get; set; }
         #endregion
 
         #region フィールド・テーブル操作

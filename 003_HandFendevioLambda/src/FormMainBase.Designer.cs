@@ -35,7 +35,7 @@ namespace Hand.Fendevio.Lambda {
     protected UltraGroupBox ultraGroupBox1;
     protected UltraButton ultraButtonMenuSet;
     protected UltraTree TreeTyohyo;
-    protected System.Data.DataSet mainMenuDataSet;
+    protected Hand.Fendevio.FendevioCommon2.MainMenuDataSet mainMenuDataSet;
     protected ContextMenuStrip contextMenuStrip1;
     protected ImageList imageList1;
     protected ImageList imageList2;
@@ -62,7 +62,7 @@ namespace Hand.Fendevio.Lambda {
       this.ultraGroupBox1 = new UltraGroupBox();
       this.ultraButtonMenuSet = new UltraButton();
       this.TreeTyohyo = new UltraTree();
-      this.mainMenuDataSet = new System.Data.DataSet();
+      this.mainMenuDataSet = new Hand.Fendevio.FendevioCommon2.MainMenuDataSet();
       this.imageList1 = new ImageList(this.components);
       this.imageList2 = new ImageList(this.components);
       this.UCDataListRecentOpen = new UCDataListRecentOpen();

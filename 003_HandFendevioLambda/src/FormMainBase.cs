@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using System.IO;
 using System.Threading;
 using System.Timers;
@@ -943,6 +944,88 @@ namespace Hand.Fendevio.Lambda {
 
       }
 
+    }
+
+    /// <summary>データの一覧の列を製品ごとに設定する（checkUse_：チェックの列を使う一覧か）</summary>
+    public delegate void DataListColumnSet(UserControlDataList dataList_, bool checkUse_);
+
+    /// <summary>
+    /// 税理士基本情報一括変更：税理士情報マスターの税理士を選び、一覧でチェックしたデータの税理士欄をその税理士に
+    /// 書き換えて保存する。他で開かれている・読み取り専用・ステータスが作成済のデータは書き換えない。
+    /// </summary>
+    protected void ZeirishiIkkatuProc(FormSearchBase searchForm_, DataListColumnSet columnSet_) {
+      const string caption = "税理士基本情報一括変更";
+      if (!DataCloseProc("11", "「" + caption + "」ダイアログを表示する")) {
+        return;
+      }
+      if (!CheckWorkDirectory(configManager.Setting.WorkDirectory, messageManagerLambda)) {
+        configManager.Setting.WorkDirectoryReset();
+      }
+      DataTable zeirishi;
+      try {
+        zeirishi = FormZeirishiMaster.LoadZeirishiList();
+      } catch (Exception ex) {
+        messageManagerLambda.MessageShow("M69", new[] { caption, "", new LambdaException("", ex).GetExceptionDetailString() });
+        return;
+      }
+      if (zeirishi.Rows.Count == 0) {
+        MessageBox.Show(this, "税理士情報マスターに税理士が登録されていません。", caption, MessageBoxButtons.OK, MessageBoxIcon.Information);
+        return;
+      }
+      using (FormZeirishiIkkatu form = new FormZeirishiIkkatu(zeirishi, searchForm_, columnSet_)) {
+        searchForm_.MessageMan = messageManagerLambda;
+        form.MessageMan = messageManagerLambda;
+        form.RootDirectoryReset += new FormOpenBase.RootDirectoryResetHandler(configManager.Setting.WorkDirectoryReset);
+        form.WorkDirectory = configManager.Setting.WorkDirectory;
+        form.DataManager = _dataManager;
+        if (form.ShowDialog() != DialogResult.OK) {
+          return;
+        }
+        string changed = "";
+        string failed = "";
+        foreach (string fileName in form.SelectDatas) {
+          try {
+            string reason = ZeirishiChange(fileName, form.SelectedZeirishi);
+            if (reason == "") {
+              changed += "　　" + form.GetFendevioData(fileName).ItItem("X_Number") + "　－　" + form.GetFendevioData(fileName).ItItem(LambdaMainProperty.NameField) + Environment.NewLine;
+            } else {
+              failed += "　　" + Path.GetFileName(fileName) + "：" + reason + Environment.NewLine;
+            }
+          } catch (Exception ex) {
+            failed += "　　" + Path.GetFileName(fileName) + Environment.NewLine + new LambdaException("", ex).GetExceptionDetailString();
+          }
+        }
+        if (failed == "") {
+          messageManagerLambda.MessageShow("M65", new[] { caption, "", changed, "" });
+        } else {
+          messageManagerLambda.MessageShow(changed == "" ? "M69" : "M66", new[] { caption, changed, failed });
+        }
+      }
+    }
+
+    /// <summary>データ fileName_ の税理士欄を zeirishi_ に書き換えて保存する。書き換えなかったらその理由</summary>
+    private static string ZeirishiChange(string fileName_, DataRow zeirishi_) {
+      if ((File.GetAttributes(fileName_) & FileAttributes.ReadOnly) == FileAttributes.ReadOnly) {
+        return "属性が読み取り専用です";
+      }
+      DataManager dm = new DataManager();
+      try {
+        dm.Open(fileName_, true);
+        if (dm.IsInUse) {
+          return "他のユーザーが開いています";
+        }
+        if (dm.ReadOnlyErrorMode == Win32ErrorCode.ACCESS_DENIED) {
+          return "書き込み権限がありません";
+        }
+        if (dm["X_STATUS"].S == DataStatusType.作成済.ToString()) {
+          return "ステータスが「編集不可」です";
+        }
+        FormZeirishiMaster.ZeirishiSet(dm, zeirishi_);
+        dm.Save();
+      } finally {
+        dm.UnLock();
+      }
+      return "";
     }
 
     protected void FormBackUpShowProc(FormBackupBase _form, string message_) {

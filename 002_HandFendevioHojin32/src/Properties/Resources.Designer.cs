@@ -37,5 +37,41 @@ namespace Hand.Fendevio.Hojin32.Properties {
                 return ((System.Drawing.Bitmap)(ResourceManager.GetObject("helpHot")));
             }
         }
+        
+        internal static System.Drawing.Icon Kihon {
+            get {
+                return ((System.Drawing.Icon)(ResourceManager.GetObject("Kihon")));
+            }
+        }
+        
+        internal static System.Drawing.Icon Hojinzei {
+            get {
+                return ((System.Drawing.Icon)(ResourceManager.GetObject("Hojinzei")));
+            }
+        }
+        
+        internal static System.Drawing.Icon Tihouzei {
+            get {
+                return ((System.Drawing.Icon)(ResourceManager.GetObject("Tihouzei")));
+            }
+        }
+        
+        internal static System.Drawing.Icon Nofusho {
+            get {
+                return ((System.Drawing.Icon)(ResourceManager.GetObject("Nofusho")));
+            }
+        }
+        
+        internal static System.Drawing.Icon Itiran {
+            get {
+                return ((System.Drawing.Icon)(ResourceManager.GetObject("Itiran")));
+            }
+        }
+        
+        internal static System.Drawing.Icon Denshi {
+            get {
+                return ((System.Drawing.Icon)(ResourceManager.GetObject("Denshi")));
+            }
+        }
     }
 }

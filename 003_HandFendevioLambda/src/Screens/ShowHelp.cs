@@ -41,5 +41,25 @@ namespace Hand.Fendevio.Lambda
             }
             return false;
         }
+
+        /// <summary>
+        /// メニューの設定で外された帳票：before_（設定前の MainMenu）で表示されていて、dm_ の MainMenu では
+        /// どの区分でも表示されなくなった帳票の ID を list_ に加える（同じ ID は１度）。
+        /// </summary>
+        public static void GetDeleteFormList(DataManager dm_, System.Data.DataTable before_, System.Collections.Generic.List<string> list_)
+        {
+            System.Data.DataTable menu = dm_.T.Tables["MainMenu"];
+            foreach (System.Data.DataRow row in before_.Rows)
+            {
+                string id = row["ID"] as string;
+                if (id == null || !Equals(row["VISIBLE"], true) || list_.Contains(id)) { continue; }
+                bool visible = false;
+                foreach (System.Data.DataRow now in menu.Rows)
+                {
+                    if (Equals(now["ID"], id) && Equals(now["VISIBLE"], true)) { visible = true; break; }
+                }
+                if (!visible) { list_.Add(id); }
+            }
+        }
     }
 }
