@@ -89,6 +89,7 @@ namespace Hand.Fendevio.Tests
             public DataManager Data { get { return _dataManager; } }
             public bool Open(string fileName_) { return FileOpenProc(fileName_); }
             public void Tool(string key_) { ultraToolbarsManager1_ToolClick(this, new Infragistics.Win.UltraWinToolbars.ToolClickEventArgs(Toolbars.Tools[key_], null)); }
+            public void ZeirishiIkkatu() { ZeirishiIkkatuProc(new FormSearch(), null); }
         }
 
         /// <summary>Presses the button buttonId_ of the message box that is open, each time it opens.</summary>
@@ -130,6 +131,96 @@ namespace Hand.Fendevio.Tests
                 }
                 Assert.False(main.Data.IsDataAlive);
             }
+        }
+
+        static IEnumerable<Control> AllControls(Control parent_)
+        {
+            foreach (Control c in parent_.Controls)
+            {
+                yield return c;
+                foreach (Control d in AllControls(c)) { yield return d; }
+            }
+        }
+
+        [Fact]
+        public void BulkTaxAccountantChangeRewritesTheCheckedReturnsButNotAFinishedOne()
+        {
+            string root = Path.Combine(Path.GetTempPath(), "MainWindowTests_" + Guid.NewGuid().ToString("N"));
+            string work = Directory.CreateDirectory(Path.Combine(root, "work")).FullName;
+            ConfigSerializeClass setting = ConfigManager.GetInstance().Setting;
+            string workBack = setting.WorkDirectory;
+            string master = MahoujinCommonConfigManager.GetInstance().NewZeirishiFilePath;
+            string masterBack = File.Exists(master) ? File.ReadAllText(master) : null;
+            setting.WorkDirectory = work;
+            List<string> messages = new List<string>();
+            Timer answer = new Timer { Interval = 200 };
+            answer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    if (f is FormZeirishiIkkatu)
+                    {
+                        foreach (ListViewItem item in AllControls(f).OfType<ListView>().Single().Items) { item.Checked = true; }
+                        FindButton(f, "OK").PerformClick();
+                    }
+                    else
+                    {
+                        messages.Add(f.Text);
+                        f.Close();
+                    }
+                }
+            };
+            try
+            {
+                System.Data.DataSet ds = new System.Data.DataSet("ZeirishiMaster");
+                System.Data.DataTable table = ds.Tables.Add("Zeirishi");
+                foreach (string column in new[] { "X_ZEIRISHIKBN", "X_ZEIRISHINM", "X_ZEIRISHIJIMUSYONM", "DEFAULT" }) { table.Columns.Add(column); }
+                table.Rows.Add("0", "税理士　一郎", "一郎税理士事務所", "1");
+                ds.WriteXml(master);
+                string open = SaveReturn(work, "0005", "作成中の会社", "0");
+                string done = SaveReturn(work, "0006", "作成済の会社", "0");
+                DataManager d = new DataManager();
+                d.Open(done, true);
+                d["X_STATUS"].SS = DataStatusType.作成済.ToString();
+                d.Save();
+                d.Close();
+                using (MainWindow main = new MainWindow())
+                {
+                    main.Show();
+                    answer.Start();
+                    main.ZeirishiIkkatu();
+                }
+                d.Open(open, false);
+                Assert.Equal("税理士　一郎", d["X_ZEIRISHINM"].S);
+                Assert.Equal("一郎税理士事務所", d["X_ZEIRISHIJIMUSYONM"].S);
+                d.Open(done, false);
+                Assert.Equal("", d["X_ZEIRISHINM"].S);
+                d.Close();
+                Assert.Equal(new[] { "M66" }, messages);
+            }
+            finally
+            {
+                answer.Dispose();
+                setting.WorkDirectory = workBack;
+                if (masterBack == null) { File.Delete(master); } else { File.WriteAllText(master, masterBack); }
+                Directory.Delete(root, true);
+            }
+        }
+
+        [Fact]
+        public void MenuSettingDeletesOnlyTheFormsThatWereShownAndAreNowHidden()
+        {
+            DataManager d = new DataManager();
+            ReturnSchema.SetTables(d);
+            System.Data.DataTable menu = d.T.Tables["MainMenu"];
+            foreach (System.Data.DataRow row in menu.Rows) { row["VISIBLE"] = (string)row["ID"] != "H06350"; }
+            menu.Select("ID = 'H07010'")[0]["VISIBLE"] = false;
+            System.Data.DataTable before = menu.Copy();
+            menu.Select("ID = 'H06350'")[0]["VISIBLE"] = true;
+            menu.Select("ID = 'H05020'")[0]["VISIBLE"] = false;
+            List<string> list = new List<string>();
+            MenuUtility.GetDeleteFormList(d, before, list);
+            Assert.Equal(new[] { "H05020" }, list);
         }
 
         [Fact]

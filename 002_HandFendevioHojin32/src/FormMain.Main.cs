@@ -25,6 +25,8 @@ namespace Hand.Fendevio.Hojin32
         public FormMain()
         {
             InitializeComponent();
+            // FormMain's handler calls the base's common tools itself, so it takes the place of the base's.
+            this.ultraToolbarsManager1.ToolClick -= new Infragistics.Win.UltraWinToolbars.ToolClickEventHandler(base.ultraToolbarsManager1_ToolClick);
             this.ultraToolbarsManager1.ToolClick += new Infragistics.Win.UltraWinToolbars.ToolClickEventHandler(this.ultraToolbarsManager1_ToolClick);
             this.Text = Program.PRODUCTNAME;
             // 版（年度版）・バージョンはデータのヘッダーに書かれ、開くときに比べられる

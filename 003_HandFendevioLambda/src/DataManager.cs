@@ -67,6 +67,7 @@ namespace Hand.Fendevio.Lambda
             OldT = new DataSet("LambdaData");
             InvokeEvent = true;
             FilePath = FileVersion = FileEdition = Ban = Version = "";
+            CipherD = new CipherDataManager();
             LinkD = new Hand.Fendevio.MyNumberAPI.LinkDataManager();
             myHash = new Dictionary<string, string[]>();
             ListAuthorityErr = new List<string[]>();
