@@ -148,6 +148,18 @@ namespace Hand.Fendevio.Lambda {
         this.messageManagerLambda.MessageButtons.Add(new Hand.Fendevio.FendevioCommon2.MessageButton { ID = id + "Cancel", Text = "キャンセル" });
       }
       // 
+      // 外された（自動的に隠れる）ドックのタブの場所（各辺、隠れたドックが無ければ幅 0）と、その表示場所
+      // 
+      this._FormMainBaseUnpinnedTabAreaTop.Dock = DockStyle.Top;
+      this._FormMainBaseUnpinnedTabAreaTop.Height = 0;
+      this._FormMainBaseUnpinnedTabAreaBottom.Dock = DockStyle.Bottom;
+      this._FormMainBaseUnpinnedTabAreaBottom.Height = 0;
+      this._FormMainBaseUnpinnedTabAreaLeft.Dock = DockStyle.Left;
+      this._FormMainBaseUnpinnedTabAreaLeft.Width = 0;
+      this._FormMainBaseUnpinnedTabAreaRight.Dock = DockStyle.Right;
+      this._FormMainBaseUnpinnedTabAreaRight.Width = 0;
+      this._FormMainBaseAutoHideControl.Visible = false;
+      // 
       // FormMainBase
       // 
       this.IsMdiContainer = true;
@@ -155,6 +167,11 @@ namespace Hand.Fendevio.Lambda {
       this.Controls.Add(this.UCDataListRecentOpen);
       this.Controls.Add(this.dockableWindow1);
       this.Controls.Add(this.windowDockingArea2);
+      this.Controls.Add(this._FormMainBaseUnpinnedTabAreaTop);
+      this.Controls.Add(this._FormMainBaseUnpinnedTabAreaBottom);
+      this.Controls.Add(this._FormMainBaseUnpinnedTabAreaLeft);
+      this.Controls.Add(this._FormMainBaseUnpinnedTabAreaRight);
+      this.Controls.Add(this._FormMainBaseAutoHideControl);
       this.Name = "FormMainBase";
       this.ultraTabbedMdiManager1.MdiParent = this;
       ((System.ComponentModel.ISupportInitialize)(this.ultraToolbarsManager1)).EndInit();

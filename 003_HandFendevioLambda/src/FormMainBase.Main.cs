@@ -530,7 +530,12 @@ namespace Hand.Fendevio.Lambda {
       return true;
     }
 
+    /// <summary>新規作成の既定値：空になったデータのメニューに、モジュールのメニュー（mainMenuDataSet）の帳票を入れる</summary>
     protected virtual void DefaultValueSet() {
+      DataTable menu = _dataManager.T.Tables["MainMenu"];
+      if (menu != null && menu.Rows.Count == 0) {
+        menu.Merge(mainMenuDataSet.MainMenu);
+      }
     }
 
     protected virtual void ToolbarSettingSave() {
