@@ -166,11 +166,12 @@ namespace Hand.Fendevio.Lambda
         public string ProductID { get; set; }
         /// <summary>データファイルを圧縮するか (デザイナーの設定値。読む処理はなく、ファイルは XML のまま書く)。</summary>
         public bool IsCompress { get; set; }
-        /// <summary>再計算の要求。</summary>
+        /// <summary>
+        /// 再計算の要求・計算による変更を再計算から外すか・保存を確かめるファイルの一覧 (デザイナーの設定値。
+        /// 読む処理はない)。
+        /// </summary>
         public bool RecalculateFlag { get; set; }
-        /// <summary>計算による変更を再計算の対象から外すか。</summary>
         public bool ExcludeReCalcChange { get; set; }
-        /// <summary>保存の確認に使うファイル一覧 (データ一覧・フォルダーの木)。</summary>
         public List<string> CheckSaveFileDBList { get; set; }
         public List<string> CheckSaveFileTreeList { get; set; }
         #endregion
