@@ -151,6 +151,27 @@ namespace Hand.Fendevio.Lambda
         public DBType SaveDBType { get; set; }
         public object StorageForLoad { get; set; }
         public object StorageForSave { get; set; }
+        /// <summary>旧版のテーブル (OldT) を今の版へ移す方法。</summary>
+        public OldTSetVersionUpType OldTSetVersionUpType { get; set; }
+        /// <summary>データを扱う処理の種類。</summary>
+        public FendevioOperationType Operation { get; set; }
+        /// <summary>データファイルを圧縮するか (デザイナーの設定値。読む処理はなく、ファイルは XML のまま書く)。</summary>
+        public bool IsCompress { get; set; }
+        /// <summary>
+        /// 再計算の要求・計算による変更を再計算から外すか・保存を確かめるファイルの一覧 (デザイナーの設定値。
+        /// 読む処理はない)。
+        /// </summary>
+        public bool RecalculateFlag { get; set; }
+        public bool ExcludeReCalcChange { get; set; }
+        public List<string> CheckSaveFileDBList { get; set; }
+        public List<string> CheckSaveFileTreeList { get; set; }
+        #endregion
+
+        #region マイナンバー（デザイナーの設定値）
+        /// <summary>マイナンバー・クラウドの注意を出すか (出さないにチェックされると false)。</summary>
+        public bool IsCautionAccessAuthority { get; set; } = true;
+        public bool IsCautionMynumberPreview2 { get; set; } = true;
+        public bool IsCautionMynumberPrint2 { get; set; } = true;
         #endregion
 
         #region マイナンバー
