@@ -90,13 +90,15 @@ def main():
 
     def is_text(rhs, part):
         """A value put into a cell is text: a string, string.Empty, x.ToString(), a call returning string,
-        a local string variable; a conditional is text when either of its values is."""
+        a cast to string, a local string variable; a conditional is text when either of its values is."""
         rhs = rhs.strip()
         m = re.match(r"^(?:[\w.]+\.)?(\w+)\s*\(", rhs)
         if m and closing(rhs, m.end() - 1) == len(rhs) - 1:
             return m.group(1) in text_calls
         if "?" in rhs and ":" in rhs:
             return any(is_text(b, part) for b in rhs.split("?", 1)[1].rsplit(":", 1))
+        if re.match(r"\(\s*(?:string|String)\s*\)", rhs):
+            return True
         if rhs.startswith("(") and closing(rhs, 0) == len(rhs) - 1:
             return is_text(rhs[1:-1], part)
         if rhs.startswith('"') or rhs.startswith('@"') or rhs in ("string.Empty", "String.Empty"):
