@@ -8,6 +8,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Hand.Fendevio.GenkaData31;
 using Hand.Fendevio.Lambda;
+using Hand.Fendevio.VelsaLia;
 using Hand.Fendevio.FendevioCommon2;
 using Infragistics.Win;
 using Infragistics.Win.Misc;

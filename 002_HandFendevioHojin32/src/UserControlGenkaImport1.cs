@@ -5,6 +5,7 @@ using System.Drawing;
 
 using Hand.Fendevio.VelsaLia;
 using Hand.Fendevio.Lambda;
+using Hand.Fendevio.FendevioCommon2;
 
 namespace Hand.Fendevio.Hojin32
 {

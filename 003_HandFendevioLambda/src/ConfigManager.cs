@@ -60,8 +60,12 @@ namespace Hand.Fendevio.Lambda
         public bool IsUseProxyServer { get; set; }
         /// <summary>データ一覧で選んだフォルダ。</summary>
         public string SelectDirectory { get; set; } = "";
+        /// <summary>データを開く・保存するときに最後に使ったフォルダ。</summary>
+        public string CurrentDirectory { get; set; } = "";
         /// <summary>申告作成の設定。</summary>
         public HoteiSetting HoteiSetting { get; set; } = new HoteiSetting();
+        /// <summary>法人税の設定（減価償却データの連動）。</summary>
+        public HojinSetting HojinSetting { get; set; } = new HojinSetting();
         /// <summary>計算セルの色。</summary>
         public Controls.LaColorIndex ColorIndex { get; set; } = Controls.LaColorIndex.Calc;
         /// <summary>出力先のフォルダ。</summary>
@@ -110,5 +114,59 @@ namespace Hand.Fendevio.Lambda
             OpenFileLog.Insert(0, path_);
             if (OpenFileLog.Count > 10) { OpenFileLog.RemoveRange(10, OpenFileLog.Count - 10); }
         }
+    }
+
+    /// <summary>法人税の設定：減価償却データの連動。</summary>
+    public class HojinSetting
+    {
+        /// <summary>連動する減価償却データのフォルダ。</summary>
+        public string GenkaDataDirectory { get; set; } = "";
+        /// <summary>連動の画面で最後に使ったフォルダ。</summary>
+        public string GenkaDataCurrentDirectory { get; set; } = "";
+        /// <summary>事業年度・申告区分が一致するデータのみ表示する。</summary>
+        public bool IsMatchData { get; set; }
+        /// <summary>連動する別表十六ごとの設定。</summary>
+        public H16Setting H16Setting { get; set; } = new H16Setting();
+    }
+
+    /// <summary>別表十六ごとの連動の設定（帳票 ID で引く。無ければ作る）。</summary>
+    public class H16Setting
+    {
+        public List<H16SettingItem> Settings { get; set; } = new List<H16SettingItem>();
+
+        public H16SettingItem this[string formId_]
+        {
+            get
+            {
+                H16SettingItem item = Settings.Find(x => x.FormId == formId_);
+                if (item == null)
+                {
+                    item = new H16SettingItem { FormId = formId_ };
+                    Settings.Add(item);
+                }
+                return item;
+            }
+        }
+    }
+
+    /// <summary>別表十六の連動の設定。</summary>
+    public class H16SettingItem
+    {
+        /// <summary>印字する資産</summary>
+        public enum PrintPatternType { All }
+        /// <summary>合計の印字</summary>
+        public enum SumPrintType { All, Jyu }
+        /// <summary>種類の印字</summary>
+        public enum SyuruiPrintType { All }
+
+        /// <summary>帳票 ID (H16010 ...)</summary>
+        public string FormId { get; set; } = "";
+        public PrintPatternType PrintPattern { get; set; }
+        /// <summary>複数枚に分けて印字する</summary>
+        public bool IsSeveralPrint { get; set; }
+        /// <summary>除却した資産を印字しない</summary>
+        public bool IsNotPrintJyokyaku { get; set; }
+        public SumPrintType SumPrint { get; set; }
+        public SyuruiPrintType SyuruiPrint { get; set; }
     }
 }

@@ -102,6 +102,12 @@ namespace Hand.Fendevio.Lambda
                 t.Tables.CollectionChanged += Tables_CollectionChanged;
             }
         }
+        /// <summary>データのテーブルの形 (T として持つ)。</summary>
+        public DataSet DataSet
+        {
+            get { return T; }
+            set { T = value; }
+        }
         /// <summary>旧版のファイルから読んだテーブル (ConvertOpen が T へ移す)。</summary>
         public DataSet OldT { get; set; }
 
@@ -394,6 +400,12 @@ namespace Hand.Fendevio.Lambda
         {
             New();
             IsDataAlive = false;
+        }
+
+        /// <summary>データを空にする (閉じるのと同じ)。</summary>
+        public void Clear()
+        {
+            Close();
         }
 
         /// <summary>新規作成: empties the fields and the rows of T, keeping T's tables.</summary>

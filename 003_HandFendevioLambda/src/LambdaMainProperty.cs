@@ -39,6 +39,12 @@ namespace Hand.Fendevio.Lambda
                 Utility.GengoShortString(D[f + "TOera"].I), D[f + "TOyy"].I, D[f + "TOmm"].I, D[f + "TOdd"].I);
         }
 
+        /// <summary>製品のデータファイルの拡張子（どの製品のデータもこの枠組みのデータファイル）。</summary>
+        public static string GetExtention(ProductType product_)
+        {
+            return Extention;
+        }
+
         /// <summary>申告区分コード (X_SHINKOKUKBNkubunCD) の申告区分。</summary>
         public static ShinkokuKubunCD ShinkokuKubun(int code_)
         {
@@ -79,10 +85,13 @@ namespace Hand.Fendevio.Lambda
     {
         確定 = 1,
         DeclarationReport = 確定, YoteiKigen = 確定,
+        Kakuteishinkoku = 確定,
         中間 = 2,
         Continuation = 中間, YoteiChukanKigen = 中間,
+        Ichiji = 中間,
         修正 = 3,
         Errata = 修正,
+        Shusei = 修正,
         修正中間 = 4,
         過年修正 = 5,
         再生 = 6,

@@ -4,12 +4,15 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda.KaikeiImport;
+using Hand.Fendevio.VelsaLia;
+using Infragistics.Win.UltraWinGrid;
 
 namespace Hand.Fendevio.Lambda
 {
     /// <summary>
     /// データの一覧：CurrentDirectory（または Datas）のデータファイルをヘッダー（番号・名称・ステータス…）で並べ、
     /// SystemFilter の選んだ条件に合うものだけを出す。選んだ（チェックした）ファイルが SelectDatas。
+    /// 一覧は ultraGridDataList、列の幅は dataListColumnSettings1（GridSetting*.xml に保存）。
     /// </summary>
     public class UserControlDataList : UserControl
     {
@@ -18,28 +21,51 @@ namespace Hand.Fendevio.Lambda
         /// <summary>一覧のデータがダブルクリックされた</summary>
         public event DoubleClickDataSelectedHandler DoubleClickDataSelected;
 
-        readonly ListView listView = new ListView { Dock = DockStyle.Fill, View = View.Details, FullRowSelect = true, HideSelection = false };
+        /// <summary>データの一覧（行の Tag がファイル名）</summary>
+        public UltraGrid ultraGridDataList = new UltraGrid { Dock = DockStyle.Fill };
+        /// <summary>一覧の列の幅の設定</summary>
+        public DataListColumnSettings dataListColumnSettings1 = new DataListColumnSettings();
         readonly Dictionary<string, MahoujinData> headers = new Dictionary<string, MahoujinData>();
         string currentDirectory;
+        string fileExtention;
 
         public UserControlDataList()
         {
-            Controls.Add(listView);
+            ultraGridDataList.AllowUserToAddRows = false;
+            ultraGridDataList.AllowUserToDeleteRows = false;
+            ultraGridDataList.RowHeadersVisible = false;
+            ultraGridDataList.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            ultraGridDataList.AutoGenerateColumns = false;
+            Controls.Add(ultraGridDataList);
+            dataListColumnSettings1.Grid = ultraGridDataList;
             Check = new ColumnSetting { Key = "Check", Caption = "選択", IsUse = false };
-            HojinKubun = new ColumnSetting { Key = "X_HOJINKUBUN", Caption = "法人区分", IsUse = false, Format = "<X_HOJINKUBUN=0:普通,1:公益,2:協同組合>" };
+            HojinKubun = new ColumnSetting { Key = "HojinKubun", Caption = "法人区分", IsUse = false, Format = "<X_HOJINKUBUN=0:普通,1:公益,2:協同組合>" };
+            Nendo = new ColumnSetting { Key = "Nendo", Caption = "年度版", IsUse = false, Format = "<X_Nendo>" };
+            Junbi = new ColumnSetting { Key = "Junbi", Caption = "準備", IsUse = false };
             SystemFilter = new FilterManager();
             SystemFilter.FilterItems.Add(new FilterItem { Key = "All", Caption = "すべてのデータ" });
             Datas = new List<string>();
             SelectDatas = new List<string>();
-            listView.DoubleClick += delegate { if (DoubleClickDataSelected != null && SelectDatas.Count > 0) { DoubleClickDataSelected(this); } };
-            listView.SelectedIndexChanged += delegate { if (!Check.IsUse) { CollectSelectDatas(); } };
-            listView.ItemChecked += delegate { if (Check.IsUse) { CollectSelectDatas(); } };
+            ultraGridDataList.CellDoubleClick += delegate (object sender, DataGridViewCellEventArgs e)
+            {
+                if (e.RowIndex >= 0 && DoubleClickDataSelected != null && SelectDatas.Count > 0) { DoubleClickDataSelected(this); }
+            };
+            ultraGridDataList.SelectionChanged += delegate { if (!Check.IsUse) { CollectSelectDatas(); } };
+            ultraGridDataList.CurrentCellDirtyStateChanged += delegate
+            {
+                if (ultraGridDataList.IsCurrentCellDirty) { ultraGridDataList.CommitEdit(DataGridViewDataErrorContexts.Commit); }
+            };
+            ultraGridDataList.CellValueChanged += delegate { if (Check.IsUse) { CollectSelectDatas(); } };
         }
 
         /// <summary>チェック欄（複数のデータを選ぶ）</summary>
         public ColumnSetting Check { get; private set; }
         /// <summary>法人区分の欄</summary>
         public ColumnSetting HojinKubun { get; private set; }
+        /// <summary>年度版の欄</summary>
+        public ColumnSetting Nendo { get; private set; }
+        /// <summary>準備の欄（Format の項目を Caption の見出しで出す）</summary>
+        public ColumnSetting Junbi { get; private set; }
         /// <summary>一覧の絞り込み（FilterItems[0] はすべてのデータ）</summary>
         public FilterManager SystemFilter { get; private set; }
         public DataManager DataManager { get; set; }
@@ -47,10 +73,24 @@ namespace Hand.Fendevio.Lambda
         public List<string> Datas { get; set; }
         /// <summary>選ばれたファイル</summary>
         public List<string> SelectDatas { get; set; }
-        public bool MultiSelect { get { return listView.MultiSelect; } set { listView.MultiSelect = value; } }
+        public bool MultiSelect { get { return ultraGridDataList.MultiSelect; } set { ultraGridDataList.MultiSelect = value; } }
         public bool PropertyPanelVisible { get; set; }
         public bool IsUseButtonPanel { get; set; }
-        public bool ToolTipVisible { get { return listView.ShowItemToolTips; } set { listView.ShowItemToolTips = value; } }
+        public bool IsUseContextMenu { get; set; }
+        /// <summary>減価償却データの連動の一覧</summary>
+        public bool IsGenkaDataImport { get; set; }
+        /// <summary>他のユーザーが開いているデータも一覧に出す</summary>
+        public bool IsInUseReadable { get; set; }
+        /// <summary>データの置き場所</summary>
+        public object Storage { get; set; }
+        public bool ToolTipVisible { get { return ultraGridDataList.ShowCellToolTips; } set { ultraGridDataList.ShowCellToolTips = value; } }
+
+        /// <summary>一覧にするファイルの拡張子（未設定ならこのプログラムのデータ）</summary>
+        public string FileExtention
+        {
+            get { return fileExtention; }
+            set { fileExtention = value; }
+        }
 
         /// <summary>一覧にするディレクトリ（設定すると、その中のデータファイルを並べ直す）</summary>
         public string CurrentDirectory
@@ -59,8 +99,9 @@ namespace Hand.Fendevio.Lambda
             set
             {
                 currentDirectory = value;
+                string extention = string.IsNullOrEmpty(fileExtention) ? LambdaMainProperty.Extention : fileExtention;
                 Datas = !string.IsNullOrEmpty(value) && Directory.Exists(value)
-                    ? Directory.GetFiles(value, "*" + LambdaMainProperty.Extention).OrderBy(f => f).ToList() : new List<string>();
+                    ? Directory.GetFiles(value, "*" + extention).OrderBy(f => f).ToList() : new List<string>();
                 Redraw();
             }
         }
@@ -81,46 +122,112 @@ namespace Hand.Fendevio.Lambda
         /// <summary>Datas を読み直して、絞り込みに合うものを並べる</summary>
         public void Redraw()
         {
-            listView.BeginUpdate();
+            DataGridView grid = ultraGridDataList;
+            grid.SuspendLayout();
             try
             {
                 headers.Clear();
-                listView.Items.Clear();
-                listView.Columns.Clear();
-                listView.CheckBoxes = Check.IsUse;
-                listView.Columns.Add("番号", 90);
-                listView.Columns.Add("名称", 280);
-                if (HojinKubun.IsUse) { listView.Columns.Add(HojinKubun.Caption, 80); }
-                listView.Columns.Add("ステータス", 80);
-                listView.Columns.Add("更新日時", 140);
-                listView.Columns.Add("ファイル", 240);
+                grid.Rows.Clear();
+                grid.Columns.Clear();
+                if (Check.IsUse) { grid.Columns.Add(new DataGridViewCheckBoxColumn { Name = Check.Key, HeaderText = Check.Caption, Width = 50 }); }
+                AddColumn("Number", "番号", 90);
+                AddColumn("Name", "名称", 280);
+                if (HojinKubun.IsUse) { AddColumn(HojinKubun.Key, HojinKubun.Caption, 80); }
+                if (Nendo.IsUse) { AddColumn(Nendo.Key, Nendo.Caption, 60); }
+                AddColumn("Status", "ステータス", 80);
+                if (Junbi.IsUse) { AddColumn(Junbi.Key, Junbi.Caption, 90); }
+                AddColumn("LastWriteTime", "更新日時", 140);
+                AddColumn("FileName", "ファイル", 240);
                 foreach (string fileName in Datas.Where(File.Exists))
                 {
                     MahoujinData data;
                     try { data = GetMahoujinData(fileName); }
                     catch (Exception) { continue; }
                     if (!SystemFilter.Check(data)) { continue; }
-                    ListViewItem item = listView.Items.Add(data.ItItem("X_Number"));
-                    item.SubItems.Add(data.ItItem(LambdaMainProperty.NameField));
-                    if (HojinKubun.IsUse) { item.SubItems.Add(Utility.FieldFormatDecode(data, HojinKubun.Format)); }
-                    item.SubItems.Add(data.ItItem("X_STATUS"));
-                    item.SubItems.Add(data.LastWriteTime);
-                    item.SubItems.Add(Path.GetFileName(fileName));
-                    item.ToolTipText = fileName;
-                    item.Tag = fileName;
+                    List<object> values = new List<object>();
+                    if (Check.IsUse) { values.Add(false); }
+                    values.Add(data.ItItem("X_Number"));
+                    values.Add(data.ItItem(LambdaMainProperty.NameField));
+                    if (HojinKubun.IsUse) { values.Add(Utility.FieldFormatDecode(data, HojinKubun.Format)); }
+                    if (Nendo.IsUse) { values.Add(Utility.FieldFormatDecode(data, Nendo.Format)); }
+                    values.Add(data.ItItem("X_STATUS"));
+                    if (Junbi.IsUse) { values.Add(Utility.FieldFormatDecode(data, Junbi.Format)); }
+                    values.Add(data.LastWriteTime);
+                    values.Add(Path.GetFileName(fileName));
+                    DataGridViewRow row = grid.Rows[grid.Rows.Add(values.ToArray())];
+                    row.Tag = fileName;
+                    foreach (DataGridViewCell cell in row.Cells) { cell.ToolTipText = fileName; }
                 }
+                grid.ClearSelection();
+                grid.CurrentCell = null;
             }
             finally
             {
-                listView.EndUpdate();
+                grid.ResumeLayout();
             }
             CollectSelectDatas();
         }
 
+        void AddColumn(string key_, string caption_, int width_)
+        {
+            DataGridViewTextBoxColumn column = new DataGridViewTextBoxColumn { Name = key_, HeaderText = caption_, ReadOnly = true };
+            column.Width = dataListColumnSettings1.GetWidth(key_, width_);
+            ultraGridDataList.Columns.Add(column);
+        }
+
         void CollectSelectDatas()
         {
-            IEnumerable<ListViewItem> items = Check.IsUse ? listView.CheckedItems.Cast<ListViewItem>() : listView.SelectedItems.Cast<ListViewItem>();
-            SelectDatas = items.Select(i => (string)i.Tag).ToList();
+            IEnumerable<DataGridViewRow> rows = ((DataGridView)ultraGridDataList).Rows.Cast<DataGridViewRow>();
+            rows = Check.IsUse ? rows.Where(r => true.Equals(r.Cells[Check.Key].Value)) : rows.Where(r => r.Selected);
+            SelectDatas = rows.OrderBy(r => r.Index).Select(r => (string)r.Tag).ToList();
+        }
+    }
+
+    /// <summary>
+    /// データ一覧の列の幅：LoadColumnSetting で読んだ幅を一覧の列に使い、SaveColumnSetting で今の幅を書く
+    /// （ColumnSettingForSave の形、無い・空のファイルは既定の幅）。
+    /// </summary>
+    public class DataListColumnSettings
+    {
+        readonly Dictionary<string, int> widths = new Dictionary<string, int>();
+
+        /// <summary>幅を書き出す一覧</summary>
+        public UltraGrid Grid { get; set; }
+
+        /// <summary>読んだ幅を捨てて既定の幅にする</summary>
+        public void Initialize()
+        {
+            widths.Clear();
+        }
+
+        /// <summary>列 key_ の幅（読んだ幅が無ければ default_）</summary>
+        public int GetWidth(string key_, int default_)
+        {
+            int width;
+            return widths.TryGetValue(key_, out width) && width > 0 ? width : default_;
+        }
+
+        public void LoadColumnSetting(string fileName_)
+        {
+            FileInfo info = new FileInfo(fileName_);
+            if (!info.Exists || info.Length == 0) { return; }
+            ColumnSettingForSave setting = new ColumnSettingForSave { FileName = fileName_ };
+            if (!setting.Load<ColumnSettingForSave>(ref setting)) { return; }
+            foreach (ColumnSettingForSaveItem item in setting.Items) { widths[item.Key] = item.Width; }
+        }
+
+        public void SaveColumnSetting(string fileName_)
+        {
+            if (Grid != null)
+            {
+                foreach (DataGridViewColumn column in Grid.Columns) { widths[column.Name] = column.Width; }
+            }
+            ColumnSettingForSave setting = new ColumnSettingForSave { FileName = fileName_ };
+            foreach (KeyValuePair<string, int> pair in widths)
+            {
+                setting.Items.Add(new ColumnSettingForSaveItem { Key = pair.Key, Width = pair.Value });
+            }
+            setting.Save<ColumnSettingForSave>();
         }
     }
 
@@ -150,6 +257,15 @@ namespace Hand.Fendevio.Lambda
 
         public UserControlDataList DataListControl { get; set; }
         public string RootNodeCaption { get; set; }
+        /// <summary>メッセージ管理</summary>
+        public MessageManager MessageMan { get; set; }
+        /// <summary>フォルダーの作成・名前の変更・削除ができるか（この木ではできない）</summary>
+        public bool IsDirectoryEditable { get; set; }
+        public bool IsDeleteMode { get; set; }
+        /// <summary>旧データのフォルダーの木か</summary>
+        public bool IsOldWorkDirectory { get; set; }
+        /// <summary>読み取り専用のフォルダーか</summary>
+        public bool IsReadOnlyDirectory { get; set; }
         public string SelectDirectory { get; set; }
 
         public string WorkDirectory

@@ -1,0 +1,75 @@
+// Stand-in for the maker's depreciation product's data library (GenkaData31), which can't be had.
+// Only what the depreciation-data import (002 FormGenkaImport) calls: the tables of 別表十六 that the
+// library makes in a data file (DB) and Make_H16010.GetData. The library's own calculation, which
+// makes those rows from the assets of the depreciation product's file, is not here: GetData makes no
+// rows, so a schedule's table holds only the rows the file itself holds (none in a file of the
+// depreciation product).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using Hand.Fendevio.Lambda;
+
+namespace Hand.Fendevio.GenkaData31
+{
+    /// <summary>作成する別表十六の種類</summary>
+    public enum H16TYPE
+    {
+        H16010,
+        H16020,
+        H16040,
+        /// <summary>別表十六(六) 繰延資産（譲渡）</summary>
+        H16060joto,
+        /// <summary>別表十六(六) 繰延資産（現状）</summary>
+        H16060genjyo,
+        H16070,
+        H16080,
+    }
+
+    /// <summary>
+    /// 減価償却データのテーブル：別表十六の明細 (&lt;ID&gt;&lt;n&gt;: VIEWIDX, C1..)、列とその初期値 (0, "") は申告データの同じ表と同じ。
+    /// </summary>
+    public class DB : DataSet
+    {
+        /// <summary>表の列の型 (位置 = 列番号、d 数値・s 文字・i 整数、- 列なし)</summary>
+        static readonly Dictionary<string, string> columnTypes = new Dictionary<string, string>
+        {
+            { "H160101", "dssdsiiidsiiidddddddddddddddiddddddddddddddddsssdsddddddddddddddddddsi" },
+            { "H160201", "dssdsiiidsiiidddddddddddddddddiddddddddddddddddddddsssdsddddddddddddddddddsddddi-ds" },
+            { "H160401", "dssdiiidddddddddddddddddddddddddddddddddddiddsssdsddddddddddddddddddsssss" },
+            { "H160601", "dsdddiiddddddddd" },
+            { "H160602", "ddddddd" },
+            { "H160701", "dddddddddd" },
+        };
+
+        public DB()
+        {
+            DataSetName = "GenkaData";
+            foreach (KeyValuePair<string, string> pair in columnTypes)
+            {
+                DataTable table = Tables.Add(pair.Key);
+                table.Columns.Add("VIEWIDX", typeof(int));
+                for (int i = 0; i < pair.Value.Length; i++)
+                {
+                    switch (pair.Value[i])
+                    {
+                        case 'd': table.Columns.Add("C" + (i + 1), typeof(decimal)).DefaultValue = 0m; break;
+                        case 'i': table.Columns.Add("C" + (i + 1), typeof(int)).DefaultValue = 0; break;
+                        case 's': table.Columns.Add("C" + (i + 1), typeof(string)).DefaultValue = ""; break;
+                    }
+                }
+            }
+        }
+    }
+
+    /// <summary>別表十六の作成</summary>
+    public static class Make_H16010
+    {
+        /// <summary>
+        /// 減価償却データ D_ に別表十六 (type_) を作る。The calculation from the assets is the
+        /// depreciation product's and is not here: the schedule's table is left as the file holds it.
+        /// </summary>
+        public static void GetData(DataManager D_, H16SettingItem setting_, H16TYPE type_)
+        {
+        }
+    }
+}
