@@ -160,7 +160,7 @@ namespace Hand.Fendevio.Tests
                 {
                     if (f is FormZeirishiIkkatu)
                     {
-                        foreach (ListViewItem item in AllControls(f).OfType<ListView>().Single().Items) { item.Checked = true; }
+                        foreach (DataGridViewRow row in AllControls(f).OfType<DataGridView>().Single().Rows) { row.Cells[0].Value = true; }
                         FindButton(f, "OK").PerformClick();
                     }
                     else
