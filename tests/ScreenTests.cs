@@ -87,6 +87,14 @@ namespace Hand.Fendevio.Tests
         public void EveryScreenConstructsAndShows()
         {
             List<string> failures = new List<string>();
+            // a screen may ask on closing a blank return (基本情報: the business year is missing):
+            // the message is answered with its cancel button
+            Timer answer = new Timer { Interval = 200 };
+            answer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) { f.Close(); }
+            };
+            answer.Start();
             foreach (Type type in Screens())
             {
                 try
@@ -104,6 +112,7 @@ namespace Hand.Fendevio.Tests
                     failures.Add(type.Name + ": " + (e.InnerException ?? e).GetType().Name + " " + (e.InnerException ?? e).Message);
                 }
             }
+            answer.Dispose();
             Assert.True(Screens().Count() >= 3);
             Assert.True(failures.Count == 0, string.Join(Environment.NewLine, failures));
         }

@@ -214,7 +214,7 @@ namespace Hand.Fendevio.Hojin32
 					if (!String.IsNullOrEmpty(e.Value) && !HojinNumberErrFlg)
 					{
 						int rtn = 0;
-						if (MyNumberInput.CheckDigit.CheckNumber(e.Value, true, ref rtn) != MyNumberInput.CheckDigit.CheckNumResult.Valid)
+						if (Lambda.MyNumberInput.CheckDigit.CheckNumber(e.Value, true, ref rtn) != Lambda.MyNumberInput.CheckDigit.CheckNumResult.Accept)
 						{
 							MessageMan.MessageShow("HOJIN083");
 							HojinNumberErrFlg = true;

@@ -154,7 +154,7 @@ namespace Hand.Fendevio.Lambda {
     }
 
     /// <summary>帳票メニューのうち、変わったグループ（と基本情報・電子申告）の帳票を並べ直す</summary>
-    protected void LoadMenuEx(bool hojin_, bool hiren_, bool tihou_, bool nofu_, bool itiran_) {
+    public void LoadMenuEx(bool hojin_, bool hiren_, bool tihou_, bool nofu_, bool itiran_) {
       DataTable menu = _dataManager.T.Tables["MainMenu"];
       if (menu == null) {
         return;
@@ -274,7 +274,7 @@ namespace Hand.Fendevio.Lambda {
     private bool selectingFromChild;
 
     /// <summary>帳票を替える：name_ の帳票を閉じ、newName_（ID_KUBUN）の帳票を開いて前に出す</summary>
-    protected void ChildFormChange(string name_, string newName_) {
+    public void ChildFormChange(string name_, string newName_) {
       if (name_ != newName_) {
         ChildFormClose(name_);
       }

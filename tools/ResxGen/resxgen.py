@@ -6,7 +6,8 @@ Every key the designer asks for is written. A Cell gets a field name of DataMana
 fields that the form's own code, its Calculate class and its Print class use (<ID>_T_.. in order for
 the rows and the header/footer of the lists, <ID>_D_<n>_C<k> for the detail of table <ID><n>);
 a Cell for which no file names a field stays unbound. Cells are placed plainly, in order, in lines;
-FixedCells (captions) stay blank. Lists (MinusCancelFNoList) are empty.
+FixedCells (captions) stay blank, placed only where the form's code looks for them. Lists
+(MinusCancelFNoList) are empty.
 
 usage: resxgen.py SRC_DIR [--out DIR] [CLASS ...]   (no CLASS: every such class in SRC_DIR;
        the .resx goes beside the designer file, or into DIR)
@@ -102,6 +103,9 @@ def generate(src, cls, files, all_files, out_dir=None):
     numeric = set(re.findall(r'"(%s_[TD]_[\d_C]+)"\]\.(?:C|I|D)\b' % fid, code))
     textual = set(re.findall(r'"(%s_[TD]_[\d_C]+)"\]\.(?:S|SS|SC|ESS)\b' % fid, code)) - numeric
 
+    looked_for = [(int(x), int(y)) for x, y in re.findall(
+        r'\.Location\s*==\s*new\s+(?:System\.Drawing\.)?Point\(\s*(\d+)\s*,\s*(\d+)\s*\)', own)]
+
     # containers of cells, in order down the screen
     groups = {}
     for typ, key, ctrl, prop in keys:
@@ -125,8 +129,13 @@ def generate(src, cls, files, all_files, out_dir=None):
             continue
         fixed = prop.endswith("FixedCells")
         if fixed:
-            for _, key in items:
-                values[key] = (FIXED_TYPE, "Text=")
+            for i, (_, key) in enumerate(items):
+                # a caption whose place the form's code looks for (fixedCell.Location == new Point(x, y))
+                # stands there: the code's places are given to the captions in turn
+                spec = "Text="
+                if looked_for:
+                    spec += ";Location=%d, %d" % looked_for[i % len(looked_for)]
+                values[key] = (FIXED_TYPE, spec)
             continue
         if prop == "MeisaiCells":
             n = tables.get(ctrl, int(re.sub(r"\D", "", ctrl) or 1))

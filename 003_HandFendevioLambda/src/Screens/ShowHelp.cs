@@ -10,6 +10,15 @@ namespace Hand.Fendevio.Lambda
     /// </summary>
     public static class ShowHelp
     {
+        /// <summary>
+        /// 帳票のヘルプのページ。別表6(4) のページ番号はどのファイルにも無いので、
+        /// 同じ基底（Table_C06002Base）の Table_C06002 が開くページを開く
+        /// </summary>
+        public enum ApplicationWithMenu
+        {
+            法人帳票32_別表６４ = 589,
+        }
+
         public static void ShowPDFHelp(int pageNo_)
         {
             string pdf = Path.ChangeExtension(Application.ExecutablePath, ".pdf");

@@ -1,0 +1,177 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Hand.Fendevio.Hojin32;
+using Hand.Fendevio.Lambda;
+using Hand.Fendevio.Lambda.Controls;
+using Xunit;
+
+namespace Hand.Fendevio.Tests
+{
+    /// <summary>
+    /// The schedule screens that use the main window (FormMain): opened on a new return through
+    /// FormMain's own MakeMdiChild. Run under xvfb-run: the windows are shown.
+    /// </summary>
+    public class MainWindowScreenTests
+    {
+        /// <summary>The main window, with its new-return tool and MakeMdiChild reachable from the test.</summary>
+        class MainWindow : FormMain
+        {
+            public DataManager Data { get { return _dataManager; } }
+
+            /// <summary>新規作成, through FormMain's own tool handler (it also opens 基本情報).</summary>
+            public void NewReturn()
+            {
+                typeof(FormMain).GetMethod("ultraToolbarsManager1_ToolClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(this, new object[] { this, new Infragistics.Win.UltraWinToolbars.ToolClickEventArgs(Toolbars.Tools["新規作成"], null) });
+            }
+
+            /// <summary>The schedule id_ of group kubun_ as the menu opens it; null when the main window refuses it.</summary>
+            public FormMDIBase Open(string id_, string kubun_, string text_)
+            {
+                MakeMdiChild(id_, kubun_, text_);
+                Application.DoEvents();
+                return SearchChildForm(id_ + "_" + kubun_);
+            }
+        }
+
+        /// <summary>Closes every message box that opens (as its cancel button does) and keeps its text.</summary>
+        static Timer CloseMessages(List<string> shown_)
+        {
+            Timer closer = new Timer { Interval = 200 };
+            closer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    shown_.Add(string.Join(" ", Descendants(f).OfType<Label>().Select(l => l.Text)));
+                    f.Close();
+                }
+            };
+            closer.Start();
+            return closer;
+        }
+
+        static IEnumerable<Control> Descendants(Control parent_)
+        {
+            foreach (Control c in parent_.Controls)
+            {
+                yield return c;
+                foreach (Control d in Descendants(c)) { yield return d; }
+            }
+        }
+
+        /// <summary>Types text_ into the field fno_ and presses Enter, as the keyboard does.</summary>
+        static void Enter(FormMDIBase form_, string fno_, string text_)
+        {
+            form_.MoveFieldNo(fno_);
+            ((laTextBox)form_.Row.Editor).Text = text_;
+            typeof(Control).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(form_.Row.Editor, new object[] { new Message(), Keys.Return });
+            Application.DoEvents();
+        }
+
+        static string MessageText(FormMDIBase form_, string id_)
+        {
+            return form_.MessageMan.MessageSettings.Single(s => s.ID == id_).MessageMain;
+        }
+
+        [Fact]
+        public void BasicInformationRejectsACorporateNumberWhoseCheckDigitIsWrong()
+        {
+            List<string> shown = new List<string>();
+            using (CloseMessages(shown))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                shown.Clear();
+                FormMDIBase form = main.Open("K01000", "KIHON", "基本情報");
+                Assert.IsType<Table_K01000>(form);
+                Assert.Same(main, form.MdiParent);
+
+                Enter(form, "K01000_T_1_1_54", "7000012050002");
+                Assert.Empty(shown);
+                Assert.Equal("7000012050002", main.Data["K01000_T_1_1_54"].S);
+
+                // the same number with another check digit (the first figure)
+                Enter(form, "K01000_T_1_1_54", "1000012050002");
+                Assert.Single(shown);
+                Assert.Contains(MessageText(form, "HOJIN083"), shown[0]);
+                Assert.Equal("K01000_T_1_1_54", form.GetActiveFldNo());
+            }
+        }
+
+        [Fact]
+        public void TheCityIncomeScheduleOpensOnlyWhenAnOfficeHasACity()
+        {
+            List<string> shown = new List<string>();
+            using (CloseMessages(shown))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                shown.Clear();
+                Assert.Null(main.Open("C20000", "TIHOU", "C20000"));
+                Assert.Single(shown);
+                Assert.Contains("市町村名", shown[0]);
+
+                main.Data.CreateInitDBRows("CJIGYO1", 1);
+                DataRow office = main.Data.T.Tables["CJIGYO1"].Rows[0];
+                office["C3"] = "13";
+                office["C5"] = "千代田区";
+                shown.Clear();
+                FormMDIBase form = main.Open("C20000", "TIHOU", "C20000");
+                Assert.IsType<Table_C20000>(form);
+                Assert.Same(main, form.MdiParent);
+                Assert.Empty(shown);
+            }
+        }
+
+        [Fact]
+        public void TheOfficeDetailDialogWritesANewOfficesStartDateIntoItsRow()
+        {
+            List<string> shown = new List<string>();
+            using (CloseMessages(shown))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                main.Data.CreateInitDBRows("CJIGYO1", 1);
+                DataRow office = main.Data.T.Tables["CJIGYO1"].Rows[0];
+                FormMDIBase form = main.Open("CJIGYO", "TIHOU", "CJIGYO");
+                Assert.IsType<Table_CJIGYO_0>(form);
+                main.Data.Modified = false;
+
+                Timer answer = new Timer { Interval = 200 };
+                answer.Tick += delegate
+                {
+                    Dialog_CJIGYO dialog = Application.OpenForms.OfType<Dialog_CJIGYO>().FirstOrDefault();
+                    if (dialog == null) { return; }
+                    answer.Stop();
+                    dialog.radioButton2.Checked = true;
+                    dialog.checkBox1.Checked = true;
+                    dialog.comboBox1.SelectedItem = "令和";
+                    dialog.ultraNumericEditor1.Value = 6;
+                    dialog.ultraNumericEditor2.Value = 10;
+                    dialog.ultraNumericEditor3.Value = 1;
+                    dialog.DialogResult = DialogResult.OK;
+                };
+                using (answer)
+                {
+                    answer.Start();
+                    Table_CJIGYO_0.DetailSettingClick(form, main.Data, (int)office["VIEWIDX"]);
+                }
+
+                Assert.Equal(1, Convert.ToInt32(office["C12"]));
+                Assert.Equal(1, Convert.ToInt32(office["C13"]));
+                Assert.Equal(0, Convert.ToInt32(office["C14"]));
+                Assert.Equal("令和", office["C32"]);
+                Assert.Equal(new[] { 6, 10, 1 }, new[] { office["C15"], office["C16"], office["C17"] }.Select(Convert.ToInt32));
+                Assert.True(main.Data.Modified);
+            }
+        }
+    }
+}
