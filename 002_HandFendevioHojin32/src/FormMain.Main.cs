@@ -5,10 +5,12 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
+using Hand.Fendevio.Athena.DenshiMaster2;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.License;
 using Hand.Fendevio.Shared;
 using Hand.Fendevio.SchemaCheck;
+using Hand.Fendevio.VelsaLia;
 
 namespace Hand.Fendevio.Hojin32
 {
@@ -45,6 +47,23 @@ namespace Hand.Fendevio.Hojin32
             // 空の申告データの表（明細表・メニュー）と転記表
             ReturnSchema.SetTables(this._dataManager);
             TenkiManager.Load(this._dataManager);
+            // 行政情報マスター（共通フォルダの Master.xml。MasterFilePath が配布の版に更新する）
+            string master = MahoujinCommonConfigManager.GetInstance().MasterFilePath;
+            if (File.Exists(master))
+            {
+                MasterFileLibrary.MasterFileDataSet.ReadXml(master);
+            }
+            // 一覧の値（LV）：項目ごとの一覧。事業所の都道府県（CJIGYO_D_1_C21、コード 1～47）はマスターの都道府県から
+            this._dataManager.getListNameProc = delegate (DataManager owner_, string fieldName_, DataRow row_, ref bool isDenshi_) { return fieldName_; };
+            string[,] prefectures = new MasterFileLibrary().GetPrefectureList() ?? new string[0, 2];
+            string[,] list = new string[prefectures.GetLength(0), 2];
+            for (int i = 0; i < list.GetLength(0); i++)
+            {
+                int code;
+                list[i, 0] = int.TryParse(prefectures[i, 1], out code) ? (code / 1000).ToString() : "";
+                list[i, 1] = prefectures[i, 0];
+            }
+            ListManager.SetList(this._dataManager, "CJIGYO_D_1_C21", "CJIGYO_D_1_C21", list);
         }
 
         /// <summary>起動：設定の移し替え、スキーマチェックの定義の読込、ツールチップ、メニュー</summary>
