@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
@@ -6,7 +7,8 @@ using Hand.Fendevio.Lambda;
 namespace Hand.Fendevio.Hojin32
 {
 	/// <summary>
-	/// C07100 の処理選択。
+	/// 二択の処理選択・印字設定（C07100 と、これを継ぐ C06900・C06901・C07101・C07200・C07201・C20320・C20400）。
+	/// 帳票ごとに一つの項目を 0・1 で設定する（Settings）。
 	/// C07100_T_3_1_1：0 なら都道府県別、1 なら事務所別に集計し（CalculateC07100Transcription、CalculateC07100）、
 	/// その様式で印刷する（PrintC07100）。
 	/// </summary>
@@ -21,10 +23,39 @@ namespace Hand.Fendevio.Hojin32
 		private System.Windows.Forms.RadioButton radioButton1_0;
 		private System.Windows.Forms.RadioButton radioButton1_1;
 
+		/// <summary>帳票ごとの {項目, 見出し, 0 の選択肢, 1 の選択肢, 題名（印字設定のときだけ）}</summary>
+		static readonly Dictionary<string, string[]> Settings = new Dictionary<string, string[]>
+		{
+			// C0690X_T_3_1_1：0 なら「契約金額が記載されている時」の欄を印字する（ClassC0690X）
+			{ "C06900", new[] { "C06900_T_3_1_1", "「契約金額が記載されている時」の欄を印字しますか？", "はい", "いいえ", "印字設定" } },
+			{ "C06901", new[] { "C06901_T_3_1_1", "「契約金額が記載されている時」の欄を印字しますか？", "はい", "いいえ", "印字設定" } },
+			{ "C07100", new[] { "C07100_T_3_1_1", "集計の方法", "都道府県別", "事務所別", "" } },
+			// C07101_T_3_1_1：1 なら事務所の行の後に都道府県の小計行を置き（CalculateC07101Transcription、CalculateC07101）、
+			// 小計のある様式で印刷する（PrintC07101）
+			{ "C07101", new[] { "C07101_T_3_1_1", "次葉に計上する", "いいえ", "はい", "" } },
+			// C07200_T_4_1_1：0 なら都道府県別、1 なら事業所別（CalculateC07200Transcription、CalculateC07200、PrintC07200）
+			{ "C07200", new[] { "C07200_T_4_1_1", "集計の方法", "都道府県別", "事業所別", "" } },
+			// C07201_T_4_1_1：1 なら小計行を設ける（CalculateC07201Transcription、Form07201Calculator、PrintC07201）
+			{ "C07201", new[] { "C07201_T_4_1_1", "記載の方法", "法人分＋事業税の内訳を記載する", "小計行を設けて記載する", "" } },
+			// C20320_T_3_1_1・C20400_T_4_1_1：0 なら市町村別、1 なら事務所別（Transcription・Calculate、PrintCorporateForm・PrintForm20400）
+			{ "C20320", new[] { "C20320_T_3_1_1", "集計の方法", "市町村別", "事務所別", "" } },
+			{ "C20400", new[] { "C20400_T_4_1_1", "集計の方法", "市町村別", "事務所別", "" } },
+		};
+
+		string[] setting;
+
 		public Dialog_C07100(DataManager dataManager_, string formName_) : base(dataManager_, formName_)
 		{
 			// この呼び出しはデザイナ用です。
 			InitializeComponent();
+			this.setting = Settings[formName_];
+			this.label1.Text = setting[1];
+			this.radioButton1_0.Text = setting[2];
+			this.radioButton1_1.Text = setting[3];
+			if (setting[4].Length > 0)
+			{
+				this.Title = setting[4];
+			}
 		}
 
 
@@ -43,7 +74,7 @@ namespace Hand.Fendevio.Hojin32
 				this.Text = rows[0]["MEI"].ToString();
 			}
 
-			int value1 = dataManager["C07100_T_3_1_1"].I;
+			int value1 = dataManager[setting[0]].I;
 			this.radioButton1_0.Checked = value1 == 0;
 			this.radioButton1_1.Checked = value1 == 1;
 		}
@@ -59,14 +90,14 @@ namespace Hand.Fendevio.Hojin32
 			// Only OK writes the settings back, so Cancel leaves the data as it was.
 			if (this.radioButton1_0.Checked)
 			{
-				dataManager["C07100_T_3_1_1"].SS = "0";
+				dataManager[setting[0]].SS = "0";
 			}
 			else if (this.radioButton1_1.Checked)
 			{
-				dataManager["C07100_T_3_1_1"].SS = "1";
+				dataManager[setting[0]].SS = "1";
 			}
 
-			dataManager.ForcedInvokeCalculate("C07100");
+			dataManager.ForcedInvokeCalculate(formName);
 		}
 
 
@@ -77,7 +108,8 @@ namespace Hand.Fendevio.Hojin32
 		/// <param name="e"></param>
 		private void buttonHelp_Click(object sender, System.EventArgs e)
 		{
-			ShowHelp.ShowPDFHelp(44);
+			// 印字設定は 43、処理選択は 44
+			ShowHelp.ShowPDFHelp(setting[4].Length > 0 ? 43 : 44);
 		}
 
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
@@ -6,6 +7,8 @@ using Hand.Fendevio.Lambda;
 namespace Hand.Fendevio.Hojin32
 {
 	/// <summary>
+	/// 一つのチェックの処理選択（これと、これを継ぐ Dialog_H01012・Dialog_H06290）：帳票ごとの項目を 1・0 にし、
+	/// その項目を読む帳票を計算し直す（Settings）。
 	/// 別表一（H01011）の処理選択。申告区分が中間（X_SHINKOKUKBNkubunCD = 2）のときだけ開く。
 	/// H01010_T_11_1_1：1 なら中間申告で地方法人税の課税標準・税額を 0 とし（CalculateH01010）、
 	/// 地方法人税の「中間」も印字しない（PrintH01011、PrintH01012、PRNCLASS）。
@@ -19,10 +22,25 @@ namespace Hand.Fendevio.Hojin32
 		private System.Windows.Forms.GroupBox groupBox1;
 		private System.Windows.Forms.CheckBox checkBox1;
 
+		/// <summary>帳票ごとの {項目, チェックの文言, 計算し直す帳票 ...}</summary>
+		static readonly Dictionary<string, string[]> Settings = new Dictionary<string, string[]>
+		{
+			{ "H01011", new[] { "H01010_T_11_1_1", "中間申告で地方法人税の申告をしない", "H01010" } },
+			// H01010_T_11_1_2：1 なら年800万円以下の部分の税率を 19％ とし（CalculateH01010 の H01010_T_2_2_1）、
+			// 適用額明細書に軽減税率の特例の額を載せない（CalculateHTEKIY）
+			{ "H01012", new[] { "H01010_T_11_1_2", "軽減税率（15％）の特例を適用しない（19％）", "H01010", "HTEKIY" } },
+			// H06290_T_4_1_1：1 なら判定 H06290_T_1_1_10 を常に「非該当」とする（CalculateH06290）
+			{ "H06290", new[] { "H06290_T_4_1_1", "判定（10）を「非該当」とする", "H06290" } },
+		};
+
+		string[] setting;
+
 		public Dialog_H01010Syori(DataManager dataManager_, string formName_) : base(dataManager_, formName_)
 		{
 			// この呼び出しはデザイナ用です。
 			InitializeComponent();
+			this.setting = Settings[formName_];
+			this.checkBox1.Text = setting[1];
 		}
 
 
@@ -41,7 +59,7 @@ namespace Hand.Fendevio.Hojin32
 				this.Text = rows[0]["MEI"].ToString();
 			}
 
-			this.checkBox1.Checked = dataManager["H01010_T_11_1_1"].I == 1;
+			this.checkBox1.Checked = dataManager[setting[0]].I == 1;
 		}
 
 
@@ -53,9 +71,12 @@ namespace Hand.Fendevio.Hojin32
 		private void buttonOK_Click(object sender, System.EventArgs e)
 		{
 			// Only OK writes the settings back, so Cancel leaves the data as it was.
-			dataManager["H01010_T_11_1_1"].SS = (this.checkBox1.Checked) ? "1" : "0";
+			dataManager[setting[0]].SS = (this.checkBox1.Checked) ? "1" : "0";
 
-			dataManager.ForcedInvokeCalculate("H01010");
+			for (int i = 2; i < setting.Length; i++)
+			{
+				dataManager.ForcedInvokeCalculate(setting[i]);
+			}
 		}
 
 
