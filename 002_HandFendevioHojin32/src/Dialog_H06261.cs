@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
@@ -6,6 +7,8 @@ using Hand.Fendevio.Lambda;
 namespace Hand.Fendevio.Hojin32
 {
 	/// <summary>
+	/// 二つのチェックの処理選択（これと、これを継ぐ Dialog_H06350）：帳票ごとの二つの項目を 1・0 にし、
+	/// その項目を読む帳票を計算し直す（Settings）。
 	/// H06261（H06260 の項目）の処理選択（CalculateH06260）。
 	/// H06260_T_3_1_3：0 以外なら対象事業年度の月数（H06260_T_6_2_6）を計算項目にする。
 	/// H06260_T_3_1_4：0 なら前事業年度終了日が所定の期間にあるとき特例（H06260_T_3_1_5 = 1）で計算する。
@@ -22,10 +25,24 @@ namespace Hand.Fendevio.Hojin32
 		private System.Windows.Forms.GroupBox groupBox2;
 		private System.Windows.Forms.CheckBox checkBox2;
 
+		/// <summary>帳票ごとの {項目1, 文言1, 項目2, 文言2, 計算し直す帳票 ...}</summary>
+		static readonly Dictionary<string, string[]> Settings = new Dictionary<string, string[]>
+		{
+			{ "H06261", new[] { "H06260_T_3_1_3", "対象事業年度の月数を計算する", "H06260_T_3_1_4", "前事業年度終了日による特例の計算をしない", "H06260", "H06201" } },
+			// H06310_T_5_1_3：1 なら控除率に中小企業者調整型を使わない（0.085 を基にする）。
+			// H06310_T_5_1_4：1 なら H06310_T_1_1_27 の割合を 40％（0 なら 25％）とする（CalculateH06350）
+			{ "H06350", new[] { "H06310_T_5_1_3", "控除率の計算に中小企業者調整型を用いない", "H06310_T_5_1_4", "控除上限の割合を40％とする", "H06310" } },
+		};
+
+		string[] setting;
+
 		public Dialog_H06261(DataManager dataManager_, string formName_) : base(dataManager_, formName_)
 		{
 			// この呼び出しはデザイナ用です。
 			InitializeComponent();
+			this.setting = Settings[formName_];
+			this.checkBox1.Text = setting[1];
+			this.checkBox2.Text = setting[3];
 		}
 
 
@@ -44,9 +61,9 @@ namespace Hand.Fendevio.Hojin32
 				this.Text = rows[0]["MEI"].ToString();
 			}
 
-			this.checkBox1.Checked = dataManager["H06260_T_3_1_3"].I == 1;
+			this.checkBox1.Checked = dataManager[setting[0]].I == 1;
 
-			this.checkBox2.Checked = dataManager["H06260_T_3_1_4"].I == 1;
+			this.checkBox2.Checked = dataManager[setting[2]].I == 1;
 		}
 
 
@@ -58,11 +75,13 @@ namespace Hand.Fendevio.Hojin32
 		private void buttonOK_Click(object sender, System.EventArgs e)
 		{
 			// Only OK writes the settings back, so Cancel leaves the data as it was.
-			dataManager["H06260_T_3_1_3"].SS = (this.checkBox1.Checked) ? "1" : "0";
-			dataManager["H06260_T_3_1_4"].SS = (this.checkBox2.Checked) ? "1" : "0";
+			dataManager[setting[0]].SS = (this.checkBox1.Checked) ? "1" : "0";
+			dataManager[setting[2]].SS = (this.checkBox2.Checked) ? "1" : "0";
 
-			dataManager.ForcedInvokeCalculate("H06260");
-			dataManager.ForcedInvokeCalculate("H06201");
+			for (int i = 4; i < setting.Length; i++)
+			{
+				dataManager.ForcedInvokeCalculate(setting[i]);
+			}
 		}
 
 
