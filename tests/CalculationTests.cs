@@ -20,7 +20,6 @@ namespace Hand.Fendevio.Tests
         static readonly Dictionary<string, Type> ColumnTypes = new Dictionary<string, Type>();
 
         static readonly object TenkiLock = new object();
-        static bool tenkiLoaded;
 
         static CalculationTests()
         {
@@ -57,7 +56,7 @@ namespace Hand.Fendevio.Tests
             lock (TenkiLock)
             {
                 // TenkiManager.Load は１プロセスに１回（呼ぶたびに転記項目が加わる）
-                if (!tenkiLoaded) { TenkiManager.Load(D); tenkiLoaded = true; }
+                if (TenkiManager.TenkiItems.Count == 0) { TenkiManager.Load(D); }
             }
             TenkiManager.SetDefaultTable(D);
             return D;

@@ -46,7 +46,11 @@ namespace Hand.Fendevio.Hojin32
             }
             // 空の申告データの表（明細表・メニュー）と転記表
             ReturnSchema.SetTables(this._dataManager);
-            TenkiManager.Load(this._dataManager);
+            // 転記表は１プロセスに１回読む（読むたびに転記項目が加わる）
+            if (TenkiManager.TenkiItems.Count == 0)
+            {
+                TenkiManager.Load(this._dataManager);
+            }
             // 行政情報マスター（共通フォルダの Master.xml。MasterFilePath が配布の版に更新する）
             string master = MahoujinCommonConfigManager.GetInstance().MasterFilePath;
             if (File.Exists(master))
