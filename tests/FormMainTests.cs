@@ -55,6 +55,24 @@ namespace Hand.Fendevio.Tests
         }
 
         [Fact]
+        public void RecalculationFromTheToolbarRunsEverySchedulesCalculation()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                Application.DoEvents();
+                Click(main, "新規作成");
+                main.Data["H04000_T_1_1_1"].SS = "5000000";
+                Assert.NotEqual(5000000m, main.Data["H01020_T_1_1_1"].C);
+
+                // 別表四の所得が別表一へ
+                Click(main, "再計算");
+                Assert.Equal(5000000m, main.Data["H01020_T_1_1_1"].C);
+                main.Data.Modified = false;
+            }
+        }
+
+        [Fact]
         public void VersionInfoShowsNoLicenceForALicenceFileThatCannotBeVerified()
         {
             string folder = MahoujinCommonConfigManager.GetInstance().MahoujinLicenseDirectory;

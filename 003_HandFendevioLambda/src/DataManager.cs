@@ -150,7 +150,7 @@ namespace Hand.Fendevio.Lambda
         public Win32ErrorCode ReadOnlyErrorMode { get; set; }
         /// <summary>開いたときの申告区分 (X_SHINKOKUKBNkubunCD)。新規なら ""。</summary>
         public string InitialShinkokuKubun { get; set; }
-        /// <summary>全帳票を再計算する指示 (再計算)。</summary>
+        /// <summary>全帳票を再計算する指示 (再計算)：次の ForcedInvokeCalculate が全帳票の計算になる。</summary>
         public bool AllCalculate { get; set; }
         /// <summary>読み込み・保存するデータの形式と、その置き場所。</summary>
         public DBType LoadDBType { get; set; }
@@ -225,7 +225,7 @@ namespace Hand.Fendevio.Lambda
         public bool IsOverUploadData { get; set; }
         /// <summary>会員サイトに送る製品ID</summary>
         public string ProductID { get; set; }
-        /// <summary>全帳票を再計算する処理（紐付け解除の後に呼ぶ）</summary>
+        /// <summary>全帳票を再計算する処理（再計算・紐付け解除の後に呼ぶ）</summary>
         public EventHandler calculateAllExecute;
         /// <summary>自動保存のタイマー（Elapsed は FormMainBase.AutoSaveProc）</summary>
         public System.Timers.Timer AutoSaveTimer { get; set; }
@@ -399,6 +399,13 @@ namespace Hand.Fendevio.Lambda
         /// <summary>Runs the calculations named formName_ whatever InvokeEvent is.</summary>
         public void ForcedInvokeCalculate(string formName_)
         {
+            // 全帳票を再計算する指示があれば、一度だけ全帳票の計算（calculateAllExecute）にする
+            if (AllCalculate && calculateAllExecute != null)
+            {
+                AllCalculate = false;
+                calculateAllExecute(this, EventArgs.Empty);
+                return;
+            }
             RunCalculators(formName_, EventArgs.Empty);
         }
 
