@@ -55,8 +55,10 @@ namespace Hand.Fendevio.Hojin32
             this.rowList1.HeaderHeight = 0;
             this.rowList1.HeaderWidth = 628;
             this.rowList1.Location = new System.Drawing.Point(0, 0);
-            this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells"))));
-            this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells1"))));
+            for (int i = 0; i < 2; i++)
+            {
+                this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells" + (i == 0 ? "" : i.ToString())))));
+            }
             this.rowList1.Name = "rowList1";
             this.rowList1.RowCursorWidth = 0;
             this.rowList1.ShowColumnCursor = false;

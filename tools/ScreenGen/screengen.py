@@ -27,7 +27,20 @@ from returnschemagen import chunks   # noqa: E402
 CELL_W, CELL_H, GAP = 200, 20, 2
 LIST_CELL_W = 100
 LOOP = re.compile(r'for\s*\(\s*(?:int\s+|var\s+)?(\w+)\s*=\s*(\d+)\s*;\s*\1\s*(<=?)\s*(\d+)\s*;')
-CELL_ADD = '            this.{c}.{p}.Add(((Hand.Fendevio.Lambda.Controls.{t})(resources.GetObject("{k}"))));\n'
+# the cells of one list, read in order as the other designers do (keys "row1.Cells", "row1.Cells1", ...)
+CELL_LOOP = ('            for (int i = 0; i < {n}; i++)\n            {{\n'
+             '                this.{c}.{p}.Add(((Hand.Fendevio.Lambda.Controls.{t})(resources.GetObject("{c}.{p}" + (i == 0 ? "" : i.ToString())))));\n'
+             '            }}\n')
+
+
+def cell_adds(ctrl, prop, cells):
+    """The designer lines that add the cells (keys ctrl.prop, ctrl.prop1 ...) of one list."""
+    assert [k for k, _ in cells] == [key_of_index(ctrl, prop, i) for i in range(len(cells))]
+    return [CELL_LOOP.format(c=ctrl, p=prop, t="Cell", n=len(cells))] if cells else []
+
+
+def key_of_index(ctrl, prop, i):
+    return "%s.%s%s" % (ctrl, prop, i or "")
 
 
 def key_of(field):
@@ -258,7 +271,7 @@ def row_block(ctrl, location, size, cells, tab, indent="            "):
     out = ["%s// \n%s// %s\n%s// \n" % (indent, indent, ctrl, indent)]
     out.append("            this.%s.BackColor = System.Drawing.Color.LightGray;\n" % ctrl)
     out.append("            this.%s.CalcColor = Hand.Fendevio.Lambda.Controls.LaColorIndex.Calc;\n" % ctrl)
-    out += [CELL_ADD.format(c=ctrl, p="Cells", t="Cell", k=k) for k, _ in cells]
+    out += cell_adds(ctrl, "Cells", cells)
     out.append("            this.%s.DataManager = null;\n" % ctrl)
     out.append("            this.%s.Editor = null;\n" % ctrl)
     out.append('            this.%s.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));\n' % ctrl)
@@ -287,7 +300,7 @@ def list_block(ctrl, location, size, cells, tab, rows, kind):
     out.append("            this.%s.GridType = Hand.Fendevio.Lambda.Controls.MeisaiType.%s;\n" % (ctrl, grid))
     out.append("            this.%s.HeaderHeight = 0;\n            this.%s.HeaderWidth = %d;\n" % (ctrl, ctrl, size[0]))
     out.append("            this.%s.Location = new System.Drawing.Point(%d, %d);\n" % ((ctrl,) + location))
-    out += [CELL_ADD.format(c=ctrl, p="MeisaiCells", t="Cell", k=k) for k, _ in cells]
+    out += cell_adds(ctrl, "MeisaiCells", cells)
     out.append('            this.%s.Name = "%s";\n' % (ctrl, ctrl))
     out.append("            this.%s.RowCursorWidth = 0;\n            this.%s.ShowColumnCursor = false;\n" % (ctrl, ctrl))
     out.append("            this.%s.ShowRowCursor = false;\n" % ctrl)
