@@ -7,7 +7,7 @@ using Hand.Fendevio.Lambda;
 namespace Hand.Fendevio.Hojin32
 {
 	/// <summary>
-	/// 一つのチェックの処理選択（これと、これを継ぐ Dialog_H01012・Dialog_H04000・Dialog_H06290・Dialog_H06370・Dialog_H07030）：帳票ごとの項目を 1・0 にし、
+	/// 一つのチェックの処理選択（これと、これを継ぐ Dialog_H01012・Dialog_H04000・Dialog_H06290・Dialog_H06370・Dialog_H07030・Dialog_H11010）：帳票ごとの項目を 1・0 にし、
 	/// その項目を読む帳票を計算し直す（Settings）。
 	/// 別表一（H01011）の処理選択。申告区分が中間（X_SHINKOKUKBNkubunCD = 2）のときだけ開く。
 	/// H01010_T_11_1_1：1 なら中間申告で地方法人税の課税標準・税額を 0 とし（CalculateH01010）、
@@ -39,6 +39,8 @@ namespace Hand.Fendevio.Hojin32
 			{ "H06370", new[] { "H06320_T_4_1_3", "控除率を12％とする", "H06320" } },
 			// H07030_T_5_1_1：1 なら別表七（一）から転記しない（CalculateH07030、CalculateC06110、CalculateC06111）
 			{ "H07030", new[] { "H07030_T_5_1_1", "別表七（一）から転記しない", "H07030", "C06110", "C06111" } },
+			// H11010_T_3_1_1：資本金1億円超の法人等でも、1 なら区分ごとの金額を計算する（CalculateH11010、CalculateH11012）
+			{ "H11010", new[] { "H11010_T_3_1_1", "資本金1億円超の法人等でも区分ごとの金額を計算する", "H11010", "H11012" } },
 		};
 
 		string[] setting;

@@ -6,7 +6,8 @@ using Hand.Fendevio.Lambda;
 namespace Hand.Fendevio.Hojin32
 {
 	/// <summary>
-	/// 別表十六（H16010・H16020・H16040）の処理選択。項目は帳票ごとの同じ番号のフィールド。
+	/// 別表十六（H16010・H16020・H16040、これを継ぐ Dialog_H16060）の処理選択。項目は帳票ごとの同じ番号のフィールド
+	/// （H16060 だけは番号の役割が逆）。
 	/// <ID>_T_3_1_1：計算区分。0 なら明細を自動計算し、1 なら入力にする（CalculateH16010/H16020/H16040）。
 	/// <ID>_T_3_1_2：0 以外なら合計欄を入力できるようにする。
 	/// </summary>
@@ -59,6 +60,10 @@ namespace Hand.Fendevio.Hojin32
 				case "H16040":
 					this._table1 = "H16040_T_3_1_1";
 					this._table2 = "H16040_T_3_1_2";
+					break;
+				case "H16060":
+					this._table1 = "H16060_T_3_1_2";
+					this._table2 = "H16060_T_3_1_1";
 					break;
 				default:
 					this._table1 = "H16010_T_3_1_1";
