@@ -16,7 +16,9 @@ namespace Hand.Fendevio.Tests
         /// <summary>
         /// 別表十六(一) from a depreciation data file: the file's rows come over in VIEWIDX order numbered
         /// from 1, C50 only when it is 即時・特別・割増償却, the table is padded to 10 rows, the heading
-        /// fields are copied and the existing rows of the return are gone.
+        /// fields are copied and the existing rows of the return are gone; after the recalculation the main
+        /// window runs, the totals are those of the rows. With 別表十六(二) too and the debug setting on, no
+        /// column the import copies is missing (a missing one throws then).
         /// </summary>
         [Fact]
         public void ImportCarriesDepreciationRowsIntoSchedule16_1()
@@ -36,7 +38,9 @@ namespace Hand.Fendevio.Tests
             first["VIEWIDX"] = 2;
             first["C2"] = "機械";
             first["C50"] = "その他";
+            first["C17"] = 300000m;
             source.Rows.Add(first);
+            genka.T.Tables["H160201"].Rows.Add(genka.T.Tables["H160201"].NewRow());
             genka["H16010_T_1_1_3"].SS = "建物";
             genka.Save(path);
             genka.UnLock();
@@ -53,6 +57,8 @@ namespace Hand.Fendevio.Tests
                 form.Show();
                 form.FilePath = path;
                 form.BeppyoSelectStateManager.Beppyo161Checked = true;
+                form.BeppyoSelectStateManager.Beppyo162Checked = true;
+                ConfigManager.GetInstance().Setting.IsDebugMode = true;
                 // a message box (HOJIN051 on an error) is closed and told, so that a fault fails instead of waiting
                 List<string> shown = new List<string>();
                 using (Timer closer = new Timer { Interval = 300 })
@@ -66,7 +72,14 @@ namespace Hand.Fendevio.Tests
                         }
                     };
                     closer.Start();
-                    Assert.True(form.Execute());
+                    try
+                    {
+                        Assert.True(form.Execute());
+                    }
+                    finally
+                    {
+                        ConfigManager.GetInstance().Setting.IsDebugMode = false;
+                    }
                 }
                 Assert.Empty(shown);
                 form.Close();
@@ -81,6 +94,8 @@ namespace Hand.Fendevio.Tests
             Assert.Equal("建物", d["H16010_T_1_1_3"].S);
             Assert.Equal("1", d["H16010_T_3_1_1"].S);
             Assert.True(d.Modified);
+            CalculateMain.AllExecute(d, System.EventArgs.Empty);
+            Assert.Equal(new[] { 1200000m, 300000m }, new[] { d["H16010_T_2_1_1"].C, d["H16010_T_2_1_4"].C });
         }
     }
 }

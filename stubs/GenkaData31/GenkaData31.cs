@@ -3,10 +3,11 @@
 // library makes in a data file (DB) and Make_H16010.GetData. The library's own calculation, which
 // makes those rows from the assets of the depreciation product's file, is not here: GetData makes no
 // rows, so a schedule's table holds only the rows the file itself holds (none in a file of the
-// depreciation product).
+// depreciation product); of 別表十六(一) it makes the totals of those rows.
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using Hand.Fendevio.Lambda;
 
 namespace Hand.Fendevio.GenkaData31
@@ -34,9 +35,9 @@ namespace Hand.Fendevio.GenkaData31
         static readonly Dictionary<string, string> columnTypes = new Dictionary<string, string>
         {
             { "H160101", "dssdsiiidsiiidddddddddddddddiddddddddddddddddsssdsddddddddddddddddddsi" },
-            { "H160201", "dssdsiiidsiiidddddddddddddddddiddddddddddddddddddddsssdsddddddddddddddddddsddddi-ds" },
+            { "H160201", "dssdsiiidsiiidddddddddddddddddiddddddddddddddddddddsssdsddddddddddddddddddsddddidds" },
             { "H160401", "dssdiiidddddddddddddddddddddddddddddddddddiddsssdsddddddddddddddddddsssss" },
-            { "H160601", "dsdddiiddddddddd" },
+            { "H160601", "dsdddiidddddddddd" },
             { "H160602", "ddddddd" },
             { "H160701", "dddddddddd" },
         };
@@ -64,12 +65,27 @@ namespace Hand.Fendevio.GenkaData31
     /// <summary>別表十六の作成</summary>
     public static class Make_H16010
     {
+        /// <summary>別表十六(一)の合計欄 H16010_T_2_1_1..44 が足す明細の列 (CalculateH16010 の合計欄と同じ)</summary>
+        static readonly int[] h16010Totals = { 14, 15, 16, 17, 19, 20, 21, 22, 23, 24, 25, 26, 27, 28, 30, 31, 32, 34, 36, 37, 38, 39,
+            41, 43, 44, 45, 51, 52, 53, 54, 55, 56, 57, 58, 59, 60, 61, 62, 63, 64, 65, 66, 67, 68 };
+
         /// <summary>
         /// 減価償却データ D_ に別表十六 (type_) を作る。The calculation from the assets is the
         /// depreciation product's and is not here: the schedule's table is left as the file holds it.
+        /// 別表十六(一) gets its totals, the sums of its rows other than subtotal rows, which the import
+        /// takes over as entered totals (H16010_T_3_1_2 = 1).
         /// </summary>
         public static void GetData(DataManager D_, H16SettingItem setting_, H16TYPE type_)
         {
+            if (type_ != H16TYPE.H16010)
+            {
+                return;
+            }
+            DataRow[] rows = D_.T.Tables["H160101"].Select().Where(r => r["C1"].ToString() != "　 小　計").ToArray();
+            for (int i = 0; i < h16010Totals.Length; i++)
+            {
+                D_["H16010_T_2_1_" + (i + 1)].C = rows.Sum(r => (decimal)r["C" + h16010Totals[i]]);
+            }
         }
     }
 }

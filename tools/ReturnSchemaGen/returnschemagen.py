@@ -26,7 +26,7 @@ TABLE = re.compile(r'"([A-Z][A-Z0-9]{5})(\d)"')
 FIELD = re.compile(r'"([A-Z][A-Z0-9]{5})_D_(\d+)_C(\d+)"')
 KNOWN = re.compile(r'"([A-Z][A-Z0-9]{5})_[TD]_\d')
 LITERAL_TABLE = re.compile(r'Tables\[\s*@?"(\w+)"\s*\]')
-DYNAMIC_TABLE = re.compile(r"Tables\[\s*[\w.]+(?:\.Substring\(0, ?6\))?\s*\+\s*[\"'](\d)[\"']\s*\]")
+DYNAMIC_TABLE = re.compile(r"Tables\[\s*([\w.]+)(?:\.Substring\(0, ?6\))?\s*\+\s*[\"'](\d)[\"']\s*\]")
 OWN_ID = re.compile(r"(?:Calculate|Print|Table_|Dialog_|Convert)([A-Z][A-Z0-9]{5})")
 MEMBER = re.compile(r"^\s*(?:(?:public|private|protected|internal|static|override|virtual)\s+)+[^;=\n]*\([^;]*$", re.M)
 ROWREF = r'(?P<v>Tables\[[^\]]+\]|\w+)(?:\s*\.\s*Rows)?(?:\s*\[[^\]"\[]*\])*\s*'
@@ -41,7 +41,7 @@ PUT = re.compile(ROWREF + r'\[\s*"C(?P<k>\d{1,4})"\s*\]\s*=(?!=)\s*(?P<rhs>[^;]*
 COPY = re.compile(r'^\(?\s*' + ROWREF.replace("?P<v>", "?P<w>") + r'\[\s*"C(?P<j>\d{1,4})"\s*\]\s*\)?$')
 # a column named by an expression of loop variables: "C" + (a + b * i), string.Format("C{0}", ..), "C" + Convert.ToString(..)
 DYN_COLUMN = re.compile(r'"(?:A_)?C"\s*\+\s*(?:Convert\.ToString\()?|[Ss]tring\.Format\(\s*"(?:A_)?C\{0\}"\s*,')
-LOOP = re.compile(r'for\s*\(\s*(?:int\s+)?(\w+)\s*=\s*(\d+)\s*;\s*\1\s*(<=?)\s*(\d+)\s*;')
+LOOP = re.compile(r'for\s*\(\s*(?:int\s+)?(\w+)\s*=\s*(\d+)\s*;\s*\1\s*(<=?)\s*(\w+)\s*;')
 DERIVED = re.compile(r'\bint\s+(\w+)\s*=\s*([\w\s+*\-()]+);')
 STRING_FUNC = re.compile(r'\b(?:public|private|protected|internal|static)\s+(?:static\s+)?string\s+(\w+)\s*\(')
 TEXT_CALLS = {"ToString", "Substring", "Trim", "TrimEnd", "TrimStart", "Replace", "Format", "PadLeft", "PadRight", "Join", "Concat", "ToUpper", "ToLower"}
@@ -121,8 +121,10 @@ def main():
             for name in LITERAL_TABLE.findall(expr):
                 if re.match(r"^[A-Z][A-Z0-9]{5}\d$", name):
                     found.add(name)
-            if own_id in known:
-                found.update(own_id + n for n in DYNAMIC_TABLE.findall(expr))
+            for v, n in DYNAMIC_TABLE.findall(expr):   # Tables[id + "1"]: the form's own ID, or a string the method names
+                i = local_ids.get(v, own_id)
+                if i in known:
+                    found.add(i + n)
             return found
 
         for fid, n, k in FIELD.findall(text):
@@ -183,8 +185,11 @@ def main():
                             copies.append(((t, int(m.group("k"))), (u, int(c.group("j")))))
             # columns named by loop variables: (position, variable, values) of each for loop over literal bounds,
             # foreach over an int array, int derived from a loop variable, dictionary value
-            ranges = ranges + [(m.start(), m.group(1), list(range(int(m.group(2)), int(m.group(4)) + (1 if m.group(3) == "<=" else 0))))
-                      for m in LOOP.finditer(part)]
+            # (a bound may be a local int of a literal, int num = 83; .. k < num: such a loop only names columns)
+            bounds = dict(re.findall(r"\bint\s+(\w+)\s*=\s*(\d+)\s*;", part))
+            ranges = ranges + [(m.start(), m.group(1), list(range(int(m.group(2)), int(bounds.get(m.group(4), m.group(4))) + (1 if m.group(3) == "<=" else 0))))
+                      for m in LOOP.finditer(part) if bounds.get(m.group(4), m.group(4)).isdigit()]
+            column_only = set(m.group(1) for m in LOOP.finditer(part) if m.group(4) in bounds)
             for m in re.finditer(r"foreach\s*\(\s*int\s+(\w+)\s+in\s+(\w+|new\s+int\s*\[\s*\]\s*\{[\d\s,]+\})\s*\)", part):
                 a = re.search(r"\{([\d\s,]+)\}", m.group(2)) or re.search(
                     r"\b%s\s*=\s*new\s+int\s*\[\s*\]\s*\{([\d\s,]+)\}" % m.group(2), part)
@@ -253,6 +258,8 @@ def main():
                 targets = owner(var.group(1), m.start()) if var else (named if len(named) == 1 else set())
                 for t in targets:
                     columns[t].update(k for k in values if 0 < k < 10000)
+                if set(names) & column_only:
+                    continue
                 cast = re.search(r"\(\s*(int|decimal|byte|string|Int32|Decimal|Byte|String)\s*\)\s*\(?\s*\w+\s*\[\s*\(?\s*$", part[:m.start()])
                 for t in (targets if cast else ()):
                     for k in values:
@@ -285,9 +292,11 @@ def main():
                                 for u in owner(c.group("w"), m.start()):
                                     copies.append(((t, int(m.group("k"))), (u, int(c.group("j")))))
 
+        local_ids = {}               # string text = "H16020"; in the method being read
         calls = defaultdict(list)    # method -> [(tables of its DataRow argument, values of its int argument)]
         pieces = chunks(text)
         for part in pieces:
+            local_ids = dict(re.findall(r'\bstring\s+(\w+)\s*=\s*"([A-Z][A-Z0-9]{5})"\s*;', part))
             named = tables_in(part) | set(a + b for a, b in TABLE.findall(part) if a in known)
             if named:
                 scan(part, named, defaultdict(list), [])
