@@ -80,57 +80,62 @@ namespace Hand.Fendevio.Tests
             }
         }
 
-        static void AddAccount(DataTable table_, int viewIdx_, string element_, string label_, int attribute_, string dataType_)
+        /// <summary>The main window, with its return reachable from the test.</summary>
+        class MainWindow : FormMain
         {
-            DataRow row = table_.NewRow();
-            row["VIEWIDX"] = viewIdx_;
-            row["ElementName"] = element_;
-            row["LabelValue"] = label_;
-            row["Level"] = 1;
-            row["Attribute"] = attribute_;
-            row["DataType"] = dataType_;
-            row["Value"] = "";
-            table_.Rows.Add(row);
+            public DataManager Data { get { return _dataManager; } }
+
+            /// <summary>新規作成, through FormMain's own tool handler.</summary>
+            public void NewReturn()
+            {
+                typeof(FormMain).GetMethod("ultraToolbarsManager1_ToolClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(this, new object[] { this, new Infragistics.Win.UltraWinToolbars.ToolClickEventArgs(Toolbars.Tools["新規作成"], null) });
+            }
         }
 
         /// <summary>
-        /// 財務諸表インポート: the wizard reads a statement CSV (a header line, then 帳票名・勘定科目・金額), puts each amount
-        /// on the account of the same name, or the one the matching list (XBRLMATCHING) gives, adding up accounts that
-        /// go to one; a heading or an unknown account is left in the import log for the result page.
+        /// 財務諸表インポート into a return made by 新規作成, whose statements hold the shipped e-filing account list: the
+        /// wizard reads a statement CSV (a header line, then 帳票名・勘定科目・金額), puts each amount on the account of the
+        /// same name, or the one the matching list (XBRLMATCHING) gives, adding up accounts that go to one; only the
+        /// account the list lacks is left in the import log for the result page.
         /// </summary>
         [Fact]
         public void XbrlImportFillsStatementsFromCsv()
         {
-            DataManager d = NewData();
-            AddAccount(d.T.Tables["XBRLBS"], 1, "CurrentAssetsAbstract", "流動資産", 2, "stringItemType");
-            AddAccount(d.T.Tables["XBRLBS"], 2, "CashAndDeposits", "現金及び預金", 0, "monetaryItemType");
-            AddAccount(d.T.Tables["XBRLPL"], 1, "NetSales", "売上高", 0, "monetaryItemType");
-            d.T.Tables["XBRLMATCHING"].Rows.Add("貸借対照表", "普通預金", "現金及び預金", "CashAndDeposits");
             string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "xbrl_import_test.csv");
             System.IO.File.WriteAllText(file, "帳票名,勘定科目,金額\r\n貸借対照表,流動資産,\r\n貸借対照表,現金及び預金,\"1,000\"\r\n"
-                + "貸借対照表,普通預金,500\r\n損益計算書,売上高,3000\r\n損益計算書,雑収入,20\r\n", System.Text.Encoding.GetEncoding("Shift_JIS"));
-
-            using (FormXBRLImport form = new FormXBRLImport(d, new MessageManager(), new MessageManager()))
+                + "貸借対照表,普通預金,500\r\n貸借対照表,社長立替金,70\r\n損益計算書,売上高,3000\r\n損益計算書,雑収入,20\r\n",
+                System.Text.Encoding.GetEncoding("Shift_JIS"));
+            using (MainWindow main = new MainWindow())
             {
-                form.Show();
-                Application.DoEvents();
-                Field<TextBox>(Field<UserControlXBRL1>(form, "userControlXBRL1"), "textBoxFile").Text = file;
-                MethodInfo next = typeof(FormXBRLImport).GetMethod("buttonNext_Click", BindingFlags.NonPublic | BindingFlags.Instance);
-                for (int page = 1; page <= 3; page++)
+                main.Show();
+                main.NewReturn();
+                DataManager d = main.Data;
+                d.T.Tables["XBRLMATCHING"].Rows.Add("貸借対照表", "普通預金", "現金及び預金", "CashAndDeposits");
+                using (FormXBRLImport form = new FormXBRLImport(d, new MessageManager(), new MessageManager()))
                 {
-                    next.Invoke(form, new object[] { form, EventArgs.Empty });
+                    form.Show();
                     Application.DoEvents();
+                    Field<TextBox>(Field<UserControlXBRL1>(form, "userControlXBRL1"), "textBoxFile").Text = file;
+                    MethodInfo next = typeof(FormXBRLImport).GetMethod("buttonNext_Click", BindingFlags.NonPublic | BindingFlags.Instance);
+                    for (int page = 1; page <= 3; page++)
+                    {
+                        next.Invoke(form, new object[] { form, EventArgs.Empty });
+                        Application.DoEvents();
+                    }
+                    Assert.Equal((short)4, Field<short>(form, "pageNo"));
+                    DataTable log = Field<XBRLManager>(form, "xbrlManager").ErrTable;
+                    Assert.Equal(new[] { "社長立替金:" + XBRLManager.ErrNotExist },
+                        log.Rows.Cast<DataRow>().Select(r => r["KAMOKU"] + ":" + r["BIKO"]).ToArray());
+                    var shown = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(Field<UserControlXBRL5>(form, "userControlXBRL5"), "ErrListUltraGrid");
+                    Assert.Equal("社長立替金", shown.Rows[0].Cells["KAMOKU"].Text);
                 }
-                Assert.Equal((short)4, Field<short>(form, "pageNo"));
-                DataTable log = Field<XBRLManager>(form, "xbrlManager").ErrTable;
-                Assert.Equal(new[] { "雑収入:" + XBRLManager.ErrNotExist },
-                    log.Rows.Cast<DataRow>().Select(r => r["KAMOKU"] + ":" + r["BIKO"]).ToArray());
-                var shown = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(Field<UserControlXBRL5>(form, "userControlXBRL5"), "ErrListUltraGrid");
-                Assert.Equal("雑収入", shown.Rows[0].Cells["KAMOKU"].Text);
+                Assert.Equal("1500", d.T.Tables["XBRLBS"].Select("ElementName = 'CashAndDeposits'")[0]["Value"]);
+                Assert.Equal("", d.T.Tables["XBRLBS"].Select("ElementName = 'CurrentAssetsAbstract'")[0]["Value"]);
+                Assert.Equal(new[] { "3000", "20" }, new[] { "NetSales", "MiscellaneousIncomeNOI" }
+                    .Select(e => d.T.Tables["XBRLPL"].Select("ElementName = '" + e + "'")[0]["Value"]).ToArray());
+                d.Modified = false;
             }
-            Assert.Equal("1500", d.T.Tables["XBRLBS"].Select("ElementName = 'CashAndDeposits'")[0]["Value"]);
-            Assert.Equal("", d.T.Tables["XBRLBS"].Select("ElementName = 'CurrentAssetsAbstract'")[0]["Value"]);
-            Assert.Equal("3000", d.T.Tables["XBRLPL"].Select("ElementName = 'NetSales'")[0]["Value"]);
         }
     }
 }

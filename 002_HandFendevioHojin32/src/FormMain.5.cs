@@ -317,6 +317,7 @@ namespace Hand.Fendevio.Hojin32 {
             }
             if(newIDs.IndexOf("DZAIMU_DENSHI") >= 0) {
                 _dataManager["DZAIMU_T_3_1_1"].SS = "0";
+                XBRLManager.SetAccountList(_dataManager);
             }
             // Turns off _dataManager events while CalculateHTEKIY writes its defaults, then turns
             // them back on. Any exception from SetDefaultValue is swallowed, so a failure there

@@ -68,7 +68,7 @@ namespace Hand.Fendevio.Hojin32
                 string search = textBoxSearch.Text.Trim();
                 foreach (DataRow row in table.Select("", "VIEWIDX"))
                 {
-                    string label = row["LabelValue"].ToString();
+                    string label = row["LabelValue"].ToString().Trim();
                     string element = row["ElementName"].ToString();
                     if (XBRLManager.IsAmountRow(row) && !matchingLabelNameList.Contains(element)
                         && (search == "" || label.Contains(search)))

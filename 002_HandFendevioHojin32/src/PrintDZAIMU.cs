@@ -9,7 +9,7 @@ using Hand.Fendevio.Lambda.Print;
 namespace Hand.Fendevio.Hojin32
 {
 	/// <summary>
-	/// Prints the balance sheet, income statement, equity statement and cash-flow statement from
+	/// Prints the balance sheet, income statement, equity statement and manufacturing cost report from
 	/// the XBRL tables, keeping only rows that carry a value plus the headings above them.
 	/// </summary>
 	class PrintDZAIMU : PrintClass 

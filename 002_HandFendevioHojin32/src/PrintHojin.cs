@@ -141,7 +141,7 @@ namespace Hand.Fendevio.Hojin32 {
             id_ = "DPLSYO";
             break;
           case 2:
-            //キャッシュ・フロー計算書
+            //製造原価報告書
             id_ = "DCRSYO";
             break;
           case 3:

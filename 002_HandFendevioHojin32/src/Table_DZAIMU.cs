@@ -8,7 +8,7 @@ namespace Hand.Fendevio.Hojin32
     /// <summary>
     /// DZAIMU（財務諸表）の画面：取り込んだ財務諸表（XBRL のテーブル）を面ごとに表で示し、
     /// 当期・前期の値を入力させる。面の番号（ViewIdx）は印刷がどの表を出すかを決める
-    /// （0 貸借対照表、1 損益計算書、2 キャッシュ・フロー計算書、3 株主資本等変動計算書、ほかは注記表：PrintHojin.Preview）。
+    /// （0 貸借対照表、1 損益計算書、2 製造原価報告書、3 株主資本等変動計算書、ほかは注記表：PrintHojin.Preview）。
     /// </summary>
     public partial class Table_DZAIMU : FormMDIBase
     {
@@ -16,7 +16,7 @@ namespace Hand.Fendevio.Hojin32
         private static readonly string[,] Sheets = {
             { "貸借対照表", "XBRLBS" },
             { "損益計算書", "XBRLPL" },
-            { "キャッシュ・フロー計算書", "XBRLSC" },
+            { "製造原価報告書", "XBRLSC" },
             { "株主資本等変動計算書", "XBRLSE" },
             { "注記表", "XBRLNT" },
         };
