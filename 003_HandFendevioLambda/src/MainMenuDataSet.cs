@@ -30,6 +30,9 @@ namespace Hand.Fendevio.FendevioCommon2
                 Columns.Add("LEVEL", typeof(int));
                 Columns.Add("SORT", typeof(int));
                 Columns.Add("CANDEL", typeof(bool));
+                // 上の帳票（無ければ空）：帳票を開く前に上へたどってそれぞれが表示されているか確かめる（FormMain.TyohyoOpen）
+                Columns.Add("PARENT_ID", typeof(string));
+                Columns.Add("PARENT_KUBUN", typeof(string));
                 PrimaryKey = new DataColumn[] { Columns["ID"], Columns["KUBUN"] };
             }
 
