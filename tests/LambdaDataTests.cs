@@ -41,7 +41,7 @@ namespace Hand.Fendevio.Tests
         /// <summary>The program's tables: ZTEST11 with C1 (decimal), C2 (decimal), A_C1, A_C2, VIEWIDX.</summary>
         static DataManager NewManager(string version_)
         {
-            DataManager D = new DataManager { Ban = "32", Version = version_, Edition = 2020 };
+            DataManager D = new DataManager { Ban = "32", Version = version_, Edition = 32 };
             DataTable table = D.T.Tables.Add("ZTEST11");
             table.Columns.Add("C1", typeof(decimal));
             table.Columns.Add("C2", typeof(decimal));

@@ -46,6 +46,8 @@ namespace Hand.Fendevio.Hojin32
             }
             // 全帳票の計算（再計算）
             this._dataManager.calculateAllExecute = delegate (object sender_, EventArgs e_) { CalculateMain.AllExecute((DataManager)sender_, e_); };
+            // 別の版・バージョンのファイルを開いたときの変換
+            this._dataManager.convertOpenProc = new DataManager.ConvertProc(ConvertMain.Open);
             // 空の申告データの表（明細表・メニュー）と転記表
             ReturnSchema.SetTables(this._dataManager);
             // 転記表は１プロセスに１回読む（読むたびに転記項目が加わる）

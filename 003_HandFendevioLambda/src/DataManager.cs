@@ -51,6 +51,8 @@ namespace Hand.Fendevio.Lambda
         public GetListNameProc getListNameProc;
         public GetDenshiListProc getDenshiListProc;
         public GetDenshiListViewProc getDenshiListViewProc;
+        /// <summary>別の版・バージョンのファイルを開いたときの変換 (OldT を T へ移し、バージョン毎に調整する)。</summary>
+        public ConvertProc convertOpenProc;
 
         static DataManager()
         {
@@ -117,7 +119,7 @@ namespace Hand.Fendevio.Lambda
         public bool IsReadOnly { get; set; }
         public bool InvokeEvent { get; set; }
         public string FilePath { get; set; }
-        /// <summary>開いたファイルの X_Version / X_Nendo。</summary>
+        /// <summary>開いたファイルの X_Version と、X_Nendo (平成の年: 31, 32) の年度版の西暦 ("2019", "2020")。</summary>
         public string FileVersion { get; set; }
         public string FileEdition { get; set; }
         /// <summary>開いたファイルの年度版がプログラム (Edition) と違う。</summary>
@@ -505,7 +507,7 @@ namespace Hand.Fendevio.Lambda
             finally { isLoading = false; }
             FilePath = "";
             FileVersion = Version;
-            FileEdition = Edition.ToString();
+            FileEdition = EditionYear(Edition.ToString());
             IsOldEdition = false;
             IsReadOnly = false;
             IsInUse = false;
@@ -667,6 +669,13 @@ namespace Hand.Fendevio.Lambda
             if (!string.IsNullOrEmpty(FilePath) && File.Exists(temp)) { File.Delete(temp); }
         }
 
+        /// <summary>年度版 (X_Nendo、平成の年) の西暦: "31" → "2019", "32" → "2020"。</summary>
+        static string EditionYear(string nendo_)
+        {
+            int nendo;
+            return int.TryParse(nendo_, out nendo) ? (nendo + 1988).ToString() : nendo_;
+        }
+
         static string TemporaryFilePath(string filePath_)
         {
             return filePath_ + ".tmp";
@@ -701,7 +710,8 @@ namespace Hand.Fendevio.Lambda
 
         /// <summary>
         /// Fills the fields and tables from the file. A file of another 版/バージョン goes to OldT when T
-        /// has tables of its own (ConvertOpen.MatchingVersion moves it over); else it replaces T's rows.
+        /// has tables of its own, and convertOpenProc (ConvertOpen.MatchingVersion) moves it over; else it
+        /// replaces T's rows.
         /// </summary>
         void Load(string filePath_)
         {
@@ -729,14 +739,15 @@ namespace Hand.Fendevio.Lambda
 
                 InitialShinkokuKubun = this["X_SHINKOKUKBNkubunCD"].S;
                 FileVersion = this["X_Version"].S ?? "";
-                FileEdition = this["X_Nendo"].S ?? "";
-                IsOldEdition = Edition != 0 && FileEdition != Edition.ToString();
+                FileEdition = EditionYear(this["X_Nendo"].S);
+                IsOldEdition = Edition != 0 && this["X_Nendo"].S != Edition.ToString();
                 bool isOtherVersion = Version != "" && (this["X_Ban"].S != Ban || FileVersion != Version);
 
                 OldT = new DataSet(T.DataSetName);
                 T.Clear();
                 if (isOtherVersion && T.Tables.Count > 0) { OldT.Merge(ds, false, MissingSchemaAction.Add); }
                 else { T.Merge(ds, false, MissingSchemaAction.Add); }
+                if (isOtherVersion && convertOpenProc != null) { convertOpenProc(this); }
             }
             finally
             {

@@ -199,7 +199,13 @@ namespace Hand.Fendevio.Lambda
                         // An empty or non-numeric field throws here, so the file does not match
                         // even when no bound is set.
                         int itItemNumber = Int32.Parse(MahoujinData_.ItItem(this.iTTagName));
-                        if (this.intMin > System.Int32.MinValue)
+                        // CheckString, when set, lists the values that match, joined by "|" (e.g. "1|2").
+                        if (this.checkString != String.Empty)
+                        {
+                            isOk = Array.IndexOf(this.checkString.Split('|'), itItemNumber.ToString()) >= 0;
+                        }
+
+                        if (isOk && this.intMin > System.Int32.MinValue)
                         {
                             isOk = (itItemNumber >= this.intMin);
                         }

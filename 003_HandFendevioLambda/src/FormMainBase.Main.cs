@@ -160,6 +160,8 @@ namespace Hand.Fendevio.Lambda {
         return;
       }
       bool[] rebuild = { true, hojin_, hiren_, tihou_, nofu_, itiran_, true };
+      // 選ばれた帳票を消すと次の帳票が選ばれて開いてしまうので、先に選択を外す
+      TreeTyohyo.SelectedNode = null;
       TreeTyohyo.BeginUpdate();
       try {
         for (int i = 0; i < menuGroups.GetLength(0); i++) {
@@ -435,20 +437,37 @@ namespace Hand.Fendevio.Lambda {
       }
       string created = "";
       string failed = "";
-      foreach (string fileName in form_.SelectDatas) {
-        try {
-          _dataManager.Open(fileName, false);
-          convertProc_(_dataManager);
-          _dataManager.FilePath = "";
-          if (!_dataManager.ConfirmSavePath(this, true, null, ProcessCaption_)) {
-            continue;
+      string lastCreated = "";
+      // 変換は進捗ダイアログの中で動き、変換からの問合せ（ProgressDialog2.MessageShow）はダイアログの上に出る
+      using (DialogProgress2 dialog = new DialogProgress2()) {
+        _dataManager.ProgressDialog2 = dialog;
+        dialog.Text = ProcessCaption_;
+        dialog.AutoProgress = 150;
+        dialog.Worker = delegate { convertProc_(_dataManager); dialog.SetPosition(100); };
+        foreach (string fileName in form_.SelectDatas) {
+          try {
+            _dataManager.Open(fileName, false);
+            dialog.SetCopyCount(form_.SelectDatas.IndexOf(fileName) + 1 + "/" + form_.SelectDatas.Count + "ファイル中");
+            dialog.Threadexception = null;
+            if (dialog.ShowDialog(this) == DialogResult.Cancel) {
+              break;
+            }
+            if (dialog.Threadexception != null) {
+              throw dialog.Threadexception;
+            }
+            _dataManager.FilePath = "";
+            if (!_dataManager.ConfirmSavePath(this, true, null, ProcessCaption_)) {
+              continue;
+            }
+            _dataManager.Save();
+            lastCreated = _dataManager.FilePath;
+            created += "　　" + _dataManager["X_Number"].S + "　－　" + _dataManager[LambdaMainProperty.NameField].S + Environment.NewLine;
+          } catch (Exception ex) {
+            failed += "　　" + Path.GetFileName(fileName) + Environment.NewLine + new LambdaException("", ex).GetExceptionDetailString();
           }
-          _dataManager.Save();
-          created += "　　" + _dataManager["X_Number"].S + "　－　" + _dataManager[LambdaMainProperty.NameField].S + Environment.NewLine;
-        } catch (Exception ex) {
-          failed += "　　" + Path.GetFileName(fileName) + Environment.NewLine + new LambdaException("", ex).GetExceptionDetailString();
         }
       }
+      _dataManager.ProgressDialog2 = null;
       if (failed == "") {
         if (created != "") {
           messageManagerLambda.MessageShow("M65", new[] { ProcessCaption_, "", created, "" });
@@ -456,7 +475,11 @@ namespace Hand.Fendevio.Lambda {
       } else {
         messageManagerLambda.MessageShow(created == "" ? "M69" : "M66", new[] { ProcessCaption_, created, failed });
       }
-      if (created != "" && File.Exists(_dataManager.FilePath)) {
+      // 最後に作ったデータを開く（その後のデータの変換に失敗していれば、読み直す）
+      if (lastCreated != "") {
+        if (_dataManager.FilePath != lastCreated) {
+          _dataManager.Open(lastCreated, false);
+        }
         ReadOnlyCheck(_dataManager.FilePath);
         LoadMenu();
         ShowKihonJohoTable();

@@ -33,7 +33,8 @@ namespace Hand.Fendevio.Lambda
         public FormOpenBase()
         {
             userControlDataList1 = new UserControlDataList { Dock = DockStyle.Fill, Name = "userControlDataList1" };
-            userControlFolderTree = new UserControlFolderTree { Dock = DockStyle.Left, Width = 220, Name = "userControlFolderTree", DataListControl = userControlDataList1 };
+            // 木は左の列だけ（一覧と同じ大きさを与えるダイアログでも、一覧が残りを使う）
+            userControlFolderTree = new UserControlFolderTree { Dock = DockStyle.Left, Width = 220, MaximumSize = new System.Drawing.Size(240, 0), Name = "userControlFolderTree", DataListControl = userControlDataList1 };
             FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36, FlowDirection = FlowDirection.RightToLeft };
             buttons.Controls.AddRange(new Control[] { buttonCancel, buttonOK });
             Controls.Add(userControlDataList1);

@@ -12,8 +12,8 @@ namespace Hand.Fendevio.Lambda
     public class MenuEditPanel : UserControl
     {
         readonly ListView listView = new ListView { Dock = DockStyle.Fill, View = View.Details, CheckBoxes = true, FullRowSelect = true, HideSelection = false, MultiSelect = false };
-        readonly Button buttonUp = new Button { Text = "上へ", Width = 80 };
-        readonly Button buttonDown = new Button { Text = "下へ", Width = 80 };
+        readonly Button buttonUp = new Button { Text = "上へ", Width = 80, AutoSize = true };
+        readonly Button buttonDown = new Button { Text = "下へ", Width = 80, AutoSize = true };
         bool isLoading;
 
         public MenuEditPanel()
