@@ -236,7 +236,7 @@ namespace Hand.Fendevio.Tests
             regular.TableName = "MainMenuBK";
             DataTable provisional = ReadMenu("Hand.Fendevio.Hojin32.MenuData_Yotei.xml");
             D.T.Tables.Add(provisional);
-            provisional.Select("ID = 'H02000' AND KUBUN = 'HOJIN'")[0]["VISIBLE"] = false;
+            provisional.Select("ID = 'H18000' AND KUBUN = 'HOJIN'")[0]["VISIBLE"] = false;
             D["X_SHINKOKUKBNkubunCD"].SS = "27";
             D["X_JIGYONENDOFROMera"].SS = "5";
             D["X_JIGYONENDOFROMyy"].SS = "6";
@@ -251,7 +251,7 @@ namespace Hand.Fendevio.Tests
             Assert.Equal("6", D["K01000_T_2_1_1"].S);
             Assert.Equal("1", D["X_SHINKOKUKBNkubunCD"].S);
             Assert.False(D.T.Tables.Contains("MainMenuBK"));
-            Assert.False(MenuUtility.IsFormSelected(D, "H02000", "HOJIN"));
+            Assert.False(MenuUtility.IsFormSelected(D, "H18000", "HOJIN"));
             Assert.True(MenuUtility.IsFormSelected(D, "H05010", "HOJIN"));
         }
 
