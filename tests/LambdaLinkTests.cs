@@ -7,7 +7,6 @@ using Hand.Fendevio.FendevioCipher;
 using Hand.Fendevio.FendevioCommon2;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.KaikeiImport;
-using Hand.Fendevio.VelsaLia;
 using Xunit;
 
 namespace Hand.Fendevio.Tests
@@ -23,7 +22,6 @@ namespace Hand.Fendevio.Tests
         class MainWindow : FormMainBase
         {
             public DataManager Data { get { return _dataManager; } }
-            public MessageManager Messages { get { return messageManagerLambda; } }
             public void LocalSignIn() { SignIn(); }
             public void MaskNumbersOn(string id_) { cautionIDList.Add(id_); }
             public override bool GetMynumberMaskIsPrint(string id_) { return true; }
@@ -63,11 +61,6 @@ namespace Hand.Fendevio.Tests
                 main.Data["X_DataID"].SS = "cloud-data";
                 main.Data["X_Cloud"].SS = "1";
                 main.MaskNumbersOn("H01011");
-                main.Messages.MessageSettings.Add(new MessageSetting
-                {
-                    ID = "M220", Title = "M220", MessageMain = "会員サイトにサインインしてマイナンバーを印刷しますか？",
-                    Button = new List<string> { "M187Yes", "M187No" }, AcceptButton = "M187Yes", CancelButton = "M187No",
-                });
                 List<string> shown = new List<string>();
                 string result;
                 using (Answer(delegate (Form f, int n)
@@ -80,7 +73,7 @@ namespace Hand.Fendevio.Tests
                 {
                     result = main.MessageShowCautionPrint("H01011", "別表一", null);
                 }
-                Assert.Equal(new[] { "M220" }, shown);
+                Assert.Equal(new[] { "印刷" }, shown);
                 Assert.Equal("M221No", result);
                 Assert.False(main.Data.LinkD.IsLogin);
             }

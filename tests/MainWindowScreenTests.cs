@@ -64,7 +64,7 @@ namespace Hand.Fendevio.Tests
         }
 
         /// <summary>Types text_ into the field fno_ and presses Enter, as the keyboard does.</summary>
-        static void Enter(FormMDIBase form_, string fno_, string text_)
+        internal static void Enter(FormMDIBase form_, string fno_, string text_)
         {
             form_.MoveFieldNo(fno_);
             ((laTextBox)form_.Row.Editor).Text = text_;

@@ -20,7 +20,7 @@ namespace Hand.Fendevio.Tests
         const string Nendo = "32";
 
         /// <summary>A return saved as a data file in directory_ (and let go of).</summary>
-        static string SaveReturn(string directory_, string number_, string name_, string hojinKubun_)
+        internal static string SaveReturn(string directory_, string number_, string name_, string hojinKubun_)
         {
             DataManager d = new DataManager { Ban = Nendo, Version = "2.1", Edition = 32 };
             d.New();
@@ -92,8 +92,8 @@ namespace Hand.Fendevio.Tests
             public void ZeirishiIkkatu() { ZeirishiIkkatuProc(new FormSearch(), null); }
         }
 
-        /// <summary>Presses the button buttonId_ of the message box that is open, each time it opens.</summary>
-        static Timer AnswerMessages(string buttonId_, List<string> shown_)
+        /// <summary>Presses the button of the message box that is open whose ID is one of buttonIds_, each time one opens.</summary>
+        internal static Timer AnswerMessages(List<string> shown_, params string[] buttonIds_)
         {
             Timer answer = new Timer { Interval = 200 };
             answer.Tick += delegate
@@ -101,8 +101,8 @@ namespace Hand.Fendevio.Tests
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                 {
                     Button button = f.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).SelectMany(c => c.Controls.Cast<Control>().Concat(new[] { c }))
-                        .OfType<Button>().FirstOrDefault(b => (b.Tag as string) == buttonId_);
-                    if (button != null) { shown_.Add(buttonId_); button.PerformClick(); }
+                        .OfType<Button>().FirstOrDefault(b => buttonIds_.Contains(b.Tag as string));
+                    if (button != null) { shown_.Add((string)button.Tag); button.PerformClick(); }
                 }
             };
             answer.Start();
@@ -119,13 +119,13 @@ namespace Hand.Fendevio.Tests
                 main.Data["X_Number"].SS = "0004";
                 main.Data.Modified = true;
                 List<string> answered = new List<string>();
-                using (AnswerMessages("M120Cancel", answered))
+                using (AnswerMessages(answered, "M120Cancel"))
                 {
                     main.Tool("閉じる");
                 }
                 Assert.Equal(new[] { "M120Cancel" }, answered);
                 Assert.True(main.Data.IsDataAlive);
-                using (AnswerMessages("M120OK", answered))
+                using (AnswerMessages(answered, "M120OK"))
                 {
                     main.Tool("閉じる");
                 }
@@ -165,7 +165,7 @@ namespace Hand.Fendevio.Tests
                     }
                     else
                     {
-                        messages.Add(f.Text);
+                        messages.Add(AllControls(f).OfType<Label>().First().Text);
                         f.Close();
                     }
                 }
@@ -196,7 +196,7 @@ namespace Hand.Fendevio.Tests
                 d.Open(done, false);
                 Assert.Equal("", d["X_ZEIRISHINM"].S);
                 d.Close();
-                Assert.Equal(new[] { "M66" }, messages);
+                Assert.StartsWith("「税理士基本情報一括変更」が終わりましたが、処理できなかったデータがあります。", messages.Single());
             }
             finally
             {
@@ -233,7 +233,7 @@ namespace Hand.Fendevio.Tests
             Timer closer = new Timer { Interval = 200 };
             closer.Tick += delegate
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Text == "M43").ToList())
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Text == "読み取り専用").ToList())
                 {
                     shownMessage = f.Text;
                     f.Close();
@@ -252,7 +252,7 @@ namespace Hand.Fendevio.Tests
                     Assert.True(main.Data.IsDataAlive);
                     Assert.Equal("読取専用の会社", main.Data[LambdaMainProperty.NameField].S);
                     Assert.True(main.Data.IsReadOnly);
-                    Assert.Equal("M43", shownMessage);
+                    Assert.Equal("読み取り専用", shownMessage);
                     main.Data.Close();
                 }
             }

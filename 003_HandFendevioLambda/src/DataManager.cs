@@ -27,8 +27,9 @@ namespace Hand.Fendevio.Lambda
     /// (&lt;ID&gt;&lt;n&gt; with C1.., A_C1.., VIEWIDX). The data file is one DataSet written as XML with its
     /// schema: IT (the X_ fields, first, read alone by MahoujinData), FIELDS (every field), then T's
     /// tables. The tables' structure is the one T holds when New or Open is called.
-    /// While InvokeEvent is on, a change of a field &lt;ID&gt;_T_.. / &lt;ID&gt;_D_.. or of a row of table
-    /// &lt;ID&gt;&lt;n&gt; runs the ICalculate of form &lt;ID&gt;; changes made by a calculation start no other.
+    /// While InvokeEvent and the setting 即時計算 (IsRealTimeCalc) are on, a change of a field &lt;ID&gt;_T_.. /
+    /// &lt;ID&gt;_D_.. or of a row of table &lt;ID&gt;&lt;n&gt; runs the ICalculate of form &lt;ID&gt;; changes made by a
+    /// calculation start no other.
     /// </summary>
     public class DataManager : Component
     {
@@ -356,7 +357,7 @@ namespace Hand.Fendevio.Lambda
             }
             Modified = true;
             string formId = FormIdOfTable(table.TableName);
-            if (formId != null && InvokeEvent) { RunCalculators(formId, EventArgs.Empty); }
+            if (formId != null && IsInvokeCalculate) { RunCalculators(formId, EventArgs.Empty); }
         }
 
         /// <summary>帳票 formId_ の区分 section_ の単一フィールド (&lt;formId_&gt;_T_&lt;section_&gt;_..) を削除する。明細テーブルは残す。</summary>
@@ -390,10 +391,16 @@ namespace Hand.Fendevio.Lambda
         public void OnDataItemChange(DataItem item_, DataItemEventArgs e_)
         {
             Match m = fieldFormRegex.Match(e_.fieldName ?? "");
-            if (m.Success && InvokeEvent && !isLoading && !isCalculating)
+            if (m.Success && IsInvokeCalculate && !isLoading && !isCalculating)
             {
                 RunCalculators(m.Groups[1].Value, e_);
             }
+        }
+
+        /// <summary>変更で帳票の計算を起こすか：InvokeEvent で、設定の即時計算（IsRealTimeCalc）が入っている（切ってあれば再計算まで計算しない）。</summary>
+        bool IsInvokeCalculate
+        {
+            get { return InvokeEvent && ConfigManager.GetInstance().Setting.IsRealTimeCalc; }
         }
 
         /// <summary>Runs the calculations named formName_ whatever InvokeEvent is.</summary>
@@ -414,7 +421,7 @@ namespace Hand.Fendevio.Lambda
             if (isLoading) { return; }
             if (!isCalculating) { Modified = true; }
             string formId = FormIdOfTable(e.Column.Table.TableName);
-            if (formId != null && InvokeEvent && !isCalculating)
+            if (formId != null && IsInvokeCalculate && !isCalculating)
             {
                 RunCalculators(formId, e);
             }
@@ -667,7 +674,8 @@ namespace Hand.Fendevio.Lambda
             if (!string.IsNullOrEmpty(FilePath) && File.Exists(temp)) { File.Delete(temp); }
         }
 
-        static string TemporaryFilePath(string filePath_)
+        /// <summary>ファイル filePath_ の自動保存の一時ファイル。</summary>
+        public static string TemporaryFilePath(string filePath_)
         {
             return filePath_ + ".tmp";
         }

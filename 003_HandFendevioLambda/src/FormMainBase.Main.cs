@@ -15,6 +15,8 @@ namespace Hand.Fendevio.Lambda {
   public partial class FormMainBase {
     /// <summary>「閉じる」の確認に使う SubID（確認メッセージは M120）</summary>
     protected const string DATACLOSE_SUBID = "03";
+    /// <summary>自動保存の間隔（ミリ秒）</summary>
+    protected const double AUTOSAVE_INTERVAL = 5 * 60 * 1000;
 
     public FormMainBase() {
       InitializeComponent();
@@ -28,9 +30,24 @@ namespace Hand.Fendevio.Lambda {
           FileOpenProc(UCDataListRecentOpen.SelectDatas[0]);
         }
       };
+      // 自動保存：開いているデータの変更を、画面の処理の合間に一時ファイルへ書く（DataManager.AutoSave）
+      _dataManager.AutoSaveTimer = new System.Timers.Timer(AUTOSAVE_INTERVAL) { SynchronizingObject = this };
+      _dataManager.AutoSaveTimer.Elapsed += AutoSaveProc;
+      components.Add(_dataManager.AutoSaveTimer);
       this.Load += delegate {
         RecentDataListKobetuSetting();
         MenuEnableSet();
+        _dataManager.StartTimer();
+      };
+      // 終了：保存していない変更は「閉じる」と同じく確かめ（取消なら終了しない）、子ウィンドウが閉じた後でデータを手放し、
+      // ツールバーと設定を保存する
+      this.FormClosing += delegate (object sender, FormClosingEventArgs e) {
+        e.Cancel = e.Cancel || !DataCloseConfirm(DATACLOSE_SUBID, "終了する");
+      };
+      this.FormClosed += delegate {
+        DataClearProc();
+        ToolbarSettingSave();
+        configManager.Save();
       };
     }
 
@@ -124,6 +141,7 @@ namespace Hand.Fendevio.Lambda {
       }
       TreeTyohyo.Enabled = alive;
       UCDataListRecentOpen.Visible = !alive;
+      ultraToolbarsManager1.Tools["デバッグ"].SharedProps.Visible = configManager.Setting.IsDebugMode;
     }
 
     /// <summary>帳票メニューとツールを起動直後の状態に戻す</summary>
@@ -148,6 +166,7 @@ namespace Hand.Fendevio.Lambda {
       TreeTyohyo.Nodes.Clear();
       for (int i = 0; i < menuGroups.GetLength(0); i++) {
         TreeTyohyo.Nodes.Add(menuGroups[i, 0], menuGroups[i, 1]);
+        MenuToolSet(menuGroups[i, 1], menuGroups[i, 1]);
       }
       LoadMenuEx(true, true, true, true, true);
       MenuEnableSet();
@@ -161,6 +180,8 @@ namespace Hand.Fendevio.Lambda {
       }
       bool[] rebuild = { true, hojin_, hiren_, tihou_, nofu_, itiran_, true };
       TreeTyohyo.BeginUpdate();
+      // 消した項目が選ばれていると、選択が移って AfterSelect が起きる（Mono）：並べ直しでは帳票を開かない
+      selectingByProgram = true;
       try {
         for (int i = 0; i < menuGroups.GetLength(0); i++) {
           TreeNode group = TreeTyohyo.Nodes[menuGroups[i, 0]];
@@ -170,16 +191,28 @@ namespace Hand.Fendevio.Lambda {
           group.Nodes.Clear();
           foreach (DataRow row in menu.Select("KUBUN = '" + menuGroups[i, 0] + "' AND VISIBLE = true", "SORT")) {
             group.Nodes.Add(row["ID"] + "_" + row["KUBUN"], row["MEI"].ToString());
+            MenuToolSet(row["ID"] + "_" + row["KUBUN"], row["MEI"].ToString());
           }
           group.Expand();
         }
       } finally {
+        selectingByProgram = false;
         TreeTyohyo.EndUpdate();
+      }
+      TreeActive();
+    }
+
+    /// <summary>帳票メニューの項目（グループ、帳票 ID_KUBUN）のツール：帳票を開く処理（TyohyoOpen）がその表示・有効を見る</summary>
+    private void MenuToolSet(string key_, string caption_) {
+      if (!ultraToolbarsManager1.Tools.Exists(key_)) {
+        ButtonTool tool = new ButtonTool(key_);
+        tool.SharedProps.Caption = caption_;
+        ultraToolbarsManager1.Tools.Add(tool);
       }
     }
 
     private void TreeTyohyo_AfterSelect(object sender, TreeViewEventArgs e) {
-      if (!selectingFromChild && e.Node != null && e.Node.Parent != null && _dataManager.IsDataAlive) {
+      if (!selectingByProgram && e.Node != null && e.Node.Parent != null && _dataManager.IsDataAlive) {
         TyouhyouShow(e.Node.Name, e.Node.Text);
       }
     }
@@ -262,16 +295,17 @@ namespace Hand.Fendevio.Lambda {
       }
       TreeNode[] nodes = TreeTyohyo.Nodes.Find(ActiveMdiChild.Name, true);
       if (nodes.Length > 0 && TreeTyohyo.SelectedNode != nodes[0]) {
-        selectingFromChild = true;
+        selectingByProgram = true;
         try {
           TreeTyohyo.SelectedNode = nodes[0];
         } finally {
-          selectingFromChild = false;
+          selectingByProgram = false;
         }
       }
     }
 
-    private bool selectingFromChild;
+    /// <summary>帳票メニューの選択を処理が変えている間（子ウィンドウに合わせる、並べ直す）は、選ばれた帳票を開かない</summary>
+    private bool selectingByProgram;
 
     /// <summary>帳票を替える：name_ の帳票を閉じ、newName_（ID_KUBUN）の帳票を開いて前に出す</summary>
     public void ChildFormChange(string name_, string newName_) {
@@ -337,13 +371,8 @@ namespace Hand.Fendevio.Lambda {
       if (!_dataManager.IsDataAlive) {
         return true;
       }
-      if (_dataManager.Modified && !_dataManager.IsReadOnly) {
-        // 保存していない変更は、確認（M10／M120 の OK）のうえで捨てる。CloseWithConfirm と同じボタン
-        string ret = messageManagerLambda.MessageShow(SubID_ != DATACLOSE_SUBID ? "M10" : "M120", SubID_,
-          new[] { _dataManager["X_Number"].S, ProcessString_ });
-        if (ret != "M10OK" && ret != "M120OK") {
-          return false;
-        }
+      if (!DataCloseConfirm(SubID_, ProcessString_)) {
+        return false;
       }
       if (!CloseMdiChild()) {
         return false;
@@ -352,12 +381,23 @@ namespace Hand.Fendevio.Lambda {
       return true;
     }
 
+    /// <summary>保存していない変更は、確認（M10／M120 の OK）のうえで捨てる。CloseWithConfirm と同じボタン。取消なら false</summary>
+    private bool DataCloseConfirm(string SubID_, string ProcessString_) {
+      if (!_dataManager.IsDataAlive || !_dataManager.Modified || _dataManager.IsReadOnly) {
+        return true;
+      }
+      string ret = messageManagerLambda.MessageShow(SubID_ != DATACLOSE_SUBID ? "M10" : "M120", SubID_,
+        new[] { _dataManager["X_Number"].S, ProcessString_ });
+      return ret == "M10OK" || ret == "M120OK";
+    }
+
     /// <summary>データを手放す（ロックを外し、一時ファイルを消す）</summary>
     protected void DataClearProc() {
       CloseMdiChild();
       _dataManager.TemporaryFileDelete();
       _dataManager.Close();
       TreeTyohyo.Nodes.Clear();
+      ChangeSaveState();
     }
 
     /// <summary>最近開いたデータなどからファイルを開く</summary>
@@ -365,18 +405,24 @@ namespace Hand.Fendevio.Lambda {
       if (!DataCloseProc("02", "データを開く")) {
         return false;
       }
-      bool ret = OpenProc(fileName_, false);
+      bool ret = IsRecoveryFile(fileName_) && DataRecoveryProc(fileName_, true) || OpenProc(fileName_, false);
       MenuEnableSet();
       return ret;
     }
 
-    /// <summary>自動保存されたデータから回復する</summary>
-    protected void DataRecoveryProc(string fileName_, bool showDialog_) {
+    /// <summary>自動保存のファイルが残っているか（保存せずに終わった）</summary>
+    private static bool IsRecoveryFile(string fileName_) {
+      return File.Exists(DataManager.TemporaryFilePath(fileName_));
+    }
+
+    /// <summary>自動保存されたデータから回復する（showDialog_ なら聞く）。回復しなければ false</summary>
+    protected bool DataRecoveryProc(string fileName_, bool showDialog_) {
       if (showDialog_ && messageManagerLambda.MessageShow("M45", new[] { Path.GetFileName(fileName_) }) != "M45OK") {
-        return;
+        return false;
       }
-      OpenProc(fileName_, true);
+      bool ret = OpenProc(fileName_, true);
       MenuEnableSet();
+      return ret;
     }
 
     /// <summary>ファイルの一覧ダイアログからデータを選んで開く</summary>
@@ -402,7 +448,7 @@ namespace Hand.Fendevio.Lambda {
       }
       bool ret;
       try {
-        ret = OpenProc(form_.SelectDatas[0], false, ProcessCaption_);
+        ret = IsRecoveryFile(form_.SelectDatas[0]) && DataRecoveryProc(form_.SelectDatas[0], true) || OpenProc(form_.SelectDatas[0], false, ProcessCaption_);
         if (ret) {
           configManager.Setting.OpenFileLogAdd(_dataManager.FilePath);
         }

@@ -139,7 +139,8 @@ namespace Infragistics.Win.UltraWinToolbars
             if (isRoot) tool.Attach(manager);
             tool.Owner = this;
             tools.Add(tool);
-            manager?.Rebuild();
+            // a tool of the manager's own collection is shown only once a toolbar or menu holds an instance of it
+            if (!isRoot) manager?.Rebuild();
         }
 
         /// <summary>Adds an instance of the manager's tool <paramref name="key"/> and returns it.</summary>
@@ -281,7 +282,8 @@ namespace Infragistics.Win.UltraWinToolbars
             foreach (Control c in panel.Controls.Cast<Control>().ToList()) c.Dispose();
             foreach (UltraToolbar bar in Toolbars.Where(b => b.Visible).OrderBy(b => b.DockedRow).ThenBy(b => b.DockedColumn))
             {
-                var strip = new ToolStrip { Text = bar.Text, GripStyle = ToolStripGripStyle.Hidden };
+                // Stretch: a toolbar fills its row, and tools that do not fit go to its overflow button
+                var strip = new ToolStrip { Text = bar.Text, GripStyle = ToolStripGripStyle.Hidden, Stretch = true };
                 if (!bar.Settings.Appearance.BackColor.IsEmpty) strip.BackColor = bar.Settings.Appearance.BackColor;
                 AddItems(strip.Items, bar.Tools, false);
                 panel.Join(strip, bar.DockedRow);

@@ -14,8 +14,8 @@ it (a literal, string.Empty, x.ToString(), a call of a method returning string, 
 comparison in a filter (C2 = '..', LIKE) or a copy from a text cell makes it text, unless filters compare it
 with numbers more (C150 = 1: a text column would throw); else decimal (as resxgen).
 Defaults 0 / "" (CreateInitDBRows makes new rows of the defaults; the calculations cast without DBNull checks).
-Other tables: MainMenu (MenuData.xml), TENKI (TenkiTable.xml), XBRLBS/PL/SC/SE/NT (DB.cs's XBRLSE),
-XBRLMATCHING (the columns UserControlXBRL5 / FormXBRLMatching use).
+Other tables: MainMenu (MenuData.xml, and the parent entry PARENT_ID / PARENT_KUBUN FormMain.TyohyoOpen reads),
+TENKI (TenkiTable.xml), XBRLBS/PL/SC/SE/NT (DB.cs's XBRLSE), XBRLMATCHING (the columns UserControlXBRL5 / FormXBRLMatching use).
 
 usage: returnschemagen.py REPO_DIR [OUT.xsd]   (default out: 002_HandFendevioHojin32/Resources/ReturnSchema.xsd)
 """
@@ -348,7 +348,8 @@ def main():
         cols += [("A_C%d" % k, "byte", "0") for k in ks]
         tables.append((t, cols, None))
     menu = [("ID", "string", None), ("KUBUN", "string", None), ("MEI", "string", None), ("VISIBLE", "boolean", None),
-            ("LEVEL", "int", None), ("SORT", "int", None), ("CANDEL", "boolean", None)]
+            ("LEVEL", "int", None), ("SORT", "int", None), ("CANDEL", "boolean", None),
+            ("PARENT_ID", "string", None), ("PARENT_KUBUN", "string", None)]
     tables.append(("MainMenu", menu, ("ID", "KUBUN")))
     tables.append(("TENKI", [("Item4", "string", None), ("Item5", "string", None), ("AddType", "boolean", None),
                              ("IncreaseType", "boolean", None)], None))
