@@ -204,14 +204,14 @@ namespace Hand.Fendevio.Tests
                 Assert.True(main.Visible);
                 Assert.True(main.Data.IsDataAlive);
 
-                File.Delete(settings);
+                DateTime closing = DateTime.UtcNow;
                 using (MainWindowTests.AnswerMessages(answered, "M120OK", "HOJIN001No"))
                 {
                     main.Close();
                 }
                 Assert.False(main.Visible);
                 Assert.False(main.Data.IsDataAlive);
-                Assert.True(File.Exists(settings));
+                Assert.True(File.GetLastWriteTimeUtc(settings) >= closing);
             }
         }
 
