@@ -517,7 +517,11 @@ namespace Hand.Fendevio.Lambda {
           messageManagerLambda.MessageShow("M65", new[] { ProcessCaption_, "", created, "" });
         }
       } else {
-        messageManagerLambda.MessageShow(created == "" ? "M69" : "M66", new[] { ProcessCaption_, created, failed });
+        if (created == "") {
+          messageManagerLambda.MessageShow("M69", new[] { ProcessCaption_, failed, LambdaMainProperty.MustInputFieldCaption, "" });
+        } else {
+          messageManagerLambda.MessageShow("M66", new[] { ProcessCaption_, "", created, failed, LambdaMainProperty.MustInputFieldCaption, "" });
+        }
       }
       // 最後に作ったデータを開く（その後のデータの変換に失敗していれば、読み直す）
       if (lastCreated != "") {
