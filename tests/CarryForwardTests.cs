@@ -109,7 +109,7 @@ namespace Hand.Fendevio.Tests
                 }
                 else
                 {
-                    messages.Add(f.Text);
+                    messages.Add(f.Text + "：" + controls.OfType<Label>().First().Text.Split('\r', '\n')[0]);
                     press = buttons.FirstOrDefault(b => (b.Tag as string) == answer_) ?? buttons.First();
                 }
                 f.BeginInvoke((MethodInvoker)press.PerformClick);
@@ -133,7 +133,7 @@ namespace Hand.Fendevio.Tests
             {
                 main.Show();
                 Run(main, "データ繰越B", old, "kurikoshi", null);
-                Assert.Equal(new[] { "M65" }, messages);
+                Assert.Equal(new[] { "データ繰越：「データ繰越」が終わりました。" }, messages);
                 Assert.Equal(Path.Combine(work, "kurikoshi" + LambdaMainProperty.Extention), main.Data.FilePath);
                 Assert.Equal("32", main.Data["X_Nendo"].S);
                 Assert.Equal(12, main.Data.T.Tables["CJIGYO1"].Rows[0]["C7"]);
@@ -156,7 +156,7 @@ namespace Hand.Fendevio.Tests
                 Run(main, "予定申告データ作成B", kakutei, "yotei", "HOJIN022OK");
                 // 一覧は確定（1）と中間（2）だけ、前年度シリーズの無いデータには HOJIN022 を聞く
                 Assert.Equal(new[] { "0032.xml", "0034.xml" }, listed.OrderBy(x => x));
-                Assert.Equal(new[] { "予定申告データの作成", "M65" }, messages);
+                Assert.Equal(new[] { "予定申告データの作成：この法人データは予定申告の必要はありません", "予定申告データ作成：「予定申告データ作成」が終わりました。" }, messages);
                 Assert.Equal(27, main.Data["X_SHINKOKUKBNkubunCD"].I);
                 Assert.Equal(new[] { "H18000_HOJIN" }, main.Menu.Nodes["HOJIN"].Nodes.Cast<TreeNode>().Select(n => n.Name));
                 Assert.Empty(main.Menu.Nodes["HIREN"].Nodes);
