@@ -25,8 +25,14 @@ namespace Hand.Fendevio.Tests
             /// <summary>新規作成, through FormMain's own tool handler (it also opens 基本情報).</summary>
             public void NewReturn()
             {
+                Click("新規作成");
+            }
+
+            /// <summary>A tool of the toolbar, through FormMain's own tool handler.</summary>
+            public void Click(string key_)
+            {
                 typeof(FormMain).GetMethod("ultraToolbarsManager1_ToolClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(this, new object[] { this, new Infragistics.Win.UltraWinToolbars.ToolClickEventArgs(Toolbars.Tools["新規作成"], null) });
+                    .Invoke(this, new object[] { this, new Infragistics.Win.UltraWinToolbars.ToolClickEventArgs(Toolbars.Tools[key_], null) });
             }
 
             /// <summary>The schedule id_ of group kubun_ as the menu opens it; null when the main window refuses it.</summary>
@@ -63,10 +69,11 @@ namespace Hand.Fendevio.Tests
             }
         }
 
-        /// <summary>Types text_ into the field fno_ and presses Enter, as the keyboard does.</summary>
-        static void Enter(FormMDIBase form_, string fno_, string text_)
+        /// <summary>Types text_ into the field fno_ (of the detail row row_) and presses Enter, as the keyboard does.</summary>
+        static void Enter(FormMDIBase form_, string fno_, string text_, int row_ = 0)
         {
-            form_.MoveFieldNo(fno_);
+            form_.MoveFieldNo(fno_, row_);
+            Assert.Equal(fno_, form_.GetActiveFldNo());
             ((laTextBox)form_.Row.Editor).Text = text_;
             typeof(Control).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(form_.Row.Editor, new object[] { new Message(), Keys.Return });
@@ -118,15 +125,65 @@ namespace Hand.Fendevio.Tests
                 Assert.Single(shown);
                 Assert.Contains("市町村名", shown[0]);
 
-                main.Data.CreateInitDBRows("CJIGYO1", 1);
-                DataRow office = main.Data.T.Tables["CJIGYO1"].Rows[0];
-                office["C3"] = "13";
-                office["C5"] = "千代田区";
+                // an office with its prefecture and city, typed into the office screen
+                FormMDIBase offices = main.Open("CJIGYO", "TIHOU", "CJIGYO");
+                Enter(offices, "CJIGYO_D_1_C3", "13");
+                Enter(offices, "CJIGYO_D_1_C5", "千代田区");
+                Assert.Equal("千代田区", main.Data.T.Tables["CJIGYO1"].Select("", "VIEWIDX")[0]["C5"]);
                 shown.Clear();
                 FormMDIBase form = main.Open("C20000", "TIHOU", "C20000");
                 Assert.IsType<Table_C20000>(form);
                 Assert.Same(main, form.MdiParent);
                 Assert.Empty(shown);
+                main.Data.Modified = false;
+            }
+        }
+
+        [Fact]
+        public void TheFiscalYearTypedIntoBasicInformationGivesScheduleOneItsMonthsAndReducedRateBand()
+        {
+            List<string> shown = new List<string>();
+            using (CloseMessages(shown))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                FormMDIBase form = main.Open("K01000", "KIHON", "基本情報");
+                Enter(form, "X_Number", "0012");
+                Enter(form, "X_NOZEISHANM", "株式会社みなと");
+                foreach (string[] date in new[] { new[] { "FROM", "5", "4", "1" }, new[] { "TO", "6", "3", "31" } })
+                {
+                    Enter(form, date[0] == "FROM" ? "K01000_T_1_1_60" : "K01000_T_1_1_61", "令和");
+                    Enter(form, "X_JIGYONENDO" + date[0] + "yy", date[1]);
+                    Enter(form, "X_JIGYONENDO" + date[0] + "mm", date[2]);
+                    Enter(form, "X_JIGYONENDO" + date[0] + "dd", date[3]);
+                }
+                Assert.Equal("0012", main.Data["X_Number"].S);
+                Assert.Equal(12m, main.Data["K01000_T_3_1_1"].C);
+
+                // 別表四の所得 1,000 万円: 別表一は 12 か月の 800 万円までを軽減税率の所得にする
+                Enter(main.Open("H04000", "HOJIN", "別表四"), "H04000_T_1_1_1", "10000000");
+                main.Click("再計算");
+                Assert.Equal(12m, main.Data["H01020_T_6_1_4"].C);
+                Assert.Equal(8000000m, main.Data["H01020_T_6_2_5"].C);
+                Assert.Equal(2000000m, main.Data["H01020_T_6_2_6"].C);
+                main.Data.Modified = false;
+            }
+        }
+
+        [Fact]
+        public void ADetailCellOverATextColumnTakesText()
+        {
+            List<string> shown = new List<string>();
+            using (CloseMessages(shown))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                FormMDIBase form = main.Open("H06023", "HOJIN", "別表六(二)");
+                Enter(form, "H06023_D_1_C1", "令和5年3月期");
+                Assert.Equal("令和5年3月期", main.Data.T.Tables["H060231"].Select("", "VIEWIDX")[0]["C1"]);
+                main.Data.Modified = false;
             }
         }
 

@@ -4,8 +4,11 @@ objects through a ComponentResourceManager), in its plainest working form.
 
 Every key the designer asks for is written. A Cell gets a field name of DataManager taken from the
 fields that the form's own code, its Calculate class and its Print class use (<ID>_T_.. in order for
-the rows and the header/footer of the lists, <ID>_D_<n>_C<k> for the detail of table <ID><n>);
-a Cell for which no file names a field stays unbound. Cells are placed plainly, in order, in lines;
+the rows and the header/footer of the lists, <ID>_D_<n>_C<k> for the detail of table <ID><n>, the table
+the form's code shows in the list); <ID> is the screen's own ID where its code names it, else the ID
+its code names most. Columns that no field names are taken from those the code reads from the rows,
+then in order. A detail cell is text where its column is xs:string in Resources/ReturnSchema.xsd.
+A Cell for which no file names a field stays unbound. Cells are placed plainly, in order, in lines;
 FixedCells (captions) stay blank, placed only where the form's code looks for them. Lists
 (MinusCancelFNoList) are empty.
 
@@ -32,6 +35,16 @@ MANAGER = re.compile(r'ComponentResourceManager\(\s*typeof\s*\(\s*(?:[\w.]+\.)?(
 # for (int i = 0; i < N; i++) { this.x.Prop.Add((T)resources.GetObject(... "x.Prop" ... i ...)); }
 LOOP = re.compile(r'for\s*\(\s*int i = (\d+); i (<=?) (\d+); i\+\+\)\s*\{([^{}]*\.GetObject[^{}]*)\}')
 CELL_H, GAP = 20, 2
+# the return's own fields (X_..) that the code reads and no schedule's cell holds, after the form's own
+# fields on the screen that holds them: number, name, fiscal year (era cell, year, month, day), date of
+# filing, address of the representative, tax office (基本情報); the login ID (電子申告 基本情報)
+HEADER_FIELDS = {
+    "Table_K01000": ["X_Number", "X_NOZEISHANM",
+                     "K01000_T_1_1_60", "X_JIGYONENDOFROMyy", "X_JIGYONENDOFROMmm", "X_JIGYONENDOFROMdd",
+                     "K01000_T_1_1_61", "X_JIGYONENDOTOyy", "X_JIGYONENDOTOmm", "X_JIGYONENDOTOdd",
+                     "X_TEISYUTSUDAYyy", "X_TEISYUTSUDAYmm", "X_TEISYUTSUDAYdd", "X_DAIHYOADR", "X_ZEIMUSHOzeimushoNM"],
+    "Table_DKIHON": ["X_USER_ID"],
+}
 
 
 def unroll(text):
@@ -47,6 +60,14 @@ def unroll(text):
 def read(path):
     with open(path, encoding="utf-8-sig", errors="replace") as f:
         return f.read()
+
+
+def schema_tables(path):
+    """{table: {column number: xs type}} of the blank return's schema."""
+    tables = {}
+    for name, body in re.findall(r'<xs:element name="(\w+)">\s*<xs:complexType>\s*<xs:sequence>(.*?)</xs:sequence>', read(path), re.S):
+        tables[name] = {int(k): t for k, t in re.findall(r'name="C(\d+)" type="xs:(\w+)"', body)}
+    return tables
 
 
 def num_key(field):
@@ -73,7 +94,7 @@ def layout(n, width, height, one_line=False):
     return [((i % per_line) * (w + GAP) + 1, (i // per_line) * (CELL_H + GAP) + 1, w, CELL_H) for i in range(n)]
 
 
-def generate(src, cls, files, all_files, out_dir=None):
+def generate(src, cls, files, all_files, schema, out_dir=None):
     design = next(f for f in files if any(m.group(1) == cls for m in MANAGER.finditer(read(f))))
     text = unroll(read(design))
     keys = [(m.group(1).split(".")[-1], m.group(2), m.group(3), m.group(4)) for m in KEY.finditer(text)]
@@ -81,9 +102,16 @@ def generate(src, cls, files, all_files, out_dir=None):
     ids = re.findall(r'"([A-Z][A-Z0-9]{5})_[TD]_', own)
     if not ids:
         ids = [re.sub(r"^Table_", "", cls)[:6]]
-    fid = max(set(ids), key=ids.count)
     screen = re.sub(r"^Table_", "", cls)
-    related = set(f for f in all_files if fid in os.path.basename(f) or screen in os.path.basename(f)) | set(files)
+    fid = screen[:6] if screen[:6] in ids else max(set(ids), key=ids.count)
+
+    def related_files(form_id):
+        return set(f for f in all_files if form_id in os.path.basename(f) or screen in os.path.basename(f)) | set(files)
+
+    def related_code(form_id, screens_only=False):
+        return "\n".join(read(f) for f in related_files(form_id)
+                         if not screens_only or os.path.basename(f).startswith(("Table_", "Dialog_")))
+    related = related_files(fid)
     code = "\n".join(read(f) for f in related)
     single = r'"(%s_T_\d+(?:_\d+)*)"' % fid
     # fields of the form's own code and its Print class first; the Calculate class's own
@@ -92,16 +120,19 @@ def generate(src, cls, files, all_files, out_dir=None):
     primary = set(re.findall(single, shown))
     secondary = sorted(set(re.findall(single, code)) - primary, key=num_key)
     cells = sum(1 for k in keys if k[3] in ("Cells", "HeaderCells", "FooterCells"))
-    singles = sorted(primary | set(secondary[:max(0, cells - len(primary))]), key=num_key)
-    details = {}
-    for n, k in set(re.findall(r'"%s_D_(\d+)_C(\d+)"' % fid, code)):
-        details.setdefault(int(n), set()).add(int(k))
-    tables = {m.group(1): int(m.group(2)) for m in
-              re.finditer(r'(\w+)\.meisai\.DataRows\s*=.*?Tables\["%s(\d+)"\]' % fid, own)}
+    header = HEADER_FIELDS.get(cls, [])
+    primary -= set(header)
+    singles = sorted(primary | set(secondary[:max(0, cells - len(primary) - len(header))]), key=num_key) + header
+    # the table each list shows: (form ID, number)
+    tables = {m.group(1): (m.group(2), int(m.group(3))) for m in
+              re.finditer(r'(\w+)\.meisai\.DataRows\s*=.*?Tables\s*\[\s*"([A-Z][A-Z0-9]{5})(\d+)"\s*\]', own)}
     calc_code = "\n".join(read(f) for f in related if os.path.basename(f).startswith("Calculate"))
     calculated = set(re.findall(r'"(%s_T_[\d_]+)"\]\.(?:C|S|I|D|B|SS|ESS|SC)\s*=(?!=)' % fid, calc_code))
     numeric = set(re.findall(r'"(%s_[TD]_[\d_C]+)"\]\.(?:C|I|D)\b' % fid, code))
     textual = set(re.findall(r'"(%s_[TD]_[\d_C]+)"\]\.(?:S|SS|SC|ESS)\b' % fid, code)) - numeric
+    # a header field is text unless some code reads it as a number
+    textual |= set(f for f in header if f.startswith("X_") and not any(
+        re.search(r'"%s"\s*\]\s*\.\s*(?:C|I|D)\b' % f, read(a)) for a in all_files))
 
     looked_for = [(int(x), int(y)) for x, y in re.findall(
         r'\.Location\s*==\s*new\s+(?:System\.Drawing\.)?Point\(\s*(\d+)\s*,\s*(\d+)\s*\)', own)]
@@ -138,14 +169,22 @@ def generate(src, cls, files, all_files, out_dir=None):
                 values[key] = (FIXED_TYPE, spec)
             continue
         if prop == "MeisaiCells":
-            n = tables.get(ctrl, int(re.sub(r"\D", "", ctrl) or 1))
-            cols = sorted(details.get(n, set()))
-            k = 1
-            while len(cols) < len(items):
+            tid, n = tables.get(ctrl, (fid, int(re.sub(r"\D", "", ctrl) or 1)))
+            # another form's table: the fields this screen's code names
+            named_by = tid if tid == fid else screen
+            cols = sorted(set(int(k) for k in re.findall(r'"%s_D_%d_C(\d+)"' % (tid, n), related_code(named_by))))
+            column_types = schema.get("%s%d" % (tid, n))
+            # then the text columns the screens' code reads from the rows (row["C5"]): the screens of its
+            # own form, or this screen alone; then in order
+            read_by = tid if tid == screen[:6] else screen
+            read_cols = sorted(set(int(k) for k in re.findall(r'(?<!Tables)\[\s*"C(\d{1,3})"\s*\]', related_code(read_by, True))
+                                   if not column_types or column_types.get(int(k)) == "string"))
+            for k in read_cols + list(range(1, 1000)):
+                if len(cols) >= len(items):
+                    break
                 if k not in cols:
                     cols.append(k)
-                k += 1
-            names = ["%s_D_%d_C%d" % (fid, n, c) for c in sorted(cols[:len(items)])]
+            names = ["%s_D_%d_C%d" % (tid, n, c) for c in sorted(cols[:len(items)])]
             rects = layout(len(items), value("HeaderWidth", w), CELL_H, one_line=True)
         else:
             names = [queue.pop(0) if queue else "" for _ in items]
@@ -155,8 +194,11 @@ def generate(src, cls, files, all_files, out_dir=None):
                 w, h = value("FooterWidth", w), value("FooterHeight", h)
             rects = layout(len(items), w, h)
         for (_, key), name, r in zip(items, names, rects):
-            text_cell = name in textual or (prop == "MeisaiCells" and re.search(
-                r'\["C%s"\]\s*=\s*"' % name.rsplit("C", 1)[-1], code) is not None)
+            if prop == "MeisaiCells" and column_types and int(name.rsplit("C", 1)[-1]) in column_types:
+                text_cell = column_types[int(name.rsplit("C", 1)[-1])] == "string"
+            else:
+                text_cell = name in textual or (prop == "MeisaiCells" and re.search(
+                    r'\["C%s"\]\s*=\s*"' % name.rsplit("C", 1)[-1], code) is not None)
             spec = ("FieldName=%s;" % name if name else "") + "Location=%d, %d;Size=%d, %d" % r
             spec += ";ValueType=文字列;ControlType=Text" if text_cell else ""
             values[key] = (CELL_TYPE, spec + (";Attribute=計算" if name in calculated else ""))
@@ -189,9 +231,15 @@ def main():
         if m and re.search(r"Cell\s*\)\s*\(?\s*\w+\.GetObject", read(f)):
             classes[m.group(1)] = None
     wanted = args or sorted(classes)
+    schema = schema_tables(os.path.join(src, "..", "Resources", "ReturnSchema.xsd"))
     for cls in wanted:
-        files = [f for f in all_files if re.search(r"\bpartial class %s\b|\bclass %s\b" % (cls, cls), read(f))]
-        generate(src, cls, files, all_files, out_dir)
+        files, name = [], cls
+        while name:   # the class and the classes of this source it derives from
+            own = [f for f in all_files if re.search(r"\bpartial class %s\b|\bclass %s\b" % (name, name), read(f))]
+            files += own
+            base = [m.group(1) for f in own for m in re.finditer(r"\bclass %s\s*:\s*([\w.]+)" % name, read(f))]
+            name = base[0].split(".")[-1] if base and base[0].split(".")[-1] != name else None
+        generate(src, cls, files, all_files, schema, out_dir)
 
 
 if __name__ == "__main__":

@@ -125,14 +125,6 @@ def fields_in(text, fid):
     return out
 
 
-def schema_tables(repo):
-    x = resxgen.read(os.path.join(repo, "002_HandFendevioHojin32", "Resources", "ReturnSchema.xsd"))
-    tables = {}
-    for name, body in re.findall(r'<xs:element name="(\w+)">\s*<xs:complexType>\s*<xs:sequence>(.*?)</xs:sequence>', x, re.S):
-        tables[name] = {int(k): t for k, t in re.findall(r'name="C(\d+)" type="xs:(\w+)"', body)}
-    return tables
-
-
 def spec_lines(repo):
     for line in open(os.path.join(HERE, "screens.txt"), encoding="utf-8"):
         line = line.split("#", 1)[0].split()
@@ -482,7 +474,7 @@ def main():
             for f in files:
                 if f.lower().endswith(".cs"):
                     code[os.path.join(root, f)] = resxgen.read(os.path.join(root, f))
-    schema = schema_tables(repo)
+    schema = resxgen.schema_tables(os.path.join(repo, "002_HandFendevioHojin32", "Resources", "ReturnSchema.xsd"))
     for sid, opt in specs:
         if not wanted or sid in wanted:
             generate(repo, sid, opt, code, schema, generated)

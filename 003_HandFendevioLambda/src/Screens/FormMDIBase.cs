@@ -414,6 +414,8 @@ namespace Hand.Fendevio.Lambda
                 else
                 {
                     D[cell_.FieldName].SC = e.Value;
+                    // 申告書の項目（X_..）は帳票を持たないので、表示する画面（名前 ID_区分）の帳票が計算する
+                    if (cell_.FormId == cell_.FieldName && Name.Contains("_")) { D.ForcedInvokeCalculate(Name.Substring(0, Name.IndexOf('_'))); }
                 }
                 FormMDIBase_CalculatedCell(cell_.FieldName);
                 if (AfterCalcurate != null) { AfterCalcurate(cell_.FormId, cell_.FieldName, dataRow_); }
