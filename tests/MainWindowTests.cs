@@ -83,6 +83,50 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        [Fact]
+        public void TheBackupHistoryShowsItsColumnCaptions()
+        {
+            string backup = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "MainWindowTests_" + Guid.NewGuid().ToString("N"))).FullName;
+            try
+            {
+                BackupDB log = new BackupDB();
+                BackupDB.LOGLSTRow row = log.LOGLST.NewLOGLSTRow();
+                row.DATE = DateTime.Now;
+                row.KUBUN = "バックアップ";
+                row.X_Number = "0001";
+                row.NAME = "公益の会社";
+                row.FILENAME = "0001" + LambdaMainProperty.Extention;
+                row.FOLDER = backup;
+                row.EXT1 = "公益";
+                log.LOGLST.AddLOGLSTRow(row);
+                log.WriteXml(Path.Combine(backup, BackupDB.FILENAME), System.Data.XmlWriteMode.WriteSchema);
+                List<string> headers = null;
+                Timer reader = new Timer { Interval = 200 };
+                reader.Tick += delegate
+                {
+                    FormBackupLog shown = Application.OpenForms.OfType<FormBackupLog>().FirstOrDefault(f => f.Visible);
+                    if (shown == null) { return; }
+                    reader.Stop();
+                    DataGridView grid = shown.Controls.OfType<DataGridView>().Single();
+                    headers = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Select(c => c.HeaderText).ToList();
+                    shown.Close();
+                };
+                using (reader)
+                using (FormBackup form = new FormBackup(new DataManager(), new MessageManager(), true) { BackupLogForm = new FormBackupLog() })
+                {
+                    form.BackupDirectory = backup;
+                    form.Show();
+                    reader.Start();
+                    FindButton(form, "履歴").PerformClick();
+                }
+                Assert.Equal(new[] { "日時", "処理", "法人区分", "番号", "名称", "ファイル", "フォルダ" }.OrderBy(h => h), headers.OrderBy(h => h));
+            }
+            finally
+            {
+                Directory.Delete(backup, true);
+            }
+        }
+
         /// <summary>The main window's base, with its open-a-file path reachable from the test.</summary>
         class MainWindow : FormMainBase
         {

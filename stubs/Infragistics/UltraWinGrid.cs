@@ -356,6 +356,29 @@ namespace Infragistics.Win.UltraWinGrid
         public void BeginInit() => ((ISupportInitialize)this).BeginInit();
         public void EndInit() => ((ISupportInitialize)this).EndInit();
 
+        /// <summary>The columns taken away by the DataGridView's binding anew (as when it is shown), by name.</summary>
+        private readonly Dictionary<string, DataGridViewColumn> columnsBefore = new Dictionary<string, DataGridViewColumn>();
+
+        protected override void OnColumnRemoved(DataGridViewColumnEventArgs e)
+        {
+            columnsBefore[e.Column.Name] = e.Column;
+            base.OnColumnRemoved(e);
+        }
+
+        /// <summary>A column made again for the same data keeps the caption, visibility and width set on the one before.</summary>
+        protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
+        {
+            DataGridViewColumn before;
+            if (columnsBefore.TryGetValue(e.Column.Name, out before))
+            {
+                columnsBefore.Remove(e.Column.Name);
+                e.Column.HeaderText = before.HeaderText;
+                e.Column.Visible = before.Visible;
+                e.Column.Width = before.Width;
+            }
+            base.OnColumnAdded(e);
+        }
+
         protected override void OnDataSourceChanged(EventArgs e)
         {
             layoutPending = true;
