@@ -49,6 +49,9 @@ namespace Hand.Fendevio.Tests
                 Assert.True(main.Data.IsDataAlive);
                 Assert.Equal("0", main.Data["X_ZEIRISHIKBN"].S);
                 Assert.True(main.Menu.Nodes.Cast<TreeNode>().All(n => n.Nodes.Count > 0));
+                // the menu shows each schedule by its name (MenuData.xml's MEI), not by its ID
+                Assert.Equal("別表四", main.Menu.Nodes.Find("H04000_HOJIN", true).Single().Text);
+                Assert.DoesNotContain(main.Menu.Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()), n => n.Name.StartsWith(n.Text + "_"));
                 Assert.Contains(main.MdiChildren, f => f.Name == "K01000_KIHON");
                 main.Data.Modified = false;
             }

@@ -81,7 +81,7 @@ namespace Hand.Fendevio.Tests
             Assert.Equal(2, table.Rows.Count);
             Assert.Equal(7m, (decimal)table.Rows[1]["C1"]);
             Assert.Equal(FieldAttribute.入力, (FieldAttribute)table.Rows[1]["A_C1"]);
-            Assert.Equal(1, (int)table.Rows[1]["VIEWIDX"]);
+            Assert.Equal(2, (int)table.Rows[1]["VIEWIDX"]);
             Assert.Equal("2.1", D.FileVersion);
             Assert.Equal("2020", D.FileEdition);
             Assert.False(D.Modified);
@@ -221,15 +221,15 @@ namespace Hand.Fendevio.Tests
             CalculateZTEST1.Calls = 0;
 
             D.DBRowEdit(table.Rows[0], DBEditType.DeleteRow);
-            Assert.Equal("2:0,3:1", order());
+            Assert.Equal("2:1,3:2", order());
             Assert.Equal(1, CalculateZTEST1.Calls);
-            Assert.Equal(6m, (decimal)table.Select("VIEWIDX = 1")[0]["C2"]);
+            Assert.Equal(6m, (decimal)table.Select("VIEWIDX = 2")[0]["C2"]);
 
-            D.DBRowEdit(table.Select("VIEWIDX = 1")[0], DBEditType.MoveUpRow);
-            Assert.Equal("3:0,2:1", order());
+            D.DBRowEdit(table.Select("VIEWIDX = 2")[0], DBEditType.MoveUpRow);
+            Assert.Equal("3:1,2:2", order());
             // The first row cannot move up: nothing changes and nothing is calculated.
-            D.DBRowEdit(table.Select("VIEWIDX = 0")[0], DBEditType.MoveUpRow);
-            Assert.Equal("3:0,2:1", order());
+            D.DBRowEdit(table.Select("VIEWIDX = 1")[0], DBEditType.MoveUpRow);
+            Assert.Equal("3:1,2:2", order());
             Assert.Equal(2, CalculateZTEST1.Calls);
         }
 

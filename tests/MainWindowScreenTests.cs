@@ -35,6 +35,13 @@ namespace Hand.Fendevio.Tests
                     .Invoke(this, new object[] { this, new Infragistics.Win.UltraWinToolbars.ToolClickEventArgs(Toolbars.Tools[key_], null) });
             }
 
+            /// <summary>An item (行の挿入 ...) of the detail rows' right-click menu, clicked.</summary>
+            public void RowMenu(string text_)
+            {
+                contextMenuStrip1.Items.Cast<ToolStripItem>().Single(i => i.Text == text_).PerformClick();
+                Application.DoEvents();
+            }
+
             /// <summary>The schedule id_ of group kubun_ as the menu opens it; null when the main window refuses it.</summary>
             public FormMDIBase Open(string id_, string kubun_, string text_)
             {
@@ -183,6 +190,77 @@ namespace Hand.Fendevio.Tests
                 FormMDIBase form = main.Open("H06023", "HOJIN", "別表六(二)");
                 Enter(form, "H06023_D_1_C1", "令和5年3月期");
                 Assert.Equal("令和5年3月期", main.Data.T.Tables["H060231"].Select("", "VIEWIDX")[0]["C1"]);
+                main.Data.Modified = false;
+            }
+        }
+
+        [Fact]
+        public void TheArticleChosenFromARowsArticleCellOfTheTekiyoScheduleFillsTheRow()
+        {
+            List<string> shown = new List<string>();
+            using (CloseMessages(shown))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                FormMDIBase form = main.Open("HTEKIY", "HOJIN", "適用額明細書");
+                Timer answer = new Timer { Interval = 200 };
+                answer.Tick += delegate
+                {
+                    Dialog_TekiyoGakuMeisai dialog = Application.OpenForms.OfType<Dialog_TekiyoGakuMeisai>().FirstOrDefault(f => f.Visible);
+                    if (dialog == null) { return; }
+                    answer.Stop();
+                    List<Control> controls = Descendants(dialog).ToList();
+                    controls.OfType<ComboBox>().Single(c => c.Name == "comboBox_Tokubetusoti").SelectedItem = "中小企業者等の法人税率の特例";
+                    controls.OfType<ComboBox>().Single(c => c.Name == "comboBox_Jyoukou").SelectedItem = "第42条の3の2第1項第2号";
+                    controls.OfType<Button>().Single(b => b.Name == "buttonOK").PerformClick();
+                };
+                using (answer)
+                {
+                    answer.Start();
+                    // the first row that is not one of the schedule's own (VIEWIDX 34)
+                    form.MoveFieldNo("HTEKIY_D_1_C1", 33);
+                }
+                DataRow row = main.Data.T.Tables["HTEKIY1"].Select("VIEWIDX = 34").Single();
+                Assert.Equal(new[] { "42", "の3の2", "1", "2", "00381" }, new[] { "C1", "C2", "C3", "C4", "C6" }.Select(c => row[c].ToString()));
+                main.Data.Modified = false;
+            }
+        }
+
+        [Fact]
+        public void TheDetailRowsMenuInsertsCopiesPastesAndMovesRows()
+        {
+            List<string> shown = new List<string>();
+            using (CloseMessages(shown))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                FormMDIBase form = main.Open("H04000", "HOJIN", "別表四");
+                DataTable table = main.Data.T.Tables["H040001"];
+                Func<string> items = () => string.Join(",", table.Select("", "VIEWIDX").Take(3).Select(r => r["C1"]));
+                Enter(form, "H04000_D_1_C1", "交際費", 0);
+                Enter(form, "H04000_D_1_C1", "寄附金", 1);
+
+                form.MoveFieldNo("H04000_D_1_C1", 0);
+                main.RowMenu("行のコピー");
+                form.MoveFieldNo("H04000_D_1_C1", 1);
+                main.RowMenu("行の貼付");
+                Assert.Equal("交際費,交際費,", items());
+                main.RowMenu("行の挿入");
+                Assert.Equal("交際費,,交際費", items());
+                form.MoveFieldNo("H04000_D_1_C1", 0);
+                main.RowMenu("行を下へ移動");
+                Assert.Equal(",交際費,交際費", items());
+
+                // a schedule whose table has no rows (寄附金税額控除適用額の明細書, of an office with a city)
+                main.Data.CreateInitDBRows("CJIGYO1", 1);
+                main.Data.T.Tables["CJIGYO1"].Rows[0]["C3"] = "13";
+                main.Data.T.Tables["CJIGYO1"].Rows[0]["C5"] = "千代田区";
+                main.Open("C20400", "TIHOU", "C20400");
+                Assert.Empty(main.Data.T.Tables["C204001"].Rows);
+                main.RowMenu("行の挿入");
+                Assert.Single(main.Data.T.Tables["C204001"].Rows);
                 main.Data.Modified = false;
             }
         }

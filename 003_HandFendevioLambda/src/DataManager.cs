@@ -42,6 +42,8 @@ namespace Hand.Fendevio.Lambda
         static List<Type> calculatorTypes;
 
         Dictionary<string, DataItem> items = new Dictionary<string, DataItem>();
+        /// <summary>行のコピーで写した行の値（列ごと）</summary>
+        Dictionary<DataColumn, object> copiedRow;
         Dictionary<string, List<ICalculate>> calculators;
         List<Type> calculatorsTypes;
         DataSet t;
@@ -258,13 +260,13 @@ namespace Hand.Fendevio.Lambda
         }
 
         /// <summary>
-        /// Adds rows to the table until it has count_ rows; new rows get the next VIEWIDX. These empty
-        /// rows change no data: no calculation runs and Modified stays.
+        /// Adds rows to the table until it has count_ rows; new rows get the next VIEWIDX (the first row 1).
+        /// These empty rows change no data: no calculation runs and Modified stays.
         /// </summary>
         public void CreateInitDBRows(string tableName_, int count_)
         {
             DataTable table = T.Tables[tableName_];
-            int viewIdx = table.Rows.Count;
+            int viewIdx = table.Rows.Count + 1;
             bool back = isLoading;
             isLoading = true;
             try
@@ -319,12 +321,19 @@ namespace Hand.Fendevio.Lambda
         /// <summary>
         /// 明細行の編集: DeleteRow removes row_ and numbers the VIEWIDX of the rows left in order again
         /// from the first row's number; MoveUpRow / MoveDownRow swap row_'s VIEWIDX with the row above /
-        /// below. Then the form's calculation runs, as after a changed row.
+        /// below; Copy keeps the values (C..) of row_, Paste writes those kept from a row of the same table
+        /// into row_. Then the form's calculation runs, as after a changed row.
         /// </summary>
         public void DBRowEdit(DataRow row_, DBEditType type_)
         {
             if (IsReadOnly) { return; }
             DataTable table = row_.Table;
+            if (type_ == DBEditType.Copy)
+            {
+                copiedRow = table.Columns.Cast<DataColumn>().Where(c => c.ColumnName.StartsWith("C")).ToDictionary(c => c, c => row_[c]);
+                return;
+            }
+            if (type_ == DBEditType.Paste && (copiedRow == null || copiedRow.Keys.First().Table != table)) { return; }
             List<DataRow> rows = table.Select("", "VIEWIDX").ToList();
             bool invokeEvent = InvokeEvent;
             InvokeEvent = false;
@@ -345,6 +354,9 @@ namespace Hand.Fendevio.Lambda
                         object viewIdx = row_["VIEWIDX"];
                         row_["VIEWIDX"] = rows[other]["VIEWIDX"];
                         rows[other]["VIEWIDX"] = viewIdx;
+                        break;
+                    case DBEditType.Paste:
+                        foreach (KeyValuePair<DataColumn, object> value in copiedRow) { row_[value.Key] = value.Value; }
                         break;
                     default:
                         return;

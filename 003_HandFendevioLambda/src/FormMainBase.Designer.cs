@@ -104,9 +104,8 @@ namespace Hand.Fendevio.Lambda {
       string[] rowEdits = { "行の挿入", "行の削除", "行のコピー", "行の貼付", "行を上へ移動", "行を下へ移動" };
       DBEditType[] rowEditTypes = { DBEditType.Insert, DBEditType.Delete, DBEditType.Copy, DBEditType.Paste, DBEditType.MoveUp, DBEditType.MoveDown };
       for (int i = 0; i < rowEdits.Length; i++) {
-        this.contextMenuStrip1.Items.Add(rowEdits[i]).Tag = rowEditTypes[i];
+        this.contextMenuStrip1.Items.Add(rowEdits[i], null, this.ContextMenuStrip1_ItemClick).Tag = rowEditTypes[i];
       }
-      this.contextMenuStrip1.ItemClicked += new ToolStripItemClickedEventHandler(this.ContextMenuStrip1_ItemClicked);
       // 
       // ultraButtonMenuSet
       // 

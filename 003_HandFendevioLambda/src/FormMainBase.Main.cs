@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Hand.Fendevio.FendevioCommon2;
+using Hand.Fendevio.Lambda.Controls;
 using Hand.Fendevio.VelsaLia;
 using Infragistics.Win.UltraWinToolbars;
 
@@ -161,6 +162,8 @@ namespace Hand.Fendevio.Lambda {
       }
       bool[] rebuild = { true, hojin_, hiren_, tihou_, nofu_, itiran_, true };
       TreeTyohyo.BeginUpdate();
+      // the tree's selection moving while its nodes are made again opens no schedule
+      selectingFromChild = true;
       try {
         for (int i = 0; i < menuGroups.GetLength(0); i++) {
           TreeNode group = TreeTyohyo.Nodes[menuGroups[i, 0]];
@@ -175,6 +178,7 @@ namespace Hand.Fendevio.Lambda {
         }
       } finally {
         TreeTyohyo.EndUpdate();
+        selectingFromChild = false;
       }
     }
 
@@ -231,8 +235,15 @@ namespace Hand.Fendevio.Lambda {
 
     private string productTitle;
 
-    /// <summary>明細行の編集（挿入・削除・コピー・貼付け・移動）</summary>
+    /// <summary>明細行の編集（挿入・削除・コピー・貼付け・移動）。挿入は画面の行の追加（RowAdd）で、入力中の行の前に入れる</summary>
     protected virtual void RowEdit(FormMDIBase mdi_, DBEditType type_) {
+      Rows rows = mdi_.EditRows;
+      if (type_ == DBEditType.Insert && rows != null && rows.Cells.Count > 0 && !_dataManager.IsReadOnly) {
+        string field = rows.ActiveCell != null ? rows.ActiveCell.FieldName : rows.Cells[0].FieldName;
+        string table = field.Substring(0, field.IndexOf("_D_")) + field.Split('_')[2];
+        mdi_.RowAdd(Math.Max(mdi_.GetActiveRowIndex(), 0), table, field);
+        return;
+      }
       DataRow row = mdi_.GetActiveRow();
       if (row == null || _dataManager.IsReadOnly) {
         return;
@@ -314,9 +325,9 @@ namespace Hand.Fendevio.Lambda {
       MenuEnableSet();
     }
 
-    private void ContextMenuStrip1_ItemClicked(object sender, ToolStripItemClickedEventArgs e) {
+    private void ContextMenuStrip1_ItemClick(object sender, EventArgs e) {
       if (ActiveMdiChild is FormMDIBase) {
-        RowEdit((FormMDIBase)ActiveMdiChild, (DBEditType)e.ClickedItem.Tag);
+        RowEdit((FormMDIBase)ActiveMdiChild, (DBEditType)((ToolStripItem)sender).Tag);
       }
     }
 

@@ -76,7 +76,7 @@ def num_key(field):
 
 def geometry(text, ctrl):
     def grab(prop, default):
-        m = re.search(r"this\.%s\.%s = new System\.Drawing\.(?:Size|Point)\((\d+), (\d+)\)" % (ctrl, prop), text)
+        m = re.search(r"this\.%s\.%s = new (?:System\.Drawing\.)?(?:Size|Point)\((\d+), (\d+)\)" % (ctrl, prop), text)
         return (int(m.group(1)), int(m.group(2))) if m else default
     def value(prop, default):
         m = re.search(r"this\.%s\.%s = (\d+);" % (ctrl, prop), text)

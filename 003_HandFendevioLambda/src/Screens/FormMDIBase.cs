@@ -103,6 +103,12 @@ namespace Hand.Fendevio.Lambda
         }
         Row row;
 
+        /// <summary>行編集の明細：入力中の明細、入力中でなければ画面の最初の明細（行が無くても）</summary>
+        internal Rows EditRows
+        {
+            get { return Row as Rows ?? AllRows().OfType<Rows>().FirstOrDefault(); }
+        }
+
         #region 行の一覧
         /// <summary>画面のすべての行を上から順に（明細表は見出し・明細・合計の順）</summary>
         internal List<Row> AllRows()
@@ -346,10 +352,12 @@ namespace Hand.Fendevio.Lambda
         {
             RowEditState state = new RowEditState();
             Rows rows = Row as Rows;
+            // 行の無い明細にも行を入れられる
+            state.IsInsert = EditRows != null && D != null && !D.IsReadOnly;
             if (rows != null && rows.AllRowsCount > 0 && D != null && !D.IsReadOnly)
             {
                 state.IsLength = true;
-                state.IsInsert = state.IsDelete = state.IsCopy = state.IsPaste = true;
+                state.IsDelete = state.IsCopy = state.IsPaste = true;
                 state.IsTop = rows.CurrentRowNum > 0;
                 state.IsBottom = rows.CurrentRowNum < rows.AllRowsCount - 1;
             }
@@ -432,7 +440,7 @@ namespace Hand.Fendevio.Lambda
         {
             DataTable table = D.T.Tables[tableId_];
             List<DataRow> rows = table.Select("", "VIEWIDX").ToList();
-            int first = rows.Count > 0 ? Convert.ToInt32(rows[0]["VIEWIDX"]) : 0;
+            int first = rows.Count > 0 ? Convert.ToInt32(rows[0]["VIEWIDX"]) : 1;
             bool invokeEvent = D.InvokeEvent;
             // 行を入れる間は計算しない（計算は派生画面が行の追加の後に起こす）
             D.InvokeEvent = false;
