@@ -25,8 +25,21 @@ namespace Hand.Fendevio.Tests
             /// <summary>新規作成, through FormMain's own tool handler (it also opens 基本情報).</summary>
             public void NewReturn()
             {
+                Click("新規作成");
+            }
+
+            /// <summary>A tool of the toolbar, through FormMain's own tool handler.</summary>
+            public void Click(string key_)
+            {
                 typeof(FormMain).GetMethod("ultraToolbarsManager1_ToolClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(this, new object[] { this, new Infragistics.Win.UltraWinToolbars.ToolClickEventArgs(Toolbars.Tools["新規作成"], null) });
+                    .Invoke(this, new object[] { this, new Infragistics.Win.UltraWinToolbars.ToolClickEventArgs(Toolbars.Tools[key_], null) });
+            }
+
+            /// <summary>An item (行の挿入 ...) of the detail rows' right-click menu, clicked.</summary>
+            public void RowMenu(string text_)
+            {
+                contextMenuStrip1.Items.Cast<ToolStripItem>().Single(i => i.Text == text_).PerformClick();
+                Application.DoEvents();
             }
 
             /// <summary>The schedule id_ of group kubun_ as the menu opens it; null when the main window refuses it.</summary>
@@ -63,10 +76,11 @@ namespace Hand.Fendevio.Tests
             }
         }
 
-        /// <summary>Types text_ into the field fno_ and presses Enter, as the keyboard does.</summary>
-        internal static void Enter(FormMDIBase form_, string fno_, string text_)
+        /// <summary>Types text_ into the field fno_ (of the detail row row_) and presses Enter, as the keyboard does.</summary>
+        internal static void Enter(FormMDIBase form_, string fno_, string text_, int row_ = 0)
         {
-            form_.MoveFieldNo(fno_);
+            form_.MoveFieldNo(fno_, row_);
+            Assert.Equal(fno_, form_.GetActiveFldNo());
             ((laTextBox)form_.Row.Editor).Text = text_;
             typeof(Control).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(form_.Row.Editor, new object[] { new Message(), Keys.Return });
@@ -118,15 +132,136 @@ namespace Hand.Fendevio.Tests
                 Assert.Single(shown);
                 Assert.Contains("市町村名", shown[0]);
 
-                main.Data.CreateInitDBRows("CJIGYO1", 1);
-                DataRow office = main.Data.T.Tables["CJIGYO1"].Rows[0];
-                office["C3"] = "13";
-                office["C5"] = "千代田区";
+                // an office with its prefecture and city, typed into the office screen
+                FormMDIBase offices = main.Open("CJIGYO", "TIHOU", "CJIGYO");
+                Enter(offices, "CJIGYO_D_1_C3", "13");
+                Enter(offices, "CJIGYO_D_1_C5", "千代田区");
+                Assert.Equal("千代田区", main.Data.T.Tables["CJIGYO1"].Select("", "VIEWIDX")[0]["C5"]);
                 shown.Clear();
                 FormMDIBase form = main.Open("C20000", "TIHOU", "C20000");
                 Assert.IsType<Table_C20000>(form);
                 Assert.Same(main, form.MdiParent);
                 Assert.Empty(shown);
+                main.Data.Modified = false;
+            }
+        }
+
+        [Fact]
+        public void TheFiscalYearTypedIntoBasicInformationGivesScheduleOneItsMonthsAndReducedRateBand()
+        {
+            List<string> shown = new List<string>();
+            using (CloseMessages(shown))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                FormMDIBase form = main.Open("K01000", "KIHON", "基本情報");
+                Enter(form, "X_Number", "0012");
+                Enter(form, "X_NOZEISHANM", "株式会社みなと");
+                foreach (string[] date in new[] { new[] { "FROM", "5", "4", "1" }, new[] { "TO", "6", "3", "31" } })
+                {
+                    Enter(form, date[0] == "FROM" ? "K01000_T_1_1_60" : "K01000_T_1_1_61", "令和");
+                    Enter(form, "X_JIGYONENDO" + date[0] + "yy", date[1]);
+                    Enter(form, "X_JIGYONENDO" + date[0] + "mm", date[2]);
+                    Enter(form, "X_JIGYONENDO" + date[0] + "dd", date[3]);
+                }
+                Assert.Equal("0012", main.Data["X_Number"].S);
+                Assert.Equal(12m, main.Data["K01000_T_3_1_1"].C);
+
+                // 別表四の所得 1,000 万円: 別表一は 12 か月の 800 万円までを軽減税率の所得にする
+                Enter(main.Open("H04000", "HOJIN", "別表四"), "H04000_T_1_1_1", "10000000");
+                main.Click("再計算");
+                Assert.Equal(12m, main.Data["H01020_T_6_1_4"].C);
+                Assert.Equal(8000000m, main.Data["H01020_T_6_2_5"].C);
+                Assert.Equal(2000000m, main.Data["H01020_T_6_2_6"].C);
+                main.Data.Modified = false;
+            }
+        }
+
+        [Fact]
+        public void ADetailCellOverATextColumnTakesText()
+        {
+            List<string> shown = new List<string>();
+            using (CloseMessages(shown))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                FormMDIBase form = main.Open("H06023", "HOJIN", "別表六(二)");
+                Enter(form, "H06023_D_1_C1", "令和5年3月期");
+                Assert.Equal("令和5年3月期", main.Data.T.Tables["H060231"].Select("", "VIEWIDX")[0]["C1"]);
+                main.Data.Modified = false;
+            }
+        }
+
+        [Fact]
+        public void TheArticleChosenFromARowsArticleCellOfTheTekiyoScheduleFillsTheRow()
+        {
+            List<string> shown = new List<string>();
+            using (CloseMessages(shown))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                FormMDIBase form = main.Open("HTEKIY", "HOJIN", "適用額明細書");
+                Timer answer = new Timer { Interval = 200 };
+                answer.Tick += delegate
+                {
+                    Dialog_TekiyoGakuMeisai dialog = Application.OpenForms.OfType<Dialog_TekiyoGakuMeisai>().FirstOrDefault(f => f.Visible);
+                    if (dialog == null) { return; }
+                    answer.Stop();
+                    List<Control> controls = Descendants(dialog).ToList();
+                    controls.OfType<ComboBox>().Single(c => c.Name == "comboBox_Tokubetusoti").SelectedItem = "中小企業者等の法人税率の特例";
+                    controls.OfType<ComboBox>().Single(c => c.Name == "comboBox_Jyoukou").SelectedItem = "第42条の3の2第1項第2号";
+                    controls.OfType<Button>().Single(b => b.Name == "buttonOK").PerformClick();
+                };
+                using (answer)
+                {
+                    answer.Start();
+                    // the first row that is not one of the schedule's own (VIEWIDX 34)
+                    form.MoveFieldNo("HTEKIY_D_1_C1", 33);
+                }
+                DataRow row = main.Data.T.Tables["HTEKIY1"].Select("VIEWIDX = 34").Single();
+                Assert.Equal(new[] { "42", "の3の2", "1", "2", "00381" }, new[] { "C1", "C2", "C3", "C4", "C6" }.Select(c => row[c].ToString()));
+                main.Data.Modified = false;
+            }
+        }
+
+        [Fact]
+        public void TheDetailRowsMenuInsertsCopiesPastesAndMovesRows()
+        {
+            List<string> shown = new List<string>();
+            using (CloseMessages(shown))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                FormMDIBase form = main.Open("H04000", "HOJIN", "別表四");
+                DataTable table = main.Data.T.Tables["H040001"];
+                Func<string> items = () => string.Join(",", table.Select("", "VIEWIDX").Take(3).Select(r => r["C1"]));
+                Enter(form, "H04000_D_1_C1", "交際費", 0);
+                Enter(form, "H04000_D_1_C1", "寄附金", 1);
+
+                form.MoveFieldNo("H04000_D_1_C1", 0);
+                main.RowMenu("行のコピー");
+                form.MoveFieldNo("H04000_D_1_C1", 1);
+                main.RowMenu("行の貼付");
+                Assert.Equal("交際費,交際費,", items());
+                main.RowMenu("行の挿入");
+                Assert.Equal("交際費,,交際費", items());
+                form.MoveFieldNo("H04000_D_1_C1", 0);
+                main.RowMenu("行を下へ移動");
+                Assert.Equal(",交際費,交際費", items());
+
+                // a schedule whose table has no rows (寄附金税額控除適用額の明細書, of an office with a city)
+                main.Data.CreateInitDBRows("CJIGYO1", 1);
+                main.Data.T.Tables["CJIGYO1"].Rows[0]["C3"] = "13";
+                main.Data.T.Tables["CJIGYO1"].Rows[0]["C5"] = "千代田区";
+                main.Open("C20400", "TIHOU", "C20400");
+                Assert.Empty(main.Data.T.Tables["C204001"].Rows);
+                main.RowMenu("行の挿入");
+                Assert.Single(main.Data.T.Tables["C204001"].Rows);
+                main.Data.Modified = false;
             }
         }
 
