@@ -17,6 +17,8 @@ lpstat -v PDF >/dev/null 2>&1 || lpadmin -p PDF -E -v cups-pdf:/ -m lsb/usr/cups
 LC_ALL=C lpstat -d | grep ": PDF$" >/dev/null || lpadmin -d PDF || exit 1
 dotnet build Hojin.slnx -nologo -v q -clp:ErrorsOnly || exit 1
 export MONO_IOMAP=all
+# a fresh settings folder each run: the program saves its settings on closing, and tests change them
+export XDG_CONFIG_HOME=$(mktemp -d)
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 rm -f tests/bin/results.xml
 xvfb-run -a mono "$runner" tests/bin/Debug/Tests.dll -noshadow -parallel none -xml tests/bin/results.xml "$@"
