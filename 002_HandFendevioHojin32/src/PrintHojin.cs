@@ -322,6 +322,10 @@ namespace Hand.Fendevio.Hojin32 {
         return new PrintH01011(id_, dm_);
       case "H01012":
         return new PrintH01012(id_, dm_);
+      case "H01021":
+        return new PrintH01021(id_, dm_);
+      case "H01022":
+        return new PrintH01022(id_, dm_);
       case "H02000":
         return new PrintH02000(id_, dm_);
       case "H03010":

@@ -9,14 +9,30 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
 {
     /// <summary>
     /// 帳票レイアウト（HojinPrn32/layouts/*.lay）を作る。forms.txt の各行
-    ///   レイアウトＩＤ [rows=明細行数] [first=先頭のデータ行番号] [項目名=数値の書式]
-    /// について、その帳票の画面・計算・印刷のコード（ファイル名に帳票ＩＤを含む 002 のソース）が使う
-    /// 項目を集め、A4 縦に並べる。単一項目は２列、明細は rows 行の表にする。
-    /// ＩＤが "_n" で終わる継続頁は明細だけを出す。
+    ///   レイアウトＩＤ [rows=明細行数] [first=先頭のデータ行番号] [columns=列名,...] [項目名=数値の書式]
+    /// について、その帳票の印刷クラス（PrintHojin.Load がそのＩＤ、継続頁・別様式 "_n" はその元のＩＤに作るクラス、
+    /// それが作る Draw クラスとそれらの基底クラス）が描く項目を集め、A4 縦に並べる。
+    ///   ・印刷クラスが項目ごとの処理（case "項目名":）で名指す項目。ただし同じ印刷クラスが印刷する別の帳票の項目は除く。
+    ///   ・帳票の項目（ファイル名にレイアウトの帳票ＩＤを含む 002 のソースが使う項目）。帳票ＩＤが自らの項目を持たない
+    ///     （H01011、NHOJI1 ...）ときは、印刷クラスが名指す項目のうち帳票（レイアウト）でない帳票の項目すべて
+    ///     （H01010、NHOJIN ...）。
+    ///   ・明細：これらのコードが読む明細の表（"帳票ＩＤ + 番号"）の列（"ＩＤ_D_n_Cm" と、表を読むコードの ["Cm"]）と
+    ///     columns= の列。
+    /// 単一項目は列に並べ、明細は rows 行の表にする（rows=0 は１頁に１行：明細の列も単一項目のように並べる）。
+    /// first が０でない継続頁は明細だけを出す。
     /// </summary>
     static class Program
     {
-        const float Left = 15f, Top = 25f, Width = 180f, Pitch = 6f;
+        const float Left = 15f, Top = 25f, Width = 180f, Pitch = 6f, Bottom = 280f;
+        const string Declaration = "^[ \\t]*(?:(?:public|private|protected|internal|static|sealed|abstract|partial)\\s+)*class\\s+";
+        const string FieldPattern = "[A-Z][A-Z0-9]{5}_(?:T_\\d+_\\d+_\\d+|D_\\d+_C\\d+)|X_\\w+|PRINT_T_\\w+";
+
+        static Dictionary<string, string> code = new Dictionary<string, string>();
+        static Dictionary<string, string> printClass = new Dictionary<string, string>();
+        /// <summary>クラス名 → 宣言のあるファイルと位置</summary>
+        static Dictionary<string, Tuple<string, int>> declared = new Dictionary<string, Tuple<string, int>>();
+        static Dictionary<string, string> formCode = new Dictionary<string, string>(), classCode = new Dictionary<string, string>();
+        static HashSet<string> layouts, numeric;
 
         static int Main(string[] args)
         {
@@ -24,14 +40,50 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
             string src = Path.Combine(root, "002_HandFendevioHojin32", "src");
             string outDir = Path.Combine(root, "HojinPrn32", "layouts");
             Directory.CreateDirectory(outDir);
-            string[] files = Directory.GetFiles(src, "*.cs");
-            foreach (string line in File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "forms.txt")))
+            foreach (string file in Directory.GetFiles(src, "*.cs"))
             {
-                if (line.Trim().Length == 0 || line.StartsWith("#"))
-                    continue;
+                string text = code[Path.GetFileName(file)] = File.ReadAllText(file);
+                foreach (Match m in Regex.Matches(text, Declaration + "(\\w+)", RegexOptions.Multiline))
+                {
+                    if (!declared.ContainsKey(m.Groups[1].Value))
+                        declared[m.Groups[1].Value] = Tuple.Create(Path.GetFileName(file), m.Index);
+                }
+            }
+            // 画面のレイアウト（.resx）の項目も帳票のコードとして読む
+            foreach (string file in Directory.GetFiles(src, "*.resx"))
+                code[Path.GetFileName(file)] = string.Concat(Regex.Matches(File.ReadAllText(file), "FieldName=(\\w+)").Cast<Match>().Select(m => "\"" + m.Groups[1].Value + "\" "));
+            // PrintHojin.Load（DataManager と DataSet の２つ）の case のＩＤ → 作る印刷クラス
+            string load = code["PrintHojin.cs"];
+            List<string> cases = new List<string>();
+            foreach (Match m in Regex.Matches(load, "case \"(\\w+)\":|return new (\\w+)\\((?:\"(\\w+)\")?|public static PrintClass Load"))
+            {
+                if (m.Groups[1].Success)
+                    cases.Add(m.Groups[1].Value);
+                else if (m.Groups[2].Success && m.Index > load.IndexOf("public static PrintClass Load"))
+                {
+                    foreach (string id in cases.Where(c => !printClass.ContainsKey(c)))
+                        printClass[id] = m.Groups[2].Value;
+                    // 決まったＩＤで作るクラスはそのＩＤの印刷クラス
+                    if (m.Groups[3].Success)
+                        printClass[m.Groups[3].Value] = m.Groups[2].Value;
+                    cases.Clear();
+                }
+                else
+                    cases.Clear();
+            }
+            numeric = new HashSet<string>(code.Values.SelectMany(t => Regex.Matches(t, "\"(" + FieldPattern + ")\"\\]\\s*\\.(?:C|I|D)\\b").Cast<Match>())
+                .Select(m => m.Groups[1].Value));
+            string[] lines = File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "forms.txt"))
+                .Where(l => l.Trim().Length > 0 && !l.StartsWith("#")).ToArray();
+            layouts = new HashSet<string>(lines.Select(l => l.Split(' ', '\t')[0]));
+            foreach (string line in lines)
+            {
                 string[] f = line.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
-                int rows = Option(f, "rows", 10), first = Option(f, "first", 0);
-                File.WriteAllText(Path.Combine(outDir, f[0] + ".lay"), Layout(f[0], rows, first, files, f), new UTF8Encoding(false));
+                if (args.Length > 1 && !args.Contains(f[0]))
+                    continue;
+                string rows = f.FirstOrDefault(s => s.StartsWith("rows="));
+                File.WriteAllText(Path.Combine(outDir, f[0] + ".lay"), Layout(f[0], rows == null ? new[] { 10 } : rows.Substring(5).Split(',').Select(int.Parse).ToArray(),
+                    Option(f, "first", 0), f), new UTF8Encoding(false));
             }
             return 0;
         }
@@ -42,65 +94,176 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
             return o == null ? default_ : int.Parse(o.Substring(key_.Length + 1));
         }
 
-        static string Layout(string layoutId_, int rows_, int first_, string[] files_, string[] options_)
+        /// <summary>帳票ＩＤ form_ をファイル名に含むソース</summary>
+        static string FormCode(string form_)
+        {
+            string text;
+            if (!formCode.TryGetValue(form_, out text))
+                formCode[form_] = text = string.Concat(code.Where(p => p.Key.Contains(form_)).Select(p => p.Value));
+            return text;
+        }
+
+        /// <summary>
+        /// レイアウト layoutId_ を描くクラス class_ の宣言（入れ子のクラスを除く）と、002 にある基底クラス・中で作る
+        /// （new、typeof）クラスの宣言。Draw クラスを作る引数がＩＤ（id_、ID）なら元のＩＤのレイアウトに、
+        /// ＩＤ + "_n" なら "_n" のレイアウトに、"ＩＤ" の文字ならそのＩＤのレイアウトにだけ数える。
+        /// </summary>
+        static string ClassCode(string class_, string layoutId_)
+        {
+            string key = class_ + "|" + layoutId_, text;
+            if (!classCode.TryGetValue(key, out text))
+                classCode[key] = text = ClassCode(class_, layoutId_, new HashSet<string>());
+            return text;
+        }
+
+        static string ClassCode(string class_, string layoutId_, HashSet<string> seen_)
+        {
+            Tuple<string, int> at;
+            if (!seen_.Add(class_) || !declared.TryGetValue(class_, out at))
+                return string.Empty;
+            string text = code[at.Item1];
+            {
+                Match m = new Regex(Declaration + class_ + "\\b(?:\\s*:\\s*(?:\\w+\\.)*(\\w+))?[^{;]*\\{", RegexOptions.Multiline).Match(text, at.Item2);
+                string block = text.Substring(m.Index, BlockEnd(text, m.Index + m.Length) - m.Index);
+                Match inner;
+                while ((inner = new Regex(Declaration + "\\w+[^{;]*\\{", RegexOptions.Multiline).Match(block, m.Length)).Success)
+                    block = block.Remove(inner.Index, BlockEnd(block, inner.Index + inner.Length) - inner.Index);
+                StringBuilder sb = new StringBuilder(block);
+                if (m.Groups[1].Success)
+                    sb.Append(ClassCode(m.Groups[1].Value, layoutId_, seen_));
+                foreach (Match n in Regex.Matches(block, "\\bnew\\s+(\\w+)\\s*\\(\\s*([^,)]*)|\\btypeof\\s*\\((\\w+)\\)"))
+                {
+                    Match id = Regex.Match(n.Groups[2].Value.Trim(), "^(?:(?:this\\.|base\\.)?(?:id_|ID)(?:\\s*\\+\\s*\"(_\\d)\")?|\"(\\w+)\")$");
+                    if (!id.Success || (id.Groups[2].Success ? id.Groups[2].Value == layoutId_
+                        : (id.Groups[1].Success ? id.Groups[1].Value : string.Empty) == layoutId_.Substring(6)))
+                        sb.Append(ClassCode(n.Groups[1].Success ? n.Groups[1].Value : n.Groups[3].Value, layoutId_, seen_));
+                }
+                return sb.ToString();
+            }
+        }
+
+        /// <summary>text_ の open_ の前の { に対応する } の次の位置</summary>
+        static int BlockEnd(string text_, int open_)
+        {
+            int end = open_;
+            for (int depth = 1; depth > 0 && end < text_.Length; end++)
+                depth += text_[end] == '{' ? 1 : text_[end] == '}' ? -1 : 0;
+            return end;
+        }
+
+        static string FormOf(string field_)
+        {
+            return field_.StartsWith("X_") || field_.StartsWith("PRINT_") ? string.Empty : field_.Substring(0, 6);
+        }
+
+        static string Layout(string layoutId_, int[] rows_, int first_, string[] options_)
         {
             string form = layoutId_.Substring(0, 6);
-            bool continuation = layoutId_.Length > 6;
-            string code = string.Concat(files_.Where(p => Path.GetFileName(p).Contains(form)).Select(File.ReadAllText));
-
-            var singles = Regex.Matches(code, "\"(" + form + "_T_(\\d+)_(\\d+)_(\\d+))\"").Cast<Match>()
-                .GroupBy(m => m.Groups[1].Value).Select(g => g.First())
-                .OrderBy(m => Key(m.Groups[2].Value, m.Groups[3].Value, m.Groups[4].Value)).Select(m => m.Groups[1].Value).ToList();
-            var details = new SortedSet<string>(Comparer<string>.Create((a, b) => Key(a).CompareTo(Key(b))));
-            foreach (Match m in Regex.Matches(code, "\"(" + form + "_D_\\d+_C\\d+)\""))
-                details.Add(m.Groups[1].Value);
-            if (code.Contains("\"" + form + "1\""))
+            bool continuation = first_ > 0;
+            string cls;
+            if (!printClass.TryGetValue(layoutId_, out cls))
+                printClass.TryGetValue(layoutId_.Split('_')[0], out cls);
+            // ID.Equals("X") ? "A" : "B" はこのレイアウトに選ばれる方
+            string print = Regex.Replace(cls == null ? string.Empty : ClassCode(cls, layoutId_),
+                "ID\\.Equals\\(\"(\\w+)\"\\)\\s*\\?\\s*(\"\\w+\")\\s*:\\s*(\"\\w+\")", m => m.Groups[m.Groups[1].Value == layoutId_ ? 2 : 3].Value);
+            // 頁ごとに明細の１行を描く（onDataRowNo、DrawClassWithDgv）なら明細も単一項目のように並べる
+            if (print.Contains("onDataRowNo") || print.Contains("DrawClassWithDgv"))
+                rows_ = new[] { 0 };
+            // 印刷クラスが描く項目と、その帳票。帳票ＩＤが自らの項目を持たなければ、帳票（レイアウト）でない帳票、
+            // なければ同じクラスが印刷する帳票の項目を描く。同じクラスが印刷する別の帳票の項目は除く。
+            List<string> named = Regex.Matches(print, "case\\s+\"(" + FieldPattern + "|" + form + "_\\w+)\"").Cast<Match>().Select(m => m.Groups[1].Value).Distinct().ToList();
+            Func<string, bool> sibling = f => f != form && layouts.Contains(f) && printClass.ContainsKey(f) && printClass[f] == cls;
+            List<string> forms = new List<string> { form };
+            if (!Regex.IsMatch(FormCode(form), "\"" + form + "_[TD]_"))
             {
-                foreach (Match m in Regex.Matches(code, "\\[\"(C\\d+)\"\\]"))
-                    details.Add(form + "_D_1_" + m.Groups[1].Value);
+                List<string> others = named.Select(FormOf).Where(f => f.Length > 0 && f != form).Distinct().ToList();
+                List<string> data_ = others.Where(f => !layouts.Contains(f)).ToList();
+                forms.AddRange(data_.Count > 0 ? data_ : others.Where(sibling));
             }
+            List<string> drawn = named.Where(n => forms.Contains(FormOf(n)) || !sibling(FormOf(n))).ToList();
+            // 帳票の画面（.resx）の項目は、どの帳票の項目でも描く
+            string screen = string.Concat(code.Where(p => p.Key.EndsWith(".resx") && p.Key.Contains(form)).Select(p => p.Value));
+            string data = string.Concat(forms.Select(FormCode)) + print + screen;
+
+            var singles = forms.SelectMany(f => Regex.Matches(data, "\"(" + f + "_T_\\d+_\\d+_\\d+)\"").Cast<Match>().Select(m => m.Groups[1].Value))
+                .Concat(Regex.Matches(screen, "\"([A-Z][A-Z0-9]{5}_T_\\d+_\\d+_\\d+)\"").Cast<Match>().Select(m => m.Groups[1].Value))
+                .Concat(drawn.Where(n => !n.Contains("_D_"))).Distinct()
+                .OrderBy(n => forms.IndexOf(FormOf(n)) < 0 ? forms.Count : forms.IndexOf(FormOf(n))).ThenBy(n => Key(n)).ToList();
+            // 明細の表：帳票のコードが名指す帳票の表と、印刷クラスが名指す表のうち帳票・画面の表、DataRows に入れる・
+            // 基底クラスに渡す・列を名指す表、Tables[ID + "n"]
+            var tables = new HashSet<string>(Regex.Matches(string.Concat(forms.Select(FormCode)), "\"([A-Z][A-Z0-9]{5}\\d)\"").Cast<Match>()
+                .Select(m => m.Groups[1].Value).Where(t => forms.Contains(t.Substring(0, 6)))
+                .Concat(Regex.Matches(print, "\"([A-Z][A-Z0-9]{5}\\d)\"").Cast<Match>().Select(m => m.Groups[1].Value)
+                    .Where(t => forms.Contains(t.Substring(0, 6)) || screen.Contains("\"" + t.Substring(0, 6) + "_D_" + t.Substring(6) + "_") || drawn.Any(n => n.StartsWith(t.Substring(0, 6) + "_D_" + t.Substring(6) + "_"))
+                        || Regex.IsMatch(print, "(?::\\s*base\\(|DataRows\\s*\\[\\s*\\d\\s*\\]\\s*=)[^;{]*\"" + t + "\"")))
+                .Concat(Regex.Matches(print, "Tables\\[\\s*(?:this\\.|base\\.)?(?:id_?|ID)(?:\\.Substring\\(0,\\s*6\\))?\\s*\\+\\s*\"(\\d)\"").Cast<Match>()
+                    .Select(m => form + m.Groups[1].Value)));
+            var details = new SortedSet<string>(Comparer<string>.Create((a, b) => Key(a) != Key(b) ? Key(a).CompareTo(Key(b)) : string.CompareOrdinal(a, b)));
+            foreach (Match m in Regex.Matches(data, "\"([A-Z][A-Z0-9]{5})_D_(\\d)_C\\d+\""))
+            {
+                if (tables.Contains(m.Groups[1].Value + m.Groups[2].Value))
+                    details.Add(m.Value.Trim('"'));
+            }
+            foreach (string table in tables)
+            {
+                // 表を読むコード（その表の帳票・印刷クラス）が使う列
+                if (table[6] == '1')
+                {
+                    foreach (Match m in Regex.Matches(FormCode(table.Substring(0, 6)) + print, "(?<!Tables)\\[\"(C\\d{1,4})\"\\]"))
+                        details.Add(table.Substring(0, 6) + "_D_1_" + m.Groups[1].Value);
+                }
+            }
+            string columns = options_.FirstOrDefault(o => o.StartsWith("columns="));
+            List<string> listed = columns == null ? new List<string>() : columns.Substring(8).Split(',').Select(c => form + "_D_1_" + c).ToList();
 
             StringBuilder sb = new StringBuilder();
-            sb.AppendLine("# " + layoutId_ + " : PrintLayoutGen が " + form + " のコードの項目から作ったもの");
+            sb.AppendLine("# " + layoutId_ + " : PrintLayoutGen が " + (cls ?? layoutId_) + " の描く項目（" + string.Join("、", forms) + "）から作ったもの");
             sb.AppendLine("PAGE\t210\t297");
             sb.AppendLine(string.Format("F\tTITLE\t定数\t文字列\t{0}\t10\t{1}\t8\tfont=5\talign=C\ttext={2}", Left, Width, layoutId_));
+            List<string> cells = continuation ? new List<string>() : singles.Concat(rows_[0] == 0 ? details.Concat(listed) : Enumerable.Empty<string>()).ToList();
+            List<string> table_ = rows_[0] == 0 ? new List<string>() : details.Concat(listed).ToList();
+            // 単一項目は２列（多ければ３列）、頁に収まる行送りで並べる
+            float tableHeight = table_.Count > 0 ? (rows_.Max() + 1) * Pitch : 0f;
+            int cols = cells.Count > 2 * (Bottom - Top - tableHeight) / Pitch ? 3 : 2;
+            int lines = (cells.Count + cols - 1) / cols;
+            float pitch = lines == 0 ? Pitch : Math.Max(2.5f, Math.Min(Pitch, (Bottom - Top - tableHeight - Pitch) / lines));
             float y = Top;
-            if (!continuation)
+            for (int i = 0; i < cells.Count; i++)
             {
-                for (int i = 0; i < singles.Count; i++)
-                {
-                    string name = singles[i];
-                    bool numeric = Regex.IsMatch(code, "\"" + name + "\"\\]\\s*\\.(C|I|D)\\b");
-                    float x = Left + (i % 2) * Width / 2;
-                    sb.AppendLine(string.Format("F\t{0}\t{1}\t{2}\t{3}\t{4}\t{5}\t5{6}",
-                        name, numeric ? "Number" : "Text", numeric ? "数値" : "文字列", x, y + (i / 2) * Pitch, Width / 2 - 2,
-                        numeric ? "\tfmt=" + (options_.FirstOrDefault(o => o.StartsWith(name + "=")) ?? name + "={0:#,0.##}").Substring(name.Length + 1) + "\talign=R" : ""));
-                }
-                y += (singles.Count + 1) / 2 * Pitch + Pitch;
+                string name = cells[i];
+                bool detail = name.Contains("_D_");
+                bool number = !detail && numeric.Contains(name);
+                float x = Left + (i % cols) * Width / cols;
+                sb.AppendLine(string.Format("F\t{0}\t{1}\t{2}\t{3}\t{4}\t{5}\t{6}\tfont={7}{8}",
+                    name, detail ? "Data" : number ? "Number" : "Text", number ? "数値" : "文字列", x, y + (i / cols) * pitch, Width / cols - 2, pitch - 1, Math.Min(3f, pitch * 0.6f),
+                    number ? "\tfmt=" + (options_.FirstOrDefault(o => o.StartsWith(name + "=")) ?? name + "={0:#,0.##}").Substring(name.Length + 1) + "\talign=R" : ""));
             }
-            if (details.Count > 0)
+            y += lines * pitch + Pitch;
+            if (table_.Count > 0)
             {
-                float w = Width / details.Count;
+                float w = Width / table_.Count, rowPitch = Math.Min(Pitch, (Bottom - y) / rows_.Max());
                 int col = 0;
-                foreach (string name in details)
+                foreach (string name in table_)
                 {
-                    sb.AppendLine(string.Format("F\t{0}\tData\t文字列\t{1}\t{2}\t{3}\t5\tfont=2.5\trows={4}\tpitch={5}\tfirst={6}",
-                        name, Left + col++ * w, y, w - 0.5f, rows_, Pitch, first_));
+                    // 明細の表 n の行数は rows= の n 番目（なければ最後）
+                    int rows = rows_[Math.Min(int.Parse(name.Split('_')[2]), rows_.Length) - 1];
+                    sb.AppendLine(string.Format("F\t{0}\tData\t文字列\t{1}\t{2}\t{3}\t{5}\tfont={7}\trows={4}\tpitch={5}\tfirst={6}",
+                        name, Left + col++ * w, y, w - 0.5f, rows, rowPitch, first_, Math.Min(2.5f, rowPitch * 0.6f)));
                 }
             }
             sb.AppendLine(string.Format("F\tPRINT_PageNo\tEachPage\t文字列\t{0}\t285\t{1}\t5\talign=C", Left, Width));
             return sb.ToString();
         }
 
-        static long Key(string a_, string b_, string c_)
+        /// <summary>並べる順：項目名の数字（"_T_a_b_c" は a, b, c、"_D_n_Cm" は n, m）</summary>
+        static long Key(string name_)
         {
-            return long.Parse(a_) * 1000000 + long.Parse(b_) * 1000 + long.Parse(c_);
-        }
-
-        static long Key(string detail_)
-        {
-            string[] p = detail_.Split('_');
-            return long.Parse(p[2]) * 1000000 + long.Parse(p[3].Substring(1));
+            Match m = Regex.Match(name_, "_[TD]_(\\d+)_C?(\\d+)(?:_(\\d+))?$");
+            if (!m.Success)
+                return 0;
+            return m.Groups[3].Success
+                ? long.Parse(m.Groups[1].Value) * 1000000 + long.Parse(m.Groups[2].Value) * 1000 + long.Parse(m.Groups[3].Value)
+                : long.Parse(m.Groups[1].Value) * 1000000 + long.Parse(m.Groups[2].Value);
         }
     }
 }

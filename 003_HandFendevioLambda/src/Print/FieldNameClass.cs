@@ -2,7 +2,8 @@ namespace Hand.Fendevio.Lambda.Print
 {
     /// <summary>
     /// 帳票項目名。"H02000_T_1_1_3" は タグ名 H02000、要素１～３ が 1,1,3。
-    /// 明細の "H02000_D_1_C5" は 要素１ がデータ行配列の番号（１から）、Column が列名 C5、要素３ が 5。
+    /// 明細の "H02000_D_1_C5" は 要素１ がデータ行配列の番号（１から）、Column が列名 C5、要素３ が 5
+    /// （"DATLST_D_1_NAME" の Column は NAME）。
     /// "X_NOZEISHANM" や "PRINT_PageNo" は タグ名 の後が 要素１。
     /// </summary>
     public class FieldNameClass
@@ -23,9 +24,10 @@ namespace Hand.Fendevio.Lambda.Print
             タグ名 = parts[0];
             int i = (parts.Length >= 4 && parts[1].Length == 1) ? 2 : 1;
             要素１ = parts.Length > i ? parts[i] : string.Empty;
-            if (parts.Length == i + 2 && parts[i + 1].StartsWith("C"))
+            if (i == 2 && parts[1] == "D" || parts.Length == i + 2 && parts[i + 1].StartsWith("C"))
             {
-                Column = parts[i + 1];
+                // 明細の列名は "D_n_" の後ろ全部（"DATLST_D_1_X_Number" は X_Number）
+                Column = string.Join("_", parts, i + 1, parts.Length - i - 1);
                 要素２ = string.Empty;
                 要素３ = Column.Substring(1);
             }
