@@ -56,7 +56,7 @@ namespace Hand.Fendevio.Tests
 
         static string[] Drawn(HandDocument doc_)
         {
-            return doc_.DrawClassList.Cast<DrawClass>().SelectMany(d => d.DrawItems).ToArray();
+            return doc_.DrawClassList.Cast<DrawClass>().SelectMany(d => d.DrawnItems).ToArray();
         }
 
         [Fact]

@@ -9,6 +9,8 @@ namespace Hand.Fendevio.Lambda.Print
     /// <summary>
     /// 帳票１種類分の描画。レイアウト（印刷文面管理ＤＬＬの、ＩＤと同じ名前の資源）の各項目を、
     /// データマネージャ（明細は DataRows）の値で頁ごとに描く。頁数は MaxPageNo。
+    /// 印刷文面管理ＤＬＬなしで作った描画（レイアウトなし）は、プリンタの用紙に、派生クラスが DrawItems に
+    /// 登録した項目（"項目名=文字"）を描く（位置と文字は onJudgeJyoken が決める）。
     /// 数値が０の項目は onJyokenZero のどれかが true を返したときだけ描き、
     /// 各項目は onProcessData、onJudgeJyoken で帳票ごとに直される。
     /// </summary>
@@ -39,6 +41,8 @@ namespace Hand.Fendevio.Lambda.Print
         PrintLayout layout;
         bool valueIsZero;
         int maxPageNo = 1;
+        /// <summary>１ミリの、描いている Graphics の単位での長さ</summary>
+        float unit = 100f / 25.4f;
 
         public DrawClass()
         {
@@ -66,9 +70,9 @@ namespace Hand.Fendevio.Lambda.Print
         public DataRow[][] DataRows { get; set; }
         public int MaxPageNo { get { return maxPageNo; } set { maxPageNo = value; } }
         public int CurPageNo { get; set; }
-        /// <summary>印字する控え（1 提出用、2 入力用、4 控用 の組み合わせ）</summary>
+        /// <summary>印字する控え（1 提出用、2 入力用、4 控用、8 ＯＣＲ用 の組み合わせ）</summary>
         public int TargetFlags { get; set; } = 1;
-        /// <summary>いま描いている控えの番号（1 提出用、2 入力用、3 控用）</summary>
+        /// <summary>いま描いている控えの番号（1 提出用、2 入力用、3 控用、4 ＯＣＲ用）</summary>
         public int TargetNo { get; set; } = 1;
         /// <summary>この帳票が印字できる控え</summary>
         public TargetClass Target { get; } = new TargetClass();
@@ -78,26 +82,37 @@ namespace Hand.Fendevio.Lambda.Print
         public bool IsZeimu { get; set; }
         /// <summary>頁全体をずらす量（ミリ）</summary>
         public PointF Margin { get; set; }
-        /// <summary>描いた項目（項目名=文字）</summary>
+        /// <summary>レイアウトのない描画が描く項目（項目名=文字）。派生クラスが登録する</summary>
         public List<string> DrawItems { get; } = new List<string>();
+        /// <summary>描いた項目（項目名=文字）</summary>
+        public List<string> DrawnItems { get; } = new List<string>();
 
-        /// <summary>レイアウト（初めて使うときに読む）</summary>
+        /// <summary>レイアウト（初めて使うときに読む。印刷文面管理ＤＬＬがなければ null）</summary>
         public PrintLayout Layout
         {
-            get { return layout ?? (layout = PrintLayout.Load(printDll, ID)); }
+            get { return layout ?? (layout = printDll == null ? null : PrintLayout.Load(printDll, ID)); }
             set { layout = value; }
         }
 
         /// <summary>
-        /// 頁を描く。g_ は印刷の既定の単位（1/100 インチ）のまま、座標をミリにする変換をかける。
+        /// 頁を描く。座標はミリで、g_ の単位（印刷の既定の 1/100 インチ、またはポイント）に直して描く。
+        /// g_ の状態は描き終えたら戻す（次の頁が同じ Graphics で描かれても変換が重ならない）。
         /// </summary>
         public virtual void DrawPage(Graphics g_, int pageNo_)
         {
             CurPageNo = pageNo_;
-            g_.PageUnit = GraphicsUnit.Display;
-            g_.ScaleTransform(100f / 25.4f, 100f / 25.4f);
-            g_.TranslateTransform(Margin.X, Margin.Y);
+            System.Drawing.Drawing2D.GraphicsState page = g_.Save();
+            if (g_.PageUnit != GraphicsUnit.Point)
+                g_.PageUnit = GraphicsUnit.Display;
+            unit = (g_.PageUnit == GraphicsUnit.Point ? 72f : 100f) / 25.4f;
             int dataPage = onDataRowNo != null ? onDataRowNo() : CurPageNo;
+            if (Layout == null)
+            {
+                foreach (string item in DrawItems.ToArray())
+                    DrawRegistered(g_, item, dataPage - 1);
+                g_.Restore(page);
+                return;
+            }
             foreach (PrintLayout.Item item in Layout.Items)
             {
                 if (item.Rows > 0)
@@ -119,6 +134,19 @@ namespace Hand.Fendevio.Lambda.Print
             OutRecClass footer = NewOutRec("FOOTER", new RectangleF(10f, paper.Height - 11f, paper.Width - 20f, 6f));
             if (DrawFooter(ref footer))
                 Render(g_, footer);
+            g_.Restore(page);
+        }
+
+        /// <summary>派生クラスが登録した項目 item_（項目名=文字）を描く</summary>
+        void DrawRegistered(Graphics g_, string item_, int recno_)
+        {
+            int eq = item_.IndexOf('=');
+            OutRecClass outrec = NewOutRec(eq < 0 ? item_ : item_.Substring(0, eq), RectangleF.Empty);
+            outrec.Text[0] = eq < 0 ? string.Empty : item_.Substring(eq + 1);
+            onProcessData?.Invoke(ref outrec);
+            onJudgeJyoken?.Invoke(ref outrec, DataManager, recno_);
+            if (outrec.IsPrint)
+                Render(g_, outrec);
         }
 
         protected virtual bool DrawHeader(ref OutRecClass outrec_)
@@ -258,11 +286,17 @@ namespace Hand.Fendevio.Lambda.Print
             }
         }
 
+        /// <summary>ミリの範囲を、頁全体をずらして g_ の単位に</summary>
+        RectangleF Scaled(RectangleF mm_)
+        {
+            return new RectangleF((mm_.X + Margin.X) * unit, (mm_.Y + Margin.Y) * unit, mm_.Width * unit, mm_.Height * unit);
+        }
+
         void Render(Graphics g_, OutRecClass outrec_)
         {
-            DrawItems.Add(outrec_.ToString());
-            RectangleF r = outrec_.Range;
-            using (Pen pen = new Pen(Color.Black, 0.3f))
+            DrawnItems.Add(outrec_.ToString());
+            RectangleF r = Scaled(outrec_.Range);
+            using (Pen pen = new Pen(Color.Black, 0.3f * unit))
             {
                 switch (outrec_.Code)
                 {
@@ -279,16 +313,26 @@ namespace Hand.Fendevio.Lambda.Print
             if (outrec_.IsMinus)
                 text = "△" + text;
             float stretch = outrec_.Stretch > 0 ? outrec_.Stretch : 1f;
-            System.Drawing.Drawing2D.GraphicsState state = g_.Save();
-            g_.TranslateTransform(r.X, r.Y);
-            g_.ScaleTransform(stretch, 1f);
-            using (Font font = WorldFont(outrec_.Font))
+            using (Font font = PointFont(outrec_.Font))
+            {
+                if (stretch == 1f)
+                {
+                    g_.DrawString(text, font, Brushes.Black, r, outrec_.Position);
+                    return;
+                }
+                System.Drawing.Drawing2D.GraphicsState state = g_.Save();
+                g_.TranslateTransform(r.X, r.Y);
+                g_.ScaleTransform(stretch, 1f);
                 g_.DrawString(text, font, Brushes.Black, new RectangleF(0, 0, r.Width / stretch, r.Height), outrec_.Position);
-            g_.Restore(state);
+                g_.Restore(state);
+            }
         }
 
-        /// <summary>同じ大きさの、座標の単位（ミリ）で測る字体</summary>
-        static Font WorldFont(Font font_)
+        /// <summary>
+        /// 同じ大きさの、ポイントで測る字体（Mono の印刷は、拡大の変換や座標と違う単位の字体では文字の位置が
+        /// ずれるため、座標を g_ の単位に直して変換なしで描き、字体はポイントにする。字を伸縮する項目だけは変換で描く）
+        /// </summary>
+        static Font PointFont(Font font_)
         {
             float mm;
             switch (font_.Unit)
@@ -299,21 +343,22 @@ namespace Hand.Fendevio.Lambda.Print
                 case GraphicsUnit.Point: mm = font_.Size * 25.4f / 72f; break;
                 default: mm = font_.Size; break;
             }
-            return new Font(font_.FontFamily, mm, font_.Style, GraphicsUnit.World);
+            return new Font(font_.FontFamily, mm * 72f / 25.4f, font_.Style, GraphicsUnit.Point);
         }
 
         void RenderBoxed(Graphics g_, OutRecClass outrec_, int boxes_)
         {
-            DrawItems.Add(outrec_.ToString());
+            DrawnItems.Add(outrec_.ToString());
             string text = outrec_.Text[0] ?? string.Empty;
-            float w = outrec_.Range.Width / boxes_;
-            using (Font font = WorldFont(outrec_.Font))
+            RectangleF r = Scaled(outrec_.Range);
+            float w = r.Width / boxes_;
+            using (Font font = PointFont(outrec_.Font))
             using (StringFormat center = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
             {
                 for (int i = 0; i < text.Length && i < boxes_; i++)
                 {
                     g_.DrawString(text[i].ToString(), font, Brushes.Black,
-                        new RectangleF(outrec_.Range.X + w * i, outrec_.Range.Y, w, outrec_.Range.Height), center);
+                        new RectangleF(r.X + w * i, r.Y, w, r.Height), center);
                 }
             }
         }

@@ -9,8 +9,9 @@ namespace Hand.Fendevio.Lambda.Print
     public enum PrintMode { Preview, Kobetsu, OCR, Atena }
 
     /// <summary>
-    /// DrawClassList の DrawClass を順に、控え（TargetFlags の立っているもの）ごとに
-    /// 1 頁から MaxPageNo 頁まで印刷する文書。頁の大きさは各レイアウトの用紙。
+    /// DrawClassList の DrawClass を順に、控え（TargetFlags の立っているもの：1 提出用、2 入力用、4 控用、
+    /// 8 ＯＣＲ用）ごとに 1 頁から MaxPageNo 頁まで印刷する文書。頁の大きさは各レイアウトの用紙
+    /// （レイアウトのない描画はプリンタの用紙）。
     /// PrinterSettings の PrintRange が SomePages か CurrentPage なら FromPage から ToPage までの頁だけ出す。
     /// </summary>
     public class HandDocument : PrintDocument
@@ -44,9 +45,9 @@ namespace Hand.Fendevio.Lambda.Print
             bool range = PrinterSettings.PrintRange == PrintRange.SomePages || PrinterSettings.PrintRange == PrintRange.CurrentPage;
             foreach (DrawClass draw in DrawClassList)
             {
-                draw.DrawItems.Clear();
+                draw.DrawnItems.Clear();
                 draw.PrintableRect = PrintableRect;
-                for (int target = 1; target <= 3; target++)
+                for (int target = 1; target <= 4; target++)
                 {
                     if ((draw.TargetFlags & (1 << (target - 1))) == 0)
                         continue;
@@ -65,7 +66,7 @@ namespace Hand.Fendevio.Lambda.Print
         protected override void OnQueryPageSettings(QueryPageSettingsEventArgs e)
         {
             base.OnQueryPageSettings(e);
-            if (current < pages.Count)
+            if (current < pages.Count && pages[current].Draw.Layout != null)
             {
                 SizeF mm = pages[current].Draw.Layout.PaperSize;
                 e.PageSettings.Landscape = false;
@@ -84,6 +85,9 @@ namespace Hand.Fendevio.Lambda.Print
             }
             Page page = pages[current++];
             page.Draw.TargetNo = page.TargetNo;
+            // 印刷（プレビューでない）はポイントで描く：Mono の印刷は 1/100 インチでは文字の位置がずれる
+            if (PrintController == null || !PrintController.IsPreview)
+                e.Graphics.PageUnit = GraphicsUnit.Point;
             page.Draw.DrawPage(e.Graphics, page.PageNo);
             e.HasMorePages = current < pages.Count;
         }
