@@ -128,6 +128,13 @@ def main():
         for fid, n, k in FIELD.findall(text):
             columns[fid + n].add(int(k))
 
+        # a table chosen through a map (names.Add(KEY, "<table>")) and read under case KEY: text put into strings
+        maps = dict(re.findall(r'\.Add\(\s*(\w+)\s*,\s*"([A-Z][A-Z0-9]{5}\d)"\s*\)', text))
+        for key, body in re.findall(r'case\s+(\w+)\s*:(.*?)(?=\bcase\s+\w+\s*:|\bdefault\s*:|\bbreak\s*;)', text, re.S):
+            for k in (re.findall(r'\["C(\d{1,4})"\]', body) if key in maps else []):
+                columns[maps[key]].add(int(k))
+                votes[(maps[key], int(k))]["string"] += 1
+
         def scan(part, named, binds, ranges):
             """The tables and columns a piece of code uses; binds / ranges: what a caller passes in."""
             # variables holding a table, its rows or a row of it: the last binding before a use counts
@@ -291,6 +298,21 @@ def main():
             named = tables_in(part) | set(a + b for a, b in TABLE.findall(part) if a in known)
             if named:
                 scan(part, named, defaultdict(list), [])
+        # fixed-width records written field by field: CheckConv(row["C<k>"], defs[j++], ..) takes the next entry of
+        # RecordDef[] defs (one per line, j = 0 starts over); a 'C' (text) field is given text, in a method naming one table
+        for part in pieces:
+            named = tables_in(part)
+            defs = {a: [re.search(r"new RecordDef\(\s*'(\w)'", line).group(1) for line in body.splitlines() if "new RecordDef" in line]
+                    for a, body in re.findall(r"RecordDef\[\]\s+(\w+)\s*=\s*\{(.*?)\};", part, re.S)}
+            j = 0
+            for m in re.finditer(r'\bj\s*=\s*0\s*;|CheckConv\(\s*(?:\(\w+\))?\s*\w+\s*\[\s*"C(\d{1,4})"\s*\]\s*,\s*(\w+)\s*\[\s*j\+\+|CheckConv\([^;]*?\[\s*j\+\+', part):
+                if m.group(0).startswith("j"):
+                    j = 0
+                    continue
+                if m.group(1) and len(named) == 1 and j < len(defs.get(m.group(2), [])) and defs[m.group(2)][j] == "C":
+                    votes[(next(iter(named)), int(m.group(1)))]["string"] += 4
+                j += 1
+
         # a method given a row and an int from a loop: Block(dr, block * 200)
         for part in pieces:
             header = re.match(r"[^(]*?(\w+)\s*\(\s*DataRow\s+(\w+)\s*,\s*int\s+(\w+)\s*\)", part.strip())
