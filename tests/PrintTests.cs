@@ -1,6 +1,11 @@
+using System;
 using System.Data;
+using System.Diagnostics;
 using System.Drawing.Printing;
+using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using Hand.Fendevio.Hojin32;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
@@ -154,6 +159,178 @@ namespace Hand.Fendevio.Tests
 
             D["H11012_T_1_1_5"].SC = "12.5";
             Assert.Contains("H11012_T_1_1_5=12.5", Drawn(Preview("H11012", D, out pages)));
+        }
+
+        /// <summary>The main window, with its tool handler reachable as its toolbar calls it (also for keys no button shows yet).</summary>
+        class MainWindow : FormMain
+        {
+            public DataManager Data { get { return _dataManager; } }
+
+            public void Tool(string key_)
+            {
+                typeof(FormMain).GetMethod("ultraToolbarsManager1_ToolClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this,
+                    new object[] { this, new Infragistics.Win.UltraWinToolbars.ToolClickEventArgs(new Infragistics.Win.UltraWinToolbars.ButtonTool(key_), null) });
+            }
+
+            public void Open(string id_, string kubun_)
+            {
+                MakeMdiChild(id_, kubun_, id_);
+                Application.DoEvents();
+            }
+        }
+
+        /// <summary>Runs act_; the first modal form of type T that it opens is handed to onShown_.</summary>
+        static void WhenShown<T>(Action<T> onShown_, Action act_) where T : Form
+        {
+            bool handled = false;
+            using (Timer timer = new Timer { Interval = 300 })
+            {
+                timer.Tick += delegate
+                {
+                    T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Modal);
+                    if (form == null || handled)
+                        return;
+                    handled = true;
+                    Application.DoEvents();
+                    onShown_(form);
+                };
+                timer.Start();
+                act_();
+            }
+        }
+
+        /// <summary>PrintHojin's job method_ (Preview, OCR, Atena) on return D, as the main window calls it.</summary>
+        static void PrintJob(DataManager D, string method_, params object[] args_)
+        {
+            Type printHojin = typeof(CalculateH02000).Assembly.GetType("Hand.Fendevio.Hojin32.PrintHojin");
+            printHojin.GetMethod(method_, args_.Select(a => a.GetType()).ToArray()).Invoke(Activator.CreateInstance(printHojin, D), args_);
+        }
+
+        /// <summary>Prints with the print dialog dialog_ (its printer's output kept in a file) and returns the text of the pages printed.</summary>
+        static string PrintToFile(HandPrintDialogBase dialog_)
+        {
+            string file = Path.Combine(Path.GetTempPath(), "PrintTests_" + Guid.NewGuid().ToString("N") + ".ps");
+            dialog_.Printer.PrinterSettings.PrintToFile = true;
+            dialog_.Printer.PrinterSettings.PrintFileName = file;
+            Descendants(dialog_).OfType<Button>().First(b => b.Text == "印刷(&P)").PerformClick();
+            if (!File.Exists(file))
+                return string.Empty;
+            // ghostscript (CUPS's PDF printer needs it) gives the text of the pages
+            using (Process gs = Process.Start(new ProcessStartInfo("gs", "-q -dNOPAUSE -dBATCH -sDEVICE=txtwrite -o - \"" + file + "\"")
+                { UseShellExecute = false, RedirectStandardOutput = true, StandardOutputEncoding = System.Text.Encoding.UTF8 }))
+            {
+                string text = gs.StandardOutput.ReadToEnd();
+                gs.WaitForExit();
+                File.Delete(file);
+                return text;
+            }
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> Descendants(Control parent_)
+        {
+            foreach (Control c in parent_.Controls)
+            {
+                yield return c;
+                foreach (Control d in Descendants(c)) { yield return d; }
+            }
+        }
+
+        /// <summary>A return with one office row in table_ (VIEWIDX 1), its columns set as given (name, value, ...).</summary>
+        static DataManager WithOffice(string table_, params object[] columns_)
+        {
+            DataManager D = new DataManager();
+            ReturnSchema.SetTables(D);
+            DataRow row = D.T.Tables[table_].NewRow();
+            row["VIEWIDX"] = 1;
+            for (int i = 0; i < columns_.Length; i += 2)
+                row[(string)columns_[i]] = columns_[i + 1];
+            D.T.Tables[table_].Rows.Add(row);
+            return D;
+        }
+
+        [Fact]
+        public void ScheduleOnePreviewShowsTheIncomeTypedIntoScheduleFour()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.Tool("新規作成");
+                main.Data["H04000_T_1_1_1"].SS = "5000000";
+                main.Tool("再計算");
+                main.Open("H01011", "HOJIN");
+                string[] drawn = null;
+                WhenShown<HandPreviewDialog>(d => { drawn = Drawn(d.Document); d.Close(); }, () => main.Tool("印刷プレビュー"));
+
+                Assert.Contains("H01010_T_1_1_1=5,000,000", drawn);
+                main.Data.Modified = false;
+            }
+        }
+
+        [Fact]
+        public void PaymentSlipPreviewShowsTheOfficesAmount()
+        {
+            DataManager D = WithOffice("C060001", "C301", "東京都", "C306", 12300m, "C318", 12300m);
+            string[] drawn = null;
+            WhenShown<HandPreviewDialog>(d => { drawn = Drawn(d.Document); d.Close(); }, () => PrintJob(D, "Preview", "NFUKE1"));
+
+            Assert.Contains(@"C06000_D_1_C318=\12,300", drawn);
+        }
+
+        [Fact]
+        public void OcrPrintPrintsTheReturnsFigures()
+        {
+            DataManager D = NewReturn(0);
+            ReturnSchema.SetTables(D);
+            D["H01010_T_1_1_1"].SS = "5000000";
+            string printed = null;
+            WhenShown<PrintOCRDialog>(d => printed = PrintToFile(d), () => PrintJob(D, "OCR"));
+
+            Assert.Contains("5,000,000", printed);
+        }
+
+        [Fact]
+        public void AddressLabelPrintsTheOfficeChosen()
+        {
+            DataManager D = WithOffice("C060001", "C2", "東京都", "C322", "100", "C323", "0001", "C324", "千代田都税事務所");
+            string printed = null;
+            WhenShown<PrintAtenaDialog>(d => printed = PrintToFile(d), () => PrintJob(D, "Atena"));
+
+            Assert.Contains("千代田都税事務所", printed);
+            Assert.Contains("〒100－0001", printed);
+        }
+
+        [Fact]
+        public void TransmissionFilesHoldADataRecordPerSlipWithItsAmount()
+        {
+            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "PrintTests_" + Guid.NewGuid().ToString("N"))).FullName;
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.Tool("新規作成");
+                DataTable offices = main.Data.T.Tables["CJIGYO1"];
+                offices.Rows.Add(offices.NewRow().ItemArray);
+                offices.Rows[0]["VIEWIDX"] = 1;
+                offices.Rows[0]["C3"] = "27";
+                foreach (var slip in new[] { new { Table = "C060001", Code = "C302", Amount = "C306", Total = "C318" }, new { Table = "C200001", Code = "C303", Amount = "C307", Total = "C311" } })
+                {
+                    DataRow row = main.Data.T.Tables[slip.Table].NewRow();
+                    row["VIEWIDX"] = 1;
+                    row["C301"] = "大阪府";
+                    row[slip.Code] = "271004";
+                    row[slip.Amount] = row[slip.Total] = slip.Table == "C060001" ? 12300m : 4500m;
+                    main.Data.T.Tables[slip.Table].Rows.Add(row);
+                }
+                ConfigManager.GetInstance().Setting.OutputDirectory = folder;
+                WhenShown<Dialog_NoufushoDenso>(d => d.Close(), () => WhenShown<Form>(f => f.AcceptButton.PerformClick(), () => main.Tool("納付書伝送ファイル作成")));
+                main.Data.Modified = false;
+            }
+            // header, data (2, code, 法人番号, amounts ...), trailer and end records, fixed-width
+            string fuken = File.ReadAllText(Path.Combine(folder, "ZFUKEN.Txt"), System.Text.Encoding.GetEncoding(932));
+            string sicho = File.ReadAllText(Path.Combine(folder, "ZSICHO.Txt"), System.Text.Encoding.GetEncoding(932));
+            Directory.Delete(folder, true);
+
+            Assert.Matches("2271004 {9}00000012300", fuken);
+            Assert.Matches("2271004 {9}00000004500", sicho);
         }
 
         [Fact]

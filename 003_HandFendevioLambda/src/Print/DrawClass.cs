@@ -317,7 +317,11 @@ namespace Hand.Fendevio.Lambda.Print
             {
                 if (stretch == 1f)
                 {
-                    g_.DrawString(text, font, Brushes.Black, r, outrec_.Position);
+                    // 大きさのない範囲は位置だけを決める（GDI+ と同じく、枠で切らずに描く）
+                    if (r.Size.IsEmpty)
+                        g_.DrawString(text, font, Brushes.Black, r.Location, outrec_.Position);
+                    else
+                        g_.DrawString(text, font, Brushes.Black, r, outrec_.Position);
                     return;
                 }
                 System.Drawing.Drawing2D.GraphicsState state = g_.Save();

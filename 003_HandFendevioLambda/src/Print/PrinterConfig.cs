@@ -50,10 +50,16 @@ namespace Hand.Fendevio.Lambda.Print
             get { return PrinterSettings.IsValid ? PrinterSettings.DefaultPageSettings.Bounds : Rectangle.Empty; }
         }
 
-        /// <summary>印字可能範囲（1/100 インチ）</summary>
+        /// <summary>印字可能範囲（1/100 インチ。プリンタが知らせなければ（Mono の CUPS）用紙の範囲）</summary>
         public Rectangle PrintableRect
         {
-            get { return PrinterSettings.IsValid ? Rectangle.Round(PrinterSettings.DefaultPageSettings.PrintableArea) : Rectangle.Empty; }
+            get
+            {
+                if (!PrinterSettings.IsValid)
+                    return Rectangle.Empty;
+                PageSettings page = PrinterSettings.DefaultPageSettings;
+                return page.PrintableArea.IsEmpty ? new Rectangle(0, 0, page.PaperSize.Width, page.PaperSize.Height) : Rectangle.Round(page.PrintableArea);
+            }
         }
 
         /// <summary>printerName_ がこの機械にあるプリンタなら true</summary>
