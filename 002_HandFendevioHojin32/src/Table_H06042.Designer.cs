@@ -74,7 +74,7 @@ namespace Hand.Fendevio.Hojin32
             this.rowList1.HeaderHeight = 0;
             this.rowList1.HeaderWidth = 634;
             this.rowList1.Location = new System.Drawing.Point(0, 582);
-            for (int i = 0; i < 15; i++)
+            for (int i = 0; i < 21; i++)
             {
                 this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells" + (i == 0 ? "" : i.ToString())))));
             }
@@ -82,7 +82,7 @@ namespace Hand.Fendevio.Hojin32
             this.rowList1.RowCursorWidth = 0;
             this.rowList1.ShowColumnCursor = false;
             this.rowList1.ShowRowCursor = false;
-            this.rowList1.Size = new System.Drawing.Size(634, 360);
+            this.rowList1.Size = new System.Drawing.Size(634, 470);
             this.rowList1.TabIndex = 2;
             this.rowList1.Text = "rowList1";
             // 

@@ -74,7 +74,7 @@ namespace Hand.Fendevio.Hojin32
             this.rowList1.HeaderHeight = 0;
             this.rowList1.HeaderWidth = 634;
             this.rowList1.Location = new System.Drawing.Point(0, 384);
-            for (int i = 0; i < 8; i++)
+            for (int i = 0; i < 17; i++)
             {
                 this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells" + (i == 0 ? "" : i.ToString())))));
             }
@@ -82,14 +82,14 @@ namespace Hand.Fendevio.Hojin32
             this.rowList1.RowCursorWidth = 0;
             this.rowList1.ShowColumnCursor = false;
             this.rowList1.ShowRowCursor = false;
-            this.rowList1.Size = new System.Drawing.Size(634, 250);
+            this.rowList1.Size = new System.Drawing.Size(634, 360);
             this.rowList1.TabIndex = 2;
             this.rowList1.Text = "rowList1";
             // 
             // Table_H06520
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 13F);
-            this.ClientSize = new System.Drawing.Size(674, 662);
+            this.ClientSize = new System.Drawing.Size(674, 760);
             this.Controls.Add(this.row1);
             this.Controls.Add(this.rowList1);
             this.DefaultFieldNo = "H06520_T_2_1_2";

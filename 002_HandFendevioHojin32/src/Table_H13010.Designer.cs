@@ -38,7 +38,7 @@ namespace Hand.Fendevio.Hojin32
             // splitContainer1.Panel2
             // 
             this.splitContainer1.Panel2.Controls.Add(this.rowList1);
-            this.splitContainer1.Size = new System.Drawing.Size(908, 232);
+            this.splitContainer1.Size = new System.Drawing.Size(908, 430);
             // 
             // rowList1
             // 
@@ -55,7 +55,7 @@ namespace Hand.Fendevio.Hojin32
             this.rowList1.HeaderHeight = 0;
             this.rowList1.HeaderWidth = 628;
             this.rowList1.Location = new System.Drawing.Point(0, 0);
-            for (int i = 0; i < 26; i++)
+            for (int i = 0; i < 52; i++)
             {
                 this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells" + (i == 0 ? "" : i.ToString())))));
             }
@@ -63,14 +63,14 @@ namespace Hand.Fendevio.Hojin32
             this.rowList1.RowCursorWidth = 0;
             this.rowList1.ShowColumnCursor = false;
             this.rowList1.ShowRowCursor = false;
-            this.rowList1.Size = new System.Drawing.Size(628, 204);
+            this.rowList1.Size = new System.Drawing.Size(628, 402);
             this.rowList1.TabIndex = 1;
             this.rowList1.Text = "rowList1";
             // 
             // Table_H13010
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 13F);
-            this.ClientSize = new System.Drawing.Size(908, 292);
+            this.ClientSize = new System.Drawing.Size(908, 490);
             this.DefaultFieldNo = "H13010_D_1_C1";
             this.Name = "Table_H13010";
             this.splitContainer1.Panel2.ResumeLayout(false);

@@ -55,7 +55,7 @@ namespace Hand.Fendevio.Hojin32
             this.rowList1.HeaderHeight = 0;
             this.rowList1.HeaderWidth = 628;
             this.rowList1.Location = new System.Drawing.Point(0, 0);
-            for (int i = 0; i < 2; i++)
+            for (int i = 0; i < 4; i++)
             {
                 this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells" + (i == 0 ? "" : i.ToString())))));
             }
@@ -63,7 +63,7 @@ namespace Hand.Fendevio.Hojin32
             this.rowList1.RowCursorWidth = 0;
             this.rowList1.ShowColumnCursor = false;
             this.rowList1.ShowRowCursor = false;
-            this.rowList1.Size = new System.Drawing.Size(628, 28);
+            this.rowList1.Size = new System.Drawing.Size(628, 50);
             this.rowList1.TabIndex = 1;
             this.rowList1.Text = "rowList1";
             // 

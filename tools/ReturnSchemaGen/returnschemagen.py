@@ -154,6 +154,10 @@ def main():
                         t = set(bound(lead.group(1), m.start()) or set())
                 if t:
                     binds[var].append((m.start(), t))
+            for m in re.finditer(r"\b(\w+)\s*\(([^;()]*)\)", part):   # AddNewRow(D, out newRow): the row the method makes
+                for i, a in enumerate(m.group(2).split(",")):
+                    if a.split()[:1] == ["out"] and outs.get((m.group(1), i)):
+                        binds[a.split()[-1]] = sorted(binds[a.split()[-1]] + [(m.start(), outs[(m.group(1), i)])], key=lambda b: b[0])
 
             def owner(var, pos):
                 if var.startswith("Tables["):
@@ -219,6 +223,10 @@ def main():
                 if len(names) == 1 and names[0] in loops and owner(m.group(2), m.start()):
                     calls[m.group(1)].append((owner(m.group(2), m.start()),
                                               set(eval(m.group(3), {}, {names[0]: x}) for x in loops[names[0]])))
+
+            for m in re.finditer(r"\b(\w+)\s*\(([^;()]*)\)\s*;", part):   # a row handed to a method: Add(D, rowPref)
+                for i, a in enumerate(m.group(2).split(",")):
+                    rows[(m.group(1), i)] |= bound(a.strip(), m.start()) or set()
 
             def column_of(m, text, pos):
                 """The loop variables of a column named by an expression, its values for them, and where it ends."""
@@ -300,12 +308,22 @@ def main():
                                     copies.append(((t, int(m.group("k"))), (u, int(c.group("j")))))
 
         local_ids = {}               # string text = "H16020"; in the method being read
+        rows = defaultdict(set)      # (method, argument index) -> tables of the rows handed to it
         calls = defaultdict(list)    # method -> [(tables of its DataRow argument, values of its int argument)]
         pieces = chunks(text)
+        outs = {}                    # (method, argument index) -> tables of the row it makes: row = table.NewRow()
+        for part in pieces:
+            header = re.match(r"[^(]*?(\w+)\s*\(([^)]*)\)", part.strip())
+            for i, p in enumerate(header.group(2).split(",") if header else []):
+                made = re.search(r"\b%s\s*=\s*([^;]*);" % p.split()[-1], part) if p.split()[:2] == ["out", "DataRow"] else None
+                lead = made and re.match(r"\s*(\w+)\s*\.", made.group(1))
+                held = lead and re.search(r"\b%s\s*=\s*([^;]*);" % lead.group(1), part)
+                if made:
+                    outs[(header.group(1), i)] = tables_in(made.group(1)) or (tables_in(held.group(1)) if held else set())
         for part in pieces:
             local_ids = dict(re.findall(r'\bstring\s+(\w+)\s*=\s*"([A-Z][A-Z0-9]{5})"\s*;', part))
             named = tables_in(part) | set(a + b for a, b in TABLE.findall(part) if a in known)
-            if named:
+            if named or any(k[0] in part for k in outs):
                 scan(part, named, defaultdict(list), [])
         # fixed-width records written field by field: CheckConv(row["C<k>"], defs[j++], ..) takes the next entry of
         # RecordDef[] defs (one per line, j = 0 starts over); a 'C' (text) field is given text, in a method naming one table
@@ -329,6 +347,15 @@ def main():
                 tables = set().union(*[t for t, _ in calls[header.group(1)]])
                 values = sorted(set().union(*[v for _, v in calls[header.group(1)]]))
                 scan(part, tables, defaultdict(list, {header.group(2): [(-1, tables)]}), [(-1, header.group(3), values)])
+
+        # a method that reads the row it is handed (AddMainRow(DataManager D, DataRow rowPref)), naming no table itself
+        for part in pieces:
+            header = re.match(r"[^(]*?(\w+)\s*\(([^)]*)\)", part.strip())
+            params = header.group(2).split(",") if header and not tables_in(part) else []
+            binds = defaultdict(list, {p.split()[-1]: [(-1, rows[(header.group(1), i)])] for i, p in enumerate(params)
+                                      if p.split()[:1] == ["DataRow"] and rows[(header.group(1), i)]})
+            if binds:
+                scan(part, set(), binds, [])
 
     # rows edited through a helper: EditRows(D, "<table>", row => { LockColumns(row, 15, Range(301, 305)); SetColumns(row, 0, 22) })
     for text in code.values():
