@@ -91,7 +91,7 @@ namespace Hand.Fendevio.Lambda.Print
             {
                 string id = row["ID"].ToString();
                 string name = row["MEI"].ToString();
-                if (!IsID(id, name))
+                if (!IsID(id, name) || !HasPrintClass(id))
                     continue;
                 bool range = RangeItems.ContainsKey(id) || IsRange(id);
                 int n = grid_.Rows.Add(grid_.Rows.Count + 1, name, "", false, false, false, false, range ? "範囲" : "", id);
@@ -140,6 +140,13 @@ namespace Hand.Fendevio.Lambda.Print
         protected virtual bool IsRange(string ID_)
         {
             return false;
+        }
+
+        /// <summary>帳票 ID_ に印刷クラスがあるか（ない ID には LoadPrintClass が FormatException を投げる：財務諸表、スキーマチェック）</summary>
+        bool HasPrintClass(string ID_)
+        {
+            try { return LoadPrintClass(ID_) != null; }
+            catch (FormatException) { return false; }
         }
 
         /// <summary>帳票 ID_ の印刷クラス</summary>
