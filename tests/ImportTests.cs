@@ -134,6 +134,13 @@ namespace Hand.Fendevio.Tests
                 Assert.Equal("", d.T.Tables["XBRLBS"].Select("ElementName = 'CurrentAssetsAbstract'")[0]["Value"]);
                 Assert.Equal(new[] { "3000", "20" }, new[] { "NetSales", "MiscellaneousIncomeNOI" }
                     .Select(e => d.T.Tables["XBRLPL"].Select("ElementName = '" + e + "'")[0]["Value"]).ToArray());
+                // 財務諸表の印刷（PrintHojin.Load の DBSHYO）は取り込んだ金額を描く
+                var print = (Hand.Fendevio.Lambda.Print.PrintClass)typeof(FormMain).Assembly.GetType("Hand.Fendevio.Hojin32.PrintHojin")
+                    .GetMethod("Load", new[] { typeof(string), typeof(DataManager) }).Invoke(null, new object[] { "DBSHYO", d });
+                var doc = new Hand.Fendevio.Lambda.Print.HandDocument { PrintController = new System.Drawing.Printing.PreviewPrintController() };
+                doc.DrawClassList.AddRange(print.DrawClasses);
+                doc.Print();
+                Assert.Contains("XBRLBS_UserValue=1,500", doc.DrawClassList.Cast<Hand.Fendevio.Lambda.Print.DrawClass>().SelectMany(x => x.DrawnItems));
                 d.Modified = false;
             }
         }

@@ -10,6 +10,7 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
     /// <summary>
     /// 帳票レイアウト（HojinPrn32/layouts/*.lay）を作る。forms.txt の各行
     ///   レイアウトＩＤ [rows=明細行数] [first=先頭のデータ行番号] [columns=列名,...] [項目名=数値の書式]
+    ///   （columns= の "表_列"（XBRLBS_LabelValue）は明細の表の列をその名で描く項目）
     /// について、その帳票の印刷クラス（PrintHojin.Load がそのＩＤ、継続頁・別様式 "_n" はその元のＩＤに作るクラス、
     /// それが作る Draw クラスとそれらの基底クラス）が描く項目を集め、A4 縦に並べる。
     ///   ・印刷クラスが項目ごとの処理（case "項目名":）で名指す項目。ただし同じ印刷クラスが印刷する別の帳票の項目は除く。
@@ -214,7 +215,7 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
                 }
             }
             string columns = options_.FirstOrDefault(o => o.StartsWith("columns="));
-            List<string> listed = columns == null ? new List<string>() : columns.Substring(8).Split(',').Select(c => form + "_D_1_" + c).ToList();
+            List<string> listed = columns == null ? new List<string>() : columns.Substring(8).Split(',').Select(c => Regex.IsMatch(c, "^[A-Z][A-Z0-9]{5}_") ? c : form + "_D_1_" + c).ToList();
 
             StringBuilder sb = new StringBuilder();
             sb.AppendLine("# " + layoutId_ + " : PrintLayoutGen が " + (cls ?? layoutId_) + " の描く項目（" + string.Join("、", forms) + "）から作ったもの");
@@ -246,7 +247,7 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
                 foreach (string name in table_)
                 {
                     // 明細の表 n の行数は rows= の n 番目（なければ最後）
-                    int rows = rows_[Math.Min(int.Parse(name.Split('_')[2]), rows_.Length) - 1];
+                    int rows = name.Contains("_D_") ? rows_[Math.Min(int.Parse(name.Split('_')[2]), rows_.Length) - 1] : rows_[0];
                     sb.AppendLine(string.Format("F\t{0}\tData\t文字列\t{1}\t{2}\t{3}\t{5}\tfont={7}\trows={4}\tpitch={5}\tfirst={6}",
                         name, Left + col++ * w, y, w - 0.5f, rows, rowPitch, first_, Math.Min(2.5f, rowPitch * 0.6f)));
                 }

@@ -4,7 +4,7 @@ namespace Hand.Fendevio.Lambda.Print
     /// 帳票項目名。"H02000_T_1_1_3" は タグ名 H02000、要素１～３ が 1,1,3。
     /// 明細の "H02000_D_1_C5" は 要素１ がデータ行配列の番号（１から）、Column が列名 C5、要素３ が 5
     /// （"DATLST_D_1_NAME" の Column は NAME）。
-    /// "X_NOZEISHANM" や "PRINT_PageNo" は タグ名 の後が 要素１。
+    /// "X_NOZEISHANM" や "PRINT_PageNo" は タグ名 の後が 要素１。明細（DataKind.Data）の "XBRLBS_LabelValue" は Column が LabelValue。
     /// </summary>
     public class FieldNameClass
     {
@@ -24,7 +24,13 @@ namespace Hand.Fendevio.Lambda.Print
             タグ名 = parts[0];
             int i = (parts.Length >= 4 && parts[1].Length == 1) ? 2 : 1;
             要素１ = parts.Length > i ? parts[i] : string.Empty;
-            if (i == 2 && parts[1] == "D" || parts.Length == i + 2 && parts[i + 1].StartsWith("C"))
+            if (kind_ == DataKind.Data && parts.Length == 2)
+            {
+                // 表の列を名指す明細の項目（"XBRLBS_LabelValue" の Column は LabelValue）
+                Column = parts[1];
+                要素２ = 要素３ = string.Empty;
+            }
+            else if (i == 2 && parts[1] == "D" || parts.Length == i + 2 && parts[i + 1].StartsWith("C"))
             {
                 // 明細の列名は "D_n_" の後ろ全部（"DATLST_D_1_X_Number" は X_Number）
                 Column = string.Join("_", parts, i + 1, parts.Length - i - 1);
