@@ -147,6 +147,30 @@ namespace Hand.Fendevio.Tests
         }
 
         [Fact]
+        public void EmployeesTypedForTheOfficesDivideTheCityTaxBase()
+        {
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                // two offices in two prefectures, with their employees (the 分割基準), typed into the office screen
+                FormMDIBase offices = main.Open("CJIGYO", "TIHOU", "CJIGYO");
+                string[][] typed = { new[] { "13", "千代田区", "10" }, new[] { "27", "大阪市", "5" } };
+                for (int row = 0; row < typed.Length; row++)
+                {
+                    Enter(offices, "CJIGYO_D_1_C3", typed[row][0], row);
+                    Enter(offices, "CJIGYO_D_1_C5", typed[row][1], row);
+                    Enter(offices, "CJIGYO_D_1_C7", typed[row][2], row);
+                }
+                main.Click("再計算");
+                Assert.Equal("該当", main.Data["CKKISO_T_1_1_7"].S);
+                Assert.Equal(new[] { 10m, 5m }, main.Data.T.Tables["C200001"].Select("", "VIEWIDX").Select(r => Convert.ToDecimal(r["C18"])));
+                main.Data.Modified = false;
+            }
+        }
+
+        [Fact]
         public void TheFiscalYearTypedIntoBasicInformationGivesScheduleOneItsMonthsAndReducedRateBand()
         {
             List<string> shown = new List<string>();

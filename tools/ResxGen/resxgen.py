@@ -6,8 +6,9 @@ Every key the designer asks for is written. A Cell gets a field name of DataMana
 fields that the form's own code, its Calculate class and its Print class use (<ID>_T_.. in order for
 the rows and the header/footer of the lists, <ID>_D_<n>_C<k> for the detail of table <ID><n>, the table
 the form's code shows in the list); <ID> is the screen's own ID where its code names it, else the ID
-its code names most. Columns that no field names are taken from those the code reads from the rows,
-then in order. A detail cell is text where its column is xs:string in Resources/ReturnSchema.xsd.
+its code names most. A list's fields that only the Print class names come after the columns the code
+reads from the rows (text columns) and the inputs of the form's own table (columns its Calculate class
+reads and no code of the form writes: an office's employees, CJIGYO C7), then in order. A detail cell is text where its column is xs:string in Resources/ReturnSchema.xsd.
 A Cell for which no file names a field stays unbound. Cells are placed plainly, in order, in lines;
 FixedCells (captions) stay blank, placed only where the form's code looks for them. Lists
 (MinusCancelFNoList) are empty.
@@ -172,14 +173,26 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
             tid, n = tables.get(ctrl, (fid, int(re.sub(r"\D", "", ctrl) or 1)))
             # another form's table: the fields this screen's code names
             named_by = tid if tid == fid else screen
-            cols = sorted(set(int(k) for k in re.findall(r'"%s_D_%d_C(\d+)"' % (tid, n), related_code(named_by))))
+            # the fields the Print class alone names only as far as cells remain: before them, the columns of
+            # the form's own table that its Calculate class reads and no code of the form writes (its inputs)
+            field = r'"%s_D_%d_C(\d+)"' % (tid, n)
             column_types = schema.get("%s%d" % (tid, n))
+            kinds = {}
+            for f in related_files(named_by):
+                kinds.setdefault(os.path.basename(f).startswith(("Print", "Calculate")) and os.path.basename(f)[:5], []).append(read(f))
+            others = "\n".join(kinds.get(False, []) + kinds.get("Calcu", []))
+            cols = sorted(set(int(k) for k in re.findall(field, others)))
+            written = set(int(k) for k in re.findall(r'\[\s*"C(\d{1,3})"\s*\]\s*=(?!=)', others))
+            inputs = sorted(set(int(k) for k in re.findall(r'\[\s*"C(\d{1,3})"\s*\]', "\n".join(kinds.get("Calcu", []))))
+                            - written) if tid == screen[:6] else []
+            inputs = [k for k in inputs if not column_types or k in column_types]   # of this table (not another's rows)
+            printed = sorted(set(int(k) for k in re.findall(field, "\n".join(kinds.get("Print", [])))))
             # then the text columns the screens' code reads from the rows (row["C5"]): the screens of its
             # own form, or this screen alone; then in order
             read_by = tid if tid == screen[:6] else screen
             read_cols = sorted(set(int(k) for k in re.findall(r'(?<!Tables)\[\s*"C(\d{1,3})"\s*\]', related_code(read_by, True))
                                    if not column_types or column_types.get(int(k)) == "string"))
-            for k in read_cols + list(range(1, 1000)):
+            for k in read_cols + inputs + printed + list(range(1, 1000)):
                 if len(cols) >= len(items):
                     break
                 if k not in cols:
