@@ -164,6 +164,8 @@ namespace Hand.Fendevio.Lambda
         /// <summary>すべてのセルを描き直し、入力中のセルの値を読み直す</summary>
         public void ReDraw()
         {
+            // 計算が明細の行を作り直した（第二十号様式の市町村ごとの行 ...）ときは、表示する行を結び直す
+            if (AllRows().OfType<Rows>().Any(r => r.DataRows != null && r.DataRows.Any(d => d != null && (d.RowState == DataRowState.Detached || d.RowState == DataRowState.Deleted)))) { DBReDraw(); }
             foreach (Row row in AllRows()) { row.Invalidate(); }
             if (Row != null && Row.ActiveCell != null && Row.Editor is IInputCompo) { ((IInputCompo)Row.Editor).RefreshCell(); }
         }
