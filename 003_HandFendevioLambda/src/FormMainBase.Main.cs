@@ -269,9 +269,8 @@ namespace Hand.Fendevio.Lambda {
     protected virtual void RowEdit(FormMDIBase mdi_, DBEditType type_) {
       Rows rows = mdi_.EditRows;
       if (type_ == DBEditType.Insert && rows != null && rows.Cells.Count > 0 && !_dataManager.IsReadOnly) {
-        string field = rows.ActiveCell != null ? rows.ActiveCell.FieldName : rows.Cells[0].FieldName;
-        string table = field.Substring(0, field.IndexOf("_D_")) + field.Split('_')[2];
-        mdi_.RowAdd(Math.Max(mdi_.GetActiveRowIndex(), 0), table, field);
+        Cell cell = rows.ActiveCell ?? rows.Cells[0];
+        mdi_.RowAdd(Math.Max(mdi_.GetActiveRowIndex(), 0), cell.FormId + cell.FieldName.Split('_')[2], cell.FieldName);
         return;
       }
       DataRow row = mdi_.GetActiveRow();
@@ -413,14 +412,14 @@ namespace Hand.Fendevio.Lambda {
       if (!DataCloseProc("02", "データを開く")) {
         return false;
       }
-      bool ret = IsRecoveryFile(fileName_) && DataRecoveryProc(fileName_, true) || OpenProc(fileName_, false);
+      bool ret = RecoveryOffered(fileName_) || OpenProc(fileName_, false);
       MenuEnableSet();
       return ret;
     }
 
-    /// <summary>自動保存のファイルが残っているか（保存せずに終わった）</summary>
-    private static bool IsRecoveryFile(string fileName_) {
-      return File.Exists(DataManager.TemporaryFilePath(fileName_));
+    /// <summary>自動保存のファイルが残っていれば（保存せずに終わった）回復を聞いて開く。回復して開いたら true</summary>
+    private bool RecoveryOffered(string fileName_) {
+      return File.Exists(DataManager.TemporaryFilePath(fileName_)) && DataRecoveryProc(fileName_, true);
     }
 
     /// <summary>自動保存されたデータから回復する（showDialog_ なら聞く）。回復しなければ false</summary>
@@ -456,7 +455,7 @@ namespace Hand.Fendevio.Lambda {
       }
       bool ret;
       try {
-        ret = IsRecoveryFile(form_.SelectDatas[0]) && DataRecoveryProc(form_.SelectDatas[0], true) || OpenProc(form_.SelectDatas[0], false, ProcessCaption_);
+        ret = RecoveryOffered(form_.SelectDatas[0]) || OpenProc(form_.SelectDatas[0], false, ProcessCaption_);
         if (ret) {
           configManager.Setting.OpenFileLogAdd(_dataManager.FilePath);
         }
@@ -525,11 +524,7 @@ namespace Hand.Fendevio.Lambda {
           messageManagerLambda.MessageShow("M65", new[] { ProcessCaption_, "", created, "" });
         }
       } else {
-        if (created == "") {
-          messageManagerLambda.MessageShow("M69", new[] { ProcessCaption_, failed, LambdaMainProperty.MustInputFieldCaption, "" });
-        } else {
-          messageManagerLambda.MessageShow("M66", new[] { ProcessCaption_, "", created, failed, LambdaMainProperty.MustInputFieldCaption, "" });
-        }
+        BatchFailureShow(ProcessCaption_, created, failed, LambdaMainProperty.MustInputFieldCaption);
       }
       // 最後に作ったデータを開く（その後のデータの変換に失敗していれば、読み直す）
       if (lastCreated != "") {
@@ -543,6 +538,18 @@ namespace Hand.Fendevio.Lambda {
         DataClearProc();
       }
       MenuEnableSet();
+    }
+
+    /// <summary>
+    /// 一括処理（繰越、税理士情報の一括変更）で失敗があったときの報告：できたものが無ければ M69、あれば M66。
+    /// 引数は繰越（FormOldKurikoshiShowProc）と同じ並び。checkPoints_ は確かめる点
+    /// </summary>
+    private void BatchFailureShow(string caption_, string done_, string failed_, string checkPoints_) {
+      if (done_ == "") {
+        messageManagerLambda.MessageShow("M69", new[] { caption_, failed_, checkPoints_, "" });
+      } else {
+        messageManagerLambda.MessageShow("M66", new[] { caption_, "", done_, failed_, checkPoints_, "" });
+      }
     }
 
     /// <summary>開いたファイルを最近開いたデータに残すか</summary>

@@ -995,13 +995,11 @@ namespace Hand.Fendevio.Lambda {
             failed += "　　" + Path.GetFileName(fileName) + Environment.NewLine + new LambdaException("", ex).GetExceptionDetailString();
           }
         }
-        // M66・M69 の引数は繰越（FormOldKurikoshiShowProc）と同じ並び。確かめる点は書き換えない理由（属性・使用中・ステータス）
+        // 確かめる点は書き換えない理由（属性・使用中・ステータス）
         if (failed == "") {
           messageManagerLambda.MessageShow("M65", new[] { caption, "", changed, "" });
-        } else if (changed == "") {
-          messageManagerLambda.MessageShow("M69", new[] { caption, failed, "属性・使用中・ステータス", "" });
         } else {
-          messageManagerLambda.MessageShow("M66", new[] { caption, "", changed, failed, "属性・使用中・ステータス", "" });
+          BatchFailureShow(caption, changed, failed, "属性・使用中・ステータス");
         }
       }
     }

@@ -8,10 +8,10 @@ the rows and the header/footer of the lists, <ID>_D_<n>_C<k> for the detail of t
 the form's code shows in the list); <ID> is the screen's own ID where its code names it, else the ID
 its code names most. A list's fields that only the Print class names come after the columns the code
 reads from the rows (text columns) and the inputs of the form's own table (columns its Calculate class
-reads and no code of the form writes: an office's employees, CJIGYO C7), then in order. A detail cell is text where its column is xs:string in Resources/ReturnSchema.xsd.
-A Cell for which no file names a field stays unbound. Cells are placed plainly, in order, in lines;
-FixedCells (captions) stay blank, placed only where the form's code looks for them. Lists
-(MinusCancelFNoList) are empty.
+reads and no code of the form writes: an office's employees, CJIGYO C7), then in order. A detail cell is
+text where its column is xs:string in Resources/ReturnSchema.xsd. A Cell for which no file names a field
+stays unbound. Cells are placed plainly, in order, in lines; FixedCells (captions) stay blank, placed only
+where the form's code looks for them. Lists (MinusCancelFNoList) are empty.
 
 usage: resxgen.py SRC_DIR [--out DIR] [CLASS ...]   (no CLASS: every such class in SRC_DIR;
        the .resx goes beside the designer file, or into DIR)
@@ -177,16 +177,14 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
             # the form's own table that its Calculate class reads and no code of the form writes (its inputs)
             field = r'"%s_D_%d_C(\d+)"' % (tid, n)
             column_types = schema.get("%s%d" % (tid, n))
-            kinds = {}
-            for f in related_files(named_by):
-                kinds.setdefault(os.path.basename(f).startswith(("Print", "Calculate")) and os.path.basename(f)[:5], []).append(read(f))
-            others = "\n".join(kinds.get(False, []) + kinds.get("Calcu", []))
+            sources = [(os.path.basename(f), read(f)) for f in related_files(named_by)]
+            calc = "\n".join(t for name, t in sources if name.startswith("Calculate"))
+            others = "\n".join(t for name, t in sources if not name.startswith("Print"))   # the form's code and calculation
             cols = sorted(set(int(k) for k in re.findall(field, others)))
             written = set(int(k) for k in re.findall(r'\[\s*"C(\d{1,3})"\s*\]\s*=(?!=)', others))
-            inputs = sorted(set(int(k) for k in re.findall(r'\[\s*"C(\d{1,3})"\s*\]', "\n".join(kinds.get("Calcu", []))))
-                            - written) if tid == screen[:6] else []
+            inputs = sorted(set(int(k) for k in re.findall(r'\[\s*"C(\d{1,3})"\s*\]', calc)) - written) if tid == screen[:6] else []
             inputs = [k for k in inputs if not column_types or k in column_types]   # of this table (not another's rows)
-            printed = sorted(set(int(k) for k in re.findall(field, "\n".join(kinds.get("Print", [])))))
+            printed = sorted(set(int(k) for k in re.findall(field, "\n".join(t for name, t in sources if name.startswith("Print")))))
             # then the text columns the screens' code reads from the rows (row["C5"]): the screens of its
             # own form, or this screen alone; then in order
             read_by = tid if tid == screen[:6] else screen

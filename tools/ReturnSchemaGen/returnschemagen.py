@@ -28,6 +28,7 @@ KNOWN = re.compile(r'"([A-Z][A-Z0-9]{5})_[TD]_\d')
 LITERAL_TABLE = re.compile(r'Tables\[\s*@?"(\w+)"\s*\]')
 DYNAMIC_TABLE = re.compile(r"Tables\[\s*([\w.]+)(?:\.Substring\(0, ?6\))?\s*\+\s*[\"'](\d)[\"']\s*\]")
 OWN_ID = re.compile(r"(?:Calculate|Print|Table_|Dialog_|Convert)([A-Z][A-Z0-9]{5})")
+METHOD = re.compile(r"[^(]*?(\w+)\s*\(([^)]*)\)")   # a member's header: its name and parameters
 MEMBER = re.compile(r"^\s*(?:(?:public|private|protected|internal|static|override|virtual)\s+)+[^;=\n]*\([^;]*$", re.M)
 ROWREF = r'(?P<v>Tables\[[^\]]+\]|\w+)(?:\s*\.\s*Rows)?(?:\s*\[[^\]"\[]*\])*\s*'
 BIND = re.compile(r'(?:\b(\w+)\s*=(?!=)\s*([^;]*);)|(?:foreach\s*\(\s*[\w.\[\]]+\s+(\w+)\s+in\s+([^\n]*))')
@@ -313,7 +314,7 @@ def main():
         pieces = chunks(text)
         outs = {}                    # (method, argument index) -> tables of the row it makes: row = table.NewRow()
         for part in pieces:
-            header = re.match(r"[^(]*?(\w+)\s*\(([^)]*)\)", part.strip())
+            header = METHOD.match(part.strip())
             for i, p in enumerate(header.group(2).split(",") if header else []):
                 made = re.search(r"\b%s\s*=\s*([^;]*);" % p.split()[-1], part) if p.split()[:2] == ["out", "DataRow"] else None
                 lead = made and re.match(r"\s*(\w+)\s*\.", made.group(1))
@@ -350,7 +351,7 @@ def main():
 
         # a method that reads the row it is handed (AddMainRow(DataManager D, DataRow rowPref)), naming no table itself
         for part in pieces:
-            header = re.match(r"[^(]*?(\w+)\s*\(([^)]*)\)", part.strip())
+            header = METHOD.match(part.strip())
             params = header.group(2).split(",") if header and not tables_in(part) else []
             binds = defaultdict(list, {p.split()[-1]: [(-1, rows[(header.group(1), i)])] for i, p in enumerate(params)
                                       if p.split()[:1] == ["DataRow"] and rows[(header.group(1), i)]})

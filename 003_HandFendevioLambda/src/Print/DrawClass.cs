@@ -102,39 +102,44 @@ namespace Hand.Fendevio.Lambda.Print
         {
             CurPageNo = pageNo_;
             System.Drawing.Drawing2D.GraphicsState page = g_.Save();
-            if (g_.PageUnit != GraphicsUnit.Point)
-                g_.PageUnit = GraphicsUnit.Display;
-            unit = (g_.PageUnit == GraphicsUnit.Point ? 72f : 100f) / 25.4f;
-            int dataPage = onDataRowNo != null ? onDataRowNo() : CurPageNo;
-            if (Layout == null)
+            try
             {
-                foreach (string item in DrawItems.ToArray())
-                    DrawRegistered(g_, item, dataPage - 1);
-                g_.Restore(page);
-                return;
-            }
-            foreach (PrintLayout.Item item in Layout.Items)
-            {
-                if (item.Rows > 0)
+                if (g_.PageUnit != GraphicsUnit.Point)
+                    g_.PageUnit = GraphicsUnit.Display;
+                unit = (g_.PageUnit == GraphicsUnit.Point ? 72f : 100f) / 25.4f;
+                int dataPage = onDataRowNo != null ? onDataRowNo() : CurPageNo;
+                if (Layout == null)
                 {
-                    for (int line = 0; line < item.Rows; line++)
+                    foreach (string item in DrawItems.ToArray())
+                        DrawRegistered(g_, item, dataPage - 1);
+                    return;
+                }
+                foreach (PrintLayout.Item item in Layout.Items)
+                {
+                    if (item.Rows > 0)
                     {
-                        DrawItem(g_, item, item.First + (dataPage - 1) * item.Rows + line, line * item.Pitch);
+                        for (int line = 0; line < item.Rows; line++)
+                        {
+                            DrawItem(g_, item, item.First + (dataPage - 1) * item.Rows + line, line * item.Pitch);
+                        }
+                    }
+                    else
+                    {
+                        DrawItem(g_, item, dataPage - 1, 0f);
                     }
                 }
-                else
-                {
-                    DrawItem(g_, item, dataPage - 1, 0f);
-                }
+                SizeF paper = Layout.PaperSize;
+                OutRecClass header = NewOutRec("HEADER", new RectangleF(10f, 5f, paper.Width - 20f, 6f));
+                if (DrawHeader(ref header))
+                    Render(g_, header);
+                OutRecClass footer = NewOutRec("FOOTER", new RectangleF(10f, paper.Height - 11f, paper.Width - 20f, 6f));
+                if (DrawFooter(ref footer))
+                    Render(g_, footer);
             }
-            SizeF paper = Layout.PaperSize;
-            OutRecClass header = NewOutRec("HEADER", new RectangleF(10f, 5f, paper.Width - 20f, 6f));
-            if (DrawHeader(ref header))
-                Render(g_, header);
-            OutRecClass footer = NewOutRec("FOOTER", new RectangleF(10f, paper.Height - 11f, paper.Width - 20f, 6f));
-            if (DrawFooter(ref footer))
-                Render(g_, footer);
-            g_.Restore(page);
+            finally
+            {
+                g_.Restore(page);
+            }
         }
 
         /// <summary>派生クラスが登録した項目 item_（項目名=文字）を描く</summary>
