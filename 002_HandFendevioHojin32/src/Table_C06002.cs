@@ -230,6 +230,9 @@ namespace Hand.Fendevio.Hojin32
             this.rowList1.MeisaiCells.Add((Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells123")));
             this.rowList1.MeisaiCells.Add((Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells124")));
             this.rowList1.MeisaiCells.Add((Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells125")));
+            this.rowList1.MeisaiCells.Add((Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells126")));
+            this.rowList1.MeisaiCells.Add((Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells127")));
+            this.rowList1.MeisaiCells.Add((Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells128")));
             this.rowList1.MeisaiFixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells")));
             this.rowList1.MeisaiFixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells1")));
             this.rowList1.MeisaiFixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells2")));

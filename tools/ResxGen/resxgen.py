@@ -6,8 +6,8 @@ Every key the designer asks for is written. A Cell gets a field name of DataMana
 fields that the form's own code, its Calculate class and its Print class use (<ID>_T_.. in order for
 the rows and the header/footer of the lists, <ID>_D_<n>_C<k> for the detail of table <ID><n>, the table
 the form's code shows in the list); <ID> is the screen's own ID where its code names it, else the ID
-its code names most. A list's fields that only the Print class names come after the columns the code
-reads from the rows (text columns) and the inputs of the form's own table (columns its Calculate class
+its code names most. A list's fields that only the Print class names come after the addressee of the
+address labels (ADDRESSEE), the columns the code reads from the rows (text columns) and the inputs of the form's own table (columns its Calculate class
 reads and no code of the form writes: an office's employees, CJIGYO C7), then in order. A detail cell is
 text where its column is xs:string in Resources/ReturnSchema.xsd. A Cell for which no file names a field
 stays unbound. Cells are placed plainly, in order, in lines; FixedCells (captions) stay blank, placed only
@@ -46,6 +46,9 @@ HEADER_FIELDS = {
                      "X_TEISYUTSUDAYyy", "X_TEISYUTSUDAYmm", "X_TEISYUTSUDAYdd", "X_DAIHYOADR", "X_ZEIMUSHOzeimushoNM"],
     "Table_DKIHON": ["X_USER_ID"],
 }
+# the addressee that the address labels print (PrintAtenaDialog: postcode and name of the prefecture's / city's
+# office), cells of the list where the user types that prefecture's / city's figures
+ADDRESSEE = {"Table_C06002": [322, 323, 324], "Table_C20000": [314, 315, 316]}
 
 
 def unroll(text):
@@ -190,7 +193,7 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
             read_by = tid if tid == screen[:6] else screen
             read_cols = sorted(set(int(k) for k in re.findall(r'(?<!Tables)\[\s*"C(\d{1,3})"\s*\]', related_code(read_by, True))
                                    if not column_types or column_types.get(int(k)) == "string"))
-            for k in read_cols + inputs + printed + list(range(1, 1000)):
+            for k in ADDRESSEE.get(cls, []) + read_cols + inputs + printed + list(range(1, 1000)):
                 if len(cols) >= len(items):
                     break
                 if k not in cols:
