@@ -172,10 +172,11 @@ namespace Hand.Fendevio.Tests
                     new object[] { this, new Infragistics.Win.UltraWinToolbars.ToolClickEventArgs(new Infragistics.Win.UltraWinToolbars.ButtonTool(key_), null) });
             }
 
-            public void Open(string id_, string kubun_)
+            public FormMDIBase Open(string id_, string kubun_)
             {
                 MakeMdiChild(id_, kubun_, id_);
                 Application.DoEvents();
+                return SearchChildForm(id_ + "_" + kubun_);
             }
         }
 
@@ -297,6 +298,38 @@ namespace Hand.Fendevio.Tests
 
             Assert.Contains("千代田都税事務所", printed);
             Assert.Contains("〒100－0001", printed);
+        }
+
+        [Fact]
+        public void AddressLabelsPrintTheAddresseeTypedForThePrefectureAndTheCity()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.Tool("新規作成");
+                FormMDIBase offices = main.Open("CJIGYO", "TIHOU");
+                MainWindowScreenTests.Enter(offices, "CJIGYO_D_1_C3", "13");
+                MainWindowScreenTests.Enter(offices, "CJIGYO_D_1_C5", "千代田区");
+                main.Tool("再計算");
+                FormMDIBase prefecture = main.Open("C06002", "TIHOU");
+                MainWindowScreenTests.Enter(prefecture, "C06000_D_1_C322", "100");
+                MainWindowScreenTests.Enter(prefecture, "C06000_D_1_C323", "0001");
+                MainWindowScreenTests.Enter(prefecture, "C06000_D_1_C324", "千代田都税事務所");
+                FormMDIBase city = main.Open("C20000", "TIHOU");
+                MainWindowScreenTests.Enter(city, "C20000_D_1_C314", "102");
+                MainWindowScreenTests.Enter(city, "C20000_D_1_C315", "8688");
+                MainWindowScreenTests.Enter(city, "C20000_D_1_C316", "千代田区役所");
+                string printedKen = null, printedShi = null;
+                WhenShown<PrintAtenaDialog>(d => printedKen = PrintToFile(d), () => main.Tool("あて名印刷"));
+                WhenShown<PrintAtenaDialog>(d => { Descendants(d).OfType<RadioButton>().Single(b => b.Text == "市町村").Checked = true; printedShi = PrintToFile(d); },
+                    () => main.Tool("あて名印刷"));
+                main.Data.Modified = false;
+
+                Assert.Contains("〒100－0001", printedKen);
+                Assert.Contains("千代田都税事務所", printedKen);
+                Assert.Contains("〒102－8688", printedShi);
+                Assert.Contains("千代田区役所", printedShi);
+            }
         }
 
         [Fact]
