@@ -235,6 +235,46 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>The main window, with 新規作成 (through its tool handler) and MakeMdiChild reachable from the test.</summary>
+        class MainWindow : FormMain
+        {
+            public FormMDIBase NewReturnAndOpen(string id_, string kubun_, string text_)
+            {
+                typeof(FormMain).GetMethod("ultraToolbarsManager1_ToolClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(this, new object[] { this, new Infragistics.Win.UltraWinToolbars.ToolClickEventArgs(Toolbars.Tools["新規作成"], null) });
+                MakeMdiChild(id_, kubun_, text_);
+                Application.DoEvents();
+                return SearchChildForm(id_ + "_" + kubun_);
+            }
+        }
+
+        [Fact]
+        public void ARecordOfAListWhoseHeaderStandsBesideTheRecordsShowsInTheListAndTakesTyping()
+        {
+            Timer answer = new Timer { Interval = 200 };
+            answer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) { f.Close(); }
+            };
+            using (answer)
+            using (MainWindow main = new MainWindow())
+            {
+                answer.Start();
+                main.Show();
+                FormMDIBase form = main.NewReturnAndOpen("H08020", "HOJIN", "別表八（二）");
+                RowList list = Descendants(form).OfType<RowList>().Single();
+
+                // the second record's cell: in the records' area beside the header, inside the list
+                form.MoveFieldNo("H08020_D_1_C2", 1);
+                System.Drawing.Rectangle cell = Editor(form).RectangleToScreen(Editor(form).ClientRectangle);
+                Assert.True(list.scrollArea.RectangleToScreen(list.scrollArea.ClientRectangle).Contains(cell));
+                Assert.True(list.RectangleToScreen(list.ClientRectangle).Contains(cell));
+                MainWindowScreenTests.Enter(form, "H08020_D_1_C2", "1500", 1);
+                Assert.Equal(1500m, Convert.ToDecimal(form.D.T.Tables["H080201"].Select("", "VIEWIDX")[1]["C2"]));
+                form.D.Modified = false;
+            }
+        }
+
         [Theory]
         [InlineData("0", "H02000_T_1_1_9")]
         [InlineData("200000000", "H02000_T_1_2_5")]

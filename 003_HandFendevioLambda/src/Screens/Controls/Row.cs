@@ -54,6 +54,24 @@ namespace Hand.Fendevio.Lambda.Controls
                 return Math.Max(h, 1);
             }
         }
+        /// <summary>明細の一件の幅</summary>
+        internal int BandWidth
+        {
+            get
+            {
+                int w = 0;
+                foreach (Cell c in Cells) { w = Math.Max(w, c.Bounds.Right); }
+                foreach (FixedCell c in FixedCells) { w = Math.Max(w, c.Bounds.Right); }
+                return Math.Max(w, 1);
+            }
+        }
+        /// <summary>明細を一件ずつ列として横に並べるなら true（見出しが左に立つ明細表）</summary>
+        internal virtual bool Across { get { return false; } }
+        /// <summary>record_ 行目の描く域：縦に並べるなら幅いっぱいの帯、横に並べるなら高さいっぱいの列</summary>
+        internal Rectangle BandBounds(int record_)
+        {
+            return Across ? new Rectangle(record_ * BandWidth, 0, BandWidth, Height) : new Rectangle(0, record_ * BandHeight, Width, BandHeight);
+        }
         internal virtual int CurrentRecord { get { return 0; } set { } }
         internal virtual DataRow GetDataRow(int record_) { return null; }
         /// <summary>入力中のセルの値を確定する</summary>
@@ -210,12 +228,11 @@ namespace Hand.Fendevio.Lambda.Controls
         {
             base.OnPaint(e);
             if (IsStopPaint) { return; }
-            int band = BandHeight;
             for (int record = 0; record < RecordCount; record++)
             {
-                Point offset = new Point(0, record * band);
-                if (!e.ClipRectangle.IntersectsWith(new Rectangle(0, offset.Y, Width, band))) { continue; }
-                PaintBand(e.Graphics, record, offset);
+                Rectangle band = BandBounds(record);
+                if (!e.ClipRectangle.IntersectsWith(band)) { continue; }
+                PaintBand(e.Graphics, record, band.Location);
             }
         }
 
@@ -225,7 +242,7 @@ namespace Hand.Fendevio.Lambda.Controls
         {
             using (Brush back = new SolidBrush(GetBandColor(record_)))
             {
-                g.FillRectangle(back, new Rectangle(offset_, new Size(Width, BandHeight)));
+                g.FillRectangle(back, BandBounds(record_));
             }
             foreach (FixedCell cell in FixedCells)
             {
@@ -253,11 +270,11 @@ namespace Hand.Fendevio.Lambda.Controls
         protected override void OnMouseDown(MouseEventArgs e)
         {
             base.OnMouseDown(e);
-            int band = BandHeight;
-            int record = e.Y / band;
+            int record = Across ? e.X / BandWidth : e.Y / BandHeight;
+            Point offset = BandBounds(record).Location;
             for (int i = 0; i < Cells.Count && record < RecordCount; i++)
             {
-                if (Cells[i].Bounds.Contains(e.X, e.Y - record * band)) { EnterCell(i, record); return; }
+                if (Cells[i].Bounds.Contains(e.X - offset.X, e.Y - offset.Y)) { EnterCell(i, record); return; }
             }
         }
 
@@ -269,7 +286,7 @@ namespace Hand.Fendevio.Lambda.Controls
             activeCell = index_;
             CurrentRecord = record_;
             Rectangle r = cell.Bounds;
-            r.Offset(0, record_ * BandHeight);
+            r.Offset(BandBounds(record_).Location);
             if (MDI != null)
             {
                 SizeChangeEventArgs size = new SizeChangeEventArgs(cell.FieldName, r.Width);
@@ -392,7 +409,8 @@ namespace Hand.Fendevio.Lambda.Controls
             {
                 dataRows = value;
                 if (currentRowNum >= AllRowsCount) { currentRowNum = Math.Max(AllRowsCount - 1, 0); }
-                Height = Math.Max(BandHeight * RecordCount, 1);
+                if (Across) { Size = new Size(Math.Max(BandWidth * RecordCount, 1), BandHeight); }
+                else { Height = Math.Max(BandHeight * RecordCount, 1); }
                 Invalidate();
             }
         }
@@ -406,6 +424,7 @@ namespace Hand.Fendevio.Lambda.Controls
         public int AllRowsCount { get { return dataRows != null ? dataRows.Length : 0; } }
 
         internal override int RecordCount { get { return AllRowsCount; } }
+        internal override bool Across { get { return RowList != null && RowList.IsHeaderBeside; } }
         internal override int CurrentRecord { get { return currentRowNum; } set { currentRowNum = value; } }
 
         internal override DataRow GetDataRow(int record_)

@@ -8,6 +8,7 @@ namespace Hand.Fendevio.Lambda.Controls
 {
     /// <summary>
     /// 明細表：見出し（header）、明細（meisai、scrollArea の中で縦に繰り返す）、合計（footer）の三段。
+    /// 見出しが左に立つ明細表（IsHeaderBeside）では見出し・明細（一件ずつ列として横に繰り返す）・合計が左から右に並ぶ。
     /// </summary>
     public class RowList : UserControl
     {
@@ -60,6 +61,9 @@ namespace Hand.Fendevio.Lambda.Controls
             set { meisai.CurrentRowNum = value; }
         }
 
+        /// <summary>見出しが明細の左に立つ（見出しが明細表の高さを占め、見出しと合計の幅が明細表の幅に満たない）なら true：明細は右へ並び、合計は右端に立つ</summary>
+        internal bool IsHeaderBeside { get { return HeaderHeight >= Height && HeaderWidth + FooterWidth < Width; } }
+
         /// <summary>三つの行（見出し・明細・合計）</summary>
         internal IEnumerable<Row> Parts
         {
@@ -73,6 +77,13 @@ namespace Hand.Fendevio.Lambda.Controls
             {
                 row.Font = Font;
                 row.BackColor = Color.LightGray;
+            }
+            if (IsHeaderBeside)
+            {
+                header.Bounds = new Rectangle(0, 0, HeaderWidth, Height);
+                footer.Bounds = new Rectangle(Width - FooterWidth, 0, FooterWidth, Height);
+                scrollArea.Bounds = new Rectangle(HeaderWidth, 0, Width - HeaderWidth - FooterWidth, Height);
+                return;
             }
             int headerHeight = Math.Min(HeaderHeight, Height);
             int footerHeight = Math.Min(FooterHeight, Height - headerHeight);
