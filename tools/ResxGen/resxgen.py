@@ -196,7 +196,10 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
                 if k not in cols:
                     cols.append(k)
             names = ["%s_D_%d_C%d" % (tid, n, c) for c in sorted(cols[:len(items)])]
-            rects = layout(len(items), value("HeaderWidth", w), CELL_H, one_line=True)
+            # a list whose header stands beside the records (it fills the list's height, header and footer leave
+            # room across): a record is a column as tall as the header, laid out as the header's cells
+            beside = value("HeaderHeight", 0) >= h and value("HeaderWidth", w) + value("FooterWidth", w) < w
+            rects = layout(len(items), value("HeaderWidth", w), value("HeaderHeight", h) if beside else CELL_H, one_line=not beside)
         else:
             names = [queue.pop(0) if queue else "" for _ in items]
             if prop == "HeaderCells":
