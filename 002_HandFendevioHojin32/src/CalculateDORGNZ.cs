@@ -6,7 +6,7 @@ namespace Hand.Fendevio.Hojin32 {
 	/// <summary>
 	/// 法人の源泉徴収票の計算を行います
 	/// </summary>
-	public class CalculateDORGNZ : ICalculate {
+	public class CalculateDORGNZ : ICalculate, IPreProcedure {
 
 		#region ICalculate メンバ
 

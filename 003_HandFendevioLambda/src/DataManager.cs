@@ -430,6 +430,24 @@ namespace Hand.Fendevio.Lambda
             RunCalculators(formName_, EventArgs.Empty);
         }
 
+        /// <summary>A column of a detail row was entered on a screen: runs each calculation's PreProcedure (IPreProcedure).</summary>
+        public void InvokePreProcedure(string formName_, string columnName_, DataRow row_)
+        {
+            bool back = isCalculating;
+            isCalculating = true;
+            try
+            {
+                foreach (IPreProcedure calc in GetCalculators().Values.SelectMany(l => l).OfType<IPreProcedure>())
+                {
+                    calc.PreProcedure(this, formName_, columnName_, row_);
+                }
+            }
+            finally
+            {
+                isCalculating = back;
+            }
+        }
+
         void Table_ColumnChanged(object sender, DataColumnChangeEventArgs e)
         {
             if (isLoading) { return; }

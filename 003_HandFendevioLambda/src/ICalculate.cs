@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 
 namespace Hand.Fendevio.Lambda
 {
@@ -11,5 +12,14 @@ namespace Hand.Fendevio.Lambda
         string FormName { get; }
 
         void Calculate(DataManager D, EventArgs eventArgs_);
+    }
+
+    /// <summary>
+    /// A calculation that also answers the entry of a detail row's column (formName_: the form of the
+    /// cell entered) and changes only that row; DataManager.InvokePreProcedure runs it.
+    /// </summary>
+    public interface IPreProcedure
+    {
+        void PreProcedure(DataManager D_, string formName_, string columnName_, DataRow row_);
     }
 }

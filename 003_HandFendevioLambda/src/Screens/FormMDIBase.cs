@@ -394,7 +394,7 @@ namespace Hand.Fendevio.Lambda
 
         #region 入力と行の追加
         /// <summary>
-        /// セルの入力：計算前イベントの後、単一項目は DataItem.SC に、明細は行の列に入れる（DataManager が
+        /// セルの入力：計算前イベントの後、単一項目は DataItem.SC に、明細は行の列に入れて PreProcedure を起こす（DataManager が
         /// 帳票の計算を起こす）。その後、計算済みイベントを起こして描き直す。
         /// </summary>
         internal void InputValue(Row row_, Cell cell_, DataRow dataRow_, string value_)
@@ -420,6 +420,7 @@ namespace Hand.Fendevio.Lambda
                         return;
                     }
                     dataRow_[column] = value;
+                    D.InvokePreProcedure(cell_.FormId, column.ColumnName, dataRow_);
                 }
                 else
                 {
