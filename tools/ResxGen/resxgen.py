@@ -8,7 +8,8 @@ the rows and the header/footer of the lists, <ID>_D_<n>_C<k> for the detail of t
 the form's code shows in the list); <ID> is the screen's own ID where its code names it, else the ID
 its code names most. A list's fields that only the Print class names come after the columns the code
 reads from the rows (text columns) and the inputs of the form's own table (columns its Calculate class
-reads and no code of the form writes: an office's employees, CJIGYO C7), then in order. A detail cell is
+reads and no code of the form writes: an office's employees, CJIGYO C7), then in order; a list of another form's
+table takes first the fields the screen's own code names and the text columns it reads from the rows. A detail cell is
 text where its column is xs:string in Resources/ReturnSchema.xsd. A Cell for which no file names a field
 stays unbound. Cells are placed plainly, in order, in lines; FixedCells (captions) stay blank, placed only
 where the form's code looks for them. Lists (MinusCancelFNoList) are empty.
@@ -190,6 +191,9 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
             read_by = tid if tid == screen[:6] else screen
             read_cols = sorted(set(int(k) for k in re.findall(r'(?<!Tables)\[\s*"C(\d{1,3})"\s*\]', related_code(read_by, True))
                                    if not column_types or column_types.get(int(k)) == "string"))
+            if tid != screen[:6]:   # another form's table: the fields this screen's code names and the columns it reads first
+                mine = sorted(set(int(k) for k in re.findall(field, "\n".join(read(f) for f in files))))
+                cols = mine + [k for k in read_cols if k not in mine] + [k for k in cols if k not in mine + read_cols]
             for k in read_cols + inputs + printed + list(range(1, 1000)):
                 if len(cols) >= len(items):
                     break

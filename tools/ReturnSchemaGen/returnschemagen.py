@@ -8,7 +8,8 @@ file of form <ID> (Print<ID>, Calculate<ID> ...). Columns: VIEWIDX (int), each C
 the table -- named by a literal, in a Select/Compute expression, or by an expression over literal loop bounds
 ("C" + (a + b * i), string.Format("C{0}", ..), a dictionary's keys) -- and A_C<k> (byte, the FieldAttribute of
 the cell). A column is bound to its table through the variable holding the table or row (its last assignment
-before the use); in a method naming one table only, every column is that table's. Type: a cast (int) / (decimal)
+before the use); in a method naming one table only, every column is that table's; a row handed in with the form and
+column entered (PreProcedure) is of the table of that form's cell. Type: a cast (int) / (decimal)
 / (byte) / (string) gives it (the form's own code counting double); a text cell of a layout, a string put into
 it (a literal, string.Empty, x.ToString(), a call of a method returning string, a string variable), a text
 comparison in a filter (C2 = '..', LIKE) or a copy from a text cell makes it text, unless filters compare it
@@ -78,8 +79,9 @@ def main():
     text_calls = set(TEXT_CALLS)
     for text in code.values():
         text_calls.update(STRING_FUNC.findall(text))
-    for f in glob.glob(os.path.join(repo, "003_HandFendevioLambda", "src", "**", "*.cs"), recursive=True):
-        text_calls.update(STRING_FUNC.findall(read(f)))
+    for d in ("001_HandFendevioAthenaDenshiMaster2", "003_HandFendevioLambda"):
+        for f in glob.glob(os.path.join(repo, d, "src", "**", "*.cs"), recursive=True):
+            text_calls.update(STRING_FUNC.findall(read(f)))
 
     def closing(text, i):
         depth = 0
@@ -93,7 +95,7 @@ def main():
         """A value put into a cell is text: a string, string.Empty, x.ToString(), a call returning string,
         a cast to string, a local string variable; a conditional is text when either of its values is."""
         rhs = rhs.strip()
-        m = re.match(r"^(?:[\w.]+\.)?(\w+)\s*\(", rhs)
+        m = re.match(r"^(?:new\s+[\w.]+\(\)\.)?(?:[\w.]+\.)?(\w+)\s*\(", rhs)
         if m and closing(rhs, m.end() - 1) == len(rhs) - 1:
             return m.group(1) in text_calls
         if "?" in rhs and ":" in rhs:
@@ -109,6 +111,7 @@ def main():
             return True
         return re.fullmatch(r"\w+", rhs) is not None and re.search(r"\bstring\s+%s\b" % rhs, part) is not None
 
+    cells = set((a + n, k) for text in code.values() for a, n, k in FIELD.findall(text))   # (table, "k") of each cell named
     copies = []                           # ((table, k), (table, j)): a cell copied from another
     columns = defaultdict(set)           # table -> column numbers
     votes = defaultdict(lambda: defaultdict(float))   # (table, k) -> type -> weight
@@ -357,6 +360,16 @@ def main():
                                       if p.split()[:1] == ["DataRow"] and rows[(header.group(1), i)]})
             if binds:
                 scan(part, set(), binds, [])
+
+        # a row handed in with the form and the column entered (PreProcedure(D_, formName_, columnName_, row_)): under
+        # formName_ == "<ID>", the row is of the table of each cell <ID>_D_<n>_C<k> whose column the branch compares
+        for part in pieces:
+            header = re.match(r"[^(]*?\w+\s*\([^)]*\bstring\s+(\w+)\s*,\s*string\s+(\w+)\s*,\s*DataRow\s+(\w+)\s*\)", part.strip())
+            for branch in re.split(r'\b%s\s*==\s*(?=")' % header.group(1), part)[1:] if header and not tables_in(part) else []:
+                ks = set(re.findall(r'\b%s\s*==\s*"C(\d+)"' % header.group(2), branch))
+                tables = set(t for t, k in cells if t[:6] == branch[1:7] and k in ks)
+                if tables:
+                    scan(branch, set(), defaultdict(list, {header.group(3): [(-1, tables)]}), [])
 
     # rows edited through a helper: EditRows(D, "<table>", row => { LockColumns(row, 15, Range(301, 305)); SetColumns(row, 0, 22) })
     for text in code.values():
