@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.SchemaCheck;
@@ -26,7 +27,7 @@ namespace Hand.Fendevio.Tests
             d["DSOUFU_T_1_1_2"].S = "2";
             d["DSOUFU_T_1_1_3"].S = "5";
             d["DSOUFU_T_1_1_4"].S = "31";
-            d["DSOUFU_T_1_1_5"].S = "麹町税務署長";
+            d["X_ZEIMUSHOzeimushoNM"].S = "麹町";
             DataTable pref = new DataTable("C060001");
             pref.Columns.Add("C401");
             pref.Columns.Add("C402");
@@ -105,10 +106,61 @@ namespace Hand.Fendevio.Tests
         {
             DataManager d = CompleteReturn();
             d["DKIHON_T_1_1_1"].S = "";
-            d["DSOUFU_T_1_1_5"].S = "";
+            d["DSOUFU_T_1_1_4"].S = "0";
             UltraTree tree = new UltraTree();
             tree.Nodes.Add("DENSHI", "電子申告").Nodes.Add("DSOUFU_DENSHI", "送付書");
-            Assert.Equal(new[] { "送付書 提出先税務署" }, Check(d, tree).Select(e => e.TyohyoName + " " + e.Mei));
+            Assert.Equal(new[] { "送付書 提出年月日" }, Check(d, tree).Select(e => e.TyohyoName + " " + e.Mei));
+        }
+
+        /// <summary>The main window: its menu tree, a tool through its tool handler.</summary>
+        class MainWindow : Hojin32.FormMain
+        {
+            public void Click(string key_)
+            {
+                typeof(Hojin32.FormMain).GetMethod("ultraToolbarsManager1_ToolClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(this, new object[] { this, new Infragistics.Win.UltraWinToolbars.ToolClickEventArgs(Toolbars.Tools[key_], null) });
+            }
+
+            /// <summary>電子申告データエラーチェック, chosen in the menu tree (its dialog answered 開始): the national-tax errors listed.</summary>
+            public DataGridView Check()
+            {
+                TreeTyohyo.SelectedNode = TreeTyohyo.Nodes.Find("K01000_KIHON", true).Single();   // another node first: choosing it again runs it again
+                TreeTyohyo.SelectedNode = TreeTyohyo.Nodes.Find("DCHECK_DENSHI", true).Single();
+                return (DataGridView)((UCSchemaError)typeof(Hojin32.FormMain).GetField("ucSchemaError", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .GetValue(this)).Controls.OfType<TabControl>().Single().TabPages[0].Controls[0];
+            }
+        }
+
+        [Fact]
+        public void AnEmptyTaxOfficeIsListedAndItsErrorOpensTheCellWhereItIsTyped()
+        {
+            Timer start = new Timer { Interval = 200 };
+            start.Tick += delegate
+            {
+                foreach (FormSchemaCheck f in Application.OpenForms.OfType<FormSchemaCheck>().ToList())
+                {
+                    ((Button)typeof(FormDialogBase2).GetField("buttonOK", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).PerformClick();
+                }
+            };
+            start.Start();
+            using (start)
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.Click("新規作成");
+                main.Click("再計算");   // 送付書's 提出先税務署 becomes the office typed + 税務署長
+                DataGridView errors = main.Check();
+                DataGridViewRow row = errors.Rows.Cast<DataGridViewRow>().Single(r => ((SchemaErrorClass)r.Tag).Mei == "提出先税務署");
+                typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(errors, new object[] { new DataGridViewCellEventArgs(0, row.Index) });
+                FormMDIBase form = (FormMDIBase)main.ActiveMdiChild;
+                Assert.Equal("K01000_KIHON", form.Name);
+                Assert.Equal("X_ZEIMUSHOzeimushoNM", form.GetActiveFldNo());
+
+                MainWindowScreenTests.Enter(form, "X_ZEIMUSHOzeimushoNM", "麹町");
+                Assert.DoesNotContain(main.Check().Rows.Cast<DataGridViewRow>(), r => ((SchemaErrorClass)r.Tag).Mei == "提出先税務署");
+                form.D.Modified = false;
+            }
         }
 
         [Fact]
