@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Text.RegularExpressions;
+using System.Windows.Forms;
 using Hand.Fendevio.FendevioCommon2;
 using Hand.Fendevio.Hojin32;
 using Hand.Fendevio.Lambda;
@@ -265,6 +266,47 @@ namespace Hand.Fendevio.Tests
             LambdaException e = Assert.Throws<LambdaException>(() => ConvertMain.Kurikoshi(D));
 
             Assert.Equal("データ変換エラー <ConvertKurikoshi>", e.Message);
+        }
+
+        /// <summary>The main window: a tool through its tool handler, a schedule as its menu opens it (MakeMdiChild).</summary>
+        class MainWindow : FormMain
+        {
+            public DataManager Data { get { return _dataManager; } }
+
+            public void Click(string key_)
+            {
+                typeof(FormMain).GetMethod("ultraToolbarsManager1_ToolClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(this, new object[] { this, new Infragistics.Win.UltraWinToolbars.ToolClickEventArgs(Toolbars.Tools[key_], null) });
+            }
+
+            public FormMDIBase Open(string id_, string kubun_)
+            {
+                MakeMdiChild(id_, kubun_, id_);
+                Application.DoEvents();
+                return SearchChildForm(id_ + "_" + kubun_);
+            }
+        }
+
+        [Fact]
+        public void ACodeTypedIntoTheLocalGovernmentListFillsItsNameFromTheMaster()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.Click("新規作成");
+                FormMDIBase offices = main.Open("CJIGYO", "TIHOU");
+                MainWindowScreenTests.Enter(offices, "CJIGYO_D_1_C3", "13");
+                MainWindowScreenTests.Enter(offices, "CJIGYO_D_1_C5", "千代田区");
+                main.Click("再計算");
+                FormMDIBase form = main.Open("DORGNZ", "DENSHI");
+
+                MainWindowScreenTests.Enter(form, "C06000_D_1_C401", "13000-001-000-20050101");
+                MainWindowScreenTests.Enter(form, "C20000_D_1_C402", "27100-001-000-20050101");
+
+                Assert.Equal("東京都主税局", main.Data.T.Tables["C060001"].Select("", "VIEWIDX")[0]["C402"]);
+                Assert.Equal("大阪市役所", main.Data.T.Tables["C200001"].Select("", "VIEWIDX")[0]["C404"]);
+                main.Data.Modified = false;
+            }
         }
 
         [Fact]
