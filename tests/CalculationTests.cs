@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using Hand.Fendevio.Athena.DenshiMaster2;
 using Hand.Fendevio.FendevioCommon2;
 using Hand.Fendevio.Hojin32;
 using Hand.Fendevio.Lambda;
@@ -290,6 +291,8 @@ namespace Hand.Fendevio.Tests
         [Fact]
         public void ACodeTypedIntoTheLocalGovernmentListFillsItsNameFromTheMaster()
         {
+            // each main window appends the master to the shared data set: the set of a program start, read once
+            MasterFileLibrary.MasterFileDataSet = new MasterDB();
             using (MainWindow main = new MainWindow())
             {
                 main.Show();
