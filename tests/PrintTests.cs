@@ -267,6 +267,23 @@ namespace Hand.Fendevio.Tests
         }
 
         [Fact]
+        public void AFormWithoutACopyChoicePrintsOnce()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.Tool("新規作成");
+                main.Open("K01000", "KIHON");
+                string printed = null;
+                WhenShown<HandPreviewDialog>(p => { WhenShown<PrintKobetsuDialog>(d => printed = PrintToFile(d),
+                    () => Descendants(p).OfType<Button>().First(b => b.Text == "印刷(&P)").PerformClick()); p.Close(); }, () => main.Tool("印刷プレビュー"));
+
+                Assert.Single(System.Text.RegularExpressions.Regex.Matches(printed, "K01000"));
+                main.Data.Modified = false;
+            }
+        }
+
+        [Fact]
         public void PaymentSlipPreviewShowsTheOfficesAmount()
         {
             DataManager D = WithOffice("C060001", "C301", "東京都", "C306", 12300m, "C318", 12300m);

@@ -34,6 +34,8 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
         static Dictionary<string, Tuple<string, int>> declared = new Dictionary<string, Tuple<string, int>>();
         static Dictionary<string, string> formCode = new Dictionary<string, string>(), classCode = new Dictionary<string, string>();
         static HashSet<string> layouts, numeric;
+        /// <summary>帳票ＩＤ → 控え（印刷ダイアログが控えの選択を隠す帳票は提出用だけ、入力用を隠す帳票は提出用と控用）</summary>
+        static Dictionary<string, string> copiesOf = new Dictionary<string, string>();
 
         static int Main(string[] args)
         {
@@ -71,6 +73,14 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
                 }
                 else
                     cases.Clear();
+            }
+            string dialog = code["PrintKobetsuDialog.cs"].Substring(code["PrintKobetsuDialog.cs"].IndexOf("void PrintKobetsuDialog_Load"));
+            foreach (Match m in Regex.Matches(dialog.Substring(0, BlockEnd(dialog, dialog.IndexOf('{') + 1)), "((?:case \"\\w+\":\\s*)+)(.*?)break;", RegexOptions.Singleline))
+            {
+                string copies = m.Groups[2].Value.Contains("groupBoxTarget.Visible = false") ? "提出用"
+                    : m.Groups[2].Value.Contains("checkBoxNyuryoku.Visible = false") ? "提出用\t控用" : null;
+                foreach (Match id in Regex.Matches(copies == null ? string.Empty : m.Groups[1].Value, "\"(\\w+)\""))
+                    copiesOf[id.Groups[1].Value] = copies;
             }
             numeric = new HashSet<string>(code.Values.SelectMany(t => Regex.Matches(t, "\"(" + FieldPattern + ")\"\\]\\s*\\.(?:C|I|D)\\b").Cast<Match>())
                 .Select(m => m.Groups[1].Value));
@@ -220,6 +230,11 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
             StringBuilder sb = new StringBuilder();
             sb.AppendLine("# " + layoutId_ + " : PrintLayoutGen が " + (cls ?? layoutId_) + " の描く項目（" + string.Join("、", forms) + "）から作ったもの");
             sb.AppendLine("PAGE\t210\t297");
+            // 控え：帳票（なければ同じ印刷クラスで印刷する帳票）の印刷ダイアログにある控え
+            string target = copiesOf.Where(p => p.Key == form || (cls != null && printClass.ContainsKey(p.Key) && printClass[p.Key] == cls))
+                .OrderBy(p => p.Key != form).Select(p => p.Value).FirstOrDefault();
+            if (target != null)
+                sb.AppendLine("TARGET\t" + target);
             sb.AppendLine(string.Format("F\tTITLE\t定数\t文字列\t{0}\t10\t{1}\t8\tfont=5\talign=C\ttext={2}", Left, Width, layoutId_));
             List<string> cells = continuation ? new List<string>() : singles.Concat(rows_[0] == 0 ? details.Concat(listed) : Enumerable.Empty<string>()).ToList();
             List<string> table_ = rows_[0] == 0 ? new List<string>() : details.Concat(listed).ToList();

@@ -39,6 +39,7 @@ namespace Hand.Fendevio.Lambda.Print
 
         string printDll;
         PrintLayout layout;
+        readonly TargetClass target = new TargetClass();
         bool valueIsZero;
         int maxPageNo = 1;
         /// <summary>１ミリの、描いている Graphics の単位での長さ</summary>
@@ -74,8 +75,8 @@ namespace Hand.Fendevio.Lambda.Print
         public int TargetFlags { get; set; } = 1;
         /// <summary>いま描いている控えの番号（1 提出用、2 入力用、3 控用、4 ＯＣＲ用）</summary>
         public int TargetNo { get; set; } = 1;
-        /// <summary>この帳票が印字できる控え</summary>
-        public TargetClass Target { get; } = new TargetClass();
+        /// <summary>この帳票が印字できる控え（レイアウトの TARGET）</summary>
+        public TargetClass Target { get { return Layout != null ? Layout.Target : target; } }
         /// <summary>印字可能範囲（1/100 インチ）</summary>
         public Rectangle PrintableRect { get; set; }
         /// <summary>税務署印字項目を除く（税務署が印字した用紙に印刷する）</summary>

@@ -13,6 +13,7 @@ namespace Hand.Fendevio.Lambda.Print
     /// 書式（タブ区切り、# で始まる行は注釈）:
     ///   PAGE 幅 高さ                               用紙（ミリ）
     ///   F 項目名 データ種類 描画コード X Y 幅 高さ [キー=値 ...]
+    ///   TARGET 控え ...                            帳票にある控え（提出用 入力用 控用。行がなければ全部）
     /// キー: fmt=書式 font=文字高(mm) align=L|C|R valign=T|C|B vert rows=行数 pitch=行送り(mm)
     ///       first=最初の行番号 text=固定文字 cond=個別判定要素 noent zero fixed=固定桁数 unit=切捨単位
     ///       zeimu（税務署が用紙に印字する項目）
@@ -23,6 +24,8 @@ namespace Hand.Fendevio.Lambda.Print
 
         public SizeF PaperSize = new SizeF(210f, 297f);
         public readonly List<Item> Items = new List<Item>();
+        /// <summary>帳票にある控え</summary>
+        public readonly TargetClass Target = new TargetClass();
 
         /// <summary>レイアウトの１項目</summary>
         public class Item
@@ -109,6 +112,12 @@ namespace Hand.Fendevio.Lambda.Print
                 if (f[0] == "PAGE")
                 {
                     layout.PaperSize = new SizeF(Num(f[1]), Num(f[2]));
+                }
+                else if (f[0] == "TARGET")
+                {
+                    layout.Target.提出用 = Array.IndexOf(f, "提出用") > 0;
+                    layout.Target.入力用 = Array.IndexOf(f, "入力用") > 0;
+                    layout.Target.控用 = Array.IndexOf(f, "控用") > 0;
                 }
                 else if (f[0] == "F")
                 {
