@@ -274,11 +274,40 @@ namespace Hand.Fendevio.Tests
                 main.Show();
                 main.Tool("新規作成");
                 main.Open("K01000", "KIHON");
-                string printed = null;
-                WhenShown<HandPreviewDialog>(p => { WhenShown<PrintKobetsuDialog>(d => printed = PrintToFile(d),
-                    () => Descendants(p).OfType<Button>().First(b => b.Text == "印刷(&P)").PerformClick()); p.Close(); }, () => main.Tool("印刷プレビュー"));
 
-                Assert.Single(System.Text.RegularExpressions.Regex.Matches(printed, "K01000"));
+                Assert.Single(System.Text.RegularExpressions.Regex.Matches(PrintedFromPreview(main), "K01000"));
+                main.Data.Modified = false;
+            }
+        }
+
+        /// <summary>The text printed by the print dialog of the open schedule's preview (印刷プレビュー, 印刷).</summary>
+        static string PrintedFromPreview(MainWindow main_)
+        {
+            string printed = null;
+            WhenShown<HandPreviewDialog>(p => { WhenShown<PrintKobetsuDialog>(d => printed = PrintToFile(d),
+                () => Descendants(p).OfType<Button>().First(b => b.Text == "印刷(&P)").PerformClick()); p.Close(); }, () => main_.Tool("印刷プレビュー"));
+            return printed;
+        }
+
+        [Fact]
+        public void FormSixPrintsTheAmountsOfBothPrefecturesWhole()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.Tool("新規作成");
+                // two offices in two prefectures with employees; the calculation makes their prefecture rows
+                main.Data.T.Tables["CJIGYO1"].Rows.Add(1, "本社", "", "13", "", "", "", 10);
+                main.Data.T.Tables["CJIGYO1"].Rows.Add(2, "支店", "", "27", "", "", "", 5);
+                main.Tool("再計算");
+                main.Open("C06003", "TIHOU");
+                DataRow[] rows = main.Data.T.Tables["C060001"].Select("", "VIEWIDX");
+                rows[0]["C43"] = 123400m;
+                rows[1]["C43"] = 56700m;
+                string printed = PrintedFromPreview(main);
+
+                Assert.Contains("123,400", printed);
+                Assert.Contains("56,700", printed);
                 main.Data.Modified = false;
             }
         }

@@ -20,11 +20,15 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
     ///   ・明細：これらのコードが読む明細の表（"帳票ＩＤ + 番号"）の列（"ＩＤ_D_n_Cm" と、表を読むコードの ["Cm"]）と
     ///     columns= の列。
     /// 単一項目は列に並べ、明細は rows 行の表にする（rows=0 は１頁に１行：明細の列も単一項目のように並べる）。
+    /// 明細の列が横に収まらない（１列が数値の幅 Number より狭い）ときは、明細の１行を数行に折り返し（数値は１枠、
+    /// 文字は２枠）、頁に収まらない行は次の用紙（PAGE）に描く。列の型は ReturnSchema.xsd の表の列から。
     /// first が０でない継続頁は明細だけを出す。
     /// </summary>
     static class Program
     {
         const float Left = 15f, Top = 25f, Width = 180f, Pitch = 6f, Bottom = 280f;
+        /// <summary>折り返す明細の、数値（"999,999,999,999"）の枠の幅と行送り</summary>
+        const float Number = 22.5f, Line = 4f;
         const string Declaration = "^[ \\t]*(?:(?:public|private|protected|internal|static|sealed|abstract|partial)\\s+)*class\\s+";
         const string FieldPattern = "[A-Z][A-Z0-9]{5}_(?:T_\\d+_\\d+_\\d+|D_\\d+_C\\d+)|X_\\w+|PRINT_T_\\w+";
 
@@ -33,7 +37,7 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
         /// <summary>クラス名 → 宣言のあるファイルと位置</summary>
         static Dictionary<string, Tuple<string, int>> declared = new Dictionary<string, Tuple<string, int>>();
         static Dictionary<string, string> formCode = new Dictionary<string, string>(), classCode = new Dictionary<string, string>();
-        static HashSet<string> layouts, numeric;
+        static HashSet<string> layouts, numeric, numericColumns;
         /// <summary>帳票ＩＤ → 控え（印刷ダイアログが控えの選択を隠す帳票は提出用だけ、入力用を隠す帳票は提出用と控用）</summary>
         static Dictionary<string, string> copiesOf = new Dictionary<string, string>();
 
@@ -82,6 +86,10 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
                 foreach (Match id in Regex.Matches(copies == null ? string.Empty : m.Groups[1].Value, "\"(\\w+)\""))
                     copiesOf[id.Groups[1].Value] = copies;
             }
+            // ReturnSchema.xsd の数値の列（"表.列"）
+            string schema = File.ReadAllText(Path.Combine(root, "002_HandFendevioHojin32", "Resources", "ReturnSchema.xsd"));
+            numericColumns = new HashSet<string>(Regex.Matches(schema, "<xs:element name=\"(\\w+)\">\\s*<xs:complexType>\\s*<xs:sequence>(.*?)</xs:sequence>", RegexOptions.Singleline).Cast<Match>()
+                .SelectMany(t => Regex.Matches(t.Groups[2].Value, "name=\"(\\w+)\" type=\"xs:(?:decimal|int|long|short|double)\"").Cast<Match>().Select(c => t.Groups[1].Value + "." + c.Groups[1].Value)));
             numeric = new HashSet<string>(code.Values.SelectMany(t => Regex.Matches(t, "\"(" + FieldPattern + ")\"\\]\\s*\\.(?:C|I|D)\\b").Cast<Match>())
                 .Select(m => m.Groups[1].Value));
             string[] lines = File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "forms.txt"))
@@ -239,7 +247,8 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
             List<string> cells = continuation ? new List<string>() : singles.Concat(rows_[0] == 0 ? details.Concat(listed) : Enumerable.Empty<string>()).ToList();
             List<string> table_ = rows_[0] == 0 ? new List<string>() : details.Concat(listed).ToList();
             // 単一項目は２列（多ければ３列）、頁に収まる行送りで並べる
-            float tableHeight = table_.Count > 0 ? (rows_.Max() + 1) * Pitch : 0f;
+            bool wrap = table_.Count > 0 && Width / table_.Count < Number;
+            float tableHeight = table_.Count > 0 && !wrap ? (rows_.Max() + 1) * Pitch : 0f;
             int cols = cells.Count > 2 * (Bottom - Top - tableHeight) / Pitch ? 3 : 2;
             int lines = (cells.Count + cols - 1) / cols;
             float pitch = lines == 0 ? Pitch : Math.Max(2.5f, Math.Min(Pitch, (Bottom - Top - tableHeight - Pitch) / lines));
@@ -255,7 +264,45 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
                     number ? "\tfmt=" + (options_.FirstOrDefault(o => o.StartsWith(name + "=")) ?? name + "={0:#,0.##}").Substring(name.Length + 1) + "\talign=R" : ""));
             }
             y += lines * pitch + Pitch;
-            if (table_.Count > 0)
+            // 明細の表ごとに、１行を数行に折り返して、用紙に収まる行ずつ描く
+            foreach (IGrouping<int, string> group in (wrap ? table_ : new List<string>()).GroupBy(n => n.Contains("_D_") ? int.Parse(n.Split('_')[2]) : 1))
+            {
+                var at = new List<Tuple<string, int, int, int>>();
+                int line = 0, slot = 0, slots = (int)(Width / Number);
+                foreach (string name in group)
+                {
+                    string[] n = name.Split('_');
+                    int width = numericColumns.Contains(name.Contains("_D_") ? n[0] + n[2] + "." + n[3] : n[0] + "." + n[1]) ? 1 : 2;
+                    if (slot + width > slots)
+                    {
+                        line++;
+                        slot = 0;
+                    }
+                    at.Add(Tuple.Create(name, line, slot, width));
+                    slot += width;
+                }
+                float height = (line + 1) * Line + Line / 2;
+                int rows = rows_[Math.Min(group.Key, rows_.Length) - 1];
+                for (int done = 0; done < rows; )
+                {
+                    int fit = Math.Min(rows - done, (int)((Bottom - y) / height));
+                    if (fit == 0)
+                    {
+                        sb.AppendLine("PAGE\t210\t297");
+                        y = Top;
+                        continue;
+                    }
+                    foreach (var a in at)
+                    {
+                        sb.AppendLine(string.Format("F\t{0}\tData\t文字列\t{1}\t{2}\t{3}\t{4}\tfont=2.5\trows={5}\tpitch={6}\tfirst={7}{8}{9}",
+                            a.Item1, Left + a.Item3 * Number, y + a.Item2 * Line, a.Item4 * Number - 1, Line, fit, height, first_ + done,
+                            fit < rows ? "\tstep=" + rows : "", a.Item4 == 1 ? "\talign=R" : ""));
+                    }
+                    y += fit * height + Line;
+                    done += fit;
+                }
+            }
+            if (table_.Count > 0 && !wrap)
             {
                 float w = Width / table_.Count, rowPitch = Math.Min(Pitch, (Bottom - y) / rows_.Max());
                 int col = 0;

@@ -71,6 +71,10 @@ namespace Hand.Fendevio.Lambda.Print
         public DataRow[][] DataRows { get; set; }
         public int MaxPageNo { get { return maxPageNo; } set { maxPageNo = value; } }
         public int CurPageNo { get; set; }
+        /// <summary>データの１頁を描く用紙の枚数（レイアウトの PAGE の数）</summary>
+        public int Sheets { get { return Layout == null ? 1 : Layout.Sheets; } }
+        /// <summary>いま描いている、データの頁の用紙（0 から）</summary>
+        public int SheetNo { get; set; }
         /// <summary>印字する控え（1 提出用、2 入力用、4 控用、8 ＯＣＲ用 の組み合わせ）</summary>
         public int TargetFlags { get; set; } = 1;
         /// <summary>いま描いている控えの番号（1 提出用、2 入力用、3 控用、4 ＯＣＲ用）</summary>
@@ -117,11 +121,13 @@ namespace Hand.Fendevio.Lambda.Print
                 }
                 foreach (PrintLayout.Item item in Layout.Items)
                 {
+                    if (item.Sheet != SheetNo)
+                        continue;
                     if (item.Rows > 0)
                     {
                         for (int line = 0; line < item.Rows; line++)
                         {
-                            DrawItem(g_, item, item.First + (dataPage - 1) * item.Rows + line, line * item.Pitch);
+                            DrawItem(g_, item, item.First + (dataPage - 1) * (item.Step > 0 ? item.Step : item.Rows) + line, line * item.Pitch);
                         }
                     }
                     else
@@ -141,6 +147,20 @@ namespace Hand.Fendevio.Lambda.Print
             {
                 g_.Restore(page);
             }
+        }
+
+        /// <summary>データの頁 pageNo_ の用紙 sheet_ を印刷するか（２枚目からは、明細の行を描くものだけ）</summary>
+        public bool HasSheet(int pageNo_, int sheet_)
+        {
+            if (sheet_ == 0)
+                return true;
+            foreach (PrintLayout.Item item in Layout.Items)
+            {
+                if (item.Sheet == sheet_ && item.Rows > 0
+                    && HasRow(new FieldNameClass(item.Name, item.Kind), item.First + (pageNo_ - 1) * (item.Step > 0 ? item.Step : item.Rows)))
+                    return true;
+            }
+            return false;
         }
 
         /// <summary>派生クラスが登録した項目 item_（項目名=文字）を描く</summary>

@@ -10,7 +10,7 @@ namespace Hand.Fendevio.Lambda.Print
 
     /// <summary>
     /// DrawClassList の DrawClass を順に、控え（TargetFlags の立っているもの：1 提出用、2 入力用、4 控用、
-    /// 8 ＯＣＲ用）ごとに 1 頁から MaxPageNo 頁まで印刷する文書。頁の大きさは各レイアウトの用紙
+    /// 8 ＯＣＲ用）ごとに 1 頁から MaxPageNo 頁まで（頁ごとに、明細の行を描くレイアウトの用紙）印刷する文書。頁の大きさは各レイアウトの用紙
     /// （レイアウトのない描画はプリンタの用紙）。
     /// PrinterSettings の PrintRange が SomePages か CurrentPage なら FromPage から ToPage までの頁だけ出す。
     /// </summary>
@@ -21,6 +21,7 @@ namespace Hand.Fendevio.Lambda.Print
             public DrawClass Draw;
             public int TargetNo;
             public int PageNo;
+            public int SheetNo;
         }
 
         readonly List<Page> pages = new List<Page>();
@@ -53,10 +54,15 @@ namespace Hand.Fendevio.Lambda.Print
                         continue;
                     for (int p = 1; p <= draw.MaxPageNo; p++)
                     {
-                        no++;
-                        if (range && (no < PrinterSettings.FromPage || no > PrinterSettings.ToPage))
-                            continue;
-                        pages.Add(new Page { Draw = draw, TargetNo = target, PageNo = p });
+                        for (int s = 0; s < draw.Sheets; s++)
+                        {
+                            if (!draw.HasSheet(p, s))
+                                continue;
+                            no++;
+                            if (range && (no < PrinterSettings.FromPage || no > PrinterSettings.ToPage))
+                                continue;
+                            pages.Add(new Page { Draw = draw, TargetNo = target, PageNo = p, SheetNo = s });
+                        }
                     }
                 }
             }
@@ -85,6 +91,7 @@ namespace Hand.Fendevio.Lambda.Print
             }
             Page page = pages[current++];
             page.Draw.TargetNo = page.TargetNo;
+            page.Draw.SheetNo = page.SheetNo;
             // 印刷（プレビューでない）はポイントで描く：Mono の印刷は 1/100 インチでは文字の位置がずれる
             if (PrintController == null || !PrintController.IsPreview)
                 e.Graphics.PageUnit = GraphicsUnit.Point;

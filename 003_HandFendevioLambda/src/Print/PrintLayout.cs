@@ -11,11 +11,11 @@ namespace Hand.Fendevio.Lambda.Print
     /// 帳票レイアウト。印刷文面管理ＤＬＬ（例 HojinPrn32.dll、実行ファイルと同じ場所）に
     /// レイアウトＩＤ + ".lay" の名前で埋め込まれた文字資源から読む。
     /// 書式（タブ区切り、# で始まる行は注釈）:
-    ///   PAGE 幅 高さ                               用紙（ミリ）
+    ///   PAGE 幅 高さ                               用紙（ミリ）。２つ目からの PAGE は、データの同じ頁の次の用紙（続く項目を描く）
     ///   F 項目名 データ種類 描画コード X Y 幅 高さ [キー=値 ...]
     ///   TARGET 控え ...                            帳票にある控え（提出用 入力用 控用。行がなければ全部）
     /// キー: fmt=書式 font=文字高(mm) align=L|C|R valign=T|C|B vert rows=行数 pitch=行送り(mm)
-    ///       first=最初の行番号 text=固定文字 cond=個別判定要素 noent zero fixed=固定桁数 unit=切捨単位
+    ///       first=最初の行番号 step=データの１頁の行数（rows と違うとき） text=固定文字 cond=個別判定要素 noent zero fixed=固定桁数 unit=切捨単位
     ///       zeimu（税務署が用紙に印字する項目）
     /// </summary>
     public class PrintLayout
@@ -23,6 +23,8 @@ namespace Hand.Fendevio.Lambda.Print
         static readonly Dictionary<string, PrintLayout> cache = new Dictionary<string, PrintLayout>();
 
         public SizeF PaperSize = new SizeF(210f, 297f);
+        /// <summary>データの１頁を描く用紙の枚数</summary>
+        public int Sheets = 1;
         public readonly List<Item> Items = new List<Item>();
         /// <summary>帳票にある控え</summary>
         public readonly TargetClass Target = new TargetClass();
@@ -44,6 +46,10 @@ namespace Hand.Fendevio.Lambda.Print
             public float Pitch;
             /// <summary>１頁目の先頭行に出すデータ行番号</summary>
             public int First;
+            /// <summary>データの１頁の行数（０なら Rows）</summary>
+            public int Step;
+            /// <summary>描く用紙（データの頁の何枚目か、0 から）</summary>
+            public int Sheet;
             public string Text = string.Empty;
             public string Cond = string.Empty;
             public bool NoEntity;
@@ -103,6 +109,7 @@ namespace Hand.Fendevio.Lambda.Print
         public static PrintLayout Parse(TextReader reader_)
         {
             PrintLayout layout = new PrintLayout();
+            int sheets = 0;
             string line;
             while ((line = reader_.ReadLine()) != null)
             {
@@ -112,6 +119,7 @@ namespace Hand.Fendevio.Lambda.Print
                 if (f[0] == "PAGE")
                 {
                     layout.PaperSize = new SizeF(Num(f[1]), Num(f[2]));
+                    layout.Sheets = ++sheets;
                 }
                 else if (f[0] == "TARGET")
                 {
@@ -126,6 +134,7 @@ namespace Hand.Fendevio.Lambda.Print
                     item.Kind = (DataKind)Enum.Parse(typeof(DataKind), f[2]);
                     item.Code = (DrawCode)Enum.Parse(typeof(DrawCode), f[3]);
                     item.Range = new RectangleF(Num(f[4]), Num(f[5]), Num(f[6]), Num(f[7]));
+                    item.Sheet = layout.Sheets - 1;
                     for (int i = 8; i < f.Length; i++)
                         SetOption(item, f[i]);
                     layout.Items.Add(item);
@@ -149,6 +158,7 @@ namespace Hand.Fendevio.Lambda.Print
                 case "rows": item_.Rows = int.Parse(value); break;
                 case "pitch": item_.Pitch = Num(value); break;
                 case "first": item_.First = int.Parse(value); break;
+                case "step": item_.Step = int.Parse(value); break;
                 case "text": item_.Text = value; break;
                 case "cond": item_.Cond = value; break;
                 case "noent": item_.NoEntity = true; break;
