@@ -281,7 +281,7 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
                     at.Add(Tuple.Create(name, line, slot, width));
                     slot += width;
                 }
-                float height = (line + 1) * Line + Line / 2;
+                float height = (line + 1) * Line + Line / 4;
                 int rows = rows_[Math.Min(group.Key, rows_.Length) - 1];
                 for (int done = 0; done < rows; )
                 {
