@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -351,6 +352,42 @@ namespace Hand.Fendevio.Tests
                 Assert.Equal("令和", office["C32"]);
                 Assert.Equal(new[] { 6, 10, 1 }, new[] { office["C15"], office["C16"], office["C17"] }.Select(Convert.ToInt32));
                 Assert.True(main.Data.Modified);
+            }
+        }
+
+        [Fact]
+        public void TheCityListShowsItsCitiesAndASecondCityClickedTakesItsFigures()
+        {
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                FormMDIBase offices = main.Open("CJIGYO", "TIHOU", "CJIGYO");
+                Enter(offices, "CJIGYO_D_1_C3", "13", 0);
+                Enter(offices, "CJIGYO_D_1_C5", "千代田区", 0);
+                Enter(offices, "CJIGYO_D_1_C3", "27", 1);
+                Enter(offices, "CJIGYO_D_1_C5", "大阪市", 1);
+                main.Click("再計算");
+                Table_C20000 form = (Table_C20000)main.Open("C20000", "TIHOU", "C20000");
+                DataGridView list = form.dataGridView1;
+                Rectangle second = list.GetCellDisplayRectangle(0, 1, false);
+                using (Bitmap shown = new Bitmap(list.Width, list.Height))
+                {
+                    list.DrawToBitmap(shown, new Rectangle(Point.Empty, list.Size));
+                    Color back = shown.GetPixel(second.Right - 3, second.Top + 3);
+                    Assert.Contains(Enumerable.Range(second.Left + 2, 40).Select(x => shown.GetPixel(x, second.Top + second.Height / 2)), c => c != back);
+                }
+
+                // a click on the second city, as the mouse gives it to the list
+                MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, second.X + 10, second.Y + 10, 0);
+                foreach (string handler in new[] { "OnMouseDown", "OnMouseUp" })
+                {
+                    typeof(DataGridView).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { click });
+                }
+                Enter(form, "C20000_D_1_C29", "6");
+                Assert.Equal(6m, Convert.ToDecimal(main.Data.T.Tables["C200001"].Select("C2 = '27大阪市'").Single()["C29"]));
+                main.Data.Modified = false;
             }
         }
     }

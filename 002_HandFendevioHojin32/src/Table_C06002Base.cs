@@ -69,10 +69,10 @@ namespace Hand.Fendevio.Hojin32 {
 
 				// Row 0 is selected first so that a grid keeps a selection even when no row
 				// matches kenMei; an empty table throws here and the catch swallows it.
-				dataGridView1.Rows[0].Cells[0].Selected = true;
+				dataGridView1.CurrentCell = dataGridView1.Rows[0].Cells[0];
 				for(int i = 0; i < dataGridView1.Rows.Count; i++){
 					if(this.kenMei == this.dataGridView1.Rows[i].Cells["KenMei"].Value.ToString()){
-						this.dataGridView1.Rows[i].Cells[0].Selected = true;
+						this.dataGridView1.CurrentCell = this.dataGridView1.Rows[i].Cells[0];
 						break;
 					}
 				}
@@ -137,16 +137,17 @@ namespace Hand.Fendevio.Hojin32 {
 			// While the grid is being refilled, every selection change would otherwise redraw the
 			// detail list and push the choice to the linked form.
 			if(this.isListMake){return;}
-			// Row 1 is the fallback when no cell is selected yet; SelectedCells[0] throws on an
-			// empty selection and the catch keeps this default.
+			// Row 1 is the fallback when no cell is current yet; CurrentCell is then null and
+			// the catch keeps this default.
 			int rowIndex = 1;
 			try{
-				rowIndex = this.dataGridView1.SelectedCells[0].RowIndex;
+				rowIndex = this.dataGridView1.CurrentCell.RowIndex;
 			}catch{
  			}
 
 			this.viewIdx = Int32.Parse(this.dataGridView1.Rows[rowIndex].Cells["Idx"].Value.ToString());
 			this.kenMei = this.dataGridView1.Rows[rowIndex].Cells["KenMei"].Value.ToString();
+			this.DBReDraw();
 			this.ReDraw();
 
 			// KenMeiが見えるようにスクロールする
@@ -292,7 +293,8 @@ namespace Hand.Fendevio.Hojin32 {
 			dataGridView1.ReadOnly = true;
 			dataGridView1.RowHeadersWidth = 25;
 			dataGridView1.RowHeadersWidthSizeMode = DataGridViewRowHeadersWidthSizeMode.DisableResizing;
-			dataGridView1.RowTemplate.Height = 21;
+			// under Mono a line of the names (9pt, Japanese) is 22 px high: DataGridView draws none in a lower row
+			dataGridView1.RowTemplate.Height = 22;
 			dataGridView1.ScrollBars = ScrollBars.Vertical;
 			dataGridView1.Size = new System.Drawing.Size(128, 1015);
 			dataGridView1.TabIndex = 8;

@@ -145,7 +145,7 @@ namespace Hand.Fendevio.Hojin32
                 }
 
                 // With no rows this throws, and the catch skips the rest of the list build.
-                dataGridView1.Rows[0].Cells[0].Selected = true;
+                dataGridView1.CurrentCell = dataGridView1.Rows[0].Cells[0];
 
                 for (int i = 0; i < dataGridView1.Rows.Count; i++)
                 {
@@ -153,7 +153,7 @@ namespace Hand.Fendevio.Hojin32
                     // stays selected.
                     if (this.kenMei == dataGridView1.Rows[i].Cells["KenMei"].Value.ToString())
                     {
-                        dataGridView1.Rows[i].Cells[0].Selected = true;
+                        dataGridView1.CurrentCell = dataGridView1.Rows[i].Cells[0];
                         break;
                     }
                 }
@@ -221,12 +221,12 @@ namespace Hand.Fendevio.Hojin32
                 return;
             }
 
-            // Falls back to row 1 when nothing is selected, because SelectedCells[0] throws.
+            // Falls back to row 1 when there is no current cell, because CurrentCell is then null.
             int rowIndex = 1;
 
             try
             {
-                rowIndex = dataGridView1.SelectedCells[0].RowIndex;
+                rowIndex = dataGridView1.CurrentCell.RowIndex;
             }
             catch
             {
@@ -236,6 +236,7 @@ namespace Hand.Fendevio.Hojin32
             this.kenMei = dataGridView1.Rows[rowIndex].Cells["KenMei"].Value.ToString();
 
             //再描画処理
+            DBReDraw();
             ReDraw();
 
             Rectangle rowRectangle = dataGridView1.GetRowDisplayRectangle(rowIndex, false);
@@ -679,7 +680,8 @@ namespace Hand.Fendevio.Hojin32
             this.dataGridView1.ReadOnly = true;
             this.dataGridView1.RowHeadersWidth = 25;
             this.dataGridView1.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
-            this.dataGridView1.RowTemplate.Height = 21;
+            // under Mono a line of the names (9pt, Japanese) is 22 px high: DataGridView draws none in a lower row
+            this.dataGridView1.RowTemplate.Height = 22;
             this.dataGridView1.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.dataGridView1.Size = new System.Drawing.Size(158, 787);
             this.dataGridView1.TabIndex = 6;
