@@ -126,6 +126,9 @@ def main():
                 i = local_ids.get(v, own_id)
                 if i in known:
                     found.add(i + n)
+            for v in re.findall(r"Tables\[\s*(\w+)\s*\]", expr):   # Tables[name]: a table a string of the method names
+                if len(local_ids.get(v, "")) == 7:
+                    found.add(local_ids[v])
             return found
 
         for fid, n, k in FIELD.findall(text):
@@ -156,9 +159,13 @@ def main():
                 if t:
                     binds[var].append((m.start(), t))
             for m in re.finditer(r"\b(\w+)\s*\(([^;()]*)\)", part):   # AddNewRow(D, out newRow): the row the method makes
-                for i, a in enumerate(m.group(2).split(",")):
-                    if a.split()[:1] == ["out"] and outs.get((m.group(1), i)):
-                        binds[a.split()[-1]] = sorted(binds[a.split()[-1]] + [(m.start(), outs[(m.group(1), i)])], key=lambda b: b[0])
+                args = m.group(2).split(",")
+                for i, a in enumerate(args):
+                    made = outs.get((m.group(1), i))
+                    if isinstance(made, int):   # made from the table handed to it: AddNewRow(table, out row)
+                        made = bound(args[made].split()[-1], m.start()) if made < len(args) and args[made].split() else None
+                    if a.split()[:1] == ["out"] and made:
+                        binds[a.split()[-1]] = sorted(binds[a.split()[-1]] + [(m.start(), made)], key=lambda b: b[0])
 
             def owner(var, pos):
                 if var.startswith("Tables["):
@@ -308,21 +315,23 @@ def main():
                                 for u in owner(c.group("w"), m.start()):
                                     copies.append(((t, int(m.group("k"))), (u, int(c.group("j")))))
 
-        local_ids = {}               # string text = "H16020"; in the method being read
+        local_ids = {}               # string text = "H16020"; (or a table, "H160201") in the method being read
         rows = defaultdict(set)      # (method, argument index) -> tables of the rows handed to it
         calls = defaultdict(list)    # method -> [(tables of its DataRow argument, values of its int argument)]
         pieces = chunks(text)
-        outs = {}                    # (method, argument index) -> tables of the row it makes: row = table.NewRow()
+        outs = {}                    # (method, argument index) -> tables of the row it makes: row = table.NewRow(), or the index of the table argument it makes it from
         for part in pieces:
             header = METHOD.match(part.strip())
             for i, p in enumerate(header.group(2).split(",") if header else []):
                 made = re.search(r"\b%s\s*=\s*([^;]*);" % p.split()[-1], part) if p.split()[:2] == ["out", "DataRow"] else None
                 lead = made and re.match(r"\s*(\w+)\s*\.", made.group(1))
                 held = lead and re.search(r"\b%s\s*=\s*([^;]*);" % lead.group(1), part)
+                params = [q.split()[-1] for q in header.group(2).split(",") if q.split()]
                 if made:
-                    outs[(header.group(1), i)] = tables_in(made.group(1)) or (tables_in(held.group(1)) if held else set())
+                    outs[(header.group(1), i)] = tables_in(made.group(1)) or (tables_in(held.group(1)) if held else
+                                                 params.index(lead.group(1)) if lead and lead.group(1) in params else set())
         for part in pieces:
-            local_ids = dict(re.findall(r'\bstring\s+(\w+)\s*=\s*"([A-Z][A-Z0-9]{5})"\s*;', part))
+            local_ids = dict(re.findall(r'\bstring\s+(\w+)\s*=\s*"([A-Z][A-Z0-9]{5}\d?)"\s*;', part))
             named = tables_in(part) | set(a + b for a, b in TABLE.findall(part) if a in known)
             if named or any(k[0] in part for k in outs):
                 scan(part, named, defaultdict(list), [])
@@ -349,12 +358,12 @@ def main():
                 values = sorted(set().union(*[v for _, v in calls[header.group(1)]]))
                 scan(part, tables, defaultdict(list, {header.group(2): [(-1, tables)]}), [(-1, header.group(3), values)])
 
-        # a method that reads the row it is handed (AddMainRow(DataManager D, DataRow rowPref)), naming no table itself
+        # a method that reads the row (or table) it is handed (AddMainRow(DataManager D, DataRow rowPref)), naming no table itself
         for part in pieces:
             header = METHOD.match(part.strip())
             params = header.group(2).split(",") if header and not tables_in(part) else []
             binds = defaultdict(list, {p.split()[-1]: [(-1, rows[(header.group(1), i)])] for i, p in enumerate(params)
-                                      if p.split()[:1] == ["DataRow"] and rows[(header.group(1), i)]})
+                                      if p.split()[:1] in (["DataRow"], ["DataTable"]) and rows[(header.group(1), i)]})
             if binds:
                 scan(part, set(), binds, [])
 
