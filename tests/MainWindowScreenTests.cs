@@ -88,6 +88,20 @@ namespace Hand.Fendevio.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Two offices in two prefectures and cities, with their employees, typed into 事業所情報; then 再計算.</summary>
+        static void TypeTwoOffices(MainWindow main_)
+        {
+            FormMDIBase offices = main_.Open("CJIGYO", "TIHOU", "CJIGYO");
+            string[][] typed = { new[] { "13", "千代田区", "10" }, new[] { "27", "大阪市", "5" } };
+            for (int row = 0; row < typed.Length; row++)
+            {
+                Enter(offices, "CJIGYO_D_1_C3", typed[row][0], row);
+                Enter(offices, "CJIGYO_D_1_C5", typed[row][1], row);
+                Enter(offices, "CJIGYO_D_1_C7", typed[row][2], row);
+            }
+            main_.Click("再計算");
+        }
+
         static string MessageText(FormMDIBase form_, string id_)
         {
             return form_.MessageMan.MessageSettings.Single(s => s.ID == id_).MessageMain;
@@ -363,12 +377,7 @@ namespace Hand.Fendevio.Tests
             {
                 main.Show();
                 main.NewReturn();
-                FormMDIBase offices = main.Open("CJIGYO", "TIHOU", "CJIGYO");
-                Enter(offices, "CJIGYO_D_1_C3", "13", 0);
-                Enter(offices, "CJIGYO_D_1_C5", "千代田区", 0);
-                Enter(offices, "CJIGYO_D_1_C3", "27", 1);
-                Enter(offices, "CJIGYO_D_1_C5", "大阪市", 1);
-                main.Click("再計算");
+                TypeTwoOffices(main);
                 Table_C20000 form = (Table_C20000)main.Open("C20000", "TIHOU", "C20000");
                 DataGridView list = form.dataGridView1;
                 Rectangle second = list.GetCellDisplayRectangle(0, 1, false);
@@ -387,6 +396,26 @@ namespace Hand.Fendevio.Tests
                 }
                 Enter(form, "C20000_D_1_C29", "6");
                 Assert.Equal(6m, Convert.ToDecimal(main.Data.T.Tables["C200001"].Select("C2 = '27大阪市'").Single()["C29"]));
+                main.Data.Modified = false;
+            }
+        }
+
+        [Fact]
+        public void DataAcceptanceOfScheduleSixThreeAppendixOneFillsItsRowsFromTheCities()
+        {
+            using (MainWindowTests.AnswerMessages(new List<string>(), "HOJINOK"))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                TypeTwoOffices(main);
+                // 政令第48条の13第8項ただし書の規定の適用: 有 (0)
+                Enter(main.Open("CKYOTU", "TIHOU", "地方税共通情報"), "CKYOTU_T_12_1_2", "0");
+                FormMDIBase form = main.Open("H06031", "HOJIN", "別表六（三）付表一");
+                Descendants(form).OfType<Button>().Single(b => b.Text == "データ受入").PerformClick();
+                form.MoveFieldNo("H06031_D_1_C3", 1);
+                Assert.Equal("5", ((laTextBox)form.Row.Editor).Text);
+                Assert.Equal(15m, main.Data["H06031_T_1_2_1"].C);
                 main.Data.Modified = false;
             }
         }
