@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Hand.Fendevio.Hojin32;
 using Hand.Fendevio.Lambda;
@@ -106,6 +109,63 @@ namespace Hand.Fendevio.Tests
             }
             Assert.Equal(1, d["H01010_T_11_1_2"].I);
             Assert.Equal(19.0m, d["H01010_T_2_2_1"].C);
+        }
+
+        [Fact]
+        public void TheOpenAndSettingsDialogsOfTheMainWindowShowTheirButtonsCaptions()
+        {
+            List<string> seen = new List<string>(), blank = new List<string>();
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                Timer look = new Timer { Interval = 300 };
+                look.Tick += delegate
+                {
+                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        foreach (Button button in Descendants(dialog).OfType<Button>().Where(b => b.Visible && b.Text != ""))
+                        {
+                            seen.Add(button.Text);
+                            // the caption's line across the button's middle: a pixel other than the button's face
+                            using (Bitmap drawn = new Bitmap(button.Width, button.Height))
+                            {
+                                button.DrawToBitmap(drawn, new Rectangle(Point.Empty, button.Size));
+                                Color face = drawn.GetPixel(4, 4);
+                                if (!Enumerable.Range(4, button.Width - 8).Any(x => drawn.GetPixel(x, button.Height / 2) != face)) { blank.Add(button.Text); }
+                            }
+                        }
+                        dialog.Close();
+                    }
+                };
+                using (look)
+                {
+                    look.Start();
+                    main.Click("開く");
+                    main.Click("設定");
+                }
+            }
+            Assert.Contains("キャンセル", seen);
+            Assert.Contains("参照...", seen);
+            Assert.Empty(blank);
+        }
+
+        /// <summary>The main window, with a tool of its toolbar clicked through FormMain's own tool handler.</summary>
+        class MainWindow : FormMain
+        {
+            public void Click(string key_)
+            {
+                typeof(FormMain).GetMethod("ultraToolbarsManager1_ToolClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(this, new object[] { this, new Infragistics.Win.UltraWinToolbars.ToolClickEventArgs(Toolbars.Tools[key_], null) });
+            }
+        }
+
+        static IEnumerable<Control> Descendants(Control parent_)
+        {
+            foreach (Control c in parent_.Controls)
+            {
+                yield return c;
+                foreach (Control d in Descendants(c)) { yield return d; }
+            }
         }
     }
 }

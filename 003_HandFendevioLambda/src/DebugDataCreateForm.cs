@@ -12,7 +12,7 @@ namespace Hand.Fendevio.Lambda
             StartPosition = FormStartPosition.CenterParent;
             FormBorderStyle = FormBorderStyle.FixedDialog;
             NumericUpDown count = new NumericUpDown { Minimum = 1, Maximum = 999, Value = 10 };
-            Button ok = new Button { Text = "作成", DialogResult = DialogResult.OK };
+            Button ok = new Button { Text = "作成", DialogResult = DialogResult.OK, AutoSize = true };
             FlowLayoutPanel panel = new FlowLayoutPanel { Dock = DockStyle.Fill, Padding = new Padding(8) };
             panel.Controls.AddRange(new Control[] { new Label { Text = "行数", AutoSize = true }, count, ok });
             Controls.Add(panel);

@@ -20,7 +20,7 @@ namespace Hand.Fendevio.Lambda
         readonly Label labelFileName = new Label { Dock = DockStyle.Top, Height = 40 };
         readonly Label labelCopySize = new Label { Dock = DockStyle.Top, Height = 24 };
         readonly ProgressBar progressBar = new ProgressBar { Dock = DockStyle.Top };
-        readonly Button buttonCancel = new Button { Dock = DockStyle.Bottom, Text = "中止" };
+        readonly Button buttonCancel = new Button { Dock = DockStyle.Bottom, Text = "中止", AutoSize = true };
         readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
 
         public DialogProgress1()

@@ -28,7 +28,7 @@ namespace Hand.Fendevio.Lambda
         protected UserControlDataList userControlDataList1;
         protected UserControlFolderTree userControlFolderTree;
         protected readonly Button buttonOK = new Button { Text = "OK", Width = 90 };
-        protected readonly Button buttonCancel = new Button { Text = "キャンセル", DialogResult = DialogResult.Cancel, Width = 90 };
+        protected readonly Button buttonCancel = new Button { Text = "キャンセル", DialogResult = DialogResult.Cancel, Width = 90, AutoSize = true };
 
         public FormOpenBase()
         {
@@ -206,7 +206,7 @@ namespace Hand.Fendevio.Lambda
             comboField.Items.AddRange(new object[] { "名称", "番号" });
             comboField.SelectedIndex = 0;
             Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK };
-            Button cancel = new Button { Text = "キャンセル", DialogResult = DialogResult.Cancel };
+            Button cancel = new Button { Text = "キャンセル", DialogResult = DialogResult.Cancel, AutoSize = true };
             FlowLayoutPanel panel = new FlowLayoutPanel { Dock = DockStyle.Fill, Padding = new Padding(8) };
             panel.Controls.AddRange(new Control[] { comboField, textKeyword, ok, cancel });
             Controls.Add(panel);

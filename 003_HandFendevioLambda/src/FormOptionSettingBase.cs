@@ -27,7 +27,7 @@ namespace Hand.Fendevio.Lambda
             Text = "設定";
             StartPosition = FormStartPosition.CenterParent;
             Button buttonOK = new Button { Text = "OK", DialogResult = DialogResult.OK, Width = 90 };
-            Button buttonCancel = new Button { Text = "キャンセル", DialogResult = DialogResult.Cancel, Width = 90 };
+            Button buttonCancel = new Button { Text = "キャンセル", DialogResult = DialogResult.Cancel, Width = 90, AutoSize = true };
             FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36, FlowDirection = FlowDirection.RightToLeft };
             buttons.Controls.AddRange(new Control[] { buttonCancel, buttonOK });
             Controls.Add(panelPage);
@@ -77,7 +77,7 @@ namespace Hand.Fendevio.Lambda
 
         Control DirectoryRow(TextBox text_)
         {
-            Button browse = new Button { Text = "参照...", Width = 80 };
+            Button browse = new Button { Text = "参照...", Width = 80, AutoSize = true };
             browse.Click += delegate
             {
                 using (FolderBrowserDialog dialog = new FolderBrowserDialog { SelectedPath = text_.Text })
