@@ -76,8 +76,8 @@ namespace Hand.Fendevio.Hojin32
                             try
                             {
                                 AcceptData(D, rowList1.DesignRowCount);
-                                // 明細を受け入れた行に結び直す
-                                DBReDraw();
+                                // 明細を受け入れた行に結び直して、画面を描き直す
+                                ReDraw();
 
                                 // 入力モードの場合
 								if (rowList1.meisai.Editor != null)
