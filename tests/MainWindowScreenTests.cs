@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -85,6 +86,20 @@ namespace Hand.Fendevio.Tests
             typeof(Control).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(form_.Row.Editor, new object[] { new Message(), Keys.Return });
             Application.DoEvents();
+        }
+
+        /// <summary>Two offices in two prefectures and cities, with their employees, typed into 事業所情報; then 再計算.</summary>
+        static void TypeTwoOffices(MainWindow main_)
+        {
+            FormMDIBase offices = main_.Open("CJIGYO", "TIHOU", "CJIGYO");
+            string[][] typed = { new[] { "13", "千代田区", "10" }, new[] { "27", "大阪市", "5" } };
+            for (int row = 0; row < typed.Length; row++)
+            {
+                Enter(offices, "CJIGYO_D_1_C3", typed[row][0], row);
+                Enter(offices, "CJIGYO_D_1_C5", typed[row][1], row);
+                Enter(offices, "CJIGYO_D_1_C7", typed[row][2], row);
+            }
+            main_.Click("再計算");
         }
 
         static string MessageText(FormMDIBase form_, string id_)
@@ -351,6 +366,57 @@ namespace Hand.Fendevio.Tests
                 Assert.Equal("令和", office["C32"]);
                 Assert.Equal(new[] { 6, 10, 1 }, new[] { office["C15"], office["C16"], office["C17"] }.Select(Convert.ToInt32));
                 Assert.True(main.Data.Modified);
+            }
+        }
+
+        [Fact]
+        public void TheCityListShowsItsCitiesAndASecondCityClickedTakesItsFigures()
+        {
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                TypeTwoOffices(main);
+                Table_C20000 form = (Table_C20000)main.Open("C20000", "TIHOU", "C20000");
+                DataGridView list = form.dataGridView1;
+                Rectangle second = list.GetCellDisplayRectangle(0, 1, false);
+                using (Bitmap shown = new Bitmap(list.Width, list.Height))
+                {
+                    list.DrawToBitmap(shown, new Rectangle(Point.Empty, list.Size));
+                    Color back = shown.GetPixel(second.Right - 3, second.Top + 3);
+                    Assert.Contains(Enumerable.Range(second.Left + 2, 40).Select(x => shown.GetPixel(x, second.Top + second.Height / 2)), c => c != back);
+                }
+
+                // a click on the second city, as the mouse gives it to the list
+                MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, second.X + 10, second.Y + 10, 0);
+                foreach (string handler in new[] { "OnMouseDown", "OnMouseUp" })
+                {
+                    typeof(DataGridView).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { click });
+                }
+                Enter(form, "C20000_D_1_C29", "6");
+                Assert.Equal(6m, Convert.ToDecimal(main.Data.T.Tables["C200001"].Select("C2 = '27大阪市'").Single()["C29"]));
+                main.Data.Modified = false;
+            }
+        }
+
+        [Fact]
+        public void DataAcceptanceOfScheduleSixThreeAppendixOneFillsItsRowsFromTheCities()
+        {
+            using (MainWindowTests.AnswerMessages(new List<string>(), "HOJINOK"))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                TypeTwoOffices(main);
+                // 政令第48条の13第8項ただし書の規定の適用: 有 (0)
+                Enter(main.Open("CKYOTU", "TIHOU", "地方税共通情報"), "CKYOTU_T_12_1_2", "0");
+                FormMDIBase form = main.Open("H06031", "HOJIN", "別表六（三）付表一");
+                Descendants(form).OfType<Button>().Single(b => b.Text == "データ受入").PerformClick();
+                form.MoveFieldNo("H06031_D_1_C3", 1);
+                Assert.Equal("5", ((laTextBox)form.Row.Editor).Text);
+                Assert.Equal(15m, main.Data["H06031_T_1_2_1"].C);
+                main.Data.Modified = false;
             }
         }
     }
