@@ -90,11 +90,11 @@ namespace Hand.Fendevio.Hojin32
                 }
                 // Row 0 is selected first, so it stays selected when no name matches. With no rows
                 // this throws, the empty catch swallows it, and layout still resumes.
-                dataGridView1.Rows[0].Cells[0].Selected = true;
+                dataGridView1.CurrentCell = dataGridView1.Rows[0].Cells[0];
 
                 for (int i = 0; i < dataGridView1.Rows.Count; i++) {
                     if (strKenMei == dataGridView1.Rows[i].Cells["KenMei"].Value.ToString()) {
-                        dataGridView1.Rows[i].Cells[0].Selected = true;
+                        dataGridView1.CurrentCell = dataGridView1.Rows[i].Cells[0];
                         kenMei = strKenMei;
                         break;
                     }
@@ -128,10 +128,10 @@ namespace Hand.Fendevio.Hojin32
             if (isListMake) {
                 return;
             }
-            // If nothing is selected, reading SelectedCells[0] throws and row 1 is used.
+            // If there is no current cell, reading CurrentCell.RowIndex throws and row 1 is used.
             int index = 1;
             try {
-                index = dataGridView1.SelectedCells[0].RowIndex;
+                index = dataGridView1.CurrentCell.RowIndex;
             }
             catch {
             }
@@ -140,6 +140,7 @@ namespace Hand.Fendevio.Hojin32
             viewIdx = int.Parse(dataGridView1.Rows[index].Cells["Idx"].Value.ToString());
             kenMei = dataGridView1.Rows[index].Cells["KenMei"].Value.ToString();
 
+            DBReDraw();
             ReDraw();
 
             //指定した行が見えるところにない場合はスクロール
@@ -349,7 +350,8 @@ namespace Hand.Fendevio.Hojin32
             this.dataGridView1.ReadOnly = true;
             this.dataGridView1.RowHeadersWidth = 25;
             this.dataGridView1.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
-            this.dataGridView1.RowTemplate.Height = 21;
+            // under Mono a line of the names (9pt, Japanese) is 22 px high: DataGridView draws none in a lower row
+            this.dataGridView1.RowTemplate.Height = 22;
             this.dataGridView1.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.dataGridView1.Size = new System.Drawing.Size(128, 556);
             this.dataGridView1.TabIndex = 7;

@@ -113,14 +113,14 @@ namespace Hand.Fendevio.Hojin32
                 {
                     dataGridView1.Rows.Add(rC060001["C2"], rC060001["VIEWIDX"]);
                 }
-                this.dataGridView1.Rows[0].Cells[0].Selected = true;
+                this.dataGridView1.CurrentCell = this.dataGridView1.Rows[0].Cells[0];
 
                 // 前回の行番号を出す
                 for (int i = 0; i < this.dataGridView1.Rows.Count; i++)
                 {
                     if (this.kenMei == this.dataGridView1.Rows[i].Cells["KenMei"].Value.ToString())
                     {
-                        dataGridView1.Rows[i].Cells[0].Selected = true;
+                        dataGridView1.CurrentCell = dataGridView1.Rows[i].Cells[0];
                         break;
                     }
                 }
@@ -163,13 +163,14 @@ namespace Hand.Fendevio.Hojin32
             int iSel = 1;
             try
             {
-                iSel = this.dataGridView1.SelectedCells[0].RowIndex;
+                iSel = this.dataGridView1.CurrentCell.RowIndex;
             }
             catch
             {
             }
             viewIdx = int.Parse(dataGridView1.Rows[iSel].Cells["Idx"].Value.ToString());
             kenMei = dataGridView1.Rows[iSel].Cells["KenMei"].Value.ToString();
+            this.DBReDraw();
             this.ReDraw();
 
             // 選択行の表示位置
@@ -299,7 +300,8 @@ namespace Hand.Fendevio.Hojin32
             this.dataGridView1.ReadOnly = true;
             this.dataGridView1.RowHeadersWidth = 25;
             this.dataGridView1.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
-            this.dataGridView1.RowTemplate.Height = 21;
+            // under Mono a line of the names (9pt, Japanese) is 22 px high: DataGridView draws none in a lower row
+            this.dataGridView1.RowTemplate.Height = 22;
             this.dataGridView1.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.dataGridView1.Size = new System.Drawing.Size(128, 442);
             this.dataGridView1.TabIndex = 10;

@@ -154,13 +154,13 @@ namespace Hand.Fendevio.Hojin32
                     }
                     // The first row is the fallback selection. The loop below moves it to the
                     // saved prefecture when that name is still in the list.
-                    dataGridView1.Rows[0].Cells[0].Selected = true;
+                    dataGridView1.CurrentCell = dataGridView1.Rows[0].Cells[0];
 
                     for (int i = 0; i < dataGridView1.Rows.Count; i++)
                     {
                         if (kenMei == dataGridView1.Rows[i].Cells["KenMei"].Value.ToString())
                         {
-                            dataGridView1.Rows[i].Cells[0].Selected = true;
+                            dataGridView1.CurrentCell = dataGridView1.Rows[i].Cells[0];
                             break;
                         }
                     }
@@ -199,11 +199,11 @@ namespace Hand.Fendevio.Hojin32
                 return;
             }
 
-            // When no cell is selected, the second row (index 1) is used.
+            // When there is no current cell, the second row (index 1) is used.
             int rowIndex = 1;
             try
             {
-                rowIndex = dataGridView1.SelectedCells[0].RowIndex;
+                rowIndex = dataGridView1.CurrentCell.RowIndex;
             }
             catch
             {
@@ -212,6 +212,7 @@ namespace Hand.Fendevio.Hojin32
             viewIdx = int.Parse(dataGridView1.Rows[rowIndex].Cells["Idx"].Value.ToString());
             kenMei = dataGridView1.Rows[rowIndex].Cells["KenMei"].Value.ToString();
 
+            DBReDraw();
             ReDraw();
 
             Rectangle rowPos = this.dataGridView1.GetRowDisplayRectangle(rowIndex, false);
@@ -444,7 +445,8 @@ namespace Hand.Fendevio.Hojin32
             this.dataGridView1.ReadOnly = true;
             this.dataGridView1.RowHeadersWidth = 25;
             this.dataGridView1.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
-            this.dataGridView1.RowTemplate.Height = 21;
+            // under Mono a line of the names (9pt, Japanese) is 22 px high: DataGridView draws none in a lower row
+            this.dataGridView1.RowTemplate.Height = 22;
             this.dataGridView1.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.dataGridView1.Size = new System.Drawing.Size(128, 990);
             this.dataGridView1.TabIndex = 10;

@@ -95,12 +95,12 @@ namespace Hand.Fendevio.Hojin32
 				// The first row is the fallback when the saved municipality name is no longer
 				// listed. With an empty table this throws, and the empty catch leaves the list
 				// blank.
-				dataGridView1.Rows[0].Cells[0].Selected = true;
+				dataGridView1.CurrentCell = dataGridView1.Rows[0].Cells[0];
 				for (int i=0; i < dataGridView1.Rows.Count; i++)
 				{
 					if (kenMei == dataGridView1.Rows[i].Cells["KenMei"].Value.ToString())
 					{
-						dataGridView1.Rows[i].Cells[0].Selected = true;
+						dataGridView1.CurrentCell = dataGridView1.Rows[i].Cells[0];
 						break;
 					}
 				}
@@ -149,8 +149,8 @@ namespace Hand.Fendevio.Hojin32
 			int idx=1;
 			try
 			{
-				// If no cell is selected, the exception is swallowed and row index 1 is used.
-				idx = dataGridView1.SelectedCells[0].RowIndex;
+				// If there is no current cell, the exception is swallowed and row index 1 is used.
+				idx = dataGridView1.CurrentCell.RowIndex;
 			}
 			catch{}
 
@@ -159,6 +159,7 @@ namespace Hand.Fendevio.Hojin32
 			kenMei = dataGridView1.Rows[idx].Cells["KenMei"].Value.ToString();
 
 			// 画面描画
+			this.DBReDraw();
 			this.ReDraw();
 			
 			Rectangle rect = dataGridView1.GetRowDisplayRectangle(idx ,false);
@@ -515,7 +516,8 @@ namespace Hand.Fendevio.Hojin32
 			this.dataGridView1.ReadOnly = true;
 			this.dataGridView1.RowHeadersWidth = 25;
 			this.dataGridView1.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
-			this.dataGridView1.RowTemplate.Height = 21;
+			// under Mono a line of the names (9pt, Japanese) is 22 px high: DataGridView draws none in a lower row
+			this.dataGridView1.RowTemplate.Height = 22;
 			this.dataGridView1.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
 			this.dataGridView1.Size = new System.Drawing.Size(158, 609);
 			this.dataGridView1.TabIndex = 7;

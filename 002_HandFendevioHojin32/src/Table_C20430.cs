@@ -175,14 +175,14 @@ namespace Hand.Fendevio.Hojin32
                 }
                 // This throws when the list is empty. The catch then skips the redraw, and finally
                 // still resets the flag.
-                dataGridView1.Rows[0].Cells[0].Selected = true;
+                dataGridView1.CurrentCell = dataGridView1.Rows[0].Cells[0];
                 for (int i = 0; i < dataGridView1.Rows.Count; i++)
                 {
                     // The previous selection is restored by name, and the first row with a
                     // matching name wins.
                     if (kenMei == dataGridView1.Rows[i].Cells["KenMei"].Value.ToString())
                     {
-                        dataGridView1.Rows[i].Cells[0].Selected = true;
+                        dataGridView1.CurrentCell = dataGridView1.Rows[i].Cells[0];
                         break;
                     }
                 }
@@ -241,13 +241,14 @@ namespace Hand.Fendevio.Hojin32
             int cellNo = 1;
             try
             {
-                cellNo = dataGridView1.SelectedCells[0].RowIndex;
+                cellNo = dataGridView1.CurrentCell.RowIndex;
             }
             catch { }
             // The hidden Idx column carries VIEWIDX and must parse as an int.
             viewIdx = int.Parse(dataGridView1.Rows[cellNo].Cells["Idx"].Value.ToString());
             kenMei = dataGridView1.Rows[cellNo].Cells["KenMei"].Value.ToString();
 
+            DBReDraw();
             ReDraw();
 
             // 座標取得
@@ -476,7 +477,8 @@ namespace Hand.Fendevio.Hojin32
             this.dataGridView1.ReadOnly = true;
             this.dataGridView1.RowHeadersWidth = 25;
             this.dataGridView1.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
-            this.dataGridView1.RowTemplate.Height = 21;
+            // under Mono a line of the names (9pt, Japanese) is 22 px high: DataGridView draws none in a lower row
+            this.dataGridView1.RowTemplate.Height = 22;
             this.dataGridView1.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.dataGridView1.Size = new System.Drawing.Size(158, 546);
             this.dataGridView1.TabIndex = 7;

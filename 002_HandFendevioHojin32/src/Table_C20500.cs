@@ -174,7 +174,7 @@ namespace Hand.Fendevio.Hojin32
                 }
 
                 // セルの選択を先頭行のfirstカラムにセットする(初期stateに反映される)
-                this.dataGridView1.Rows[0].Cells[0].Selected = true;
+                this.dataGridView1.CurrentCell = this.dataGridView1.Rows[0].Cells[0];
 
                 // 選択中の市町村にカーソルを移動
                 for (int i = 0; i < dataGridView1.Rows.Count; i++)
@@ -184,7 +184,7 @@ namespace Hand.Fendevio.Hojin32
                     // selection set just above.
                     if (this.kenMei == dataGridView1.Rows[i].Cells["KenMei"].Value.ToString())
                     {
-                        dataGridView1.Rows[i].Cells[0].Selected = true;
+                        dataGridView1.CurrentCell = dataGridView1.Rows[i].Cells[0];
                         break;
                     }
                 }
@@ -233,20 +233,21 @@ namespace Hand.Fendevio.Hojin32
 				return;
 			}
 
-			// The value 1 is used only when no cell is selected; the list then needs at least two
+			// The value 1 is used only when there is no current cell; the list then needs at least two
 			// rows, or the row lookup below throws.
 			int currRowNum = 1;
 			try
 			{
-                currRowNum = this.dataGridView1.SelectedCells[0].RowIndex;
+                currRowNum = this.dataGridView1.CurrentCell.RowIndex;
 			}
 			catch
 			{}
 
 			// The hidden Idx column carries the VIEWIDX of the chosen municipality; storing it
-			// here makes the next ReDraw filter the lower table to that entry.
+			// here makes the DBReDraw below filter the lower table to that entry.
 			this.viewIdx = int.Parse(this.dataGridView1.Rows[currRowNum].Cells["Idx"].Value.ToString());
             this.kenMei = this.dataGridView1.Rows[currRowNum].Cells["KenMei"].Value.ToString();
+			this.DBReDraw();
 			this.ReDraw();
 
 			//--- スクロール制御
@@ -402,7 +403,8 @@ namespace Hand.Fendevio.Hojin32
 			this.dataGridView1.ReadOnly = true;
 			this.dataGridView1.RowHeadersWidth = 25;
 			this.dataGridView1.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
-			this.dataGridView1.RowTemplate.Height = 21;
+			// under Mono a line of the names (9pt, Japanese) is 22 px high: DataGridView draws none in a lower row
+			this.dataGridView1.RowTemplate.Height = 22;
 			this.dataGridView1.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
 			this.dataGridView1.Size = new System.Drawing.Size(158, 641);
 			this.dataGridView1.TabIndex = 7;

@@ -147,12 +147,12 @@ namespace Hand.Fendevio.Hojin32
                 return;
             }
 
-            // Row 1 is used when the grid has no selected cell.
+            // Row 1 is used when the grid has no current cell.
             int ri = 1;
 
             try
             {
-                ri = this.dataGridView1.SelectedCells[0].RowIndex;
+                ri = this.dataGridView1.CurrentCell.RowIndex;
             }
             catch
             { }
@@ -160,6 +160,7 @@ namespace Hand.Fendevio.Hojin32
             this.ViewIdx = int.Parse(this.dataGridView1.Rows[ri].Cells["Idx"].Value.ToString());
             this.jigyoshoMei = this.dataGridView1.Rows[ri].Cells["JigyoshoMei"].Value.ToString();
 
+            this.DBReDraw();
             this.ReDraw();
 
             Rectangle rect = this.dataGridView1.GetRowDisplayRectangle(ri, false);
@@ -264,14 +265,14 @@ namespace Hand.Fendevio.Hojin32
                 }
 
                 // Row 0 is selected first so some row stays selected when no name matches.
-                this.dataGridView1.Rows[0].Cells[0].Selected = true;
+                this.dataGridView1.CurrentCell = this.dataGridView1.Rows[0].Cells[0];
 
                 // 該当事業所があったら、選択する。
                 for (int i = 0; i < dataGridView1.Rows.Count; i++)
                 {
                     if (this.jigyoshoMei == this.dataGridView1.Rows[i].Cells["JigyoshoMei"].Value.ToString())
                     {
-                        this.dataGridView1.Rows[i].Cells[0].Selected = true;
+                        this.dataGridView1.CurrentCell = this.dataGridView1.Rows[i].Cells[0];
                         break;
                     }
                 }
@@ -480,7 +481,8 @@ namespace Hand.Fendevio.Hojin32
             this.dataGridView1.ReadOnly = true;
             this.dataGridView1.RowHeadersWidth = 25;
             this.dataGridView1.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
-            this.dataGridView1.RowTemplate.Height = 21;
+            // under Mono a line of the names (9pt, Japanese) is 22 px high: DataGridView draws none in a lower row
+            this.dataGridView1.RowTemplate.Height = 22;
             this.dataGridView1.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.dataGridView1.Size = new System.Drawing.Size(220, 309);
             this.dataGridView1.TabIndex = 0;

@@ -104,15 +104,16 @@ namespace Hand.Fendevio.Hojin32
             {
                 return;
             }
-            // Falls back to row 1 when SelectedCells is empty and indexing it throws.
+            // Falls back to row 1 when there is no current cell and reading it throws.
             int index = 1;
             try
             {
-                index = dataGridView1.SelectedCells[0].RowIndex;
+                index = dataGridView1.CurrentCell.RowIndex;
             }
             catch { }
             viewIdx = int.Parse(dataGridView1.Rows[index].Cells["Idx"].Value.ToString());
             jigyoshoMei = dataGridView1.Rows[index].Cells["JigyoshoMei"].Value.ToString();
+            DBReDraw();
             ReDraw();
             System.Drawing.Rectangle rect = dataGridView1.GetRowDisplayRectangle(index, false);
             System.Drawing.Rectangle rect2 = this.DisplayRectangle;
@@ -202,12 +203,12 @@ namespace Hand.Fendevio.Hojin32
 
                 // With no rows where C44 = 1 this throws. The empty catch ends the rebuild, and
                 // the finally block still resumes layout and clears the flag.
-                dataGridView1.Rows[0].Cells[0].Selected = true;
+                dataGridView1.CurrentCell = dataGridView1.Rows[0].Cells[0];
                 for (int i = 0; i < dataGridView1.Rows.Count; i++)
                 {
                     if (this.jigyoshoMei == dataGridView1.Rows[i].Cells["JigyoshoMei"].Value.ToString())
                     {
-                        dataGridView1.Rows[i].Cells[0].Selected = true;
+                        dataGridView1.CurrentCell = dataGridView1.Rows[i].Cells[0];
                         break;
                     }
                 }
