@@ -127,7 +127,7 @@ namespace Hand.Fendevio.Lambda.Print
                     {
                         for (int line = 0; line < item.Rows; line++)
                         {
-                            DrawItem(g_, item, item.First + (dataPage - 1) * (item.Step > 0 ? item.Step : item.Rows) + line, line * item.Pitch);
+                            DrawItem(g_, item, item.First + (dataPage - 1) * item.Step + line, line * item.Pitch);
                         }
                     }
                     else
@@ -157,7 +157,7 @@ namespace Hand.Fendevio.Lambda.Print
             foreach (PrintLayout.Item item in Layout.Items)
             {
                 if (item.Sheet == sheet_ && item.Rows > 0
-                    && HasRow(new FieldNameClass(item.Name, item.Kind), item.First + (pageNo_ - 1) * (item.Step > 0 ? item.Step : item.Rows)))
+                    && HasRow(new FieldNameClass(item.Name, item.Kind), item.First + (pageNo_ - 1) * item.Step))
                     return true;
             }
             return false;

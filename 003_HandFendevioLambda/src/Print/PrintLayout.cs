@@ -46,7 +46,7 @@ namespace Hand.Fendevio.Lambda.Print
             public float Pitch;
             /// <summary>１頁目の先頭行に出すデータ行番号</summary>
             public int First;
-            /// <summary>データの１頁の行数（０なら Rows）</summary>
+            /// <summary>データの１頁の行数（step がなければ Rows）</summary>
             public int Step;
             /// <summary>描く用紙（データの頁の何枚目か、0 から）</summary>
             public int Sheet;
@@ -137,6 +137,8 @@ namespace Hand.Fendevio.Lambda.Print
                     item.Sheet = layout.Sheets - 1;
                     for (int i = 8; i < f.Length; i++)
                         SetOption(item, f[i]);
+                    if (item.Step == 0)
+                        item.Step = item.Rows;
                     layout.Items.Add(item);
                 }
             }
