@@ -15,7 +15,7 @@ namespace Hand.Fendevio.Tests
     /// </summary>
     public class SchemaCheckTests
     {
-        /// <summary>A return whose e-filing basic information (DKIHON, DORGNZ, DSOUFU) is complete.</summary>
+        /// <summary>A return whose e-filing basic information (DKIHON, DORGNZ, DSOUFU) is complete; its 提出先 codes as 提出先地方公共団体 keeps them (ORG1-ORG2-ORG3-SDATE).</summary>
         private static DataManager CompleteReturn()
         {
             DataManager d = new DataManager { Version = "2.1", InvokeEvent = false };
@@ -32,14 +32,14 @@ namespace Hand.Fendevio.Tests
             pref.Columns.Add("C401");
             pref.Columns.Add("C402");
             pref.Columns.Add("VIEWIDX", typeof(int));
-            pref.Rows.Add("13000", "東京都", 1);
+            pref.Rows.Add("13000-001-000-20050101", "東京都主税局", 1);
             pref.Rows.Add("", "", 2);
             d.T.Tables.Add(pref);
             DataTable city = new DataTable("C200001");
             city.Columns.Add("C401");
             city.Columns.Add("C402");
             city.Columns.Add("VIEWIDX", typeof(int));
-            city.Rows.Add("1", "13101", 1);
+            city.Rows.Add("1", "27100-001-000-20050101", 1);
             d.T.Tables.Add(city);
             return d;
         }
@@ -121,44 +121,103 @@ namespace Hand.Fendevio.Tests
                     .Invoke(this, new object[] { this, new Infragistics.Win.UltraWinToolbars.ToolClickEventArgs(Toolbars.Tools[key_], null) });
             }
 
-            /// <summary>電子申告データエラーチェック, chosen in the menu tree (its dialog answered 開始): the national-tax errors listed.</summary>
-            public DataGridView Check()
+            /// <summary>The schedule id_ of group kubun_ as the menu opens it.</summary>
+            public FormMDIBase Open(string id_, string kubun_)
+            {
+                MakeMdiChild(id_, kubun_, id_);
+                Application.DoEvents();
+                return SearchChildForm(id_ + "_" + kubun_);
+            }
+
+            /// <summary>電子申告データエラーチェック, chosen in the menu tree (its dialog answered 開始): the errors listed in tab tab_ (0 national, 1 local tax).</summary>
+            public DataGridView Check(int tab_ = 0)
             {
                 TreeTyohyo.SelectedNode = TreeTyohyo.Nodes.Find("K01000_KIHON", true).Single();   // another node first: choosing it again runs it again
                 TreeTyohyo.SelectedNode = TreeTyohyo.Nodes.Find("DCHECK_DENSHI", true).Single();
                 return (DataGridView)((UCSchemaError)typeof(Hojin32.FormMain).GetField("ucSchemaError", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .GetValue(this)).Controls.OfType<TabControl>().Single().TabPages[0].Controls[0];
+                    .GetValue(this)).Controls.OfType<TabControl>().Single().TabPages[tab_].Controls[0];
             }
         }
 
-        [Fact]
-        public void AnEmptyTaxOfficeIsListedAndItsErrorOpensTheCellWhereItIsTyped()
+        /// <summary>Answers, as they open, the check's dialog with 開始 and a message box with its default button.</summary>
+        static Timer Answer()
         {
-            Timer start = new Timer { Interval = 200 };
-            start.Tick += delegate
+            Timer answer = new Timer { Interval = 200 };
+            answer.Tick += delegate
             {
                 foreach (FormSchemaCheck f in Application.OpenForms.OfType<FormSchemaCheck>().ToList())
                 {
                     ((Button)typeof(FormDialogBase2).GetField("buttonOK", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).PerformClick();
                 }
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType() == typeof(Form)).ToList())
+                {
+                    f.AcceptButton.PerformClick();
+                }
             };
-            start.Start();
-            using (start)
+            answer.Start();
+            return answer;
+        }
+
+        /// <summary>The error of the field fieldNo_, double-clicked.</summary>
+        static DataGridViewRow DoubleClick(DataGridView errors_, string fieldNo_)
+        {
+            DataGridViewRow row = errors_.Rows.Cast<DataGridViewRow>().Single(r => ((SchemaErrorClass)r.Tag).FieldNo == fieldNo_);
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(errors_, new object[] { new DataGridViewCellEventArgs(0, row.Index) });
+            return row;
+        }
+
+        [Fact]
+        public void AnEmptyTaxOfficeIsListedAndItsErrorOpensTheCellWhereItIsTyped()
+        {
+            using (Answer())
             using (MainWindow main = new MainWindow())
             {
                 main.Show();
                 main.Click("新規作成");
                 main.Click("再計算");   // 送付書's 提出先税務署 becomes the office typed + 税務署長
-                DataGridView errors = main.Check();
-                DataGridViewRow row = errors.Rows.Cast<DataGridViewRow>().Single(r => ((SchemaErrorClass)r.Tag).Mei == "提出先税務署");
-                typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(errors, new object[] { new DataGridViewCellEventArgs(0, row.Index) });
+                DoubleClick(main.Check(), "X_ZEIMUSHOzeimushoNM");
                 FormMDIBase form = (FormMDIBase)main.ActiveMdiChild;
                 Assert.Equal("K01000_KIHON", form.Name);
                 Assert.Equal("X_ZEIMUSHOzeimushoNM", form.GetActiveFldNo());
 
                 MainWindowScreenTests.Enter(form, "X_ZEIMUSHOzeimushoNM", "麹町");
                 Assert.DoesNotContain(main.Check().Rows.Cast<DataGridViewRow>(), r => ((SchemaErrorClass)r.Tag).Mei == "提出先税務署");
+                form.D.Modified = false;
+            }
+        }
+
+        [Fact]
+        public void AnEmptySubmissionCodeIsListedAndItsErrorOpensItsRowOnTheLocalGovernmentList()
+        {
+            using (Answer())
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.Click("新規作成");
+                MainWindowScreenTests.Enter(main.Open("K01000", "KIHON"), "K01000_T_1_1_40", "1");   // e-Tax linkage (its question answered OK)
+                FormMDIBase offices = main.Open("CJIGYO", "TIHOU");
+                string[][] typed = { new[] { "13", "13101：千代田区" }, new[] { "27", "27100：大阪市" } };
+                for (int row = 0; row < typed.Length; row++)
+                {
+                    MainWindowScreenTests.Enter(offices, "CJIGYO_D_1_C3", typed[row][0], row);
+                    MainWindowScreenTests.Enter(offices, "CJIGYO_D_1_C22", typed[row][1], row);
+                }
+                main.Click("再計算");
+                FormMDIBase form = main.Open("DORGNZ", "DENSHI");
+                MainWindowScreenTests.Enter(form, "C06000_D_1_C401", "13000-001-000-20050101");   // 東京都; 大阪府's row left empty
+                MainWindowScreenTests.Enter(form, "C20000_D_1_C402", "13000-001-000-20050101");   // 千代田区; 大阪市's row left empty
+
+                // each error: its row's 都道府県名 and 市町村名 (a city's as on 第二十号様式), the screen, cell and row it opens
+                foreach (string[] error in new[] { new[] { "C06000_D_1_C401", " " }, new[] { "C20000_D_1_C402", "大阪府 27大阪市" } })
+                {
+                    DataGridViewRow row = DoubleClick(main.Check(1), error[0]);
+                    FormMDIBase opened = (FormMDIBase)main.ActiveMdiChild;
+                    Assert.Equal(new object[] { error[1], "DORGNZ_DENSHI", error[0], 1 }, new object[]
+                    {
+                        string.Join(" ", row.Cells.Cast<DataGridViewCell>().Skip(3).Select(c => c.Value)), opened.Name, opened.GetActiveFldNo(), opened.GetActiveRowIndex(),
+                    });
+                }
                 form.D.Modified = false;
             }
         }
@@ -181,7 +240,7 @@ namespace Hand.Fendevio.Tests
                 TabControl tabs = pane.Controls.OfType<TabControl>().Single();
                 Assert.Equal(new[] { "国税（1件）", "地方税（2件）" }, tabs.TabPages.Cast<TabPage>().Select(t => t.Text));
                 DataGridView grid = (DataGridView)tabs.TabPages[1].Controls[0];
-                Assert.Equal(new object[] { "DORGNZ", "提出先（都道府県）", "必須項目が未入力です", "都道府県名:東京都", "市町村名:東京都" },
+                Assert.Equal(new object[] { "DORGNZ", "提出先（都道府県）", "必須項目が未入力です", "都道府県名:東京都主税局", "市町村名:東京都主税局" },
                     grid.Rows[1].Cells.Cast<DataGridViewCell>().Select(c => c.Value));
             }
         }

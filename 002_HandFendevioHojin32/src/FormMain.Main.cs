@@ -129,6 +129,8 @@ namespace Hand.Fendevio.Hojin32
         /// <summary>項目（フィールド番号）の帳票のキー ID_KUBUN（帳票メニューに無ければ null）</summary>
         private string GetForm(string fieldNo_)
         {
+            // 提出先のコードは提出先地方公共団体で入力する（送信前のチェックと同じ）
+            if (fieldNo_ == "C06000_D_1_C401" || fieldNo_ == "C20000_D_1_C402") return "DORGNZ_DENSHI";
             string id = fieldNo_.Split('_')[0];
             DataRow[] rows = this._dataManager.T.Tables["MainMenu"].Select("ID = '" + id + "'");
             return rows.Length == 0 ? null : id + "_" + rows[0]["KUBUN"];
