@@ -179,21 +179,54 @@ namespace Hand.Fendevio.Tests
             Assert.Equal(700m, D["H02000_T_3_1_1"].C);
         }
 
+        /// <summary>
+        /// 別表十四（四）に打った額の合計が別表四の加算 T_2_2_20 に入り、別表五（一）へ転記される：上書き（再計算してから保存）の
+        /// 保存したデータに、転記した科目がある。保存先のダイアログにはファイル名を、ほかのメッセージには最初のボタンで答える。
+        /// </summary>
         [Fact]
         public void AddedItemOfSchedule4IsTransferredToSchedule5()
         {
-            DataManager D = NewReturn();
-            D.InvokeEvent = false;
-            D["H04000_T_2_2_6"].SS = "1000";
-            // 科目の選択リスト（転記した科目が先頭に入る）
-            D.getListNameProc = (DataManager owner_, string fieldName_, DataRow row_, ref bool isDenshi_) => fieldName_;
-            ListManager.SetList(D, "H05010_D_1_C2", "H05010_D_1_C2", new string[1, 2]);
-
-            D.ForcedInvokeCalculate("H04TEN");
-
-            DataRow row = D.T.Tables["H050101"].Select("C1 = 0 AND C2 = '減価償却の償却超過額'").Single();
-            Assert.Equal(1000m, (decimal)row["C5"]);
-            Assert.Equal("減価償却の償却超過額", D["H05010_D_1_C2"].L[null][0, 0]);
+            string work = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "CalculationTests_" + Guid.NewGuid().ToString("N"))).FullName;
+            string workBack = ConfigManager.GetInstance().Setting.WorkDirectory;
+            ConfigManager.GetInstance().Setting.WorkDirectory = work;
+            Timer answer = new Timer { Interval = 300 };
+            answer.Tick += delegate
+            {
+                Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible && !(x is DialogProgress1));
+                if (f == null) { return; }
+                List<Control> controls = MainWindowTests.AllControls(f).ToList();
+                ComboBox fileName = controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                if (fileName != null) { fileName.Text = "kosaihi"; }
+                Button press = controls.OfType<Button>().First(b => fileName == null || b.Text.Replace("&", "") == "Save");
+                f.BeginInvoke((MethodInvoker)press.PerformClick);
+            };
+            try
+            {
+                using (answer)
+                using (MainWindow main = new MainWindow())
+                {
+                    main.Show();
+                    main.Click("新規作成");
+                    FormMDIBase form = main.Open("H14040", "HOJIN");
+                    MainWindowScreenTests.Enter(form, "H14040_D_1_C18", "40000");
+                    MainWindowScreenTests.Enter(form, "H14040_D_1_C18", "60000", 1);
+                    answer.Start();
+                    main.Click("上書き");
+                    Assert.Equal(100000m, main.Data["H04000_T_2_2_20"].C);
+                    Assert.Equal("譲渡損益調整勘定戻入額", main.Data["H05010_D_1_C2"].L[null][0, 0]);
+                    Assert.False(main.Data.Modified);
+                }
+                DataManager saved = new DataManager();
+                saved.Open(Path.Combine(work, "kosaihi" + LambdaMainProperty.Extention), false);
+                DataRow row = saved.T.Tables["H050101"].Select("C1 = 0 AND C2 = '譲渡損益調整勘定戻入額'").Single();
+                Assert.Equal(100000m, (decimal)row["C5"]);
+                saved.Close();
+            }
+            finally
+            {
+                ConfigManager.GetInstance().Setting.WorkDirectory = workBack;
+                Directory.Delete(work, true);
+            }
             Assert.Equal("減価償却の償却超過額", TenkiManager.GetDefaultItem5Value("減価償却の償却超過額", true));
             Assert.Equal("表にない項目", TenkiManager.GetDefaultItem5Value("表にない項目", true));
         }

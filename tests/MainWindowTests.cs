@@ -177,7 +177,7 @@ namespace Hand.Fendevio.Tests
             }
         }
 
-        static IEnumerable<Control> AllControls(Control parent_)
+        internal static IEnumerable<Control> AllControls(Control parent_)
         {
             foreach (Control c in parent_.Controls)
             {

@@ -72,6 +72,8 @@ namespace Hand.Fendevio.Hojin32
                 list[i, 1] = prefectures[i, 0];
             }
             ListManager.SetList(this._dataManager, "CJIGYO_D_1_C21", "CJIGYO_D_1_C21", list);
+            // 別表五（一）の科目（H05010_D_1_C2）：別表四から転記した科目を CalculateH04TEN が先頭の行に書く
+            ListManager.SetList(this._dataManager, "H05010_D_1_C2", "H05010_D_1_C2", new string[1, 2]);
         }
 
         /// <summary>起動：設定の移し替え、スキーマチェックの定義の読込、ツールチップ、メニュー</summary>

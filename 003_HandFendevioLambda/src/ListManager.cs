@@ -22,7 +22,7 @@ namespace Hand.Fendevio.Lambda
             if (listName_ != null) { lists[listName_] = list_; }
         }
 
-        /// <summary>一覧を保存する。The lists are made again by the calculations (e.g. CalculateH04TEN), so none is written.</summary>
+        /// <summary>一覧を保存する。The lists are made at the start (FormMain) and filled again by the calculations (e.g. CalculateH04TEN), so none is written.</summary>
         public static void Save()
         {
         }
