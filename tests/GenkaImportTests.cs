@@ -18,7 +18,7 @@ namespace Hand.Fendevio.Tests
         /// from 1, C50 only when it is 即時・特別・割増償却, the table is padded to 10 rows, the heading
         /// fields are copied and the existing rows of the return are gone; after the recalculation the main
         /// window runs, the totals are those of the rows. With 別表十六(二) too and the debug setting on, no
-        /// column the import copies is missing (a missing one throws then).
+        /// column the import copies is missing (a missing one throws then), and 別表十六(二)'s totals are those of its rows.
         /// </summary>
         [Fact]
         public void ImportCarriesDepreciationRowsIntoSchedule16_1()
@@ -40,7 +40,10 @@ namespace Hand.Fendevio.Tests
             first["C50"] = "その他";
             first["C17"] = 300000m;
             source.Rows.Add(first);
-            genka.T.Tables["H160201"].Rows.Add(genka.T.Tables["H160201"].NewRow());
+            DataRow car = genka.T.Tables["H160201"].NewRow();
+            car["C2"] = "営業車";
+            car["C14"] = 2400000m;
+            genka.T.Tables["H160201"].Rows.Add(car);
             genka["H16010_T_1_1_3"].SS = "建物";
             genka.Save(path);
             genka.UnLock();
@@ -96,6 +99,7 @@ namespace Hand.Fendevio.Tests
             Assert.True(d.Modified);
             CalculateMain.AllExecute(d, System.EventArgs.Empty);
             Assert.Equal(new[] { 1200000m, 300000m }, new[] { d["H16010_T_2_1_1"].C, d["H16010_T_2_1_4"].C });
+            Assert.Equal(2400000m, d["H16020_T_2_1_1"].C);
         }
     }
 }
