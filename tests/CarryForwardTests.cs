@@ -165,6 +165,19 @@ namespace Hand.Fendevio.Tests
         }
 
         [Fact]
+        public void AProvisionalReturnCancelledAtTheQuestionIsNeitherMadeNorListedAsFailed()
+        {
+            string kakutei = SaveReturn("32", "2.1", "0032", "1");
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                Run(main, "予定申告データ作成B", kakutei, "yotei", "HOJIN022Cancel");
+                Assert.Equal(new[] { "予定申告データの作成：この法人データは予定申告の必要はありません" }, messages);
+                Assert.False(File.Exists(Path.Combine(work, "yotei" + LambdaMainProperty.Extention)));
+            }
+        }
+
+        [Fact]
         public void UntickingTheOpenScheduleInTheMenuSetupLeavesEachOtherScheduleOnceAndOpensNone()
         {
             using (MainWindow main = new MainWindow())

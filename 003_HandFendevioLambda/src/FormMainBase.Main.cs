@@ -513,6 +513,8 @@ namespace Hand.Fendevio.Lambda {
             _dataManager.Save();
             lastCreated = _dataManager.FilePath;
             created += "　　" + _dataManager["X_Number"].S + "　－　" + _dataManager[LambdaMainProperty.NameField].S + Environment.NewLine;
+          } catch (LambdaCancelException) {
+            // 変換からの問合せに利用者が取り消したデータは、作らず失敗にも挙げない
           } catch (Exception ex) {
             failed += "　　" + Path.GetFileName(fileName) + Environment.NewLine + new LambdaException("", ex).GetExceptionDetailString();
           }
