@@ -401,6 +401,34 @@ namespace Hand.Fendevio.Tests
         }
 
         [Fact]
+        public void AClickOnACellOfAScrolledListKeepsThatCellInTheList()
+        {
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                FormMDIBase form = main.Open("H11010", "HOJIN", "別表十一（一）");
+                RowList list = Descendants(form).OfType<RowList>().Single();
+                list.scrollArea.AutoScrollPosition = new Point(list.meisai.Width, 0);
+                Application.DoEvents();
+                // clicks on the first cell of the last records (columns of the list), as the mouse gives them to the records
+                Rows records = list.meisai;
+                int band = records.Width / records.AllRowsCount;
+                for (int record = records.AllRowsCount - 1; record >= records.AllRowsCount - 2; record--)
+                {
+                    Point at = records.Cells[0].Location + new Size(record * band + 5, 5);
+                    typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(records, new object[] { new MouseEventArgs(MouseButtons.Left, 1, at.X, at.Y, 0) });
+                    Application.DoEvents();
+                    Rectangle cell = form.Row.Editor.RectangleToScreen(form.Row.Editor.ClientRectangle);
+                    Assert.True(list.scrollArea.RectangleToScreen(list.scrollArea.ClientRectangle).Contains(cell));
+                }
+                main.Data.Modified = false;
+            }
+        }
+
+        [Fact]
         public void DataAcceptanceOfScheduleSixThreeAppendixOneFillsItsRowsFromTheCities()
         {
             using (MainWindowTests.AnswerMessages(new List<string>(), "HOJINOK"))

@@ -304,8 +304,25 @@ namespace Hand.Fendevio.Lambda.Controls
             Editor = editor;
             if (MDI != null) { MDI.SetActiveRow(this); }
             editor.Focus();
-            if (Parent is ScrollableControl) { ((ScrollableControl)Parent).ScrollControlIntoView(editor); }
-            if (MDI != null) { MDI.FormMDIBase_EnterCell(editor); }
+            // 入力部品を明細の域（scrollArea）と画面の見える域に入れる
+            if (Parent is ScrollableControl) { ShowEditor((ScrollableControl)Parent); }
+            if (MDI != null) { ShowEditor(MDI); MDI.FormMDIBase_EnterCell(editor); }
+        }
+
+        /// <summary>
+        /// 入力部品が area_ の見える域に入るようにスクロールする。ScrollControlIntoView は使わない：Mono は area_ の子でない部品の
+        /// 位置をその親の中の位置のまま取り（明細がスクロール済みならその分また動く）、見える域に自分のスクロールバーを含める。
+        /// </summary>
+        void ShowEditor(ScrollableControl area_)
+        {
+            if (!area_.AutoScroll) { return; }
+            Rectangle r = editor.Bounds;
+            for (Control c = this; c != area_; c = c.Parent) { r.Offset(c.Location); }
+            Size shown = area_.ClientSize - new Size(area_.VerticalScroll.Visible ? SystemInformation.VerticalScrollBarWidth : 0,
+                area_.HorizontalScroll.Visible ? SystemInformation.HorizontalScrollBarHeight : 0);
+            Point at = area_.AutoScrollPosition;
+            area_.AutoScrollPosition = new Point(Math.Min(r.Left, Math.Max(r.Right - shown.Width, 0)) - at.X,
+                Math.Min(r.Top, Math.Max(r.Bottom - shown.Height, 0)) - at.Y);
         }
 
         /// <summary>入力部品を外す（値は LeaveCell で確定済み）</summary>
