@@ -149,6 +149,28 @@ namespace Hand.Fendevio.Tests
             Assert.Empty(blank);
         }
 
+        [Fact]
+        public void TheStatusAndAmendedReturnDialogsOpenAsLargeAsTheOtherListDialogs()
+        {
+            List<Size> sizes = new List<Size>();
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                Timer look = new Timer { Interval = 300 };
+                look.Tick += delegate
+                {
+                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) { sizes.Add(dialog.ClientSize); dialog.Close(); }
+                };
+                using (look)
+                {
+                    look.Start();
+                    main.Click("ステータス変更");
+                    main.Click("修正申告データ作成");
+                }
+            }
+            Assert.Equal(new[] { new Size(984, 663), new Size(984, 663) }, sizes);
+        }
+
         /// <summary>The main window, with a tool of its toolbar clicked through FormMain's own tool handler.</summary>
         class MainWindow : FormMain
         {

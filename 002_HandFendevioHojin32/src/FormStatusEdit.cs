@@ -15,6 +15,7 @@ namespace Hand.Fendevio.Hojin32
         public FormStatusEdit()
         {
             Text = "ステータス変更";
+            ClientSize = new System.Drawing.Size(984, 663);
             IsStatusEditable = true;
             userControlDataList1.Check.IsUse = true;
             userControlDataList1.HojinKubun.IsUse = true;

@@ -10,6 +10,7 @@ namespace Hand.Fendevio.Hojin32
         public FormSyusei()
         {
             Text = "修正申告データ作成";
+            ClientSize = new System.Drawing.Size(984, 663);
             userControlDataList1.Check.IsUse = true;
             userControlDataList1.HojinKubun.IsUse = true;
             userControlDataList1.MultiSelect = true;

@@ -19,6 +19,7 @@ namespace Hand.Fendevio.Lambda
         public FormZeirishiIkkatu(DataTable zeirishiList_, FormSearchBase searchForm_, FormMainBase.DataListColumnSet columnSet_)
         {
             Text = "税理士基本情報一括変更";
+            ClientSize = new System.Drawing.Size(984, 663);
             zeirishiList = zeirishiList_;
             foreach (DataRow row in zeirishiList.Rows)
             {
