@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -169,6 +170,55 @@ namespace Hand.Fendevio.Tests
                 }
             }
             Assert.Equal(new[] { new Size(984, 663), new Size(984, 663) }, sizes);
+        }
+
+        [Fact]
+        public void ABoxClickedInTheStatusDialogsListIsTickedAndSelectsItsReturn()
+        {
+            string work = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "DialogTests_" + Guid.NewGuid().ToString("N"))).FullName;
+            ConfigSerializeClass setting = ConfigManager.GetInstance().Setting;
+            string workBack = setting.WorkDirectory;
+            setting.WorkDirectory = work;
+            string file = MainWindowTests.SaveReturn(work, "2001", "会社", "0");
+            List<string> selected = null;
+            object ticked = null;
+            try
+            {
+                using (MainWindow main = new MainWindow())
+                {
+                    main.Show();
+                    Timer look = new Timer { Interval = 300 };
+                    look.Tick += delegate
+                    {
+                        foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                        {
+                            // a click on the first return's box, as the mouse gives it to the list
+                            UserControlDataList list = Descendants(dialog).OfType<UserControlDataList>().Single();
+                            Rectangle box = list.ultraGridDataList.GetCellDisplayRectangle(0, 0, false);
+                            MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, box.X + box.Width / 2, box.Y + box.Height / 2, 0);
+                            foreach (string handler in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                            {
+                                typeof(DataGridView).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list.ultraGridDataList, new object[] { click });
+                            }
+                            ticked = list.ultraGridDataList.Rows[0].Cells[0].Value;
+                            selected = list.SelectDatas.ToList();
+                            dialog.Close();
+                        }
+                    };
+                    using (look)
+                    {
+                        look.Start();
+                        main.Click("ステータス変更");
+                    }
+                }
+            }
+            finally
+            {
+                setting.WorkDirectory = workBack;
+                Directory.Delete(work, true);
+            }
+            Assert.Equal(true, ticked);
+            Assert.Equal(new[] { file }, selected);
         }
 
         /// <summary>The main window, with a tool of its toolbar clicked through FormMain's own tool handler.</summary>

@@ -55,6 +55,12 @@ namespace Hand.Fendevio.Lambda
             {
                 if (ultraGridDataList.IsCurrentCellDirty) { ultraGridDataList.CommitEdit(DataGridViewDataErrorContexts.Commit); }
             };
+            // Mono は CurrentCellDirtyStateChanged を起こさず、クリックしたチェックを欄を離れるまで確定しない（一覧はクリック前の値を描き、
+            // 最後にチェックしたデータが選ばれない）：チェックはクリックで確定する
+            ultraGridDataList.CellContentClick += delegate
+            {
+                if (ultraGridDataList.CurrentCell is DataGridViewCheckBoxCell) { ultraGridDataList.CommitEdit(DataGridViewDataErrorContexts.Commit); }
+            };
             ultraGridDataList.CellValueChanged += delegate { if (Check.IsUse) { CollectSelectDatas(); } };
         }
 
