@@ -213,7 +213,15 @@ namespace Hand.Fendevio.Tests
             string file = Path.Combine(Path.GetTempPath(), "PrintTests_" + Guid.NewGuid().ToString("N") + ".ps");
             dialog_.Printer.PrinterSettings.PrintToFile = true;
             dialog_.Printer.PrinterSettings.PrintFileName = file;
-            Descendants(dialog_).OfType<Button>().First(b => b.Text == "印刷(&P)").PerformClick();
+            try
+            {
+                Descendants(dialog_).OfType<Button>().First(b => b.Text == "印刷(&P)").PerformClick();
+            }
+            catch (Exception)
+            {
+                // a print that throws prints nothing and leaves the dialog open
+                dialog_.Close();
+            }
             if (!File.Exists(file))
                 return string.Empty;
             // ghostscript (CUPS's PDF printer needs it) gives the text of the pages
@@ -263,6 +271,15 @@ namespace Hand.Fendevio.Tests
                 WhenShown<HandPreviewDialog>(d => { drawn = Drawn(d.Document); d.Close(); }, () => main.Tool("印刷プレビュー"));
 
                 Assert.Contains("H01010_T_1_1_1=5,000,000", drawn);
+                // 別表四 prints its second sheet (the detail rows) only when a row holds something
+                int pages;
+                Preview("H04000", main.Data, out pages);
+                Assert.Equal(1, pages);
+                main.Data.T.Tables["H040001"].Rows.Add(main.Data.T.Tables["H040001"].NewRow().ItemArray);
+                main.Data.T.Tables["H040001"].Rows[0]["C1"] = "交際費";
+                main.Data.T.Tables["H040001"].Rows[0]["C3"] = 1000m;
+                Preview("H04000", main.Data, out pages);
+                Assert.Equal(2, pages);
                 main.Data.Modified = false;
             }
         }
@@ -281,13 +298,39 @@ namespace Hand.Fendevio.Tests
             }
         }
 
-        /// <summary>The text printed by the print dialog of the open schedule's preview (印刷プレビュー, 印刷).</summary>
-        static string PrintedFromPreview(MainWindow main_)
+        /// <summary>The text printed by the print dialog of the open schedule's preview (印刷プレビュー, 印刷), the preview shown at page_.</summary>
+        static string PrintedFromPreview(MainWindow main_, int page_ = 1)
         {
             string printed = null;
-            WhenShown<HandPreviewDialog>(p => { WhenShown<PrintKobetsuDialog>(d => printed = PrintToFile(d),
-                () => Descendants(p).OfType<Button>().First(b => b.Text == "印刷(&P)").PerformClick()); p.Close(); }, () => main_.Tool("印刷プレビュー"));
+            WhenShown<HandPreviewDialog>(p =>
+            {
+                for (int i = 1; i < page_; i++)
+                    Descendants(p).OfType<Button>().First(b => b.Text == "次頁").PerformClick();
+                WhenShown<PrintKobetsuDialog>(d => printed = PrintToFile(d), () => Descendants(p).OfType<Button>().First(b => b.Text == "印刷(&P)").PerformClick());
+                p.Close();
+            }, () => main_.Tool("印刷プレビュー"));
             return printed;
+        }
+
+        [Fact]
+        public void TheCurrentPageOfAFormOfSeveralPagesPrintsThatPageOfEachCopy()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.Tool("新規作成");
+                main.Open("H02000", "HOJIN");
+                // 14 of the screen's 40 rows hold shareholders: 13 on the first page, the 14th (1,400 shares) on the second
+                DataRow[] rows = main.Data.T.Tables["H020001"].Select("", "VIEWIDX");
+                for (int i = 0; i < 14; i++)
+                    rows[i]["C6"] = 100m * (i + 1);
+                string printed = PrintedFromPreview(main, 2);
+
+                // the print dialog's default 現在のページ, with its three copies ticked
+                Assert.Equal(3, System.Text.RegularExpressions.Regex.Matches(printed, "1,400").Count);
+                Assert.DoesNotContain("1,300", printed);
+                main.Data.Modified = false;
+            }
         }
 
         [Fact]
@@ -321,6 +364,62 @@ namespace Hand.Fendevio.Tests
             WhenShown<HandPreviewDialog>(d => { drawn = Drawn(d.Document); d.Close(); }, () => PrintJob(D, "Preview", "NFUKE1"));
 
             Assert.Contains(@"C06000_D_1_C318=\12,300", drawn);
+        }
+
+        /// <summary>
+        /// A return with 別表四's income, two offices with employees in two prefectures and cities, each prefecture's
+        /// tax (C37) in 第六号様式's rows and each city's rate (C29) in 第二十号様式's, recalculated.
+        /// </summary>
+        static void TwoCitiesReturn(MainWindow main_)
+        {
+            main_.Show();
+            main_.Tool("新規作成");
+            main_.Data["H04000_T_1_1_1"].SS = "7200000";
+            main_.Data.T.Tables["CJIGYO1"].Rows.Add(1, "本社", "", "13", "", "千代田区", "", 10);
+            main_.Data.T.Tables["CJIGYO1"].Rows.Add(2, "支店", "", "27", "", "大阪市", "", 5);
+            main_.Tool("再計算");
+            foreach (DataRow row in main_.Data.T.Tables["C200001"].Rows)
+                row["C29"] = 6m;
+            DataRow[] prefectures = main_.Data.T.Tables["C060001"].Select("", "VIEWIDX");
+            prefectures[0]["C37"] = 123400m;
+            prefectures[1]["C37"] = 56700m;
+            main_.Tool("再計算");
+        }
+
+        [Fact]
+        public void TheCitiesTotalSlipHoldsTheCitiesTotalAndNotThePrefectures()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                TwoCitiesReturn(main);
+                main.Open("NSICHO", "NOFU");
+                decimal cities = main.Data["NSICHO_T_1_1_5"].C, prefectures = main.Data["NFUKEN_T_1_1_13"].C;
+                // the slips of the two cities, then the total slip
+                string printed = PrintedFromPreview(main, 3);
+
+                Assert.NotEqual(0m, prefectures);
+                Assert.Contains(string.Format("\\{0:#,0}", cities), printed);
+                Assert.DoesNotContain(string.Format("{0:#,0}", prefectures), printed);
+                main.Data.Modified = false;
+            }
+        }
+
+        [Fact]
+        public void TheCityTaxListPrintsEachCitysTax()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                TwoCitiesReturn(main);
+                main.Open("LSICHO", "ITIRAN");
+                string printed = PrintedFromPreview(main);
+
+                foreach (DataRow row in main.Data.T.Tables["C200001"].Rows)
+                {
+                    Assert.NotEqual(0m, (decimal)row["C311"]);
+                    Assert.Contains(string.Format("{0:#,0}", row["C311"]), printed);
+                }
+                main.Data.Modified = false;
+            }
         }
 
         [Fact]

@@ -215,8 +215,9 @@ namespace Hand.Fendevio.Hojin32
                     if (this.radioButtonPage.Checked)
                     {
                         // For the current page, FromPage equals ToPage. The form-specific methods
-                        // take that equality to mean single-page printing.
-                        printDocument.DefaultPageSettings.PrinterSettings.PrintRange = PrintRange.CurrentPage;
+                        // take that equality to mean single-page printing. The range is SomePages:
+                        // Mono refuses CurrentPage (it takes AllPages, SomePages and Selection).
+                        printDocument.PrinterSettings.PrintRange = PrintRange.SomePages;
                         printDocument.PrinterSettings.FromPage = this.CurrentPageNo;  // 範囲開始
                         printDocument.PrinterSettings.ToPage = this.CurrentPageNo;      // 範囲終了
                     }

@@ -13,12 +13,12 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
     ///   （columns= の "表_列"（XBRLBS_LabelValue）は明細の表の列をその名で描く項目）
     /// について、その帳票の印刷クラス（PrintHojin.Load がそのＩＤ、継続頁・別様式 "_n" はその元のＩＤに作るクラス、
     /// それが作る Draw クラスとそれらの基底クラス）が描く項目を集め、A4 縦に並べる。
-    ///   ・印刷クラスが項目ごとの処理（case "項目名":）で名指す項目。ただし同じ印刷クラスが印刷する別の帳票の項目は除く。
+    ///   ・印刷クラスが項目ごとの処理（case "項目名":）で名指す項目。ただし同じ印刷クラスが印刷する別の帳票（とその帳票が描く帳票）の項目は除く。
     ///   ・帳票の項目（ファイル名にレイアウトの帳票ＩＤを含む 002 のソースが使う項目）。帳票ＩＤが自らの項目を持たない
     ///     （H01011、NHOJI1 ...）ときは、印刷クラスが名指す項目のうち帳票（レイアウト）でない帳票の項目すべて
     ///     （H01010、NHOJIN ...）。
     ///   ・明細：これらのコードが読む明細の表（"帳票ＩＤ + 番号"）の列（"ＩＤ_D_n_Cm" と、表を読むコードの ["Cm"]）と
-    ///     columns= の列。
+    ///     columns= の列。帳票のコードが行に書く別の帳票の表（一覧表の計算が書く表）は、その書く列。
     /// 単一項目は列に並べ、明細は rows 行の表にする（rows=0 は１頁に１行：明細の列も単一項目のように並べる）。
     /// 明細の列が横に収まらない（１列が数値の幅 Number より狭い）ときは、明細の１行を数行に折り返し（数値は１枠、
     /// 文字は２枠）、頁に収まらない行は次の用紙（PAGE）に描く。列の型は ReturnSchema.xsd の表の列から。
@@ -175,30 +175,49 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
             return field_.StartsWith("X_") || field_.StartsWith("PRINT_") ? string.Empty : field_.Substring(0, 6);
         }
 
-        static string Layout(string layoutId_, int[] rows_, int first_, string[] options_)
+        /// <summary>レイアウト layoutId_ の印刷クラス（継続頁・別様式 "_n" は元のＩＤの）</summary>
+        static string ClassOf(string layoutId_)
         {
-            string form = layoutId_.Substring(0, 6);
-            bool continuation = first_ > 0;
             string cls;
             if (!printClass.TryGetValue(layoutId_, out cls))
                 printClass.TryGetValue(layoutId_.Split('_')[0], out cls);
+            return cls;
+        }
+
+        /// <summary>
+        /// レイアウト layoutId_ の印刷クラスの描くコード print_ と、それが名指す項目 named_ から、描く帳票。
+        /// 帳票ＩＤが自らの項目を持たなければ、帳票（レイアウト）でない帳票、なければ同じクラスが印刷する帳票の項目を描く。
+        /// </summary>
+        static List<string> Forms(string layoutId_, out string print_, out List<string> named_)
+        {
+            string form = layoutId_.Substring(0, 6), cls = ClassOf(layoutId_);
             // ID.Equals("X") ? "A" : "B" はこのレイアウトに選ばれる方
-            string print = Regex.Replace(cls == null ? string.Empty : ClassCode(cls, layoutId_),
+            print_ = Regex.Replace(cls == null ? string.Empty : ClassCode(cls, layoutId_),
                 "ID\\.Equals\\(\"(\\w+)\"\\)\\s*\\?\\s*(\"\\w+\")\\s*:\\s*(\"\\w+\")", m => m.Groups[m.Groups[1].Value == layoutId_ ? 2 : 3].Value);
-            // 頁ごとに明細の１行を描く（onDataRowNo、DrawClassWithDgv）なら明細も単一項目のように並べる
-            if (print.Contains("onDataRowNo") || print.Contains("DrawClassWithDgv"))
-                rows_ = new[] { 0 };
-            // 印刷クラスが描く項目と、その帳票。帳票ＩＤが自らの項目を持たなければ、帳票（レイアウト）でない帳票、
-            // なければ同じクラスが印刷する帳票の項目を描く。同じクラスが印刷する別の帳票の項目は除く。
-            List<string> named = Regex.Matches(print, "case\\s+\"(" + FieldPattern + "|" + form + "_\\w+)\"").Cast<Match>().Select(m => m.Groups[1].Value).Distinct().ToList();
-            Func<string, bool> sibling = f => f != form && layouts.Contains(f) && printClass.ContainsKey(f) && printClass[f] == cls;
+            List<string> named = named_ = Regex.Matches(print_, "case\\s+\"(" + FieldPattern + "|" + form + "_\\w+)\"").Cast<Match>().Select(m => m.Groups[1].Value).Distinct().ToList();
             List<string> forms = new List<string> { form };
             if (!Regex.IsMatch(FormCode(form), "\"" + form + "_[TD]_"))
             {
                 List<string> others = named.Select(FormOf).Where(f => f.Length > 0 && f != form).Distinct().ToList();
                 List<string> data_ = others.Where(f => !layouts.Contains(f)).ToList();
-                forms.AddRange(data_.Count > 0 ? data_ : others.Where(sibling));
+                forms.AddRange(data_.Count > 0 ? data_ : others.Where(f => layouts.Contains(f) && ClassOf(f) == cls));
             }
+            return forms;
+        }
+
+        static string Layout(string layoutId_, int[] rows_, int first_, string[] options_)
+        {
+            string form = layoutId_.Substring(0, 6), cls = ClassOf(layoutId_), print, otherPrint;
+            bool continuation = first_ > 0;
+            List<string> named, otherNamed;
+            List<string> forms = Forms(layoutId_, out print, out named);
+            // 頁ごとに明細の１行を描く（onDataRowNo、DrawClassWithDgv）なら明細も単一項目のように並べる
+            if (print.Contains("onDataRowNo") || print.Contains("DrawClassWithDgv"))
+                rows_ = new[] { 0 };
+            // 印刷クラスが描く項目のうち、同じクラスが印刷する別の帳票（レイアウト）とその描く帳票の項目は除く
+            // （NFUKE1 の納付書が描く NFUKEN の合計を、NSICHO の合計の納付書には描かない）
+            Func<string, bool> sibling = f => !forms.Contains(f) && layouts.Any(l => !l.StartsWith(form) && ClassOf(l) == cls
+                && Forms(l, out otherPrint, out otherNamed).Contains(f));
             List<string> drawn = named.Where(n => forms.Contains(FormOf(n)) || !sibling(FormOf(n))).ToList();
             // 帳票の画面（.resx）の項目は、どの帳票の項目でも描く
             string screen = string.Concat(code.Where(p => p.Key.EndsWith(".resx") && p.Key.Contains(form)).Select(p => p.Value));
@@ -223,12 +242,17 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
                 if (tables.Contains(m.Groups[1].Value + m.Groups[2].Value))
                     details.Add(m.Value.Trim('"'));
             }
+            string own = string.Concat(forms.Select(FormCode));
             foreach (string table in tables)
             {
-                // 表を読むコード（その表の帳票・印刷クラス）が使う列
+                // 表を読むコード（その表の帳票・印刷クラス）が使う列。帳票のコードが別の帳票の表の行（DataRow r = ...
+                // Tables["表"].Rows[i]）に書く列（一覧表の計算が書く一覧表の列）があれば、その表の帳票のコードが使う列に代えてそれ
                 if (table[6] == '1')
                 {
-                    foreach (Match m in Regex.Matches(FormCode(table.Substring(0, 6)) + print, "(?<!Tables)\\[\"(C\\d{1,4})\"\\]"))
+                    string written = forms.Contains(table.Substring(0, 6)) ? string.Empty
+                        : string.Concat(Regex.Matches(own, "DataRow\\s+(\\w+)\\s*=[^;]*Tables\\[\"" + table + "\"\\]\\.Rows\\[").Cast<Match>()
+                            .SelectMany(r => Regex.Matches(own, "\\b" + r.Groups[1].Value + "(\\[\"C\\d{1,4}\"\\])(?=\\s*=[^=])").Cast<Match>()).Select(m => m.Groups[1].Value));
+                    foreach (Match m in Regex.Matches((written.Length > 0 ? written : FormCode(table.Substring(0, 6))) + print, "(?<!Tables)\\[\"(C\\d{1,4})\"\\]"))
                         details.Add(table.Substring(0, 6) + "_D_1_" + m.Groups[1].Value);
                 }
             }

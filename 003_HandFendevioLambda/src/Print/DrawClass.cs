@@ -149,16 +149,19 @@ namespace Hand.Fendevio.Lambda.Print
             }
         }
 
-        /// <summary>データの頁 pageNo_ の用紙 sheet_ を印刷するか（２枚目からは、明細の行を描くものだけ）</summary>
+        /// <summary>データの頁 pageNo_ の用紙 sheet_ を印刷するか（２枚目からは、明細の行のどれかが空・０でない値を持つものだけ）</summary>
         public bool HasSheet(int pageNo_, int sheet_)
         {
             if (sheet_ == 0)
                 return true;
             foreach (PrintLayout.Item item in Layout.Items)
             {
-                if (item.Sheet == sheet_ && item.Rows > 0
-                    && HasRow(new FieldNameClass(item.Name, item.Kind), item.First + (pageNo_ - 1) * item.Step))
-                    return true;
+                for (int line = 0; item.Sheet == sheet_ && line < item.Rows; line++)
+                {
+                    DataRow row = RowOf(new FieldNameClass(item.Name, item.Kind), item.First + (pageNo_ - 1) * item.Step + line);
+                    if (row != null && !PrintUtility.IsEmptyRow(row, row.Table))
+                        return true;
+                }
             }
             return false;
         }
@@ -200,7 +203,7 @@ namespace Hand.Fendevio.Lambda.Print
                 return;
             OutRecClass outrec = new OutRecClass();
             outrec.FieldName = new FieldNameClass(item_.Name, item_.Kind);
-            if (item_.Kind == DataKind.Data && !HasRow(outrec.FieldName, recno_))
+            if (item_.Kind == DataKind.Data && RowOf(outrec.FieldName, recno_) == null)
                 return;
             outrec.Code = item_.Code;
             outrec.Range = new RectangleF(item_.Range.X, item_.Range.Y + offset_, item_.Range.Width, item_.Range.Height);
@@ -241,13 +244,14 @@ namespace Hand.Fendevio.Lambda.Print
                 Render(g_, outrec);
         }
 
-        bool HasRow(FieldNameClass fieldname_, int recno_)
+        /// <summary>明細の項目 fieldname_ の recno_ 行（なければ null）</summary>
+        DataRow RowOf(FieldNameClass fieldname_, int recno_)
         {
             int table;
             if (!int.TryParse(fieldname_.要素１, out table))
                 table = 1;
             return DataRows != null && table >= 1 && table <= DataRows.Length && DataRows[table - 1] != null
-                && recno_ >= 0 && recno_ < DataRows[table - 1].Length && DataRows[table - 1][recno_] != null;
+                && recno_ >= 0 && recno_ < DataRows[table - 1].Length ? DataRows[table - 1][recno_] : null;
         }
 
         bool PrintsZero(FieldNameClass fieldname_, int recno_)

@@ -10,9 +10,10 @@ namespace Hand.Fendevio.Lambda.Print
 
     /// <summary>
     /// DrawClassList の DrawClass を順に、控え（TargetFlags の立っているもの：1 提出用、2 入力用、4 控用、
-    /// 8 ＯＣＲ用）ごとに 1 頁から MaxPageNo 頁まで（頁ごとに、明細の行を描くレイアウトの用紙）印刷する文書。頁の大きさは各レイアウトの用紙
+    /// 8 ＯＣＲ用）ごとに 1 頁から MaxPageNo 頁まで（頁ごとに、レイアウトの用紙のうち明細の行が空でないもの）印刷する文書。頁の大きさは各レイアウトの用紙
     /// （レイアウトのない描画はプリンタの用紙）。
-    /// PrinterSettings の PrintRange が SomePages か CurrentPage なら FromPage から ToPage までの頁だけ出す。
+    /// PrinterSettings の PrintRange が SomePages か CurrentPage なら、各控えの FromPage から ToPage までの頁（控えごとに
+    /// 1 から数える：印刷ダイアログの頁番号、プレビューの頁番号）だけ出す。
     /// </summary>
     public class HandDocument : PrintDocument
     {
@@ -42,7 +43,7 @@ namespace Hand.Fendevio.Lambda.Print
             pages.Clear();
             current = 0;
             IsAbort = false;
-            int no = 0;
+            int[] no = new int[5];
             bool range = PrinterSettings.PrintRange == PrintRange.SomePages || PrinterSettings.PrintRange == PrintRange.CurrentPage;
             foreach (DrawClass draw in DrawClassList)
             {
@@ -58,8 +59,8 @@ namespace Hand.Fendevio.Lambda.Print
                         {
                             if (!draw.HasSheet(p, s))
                                 continue;
-                            no++;
-                            if (range && (no < PrinterSettings.FromPage || no > PrinterSettings.ToPage))
+                            no[target]++;
+                            if (range && (no[target] < PrinterSettings.FromPage || no[target] > PrinterSettings.ToPage))
                                 continue;
                             pages.Add(new Page { Draw = draw, TargetNo = target, PageNo = p, SheetNo = s });
                         }
