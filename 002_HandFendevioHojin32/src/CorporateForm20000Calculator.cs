@@ -145,13 +145,13 @@ namespace Hand.Fendevio.Hojin32
             // 「割増金額（別表七（一）付表三の①の④の金額の計の四捨五入）（700）」の入力編集ロック制御
             if (MenuUtility.IsFormSelected(D, "C20430", "TIHOU"))
             {
-              drY["A_C700"] = FieldAttribute.LOCK;
+              drY["A_C700"] = FieldAttribute.EDIT;
             }
             else
             {
-              // Unlocking also sets C700 to 1, which zeroes the premium fields C821 to C844 and
+              // Locking also sets C700 to 1, which zeroes the premium fields C821 to C844 and
               // C846 to C869 further down. When C20430 is selected, the stored C700 is kept.
-              drY["A_C700"] = FieldAttribute.EDIT;
+              drY["A_C700"] = FieldAttribute.LOCK;
               drY["C700"] = 1;
             }
             #endregion

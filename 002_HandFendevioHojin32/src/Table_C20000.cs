@@ -740,14 +740,15 @@ namespace Hand.Fendevio.Hojin32
             this.laRadioGroup1.Name = "laRadioGroup1";
             this.laRadioGroup1.RadioButton.Add(this.laRadioButton1);
             this.laRadioGroup1.RadioButton.Add(this.laRadioButton2);
-            this.laRadioGroup1.Size = new System.Drawing.Size(231, 19);
+            // under Mono a line of the buttons' captions (9pt, Japanese) is 20 px high: a lower radio button draws none
+            this.laRadioGroup1.Size = new System.Drawing.Size(231, 22);
             this.laRadioGroup1.TabIndex = 8;
             // 
             // laRadioButton1
             // 
             this.laRadioButton1.Location = new System.Drawing.Point(12, 1);
             this.laRadioButton1.Name = "laRadioButton1";
-            this.laRadioButton1.Size = new System.Drawing.Size(90, 17);
+            this.laRadioButton1.Size = new System.Drawing.Size(90, 20);
             this.laRadioButton1.TabIndex = 0;
             this.laRadioButton1.TabStop = true;
             this.laRadioButton1.Text = "使用する";
@@ -757,7 +758,7 @@ namespace Hand.Fendevio.Hojin32
             // 
             this.laRadioButton2.Location = new System.Drawing.Point(110, 1);
             this.laRadioButton2.Name = "laRadioButton2";
-            this.laRadioButton2.Size = new System.Drawing.Size(116, 17);
+            this.laRadioButton2.Size = new System.Drawing.Size(116, 20);
             this.laRadioButton2.TabIndex = 1;
             this.laRadioButton2.TabStop = true;
             this.laRadioButton2.Text = "使用しない";

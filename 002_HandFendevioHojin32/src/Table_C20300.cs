@@ -563,14 +563,15 @@ namespace Hand.Fendevio.Hojin32
 			this.laRadioGroup1.Name = "laRadioGroup1";
 			this.laRadioGroup1.RadioButton.Add(this.laRadioButton1);
 			this.laRadioGroup1.RadioButton.Add(this.laRadioButton2);
-			this.laRadioGroup1.Size = new System.Drawing.Size(206, 19);
+			// under Mono a line of the buttons' captions (9pt, Japanese) is 20 px high: a lower radio button draws none
+			this.laRadioGroup1.Size = new System.Drawing.Size(206, 22);
 			this.laRadioGroup1.TabIndex = 9;
 			// 
 			// laRadioButton1
 			// 
 			this.laRadioButton1.Location = new System.Drawing.Point(4, 1);
 			this.laRadioButton1.Name = "laRadioButton1";
-			this.laRadioButton1.Size = new System.Drawing.Size(83, 17);
+			this.laRadioButton1.Size = new System.Drawing.Size(83, 20);
 			this.laRadioButton1.TabIndex = 0;
 			this.laRadioButton1.TabStop = true;
 			this.laRadioButton1.Text = "使用する";
@@ -580,7 +581,7 @@ namespace Hand.Fendevio.Hojin32
 			// 
 			this.laRadioButton2.Location = new System.Drawing.Point(96, 1);
 			this.laRadioButton2.Name = "laRadioButton2";
-			this.laRadioButton2.Size = new System.Drawing.Size(107, 17);
+			this.laRadioButton2.Size = new System.Drawing.Size(107, 20);
 			this.laRadioButton2.TabIndex = 1;
 			this.laRadioButton2.TabStop = true;
 			this.laRadioButton2.Text = "使用しない";

@@ -238,6 +238,7 @@ namespace Hand.Fendevio.Lambda
         {
             if (Row == null || Row.ActiveCell == null) { return; }
             if (Row.Editor is IInputCompo) { ((IInputCompo)Row.Editor).LeaveCell(); }
+            if (Row.Editor is laRadioGroup) { Row.Editor.Visible = false; }
             Row.HideEditor();
         }
 
@@ -319,10 +320,35 @@ namespace Hand.Fendevio.Lambda
             row.EnterCell(row.IndexOf(cell.FieldName), record);
         }
 
-        /// <summary>セルに入った（sender は入力部品）</summary>
+        /// <summary>セルに入った（sender は入力部品）：入力部品が Radio のセルには、行の入力部品に代えて画面のラジオボタンの組を置く</summary>
         public virtual void FormMDIBase_EnterCell(object sender)
         {
+            Cell cell = Row != null ? Row.ActiveCell : null;
+            laRadioGroup group = RadioGroups(this).FirstOrDefault();
+            if (cell != null && cell.ControlType == CellControl.Radio && group != null)
+            {
+                group.Owner = Row;
+                group.Cell = cell;
+                group.CurrentRecordNum = Row.CurrentRecord;
+                Row.Controls.Add(group);
+                group.Location = new Point(Math.Max(0, Math.Min(Row.Editor.Left, Row.Width - group.Width)), Row.Editor.Top);
+                Row.Editor.Visible = false;
+                Row.Editor = group;
+                group.Visible = true;
+                group.RefreshCell();
+                RadioButton chosen = group.RadioButton.FirstOrDefault(b => b.Checked);
+                if (chosen != null) { chosen.Focus(); }
+            }
             StateChange();
+        }
+
+        static IEnumerable<laRadioGroup> RadioGroups(Control parent_)
+        {
+            foreach (Control c in parent_.Controls)
+            {
+                if (c is laRadioGroup) { yield return (laRadioGroup)c; }
+                foreach (laRadioGroup g in RadioGroups(c)) { yield return g; }
+            }
         }
 
         /// <summary>入力を DataManager に入れる前（e.Value を直す、Handled で取り消す）</summary>

@@ -91,10 +91,16 @@ namespace Hand.Fendevio.Lambda.Controls
 
     public class laRadioButton : RadioButton
     {
+        protected override void OnClick(EventArgs e)
+        {
+            base.OnClick(e);
+            if (Parent is laRadioGroup) { ((laRadioGroup)Parent).Choose(this); }
+        }
     }
 
     /// <summary>
-    /// ラジオボタンの組：選ばれた順番（0 から）がフィールドの値。
+    /// ラジオボタンの組：選ばれた順番（0 から）がフィールドの値。入力部品が Radio のセルでは、画面がセルの上に置き
+    /// （Owner はその行）、押されたボタンの番号をセルに入れる。
     /// </summary>
     public class laRadioGroup : Panel, IInputCompo
     {
@@ -104,15 +110,29 @@ namespace Hand.Fendevio.Lambda.Controls
         public int CurrentRecordNum { get; set; }
         public DataItem DataItem { get; set; }
         public bool IsDBFirstSetting { get; set; }
+        internal Row Owner { get; set; }
         public string GetFldNo() { return Cell != null ? Cell.FieldName : null; }
         public void LeaveCell() { }
         public void RefreshCell()
         {
             int index;
-            if (DataItem != null && int.TryParse(DataItem.S, out index) && index >= 0 && index < RadioButton.Count)
+            string value = (Owner != null && Cell != null) ? Owner.GetValue(Cell, CurrentRecordNum) : DataItem != null ? DataItem.S : null;
+            if (int.TryParse(value, out index) && index >= 0 && index < RadioButton.Count)
             {
                 RadioButton[index].Checked = true;
             }
+            if (Owner != null && Cell != null) { Enabled = Owner.IsInputCell(Cell, CurrentRecordNum); }
+        }
+
+        internal void Choose(laRadioButton button_)
+        {
+            if (Owner != null && Cell != null) { Owner.InputValue(Cell, CurrentRecordNum, RadioButton.IndexOf(button_).ToString()); }
+        }
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (Owner != null && Cell != null && Owner.ProcessMoveKey(keyData)) { return true; }
+            return base.ProcessCmdKey(ref msg, keyData);
         }
     }
 
