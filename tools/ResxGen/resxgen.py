@@ -5,12 +5,17 @@ objects through a ComponentResourceManager), in its plainest working form.
 Every key the designer asks for is written. A Cell gets a field name of DataManager taken from the
 fields that the form's own code, its Calculate class and its Print class use (<ID>_T_.. in order for
 the rows and the header/footer of the lists, <ID>_D_<n>_C<k> for the detail of table <ID><n>, the table
-the form's code shows in the list); <ID> is the screen's own ID where its code names it, else the ID
-its code names most. A list's fields that only the Print class names come after the addressee of the
-address labels (ADDRESSEE), the columns the code reads from the rows (text columns) and the inputs of the form's own table (columns its Calculate class
-reads and no code of the form writes: an office's employees, CJIGYO C7), then in order; a list of another form's
-table takes first the fields the screen's own code names and the text columns it reads from the rows. A detail cell is
-text where its column is xs:string in Resources/ReturnSchema.xsd. A Cell for which no file names a field
+the form's code shows in the list); <ID> is the screen's own ID where its code names it, else the form of its
+name whose calculation writes the rows it shows where its code names only their fields (a payment slip or list
+of another form's rows: NFUKE1 of NFUKEN, LSICHO), else the ID its code names most. A list's fields that only
+the Print class names come after the addressee of the address labels (ADDRESSEE), the excess-rate flags
+(EXCESS_RATE), the columns the code reads from the rows (text columns) and the inputs of the form's own table
+(columns its Calculate class reads and no code of the form writes: an office's employees, CJIGYO C7), then in
+order; a list of another form's table takes first the fields the screen's own code names, the text columns it
+reads from the rows and, for a slip or list, the columns from the first to the last that its form's code
+writes into those rows (C301-C327 of NFUKEN). A detail cell is text where its column is xs:string in
+Resources/ReturnSchema.xsd, a radio group's (Radio) where the screen's code asks its radio group for the
+field (GetFldNo() == "<field>"). A Cell for which no file names a field
 stays unbound. Cells are placed plainly, in order, in lines; FixedCells (captions) stay blank, placed only
 where the form's code looks for them. Lists (MinusCancelFNoList) are empty.
 
@@ -50,6 +55,9 @@ HEADER_FIELDS = {
 # the addressee that the address labels print (PrintAtenaDialog: postcode and name of the prefecture's / city's
 # office), cells of the list where the user types that prefecture's / city's figures
 ADDRESSEE = {"Table_C06002": [322, 323, 324], "Table_C20000": [314, 315, 316]}
+# the prefecture's excess rates (所得割・収入割の超過税率: 1 where it applies) by which 第十九号様式 (Table_C06140,
+# PrintC06140) picks its prefectures, cells of the list where the user types that prefecture's figures
+EXCESS_RATE = {"Table_C06002": [150, 808, 1068]}
 
 
 def unroll(text):
@@ -105,10 +113,19 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
     keys = [(m.group(1).split(".")[-1], m.group(2), m.group(3), m.group(4)) for m in KEY.finditer(text)]
     own = "\n".join(read(f) for f in files)
     ids = re.findall(r'"([A-Z][A-Z0-9]{5})_[TD]_', own)
+    named = set(ids)
     if not ids:
         ids = [re.sub(r"^Table_", "", cls)[:6]]
     screen = re.sub(r"^Table_", "", cls)
-    fid = screen[:6] if screen[:6] in ids else max(set(ids), key=ids.count)
+    # the table each list shows: (form ID, number)
+    tables = {m.group(1): (m.group(2), int(m.group(3))) for m in
+              re.finditer(r'(\w+)\.meisai\.DataRows\s*=.*?Tables\s*\[\s*"([A-Z][A-Z0-9]{5})(\d+)"\s*\]', own)}
+    # a screen whose code names only the fields of the rows it shows, another form's (a payment slip, a list): its form is
+    # the one of its name (its ID, or its first five characters: NFUKE1 of NFUKEN) whose calculation writes those rows
+    forms = [m.group(1) for f in all_files if named <= set(t[0] for t in tables.values()) and os.path.basename(f).startswith("Calculate")
+             for m in [re.search(r'FormName\s*\{\s*get\s*\{\s*return\s*"(%s\w)"' % screen[:5], read(f))]
+             if m and any('Tables["%s%d"]' % t in read(f) for t in tables.values())]
+    fid = screen[:6] if screen[:6] in ids else forms[0] if forms else max(set(ids), key=ids.count)
 
     def related_files(form_id):
         return set(f for f in all_files if form_id in os.path.basename(f) or screen in os.path.basename(f)) | set(files)
@@ -128,9 +145,6 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
     header = HEADER_FIELDS.get(cls, [])
     primary -= set(header)
     singles = sorted(primary | set(secondary[:max(0, cells - len(primary) - len(header))]), key=num_key) + header
-    # the table each list shows: (form ID, number)
-    tables = {m.group(1): (m.group(2), int(m.group(3))) for m in
-              re.finditer(r'(\w+)\.meisai\.DataRows\s*=.*?Tables\s*\[\s*"([A-Z][A-Z0-9]{5})(\d+)"\s*\]', own)}
     calc_code = "\n".join(read(f) for f in related if os.path.basename(f).startswith("Calculate"))
     calculated = set(re.findall(r'"(%s_T_[\d_]+)"\]\.(?:C|S|I|D|B|SS|ESS|SC)\s*=(?!=)' % fid, calc_code))
     numeric = set(re.findall(r'"(%s_[TD]_[\d_C]+)"\]\.(?:C|I|D)\b' % fid, code))
@@ -139,6 +153,8 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
     textual |= set(f for f in header if f.startswith("X_") and not any(
         re.search(r'"%s"\s*\]\s*\.\s*(?:C|I|D)\b' % f, read(a)) for a in all_files))
 
+    # the fields whose input part is the screen's radio group (its code asks the group's field: GetFldNo() == "..")
+    radio = set(re.findall(r'GetFldNo\(\)\s*==\s*"(\w+)"', own))
     looked_for = [(int(x), int(y)) for x, y in re.findall(
         r'\.Location\s*==\s*new\s+(?:System\.Drawing\.)?Point\(\s*(\d+)\s*,\s*(\d+)\s*\)', own)]
 
@@ -175,8 +191,8 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
             continue
         if prop == "MeisaiCells":
             tid, n = tables.get(ctrl, (fid, int(re.sub(r"\D", "", ctrl) or 1)))
-            # another form's table: the fields this screen's code names
-            named_by = tid if tid == fid else screen
+            # another form's table: the fields this screen's code (and its form's, of the rows it shows) names
+            named_by = tid if tid == fid else fid if forms else screen
             # the fields the Print class alone names only as far as cells remain: before them, the columns of
             # the form's own table that its Calculate class reads and no code of the form writes (its inputs)
             field = r'"%s_D_%d_C(\d+)"' % (tid, n)
@@ -197,7 +213,10 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
             if tid != screen[:6]:   # another form's table: the fields this screen's code names and the columns it reads first
                 mine = sorted(set(int(k) for k in re.findall(field, "\n".join(read(f) for f in files))))
                 cols = mine + [k for k in read_cols if k not in mine] + [k for k in cols if k not in mine + read_cols]
-            for k in ADDRESSEE.get(cls, []) + read_cols + inputs + printed + list(range(1, 1000)):
+            block = sorted(written & set(column_types or {})) if forms and tid != fid else []
+            # then the block of the rows' columns that its form's code writes (from the first to the last it writes)
+            cols += [k for k in sorted(column_types or {}) if block and block[0] <= k <= block[-1] and k not in cols]
+            for k in ADDRESSEE.get(cls, []) + EXCESS_RATE.get(cls, []) + read_cols + inputs + printed + list(range(1, 1000)):
                 if len(cols) >= len(items):
                     break
                 if k not in cols:
@@ -221,7 +240,7 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
                 text_cell = name in textual or (prop == "MeisaiCells" and re.search(
                     r'\["C%s"\]\s*=\s*"' % name.rsplit("C", 1)[-1], code) is not None)
             spec = ("FieldName=%s;" % name if name else "") + "Location=%d, %d;Size=%d, %d" % r
-            spec += ";ValueType=文字列;ControlType=Text" if text_cell else ""
+            spec += ";ValueType=文字列;ControlType=Text" if text_cell else ";ControlType=Radio" if name in radio else ""
             values[key] = (CELL_TYPE, spec + (";Attribute=計算" if name in calculated else ""))
     out = [HEADER]
     for typ, key, ctrl, prop in keys:
