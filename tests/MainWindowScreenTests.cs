@@ -401,6 +401,58 @@ namespace Hand.Fendevio.Tests
         }
 
         [Fact]
+        public void TheCitySlipShowsItsAmountAndTheCodeTypedThereGoesIntoTheTransmissionFile()
+        {
+            string folder = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "MainWindowScreenTests_" + Guid.NewGuid().ToString("N"))).FullName;
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                TypeTwoOffices(main);
+                Enter(main.Open("H04000", "HOJIN", "別表四"), "H04000_T_1_1_1", "10000000");
+                Enter(main.Open("C20000", "TIHOU", "C20000"), "C20000_D_1_C29", "6");
+                main.Click("再計算");
+                // 千代田区's slip: its 法人税割額 (C307) and the local-government code typed there
+                FormMDIBase slip = main.Open("NSICHO", "NOFU", "市町村民税納付書");
+                slip.MoveFieldNo("C20000_D_1_C307", 0);
+                Assert.Equal("92,700", ((laTextBox)slip.Row.Editor).Text);
+                Enter(slip, "C20000_D_1_C303", "131016", 0);
+                ConfigManager.GetInstance().Setting.OutputDirectory = folder;
+                PrintTests.WhenShown<Dialog_NoufushoDenso>(d => d.Close(), () => PrintTests.WhenShown<Form>(f => f.AcceptButton.PerformClick(), () => main.Click("納付書伝送ファイル作成")));
+                main.Data.Modified = false;
+            }
+            string sicho = System.IO.File.ReadAllText(System.IO.Path.Combine(folder, "ZSICHO.Txt"), System.Text.Encoding.GetEncoding(932));
+            System.IO.Directory.Delete(folder, true);
+            Assert.Matches("2131016 {9}00000092700", sicho);
+        }
+
+        [Fact]
+        public void ScheduleFourThreeOfFormTwentyAndFormNineteenOpenOnceTheirUseAndAnExcessRateAreChosen()
+        {
+            List<string> shown = new List<string>();
+            using (CloseMessages(shown))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                TypeTwoOffices(main);
+                Assert.Null(main.Open("C20430", "TIHOU", "C20430"));
+                Assert.Null(main.Open("C06140", "TIHOU", "C06140"));
+
+                // 使用区分 of 千代田区 on 第二十号様式: 使用する, the first button of its radio group
+                FormMDIBase cities = main.Open("C20000", "TIHOU", "C20000");
+                cities.MoveFieldNo("C20000_D_1_C700", 0);
+                Assert.IsType<laRadioGroup>(cities.Row.Editor).RadioButton[0].PerformClick();
+                Assert.IsType<Table_C20430>(main.Open("C20430", "TIHOU", "C20430"));
+
+                // 所得割の超過税率 of 東京都, typed on 第六号様式（一覧入力）
+                Enter(main.Open("C06002", "TIHOU", "C06002"), "C06000_D_1_C150", "1");
+                Assert.IsType<Table_C06140>(main.Open("C06140", "TIHOU", "C06140"));
+                main.Data.Modified = false;
+            }
+        }
+
+        [Fact]
         public void DataAcceptanceOfScheduleSixThreeAppendixOneFillsItsRowsFromTheCities()
         {
             using (MainWindowTests.AnswerMessages(new List<string>(), "HOJINOK"))

@@ -181,7 +181,7 @@ namespace Hand.Fendevio.Tests
         }
 
         /// <summary>Runs act_; the first modal form of type T that it opens is handed to onShown_.</summary>
-        static void WhenShown<T>(Action<T> onShown_, Action act_) where T : Form
+        internal static void WhenShown<T>(Action<T> onShown_, Action act_) where T : Form
         {
             bool handled = false;
             using (Timer timer = new Timer { Interval = 300 })
