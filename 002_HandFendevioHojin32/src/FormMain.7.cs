@@ -422,9 +422,8 @@ namespace Hand.Fendevio.Hojin32
                     }
                     break;
                 case "DORGNZ":
-                    // An error of 提出先（市町村） is on a row of 第二十号様式 (C200001): its names as under
-                    // C20000.
-                    if (row_.Table.TableName == "C200001")
+                    // An error of 提出先（市町村） is on a row of 第二十号様式: its names as under C20000.
+                    if (row_.Table.TableName.StartsWith("C20000"))
                     {
                         val = SetCellValue(columnName_, "C20000", row_);
                     }
