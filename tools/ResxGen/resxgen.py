@@ -104,6 +104,10 @@ def layout(n, width, height, one_line=False):
     lines = 1 if one_line else max(1, height // (CELL_H + GAP))
     per_line = max(1, math.ceil(n / lines))
     w = max(40, min(200, width // per_line - GAP))
+    # a list's one line of more cells than its width holds at 50 px (the tax lists, 第六号様式（一覧入力）, 第二十号様式)
+    # gets cells wide enough for an amount (999,999,999) and scrolls along
+    if one_line and w < 50:
+        w = 80
     return [((i % per_line) * (w + GAP) + 1, (i // per_line) * (CELL_H + GAP) + 1, w, CELL_H) for i in range(n)]
 
 
