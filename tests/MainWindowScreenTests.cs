@@ -455,6 +455,25 @@ namespace Hand.Fendevio.Tests
         }
 
         [Fact]
+        public void TheCitiesTaxListShowsEachCitysTaxWhole()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                TypeTwoOffices(main);
+                Enter(main.Open("H04000", "HOJIN", "別表四"), "H04000_T_1_1_1", "10000000");
+                main.Click("再計算");
+                // 市町村民税一覧表 holds a city's 24 cells on one line: 千代田区's 法人税額 (C503) fits its cell
+                FormMDIBase list = main.Open("LSICHO", "ITIRAN", "市町村民税一覧表");
+                list.MoveFieldNo("C20000_D_1_C503", 0);
+                Control amount = list.Row.Editor;
+                Assert.InRange(TextRenderer.MeasureText(amount.Text, amount.Font).Width, 40, amount.ClientSize.Width);
+                main.Data.Modified = false;
+            }
+        }
+
+        [Fact]
         public void ScheduleFourThreeOfFormTwentyAndFormNineteenOpenOnceTheirUseAndAnExcessRateAreChosen()
         {
             List<string> shown = new List<string>();
