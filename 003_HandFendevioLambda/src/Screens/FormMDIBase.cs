@@ -324,8 +324,8 @@ namespace Hand.Fendevio.Lambda
         public virtual void FormMDIBase_EnterCell(object sender)
         {
             Cell cell = Row != null ? Row.ActiveCell : null;
-            laRadioGroup group = RadioGroups(this).FirstOrDefault();
-            if (cell != null && cell.ControlType == CellControl.Radio && group != null)
+            laRadioGroup group = cell != null && cell.ControlType == CellControl.Radio ? RadioGroups(this).FirstOrDefault() : null;
+            if (group != null)
             {
                 group.Owner = Row;
                 group.Cell = cell;
