@@ -132,6 +132,7 @@ namespace Hand.Fendevio.Tests
         {
             public DataManager Data { get { return _dataManager; } }
             public bool Open(string fileName_) { return FileOpenProc(fileName_); }
+            public UCDataListRecentOpen RecentList { get { return UCDataListRecentOpen; } }
             public void Tool(string key_) { ultraToolbarsManager1_ToolClick(this, new Infragistics.Win.UltraWinToolbars.ToolClickEventArgs(Toolbars.Tools[key_], null)); }
             public void ZeirishiIkkatu() { ZeirishiIkkatuProc(new FormSearch(), null); }
         }
@@ -304,6 +305,45 @@ namespace Hand.Fendevio.Tests
             {
                 closer.Dispose();
                 File.SetAttributes(file, FileAttributes.Normal);
+                Directory.Delete(root, true);
+            }
+        }
+
+        [Fact]
+        public void DoubleClickingADeletedReturnInTheRecentListShowsTheErrorAndTheMainWindowGoesOn()
+        {
+            string root = Path.Combine(Path.GetTempPath(), "MainWindowTests_" + Guid.NewGuid().ToString("N"));
+            string file = SaveReturn(Directory.CreateDirectory(root).FullName, "0007", "削除した会社", "0");
+            ConfigManager.GetInstance().Setting.OpenFileLogAdd(file);
+            List<string> messages = new List<string>();
+            Timer closer = new Timer { Interval = 200 };
+            closer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Text == "データを開く").ToList())
+                {
+                    messages.Add(AllControls(f).OfType<Label>().First().Text);
+                    f.Close();
+                }
+            };
+            try
+            {
+                using (MainWindow main = new MainWindow())
+                {
+                    main.Show();
+                    File.Delete(file);
+                    closer.Start();
+                    DataGridView list = main.RecentList.ultraGridDataList;
+                    list.Rows[0].Selected = true;
+                    typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(list, new object[] { new DataGridViewCellEventArgs(0, 0) });
+                    Assert.StartsWith("「データを開く」の途中でエラーが発生しました。", messages.Single());
+                    Assert.True(main.Visible);
+                    Assert.False(main.Data.IsDataAlive);
+                }
+            }
+            finally
+            {
+                closer.Dispose();
                 Directory.Delete(root, true);
             }
         }

@@ -412,7 +412,13 @@ namespace Hand.Fendevio.Lambda {
       if (!DataCloseProc("02", "データを開く")) {
         return false;
       }
-      bool ret = RecoveryOffered(fileName_) || OpenProc(fileName_, false);
+      bool ret;
+      try {
+        ret = RecoveryOffered(fileName_) || OpenProc(fileName_, false);
+      } catch (Exception ex) {
+        messageManagerLambda.MessageShow("M40", new[] { "データを開く", new LambdaException("", ex).GetExceptionDetailString() });
+        ret = false;
+      }
       MenuEnableSet();
       return ret;
     }
