@@ -334,6 +334,42 @@ namespace Hand.Fendevio.Tests
         }
 
         [Fact]
+        public void APreviewKeepsAllItsPagesAfterACurrentPagePrint()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.Tool("新規作成");
+                main.Open("H02000", "HOJIN");
+                // the 14th shareholder (1,400 shares) on the second page
+                DataRow[] rows = main.Data.T.Tables["H020001"].Select("", "VIEWIDX");
+                for (int i = 0; i < 14; i++)
+                    rows[i]["C6"] = 100m * (i + 1);
+                string[] drawn = null;
+                string printed = null;
+                WhenShown<HandPreviewDialog>(p =>
+                {
+                    Descendants(p).OfType<Button>().First(b => b.Text == "次頁").PerformClick();
+                    Button print = Descendants(p).OfType<Button>().First(b => b.Text == "印刷(&P)");
+                    // the preview takes the printer's settings after the print: its pages go to no file
+                    WhenShown<PrintKobetsuDialog>(d => { PrintToFile(d); d.Printer.PrinterSettings.PrintToFile = false; }, () => print.PerformClick());
+                    Application.DoEvents();
+                    drawn = Drawn(p.Document);
+                    // the page shown printed again with 現在のページ
+                    WhenShown<PrintKobetsuDialog>(d => printed = PrintToFile(d), () => print.PerformClick());
+                    p.Close();
+                }, () => main.Tool("印刷プレビュー"));
+
+                // the preview goes on showing its two pages (one copy), the second the one printed again
+                Assert.Single(drawn, "H02000_D_1_C6=1,300");
+                Assert.Single(drawn, "H02000_D_1_C6=1,400");
+                Assert.Contains("1,400", printed);
+                Assert.DoesNotContain("1,300", printed);
+                main.Data.Modified = false;
+            }
+        }
+
+        [Fact]
         public void FormSixPrintsTheAmountsOfBothPrefecturesWhole()
         {
             using (MainWindow main = new MainWindow())

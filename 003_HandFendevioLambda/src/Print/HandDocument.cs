@@ -12,8 +12,9 @@ namespace Hand.Fendevio.Lambda.Print
     /// DrawClassList の DrawClass を順に、控え（TargetFlags の立っているもの：1 提出用、2 入力用、4 控用、
     /// 8 ＯＣＲ用）ごとに 1 頁から MaxPageNo 頁まで（頁ごとに、レイアウトの用紙のうち明細の行が空でないもの）印刷する文書。頁の大きさは各レイアウトの用紙
     /// （レイアウトのない描画はプリンタの用紙）。
-    /// PrinterSettings の PrintRange が SomePages か CurrentPage なら、各控えの FromPage から ToPage までの頁（控えごとに
-    /// 1 から数える：印刷ダイアログの頁番号、プレビューの頁番号）だけ出す。
+    /// 印刷（プレビューでない）は、PrinterSettings の PrintRange が SomePages か CurrentPage なら、各控えの FromPage から ToPage までの頁（控えごとに
+    /// 1 から数える：印刷ダイアログの頁番号、プレビューの頁番号）だけ出す。プレビューは範囲によらず、最初の控えのすべての頁を出す
+    /// （印刷ダイアログが印刷に立てた範囲と控えのフラグは、開いたプレビューの文書にも残る）。
     /// </summary>
     public class HandDocument : PrintDocument
     {
@@ -44,7 +45,8 @@ namespace Hand.Fendevio.Lambda.Print
             current = 0;
             IsAbort = false;
             int[] no = new int[5];
-            bool range = PrinterSettings.PrintRange == PrintRange.SomePages || PrinterSettings.PrintRange == PrintRange.CurrentPage;
+            bool preview = PrintController != null && PrintController.IsPreview;
+            bool range = !preview && (PrinterSettings.PrintRange == PrintRange.SomePages || PrinterSettings.PrintRange == PrintRange.CurrentPage);
             foreach (DrawClass draw in DrawClassList)
             {
                 draw.DrawnItems.Clear();
@@ -65,6 +67,8 @@ namespace Hand.Fendevio.Lambda.Print
                             pages.Add(new Page { Draw = draw, TargetNo = target, PageNo = p, SheetNo = s });
                         }
                     }
+                    if (preview)
+                        break;
                 }
             }
             e.Cancel = pages.Count == 0;
