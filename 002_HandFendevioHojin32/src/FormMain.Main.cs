@@ -61,8 +61,10 @@ namespace Hand.Fendevio.Hojin32
             {
                 MasterFileLibrary.MasterFileDataSet.ReadXml(master);
             }
-            // 一覧の値（LV）：項目ごとの一覧。事業所の都道府県（CJIGYO_D_1_C21、コード 1～47）はマスターの都道府県から
-            this._dataManager.getListNameProc = delegate (DataManager owner_, string fieldName_, DataRow row_, ref bool isDenshi_) { return fieldName_; };
+            // 一覧の値（LV）：項目ごとの一覧。事業所の都道府県（CJIGYO_D_1_C21、コード 1～47）はマスターの都道府県から。
+            // 事業所の地方公共団体コード（CJIGYO_D_1_C22）は電子申告の一覧：その行の都道府県（C4）の市区町村の「コード：名前」（マスター）
+            this._dataManager.getListNameProc = delegate (DataManager owner_, string fieldName_, DataRow row_, ref bool isDenshi_) { isDenshi_ = fieldName_ == "CJIGYO_D_1_C22"; return fieldName_; };
+            this._dataManager.getDenshiListProc = delegate (DataManager owner_, string fieldName_, DataRow row_) { return new MasterFileLibrary().GetCityCodeList(row_["C4"].ToString()) ?? new string[0, 2]; };
             string[,] prefectures = new MasterFileLibrary().GetPrefectureList() ?? new string[0, 2];
             string[,] list = new string[prefectures.GetLength(0), 2];
             for (int i = 0; i < list.GetLength(0); i++)

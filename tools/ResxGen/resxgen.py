@@ -15,7 +15,8 @@ order; a list of another form's table takes first the fields the screen's own co
 reads from the rows and, for a slip or list, the columns from the first to the last that its form's code
 writes into those rows (C301-C327 of NFUKEN). A detail cell is text where its column is xs:string in
 Resources/ReturnSchema.xsd, a radio group's (Radio) where the screen's code asks its radio group for the
-field (GetFldNo() == "<field>"). A Cell for which no file names a field
+field (GetFldNo() == "<field>"), a combo box's (List) where the screen has one and the program takes the field's list
+from the master (isDenshi_ = fieldName_ == "<field>": CJIGYO_D_1_C22). A Cell for which no file names a field
 stays unbound. Cells are placed plainly, in order, in lines; FixedCells (captions) stay blank, placed only
 where the form's code looks for them. Lists (MinusCancelFNoList) are empty.
 
@@ -159,6 +160,9 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
 
     # the fields whose input part is the screen's radio group (its code asks the group's field: GetFldNo() == "..")
     radio = set(re.findall(r'GetFldNo\(\)\s*==\s*"(\w+)"', own))
+    # the fields chosen from the screen's combo box (a screen with one, a field whose list the program takes from the
+    # master: isDenshi_ = fieldName_ == "..")
+    listed = set(k for f in all_files for k in re.findall(r'isDenshi_\s*=\s*fieldName_\s*==\s*"(\w+)"', read(f))) if "laComboBox" in own else set()
     looked_for = [(int(x), int(y)) for x, y in re.findall(
         r'\.Location\s*==\s*new\s+(?:System\.Drawing\.)?Point\(\s*(\d+)\s*,\s*(\d+)\s*\)', own)]
 
@@ -244,7 +248,7 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
                 text_cell = name in textual or (prop == "MeisaiCells" and re.search(
                     r'\["C%s"\]\s*=\s*"' % name.rsplit("C", 1)[-1], code) is not None)
             spec = ("FieldName=%s;" % name if name else "") + "Location=%d, %d;Size=%d, %d" % r
-            spec += ";ValueType=文字列;ControlType=Text" if text_cell else ";ControlType=Radio" if name in radio else ""
+            spec += ";ValueType=文字列;ControlType=" + ("List" if name in listed else "Text") if text_cell else ";ControlType=Radio" if name in radio else ""
             values[key] = (CELL_TYPE, spec + (";Attribute=計算" if name in calculated else ""))
     out = [HEADER]
     for typ, key, ctrl, prop in keys:

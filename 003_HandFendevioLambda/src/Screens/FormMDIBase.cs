@@ -238,7 +238,7 @@ namespace Hand.Fendevio.Lambda
         {
             if (Row == null || Row.ActiveCell == null) { return; }
             if (Row.Editor is IInputCompo) { ((IInputCompo)Row.Editor).LeaveCell(); }
-            if (Row.Editor is laRadioGroup) { Row.Editor.Visible = false; }
+            if (Row.Editor is laRadioGroup || Row.Editor is laComboBox) { Row.Editor.Visible = false; }
             Row.HideEditor();
         }
 
@@ -320,34 +320,53 @@ namespace Hand.Fendevio.Lambda
             row.EnterCell(row.IndexOf(cell.FieldName), record);
         }
 
-        /// <summary>セルに入った（sender は入力部品）：入力部品が Radio のセルには、行の入力部品に代えて画面のラジオボタンの組を置く</summary>
+        /// <summary>
+        /// セルに入った（sender は入力部品）：入力部品が Radio のセルには画面のラジオボタンの組を、List のセルには画面の
+        /// コンボボックス（フィールドのその行の一覧から選ぶ）を、行の入力部品に代えて置く
+        /// </summary>
         public virtual void FormMDIBase_EnterCell(object sender)
         {
             Cell cell = Row != null ? Row.ActiveCell : null;
-            laRadioGroup group = cell != null && cell.ControlType == CellControl.Radio ? RadioGroups(this).FirstOrDefault() : null;
+            laRadioGroup group = cell != null && cell.ControlType == CellControl.Radio ? Parts<laRadioGroup>(this).FirstOrDefault() : null;
+            laComboBox combo = cell != null && cell.ControlType == CellControl.List ? Parts<laComboBox>(this).FirstOrDefault() : null;
             if (group != null)
             {
                 group.Owner = Row;
                 group.Cell = cell;
                 group.CurrentRecordNum = Row.CurrentRecord;
-                Row.Controls.Add(group);
-                group.Location = new Point(Math.Max(0, Math.Min(Row.Editor.Left, Row.Width - group.Width)), Row.Editor.Top);
+            }
+            if (combo != null)
+            {
+                combo.Owner = Row;
+                combo.Cell = cell;
+                combo.CurrentRecordNum = Row.CurrentRecord;
+                combo.DropDownStyle = ComboBoxStyle.DropDownList;
+                combo.ItemHeight = 20;   // under Mono a list's line of Japanese (9pt) lower than 20 px is not drawn
+                combo.Items.Clear();
+                string[,] list = D[cell.FieldName].L[Row.GetDataRow(Row.CurrentRecord)];
+                for (int i = 0; i < list.GetLength(0); i++) { if (!combo.Items.Contains(list[i, 0])) { combo.Items.Add(list[i, 0]); } }
+            }
+            Control part = (Control)group ?? combo;
+            if (part != null)
+            {
+                Row.Controls.Add(part);
+                part.Location = new Point(Math.Max(0, Math.Min(Row.Editor.Left, Row.Width - part.Width)), Row.Editor.Top);
                 Row.Editor.Visible = false;
-                Row.Editor = group;
-                group.Visible = true;
-                group.RefreshCell();
-                RadioButton chosen = group.RadioButton.FirstOrDefault(b => b.Checked);
+                Row.Editor = part;
+                part.Visible = true;
+                ((IInputCompo)part).RefreshCell();
+                Control chosen = group != null ? group.RadioButton.FirstOrDefault(b => b.Checked) : part;
                 if (chosen != null) { chosen.Focus(); }
             }
             StateChange();
         }
 
-        static IEnumerable<laRadioGroup> RadioGroups(Control parent_)
+        static IEnumerable<T> Parts<T>(Control parent_) where T : Control
         {
             foreach (Control c in parent_.Controls)
             {
-                if (c is laRadioGroup) { yield return (laRadioGroup)c; }
-                foreach (laRadioGroup g in RadioGroups(c)) { yield return g; }
+                if (c is T) { yield return (T)c; }
+                foreach (T g in Parts<T>(c)) { yield return g; }
             }
         }
 

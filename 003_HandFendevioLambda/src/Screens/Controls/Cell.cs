@@ -70,13 +70,14 @@ namespace Hand.Fendevio.Lambda.Controls
 
     /// <summary>
     /// セルの入力部品の種類：Calc は数値の入力、Text は文字列の入力、Radio は画面のラジオボタンの組（laRadioGroup：
-    /// 選んだボタンの番号 0.. が値）
+    /// 選んだボタンの番号 0.. が値）、List は画面のコンボボックス（laComboBox：フィールドの一覧から選んだ値）
     /// </summary>
     public enum CellControl
     {
         Calc,
         Text,
         Radio,
+        List,
     }
 
     /// <summary>

@@ -67,6 +67,10 @@ namespace Hand.Fendevio.Lambda.Controls
         }
     }
 
+    /// <summary>
+    /// 一覧から選ぶ入力部品。入力部品が List のセルでは、画面がフィールドのその行の一覧（DataItem.L）の値を Items にして
+    /// セルの上に置き（Owner はその行）、クリックで選ばれた値をセルに入れる。
+    /// </summary>
     public class laComboBox : ComboBox, IInputCompo
     {
         public laComboBox() { Visible = false; }
@@ -75,8 +79,32 @@ namespace Hand.Fendevio.Lambda.Controls
         public DataItem DataItem { get; set; }
         public bool IsInput { get; set; }
         public bool IsNoChangeBeforeCalc { get; set; }
-        public void LeaveCell() { }
-        public void RefreshCell() { if (DataItem != null) { Text = DataItem.S; } }
+        internal Row Owner { get; set; }
+        /// <summary>キーで選んだ値はセルを離れるときに入れる（Mono はリストのクリックにだけ SelectionChangeCommitted を起こす）</summary>
+        public void LeaveCell()
+        {
+            if (Owner != null && Cell != null && SelectedIndex >= 0) { Owner.InputValue(Cell, CurrentRecordNum, Convert.ToString(SelectedItem)); }
+        }
+
+        public void RefreshCell()
+        {
+            if (Owner == null || Cell == null) { if (DataItem != null) { Text = DataItem.S; } return; }
+            SelectedIndex = Items.IndexOf(Owner.GetValue(Cell, CurrentRecordNum));
+            Enabled = Owner.IsInputCell(Cell, CurrentRecordNum);
+        }
+
+        protected override void OnSelectionChangeCommitted(EventArgs e)
+        {
+            base.OnSelectionChangeCommitted(e);
+            if (Owner != null && Cell != null) { Owner.InputValue(Cell, CurrentRecordNum, Convert.ToString(SelectedItem)); }
+        }
+
+        /// <summary>一覧が閉じているとき、移動キーでセルを移る（Alt+↓ は一覧を開く）</summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (Owner != null && Cell != null && !DroppedDown && (keyData & Keys.Alt) == 0 && Owner.ProcessMoveKey(keyData)) { return true; }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
     }
 
     public class laCheckBox : CheckBox, IInputCompo
