@@ -88,6 +88,16 @@ namespace Hand.Fendevio.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Chooses item_ for the field fno_ (of the detail row row_) from the list of the screen's combo box over the cell, as a click does.</summary>
+        internal static void Choose(FormMDIBase form_, string fno_, string item_, int row_ = 0)
+        {
+            form_.MoveFieldNo(fno_, row_);
+            laComboBox list = Assert.IsType<laComboBox>(form_.Row.Editor);
+            list.SelectedItem = item_;
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { EventArgs.Empty });
+            Application.DoEvents();
+        }
+
         /// <summary>Two offices in two prefectures and cities, with their employees, typed into 事業所情報; then 再計算.</summary>
         static void TypeTwoOffices(MainWindow main_)
         {
@@ -495,6 +505,28 @@ namespace Hand.Fendevio.Tests
                 // 所得割の超過税率 of 東京都, typed on 第六号様式（一覧入力）
                 Enter(main.Open("C06002", "TIHOU", "C06002"), "C06000_D_1_C150", "1");
                 Assert.IsType<Table_C06140>(main.Open("C06140", "TIHOU", "C06140"));
+                main.Data.Modified = false;
+            }
+        }
+
+        [Fact]
+        public void AnOfficesLocalGovernmentCodeChosenFromItsPrefecturesListFillsItsCityAndGivesFormTwentyItsRow()
+        {
+            using (MainWindowTests.AnswerMessages(new List<string>(), "HOJIN015OK"))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                Enter(main.Open("K01000", "KIHON", "基本情報"), "K01000_T_1_1_40", "1");   // eLTAXを利用: the city is read-only
+                FormMDIBase offices = main.Open("CJIGYO", "TIHOU", "事業所情報");
+                Enter(offices, "CJIGYO_D_1_C3", "13");
+                Choose(offices, "CJIGYO_D_1_C22", "13101：千代田区");   // of 東京都's cities
+                offices.MoveFieldNo("CJIGYO_D_1_C5", 0);
+                Assert.Equal("千代田区", ((laTextBox)offices.Row.Editor).Text);
+                main.Click("再計算");
+                FormMDIBase cities = main.Open("C20000", "TIHOU", "C20000");
+                cities.MoveFieldNo("C20000_D_1_C1", 0);
+                Assert.Equal("千代田区", ((laTextBox)cities.Row.Editor).Text);
                 main.Data.Modified = false;
             }
         }

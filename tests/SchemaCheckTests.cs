@@ -201,7 +201,7 @@ namespace Hand.Fendevio.Tests
                 for (int row = 0; row < typed.Length; row++)
                 {
                     MainWindowScreenTests.Enter(offices, "CJIGYO_D_1_C3", typed[row][0], row);
-                    MainWindowScreenTests.Enter(offices, "CJIGYO_D_1_C22", typed[row][1], row);
+                    MainWindowScreenTests.Choose(offices, "CJIGYO_D_1_C22", typed[row][1], row);
                 }
                 main.Click("再計算");
                 FormMDIBase form = main.Open("DORGNZ", "DENSHI");
