@@ -162,22 +162,20 @@ namespace Hand.Fendevio.Tests
         }
 
         [Fact]
-        public void TypingIntoTheCityListWhoseCalculationRebuildsItsRowsKeepsTheScreen()
+        public void TheCityListsKeyCellsAreNotTypedSoTheRateTypedForACityStays()
         {
             using (CloseMessages(new List<string>()))
             using (MainWindow main = new MainWindow())
             {
                 main.Show();
                 main.NewReturn();
-                FormMDIBase offices = main.Open("CJIGYO", "TIHOU", "CJIGYO");
-                Enter(offices, "CJIGYO_D_1_C3", "13");
-                Enter(offices, "CJIGYO_D_1_C5", "千代田区");
-                main.Click("再計算");
-                // 第二十号様式's calculation makes its city rows anew from the offices on every change
+                TypeTwoOffices(main);
+                // 第二十号様式's calculation finds a city's row by the prefecture code and city (C3, C1) it fills from the offices
                 FormMDIBase cities = main.Open("C20000", "TIHOU", "C20000");
-                Enter(cities, "C20000_D_1_C1", "千代田");
                 Enter(cities, "C20000_D_1_C29", "6");
-                Assert.Equal(6m, Convert.ToDecimal(main.Data.T.Tables["C200001"].Select("", "VIEWIDX")[0]["C29"]));
+                Enter(cities, "C20000_D_1_C1", "千代田");
+                main.Click("再計算");
+                Assert.Equal(6m, Convert.ToDecimal(main.Data.T.Tables["C200001"].Select("C1 = '千代田区'").Single()["C29"]));
                 main.Data.Modified = false;
             }
         }

@@ -58,6 +58,10 @@ ADDRESSEE = {"Table_C06002": [322, 323, 324], "Table_C20000": [314, 315, 316]}
 # the prefecture's excess rates (所得割・収入割の超過税率: 1 where it applies) by which 第十九号様式 (Table_C06140,
 # PrintC06140) picks its prefectures, cells of the list where the user types that prefecture's figures
 EXCESS_RATE = {"Table_C06002": [150, 808, 1068]}
+# the columns by which a calculation makes a list's rows from the offices (事業所情報) and finds them again: prefecture
+# code and name (C060001, PrefectureDistributionCalculator), city, its key, prefecture code and name (C200001,
+# CalculateC20000_1); calculated (shown, not typed) on every list of those rows, as a figure typed there renames the row
+ROW_KEYS = {"C06000_D_1_C1", "C06000_D_1_C2", "C20000_D_1_C1", "C20000_D_1_C2", "C20000_D_1_C3", "C20000_D_1_C4"}
 
 
 def unroll(text):
@@ -245,7 +249,7 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
                     r'\["C%s"\]\s*=\s*"' % name.rsplit("C", 1)[-1], code) is not None)
             spec = ("FieldName=%s;" % name if name else "") + "Location=%d, %d;Size=%d, %d" % r
             spec += ";ValueType=文字列;ControlType=Text" if text_cell else ";ControlType=Radio" if name in radio else ""
-            values[key] = (CELL_TYPE, spec + (";Attribute=計算" if name in calculated else ""))
+            values[key] = (CELL_TYPE, spec + (";Attribute=計算" if name in calculated or name in ROW_KEYS else ""))
     out = [HEADER]
     for typ, key, ctrl, prop in keys:
         v = values[key]
