@@ -208,8 +208,8 @@ namespace Hand.Fendevio.Tests
                 MainWindowScreenTests.Enter(form, "C06000_D_1_C401", "13000-001-000-20050101");   // 東京都; 大阪府's row left empty
                 MainWindowScreenTests.Enter(form, "C20000_D_1_C402", "13000-001-000-20050101");   // 千代田区; 大阪市's row left empty
 
-                // each error: its row's 都道府県名 and 市町村名 (a city's as on 第二十号様式), the screen, cell and row it opens
-                foreach (string[] error in new[] { new[] { "C06000_D_1_C401", " " }, new[] { "C20000_D_1_C402", "大阪府 27大阪市" } })
+                // each error: its row's 都道府県名 and 市町村名 (a prefecture's as on 第六号様式, a city's as on 第二十号様式), the screen, cell and row it opens
+                foreach (string[] error in new[] { new[] { "C06000_D_1_C401", "大阪府 " }, new[] { "C20000_D_1_C402", "大阪府 27大阪市" } })
                 {
                     DataGridViewRow row = DoubleClick(main.Check(1), error[0]);
                     FormMDIBase opened = (FormMDIBase)main.ActiveMdiChild;

@@ -422,10 +422,15 @@ namespace Hand.Fendevio.Hojin32
                     }
                     break;
                 case "DORGNZ":
-                    // An error of 提出先（市町村） is on a row of 第二十号様式: its names as under C20000.
+                    // An error of 提出先（市町村） is on a row of 第二十号様式: its names as under C20000;
+                    // one of 提出先（都道府県） on a row of 第六号様式: its prefecture as under C06002.
                     if (row_.Table.TableName.StartsWith("C20000"))
                     {
                         val = SetCellValue(columnName_, "C20000", row_);
+                    }
+                    else
+                    {
+                        val = SetCellValue(columnName_, "C06002", row_);
                     }
                     break;
                 default:
