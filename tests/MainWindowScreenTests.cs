@@ -238,6 +238,32 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>A final return owes its whole tax after 再計算 run twice, less the interim tax typed on 別表五（二）.</summary>
+        [Fact]
+        public void AFinalReturnOwesItsTaxLessOnlyTheInterimTaxTypedOnSchedule5Part2()
+        {
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                Enter(main.Open("H04000", "HOJIN", "別表四"), "H04000_T_1_1_1", "7200000");
+                main.Click("再計算");
+                main.Click("再計算");
+                Assert.Equal(1670400m, main.Data["H01010_T_1_1_16"].C);
+                Enter(main.Open("H05020", "HOJIN", "別表五(二)"), "H05020_T_1_3_1", "500000");
+                main.Click("再計算");
+                Assert.Equal(1170400m, main.Data["H01010_T_1_1_16"].C);
+
+                // 中間申告 (6 months): 別表五（二）'s 中間 row is 別表一's own tax
+                Enter(main.Open("K01000", "KIHON", "基本情報"), "K01000_T_1_1_2", "1");
+                main.Click("再計算");
+                Assert.Equal(1342400m, main.Data["H01010_T_1_1_16"].C);
+                Assert.Equal(1342400m, main.Data["H05020_T_1_3_1"].C);
+                main.Data.Modified = false;
+            }
+        }
+
         [Fact]
         public void ADetailCellOverATextColumnTakesText()
         {

@@ -59,10 +59,13 @@ namespace Hand.Fendevio.Hojin32
                 #endregion
 
                 #region 所得に対する法人税（別表四一の（４）から転記）
-                // These values are copied from H01010 on every run whatever the code is, so a
-                // figure typed into these fields is replaced.
-                D["H05020_T_1_3_1"].C = D["H01010_T_1_1_16"].C;
-                D["H05020_T_1_3_5"].C = D["H01010_T_8_1_11"].C;
+                // Under code 2 (interim return) these values are copied from H01010; otherwise
+                // they hold the interim tax typed or carried in (ConvertChukan).
+                if (D["X_SHINKOKUKBNkubunCD"].I == 2)
+                {
+                    D["H05020_T_1_3_1"].C = D["H01010_T_1_1_16"].C;
+                    D["H05020_T_1_3_5"].C = D["H01010_T_8_1_11"].C;
+                }
                 D["H05020_T_1_3_4"].C = D["H05020_T_1_3_1"].C + D["H05020_T_1_3_5"].C;
                 #endregion
 
