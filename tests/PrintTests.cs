@@ -313,28 +313,7 @@ namespace Hand.Fendevio.Tests
         }
 
         [Fact]
-        public void TheCurrentPageOfAFormOfSeveralPagesPrintsThatPageOfEachCopy()
-        {
-            using (MainWindow main = new MainWindow())
-            {
-                main.Show();
-                main.Tool("新規作成");
-                main.Open("H02000", "HOJIN");
-                // 14 of the screen's 40 rows hold shareholders: 13 on the first page, the 14th (1,400 shares) on the second
-                DataRow[] rows = main.Data.T.Tables["H020001"].Select("", "VIEWIDX");
-                for (int i = 0; i < 14; i++)
-                    rows[i]["C6"] = 100m * (i + 1);
-                string printed = PrintedFromPreview(main, 2);
-
-                // the print dialog's default 現在のページ, with its three copies ticked
-                Assert.Equal(3, System.Text.RegularExpressions.Regex.Matches(printed, "1,400").Count);
-                Assert.DoesNotContain("1,300", printed);
-                main.Data.Modified = false;
-            }
-        }
-
-        [Fact]
-        public void APreviewKeepsAllItsPagesAfterACurrentPagePrint()
+        public void TheCurrentPageOfAFormOfSeveralPagesPrintsThatPageOfEachCopyAndThePreviewKeepsAllItsPages()
         {
             using (MainWindow main = new MainWindow())
             {
@@ -346,13 +325,13 @@ namespace Hand.Fendevio.Tests
                 for (int i = 0; i < 14; i++)
                     rows[i]["C6"] = 100m * (i + 1);
                 string[] drawn = null;
-                string printed = null;
+                string first = null, printed = null;
                 WhenShown<HandPreviewDialog>(p =>
                 {
                     Descendants(p).OfType<Button>().First(b => b.Text == "次頁").PerformClick();
                     Button print = Descendants(p).OfType<Button>().First(b => b.Text == "印刷(&P)");
                     // the preview takes the printer's settings after the print: its pages go to no file
-                    WhenShown<PrintKobetsuDialog>(d => { PrintToFile(d); d.Printer.PrinterSettings.PrintToFile = false; }, () => print.PerformClick());
+                    WhenShown<PrintKobetsuDialog>(d => { first = PrintToFile(d); d.Printer.PrinterSettings.PrintToFile = false; }, () => print.PerformClick());
                     Application.DoEvents();
                     drawn = Drawn(p.Document);
                     // the page shown printed again with 現在のページ
@@ -360,6 +339,9 @@ namespace Hand.Fendevio.Tests
                     p.Close();
                 }, () => main.Tool("印刷プレビュー"));
 
+                // the print dialog's default 現在のページ, with its three copies ticked
+                Assert.Equal(3, System.Text.RegularExpressions.Regex.Matches(first, "1,400").Count);
+                Assert.DoesNotContain("1,300", first);
                 // the preview goes on showing its two pages (one copy), the second the one printed again
                 Assert.Single(drawn, "H02000_D_1_C6=1,300");
                 Assert.Single(drawn, "H02000_D_1_C6=1,400");
