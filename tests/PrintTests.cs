@@ -351,6 +351,36 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        [Theory]
+        [InlineData(2, 1)]
+        [InlineData(14, 2)]
+        public void ScheduleTwoOfANewReturnPrintsAndOffersOnlyTheSheetsThatHoldShareholders(int shareholders_, int sheets_)
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.Tool("新規作成");
+                main.Open("H02000", "HOJIN");
+                // a new return's 別表二 holds all its rows (40), typed or not
+                DataRow[] rows = main.Data.T.Tables["H020001"].Select("", "VIEWIDX");
+                for (int i = 0; i < shareholders_; i++)
+                    rows[i]["C6"] = 100m * (i + 1);
+                int pages, offered = 0;
+                Preview("H02000", main.Data, out pages);
+                WhenShown<HandPreviewDialog>(p =>
+                {
+                    WhenShown<PrintKobetsuDialog>(d => { offered = Convert.ToInt32(Descendants(d).OfType<HandNumericEditor>().First(e => e.Name == "editorMaxNo").Value); d.Close(); },
+                        () => Descendants(p).OfType<Button>().First(b => b.Text == "印刷(&P)").PerformClick());
+                    p.Close();
+                }, () => main.Tool("印刷プレビュー"));
+
+                Assert.Equal(sheets_, pages);
+                // the print dialog's ページ指定 goes up to the sheets printed
+                Assert.Equal(sheets_, offered);
+                main.Data.Modified = false;
+            }
+        }
+
         [Fact]
         public void FormSixPrintsTheAmountsOfBothPrefecturesWhole()
         {

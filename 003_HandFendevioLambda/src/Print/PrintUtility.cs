@@ -8,10 +8,14 @@ namespace Hand.Fendevio.Lambda.Print
     /// </summary>
     public static class PrintUtility
     {
-        /// <summary>filter_ に合う行の数</summary>
+        /// <summary>filter_ に合う行のうち、VIEWIDX の順で値のある最後の行までの数（帳票に記載する行数：後ろの空の行は数えない）</summary>
         public static int RecordCount(DataTable table_, string filter_ = "")
         {
-            return table_ == null ? 0 : table_.Select(filter_).Length;
+            DataRow[] rows = table_ == null ? new DataRow[0] : table_.Select(filter_, "VIEWIDX");
+            int count = rows.Length;
+            while (count > 0 && IsEmptyRow(rows[count - 1], table_))
+                count--;
+            return count;
         }
 
         /// <summary>値の入っていない行（VIEWIDX 0）</summary>
@@ -51,7 +55,7 @@ namespace Hand.Fendevio.Lambda.Print
                 object value = row_[column.ColumnName];
                 if (value == DBNull.Value)
                     continue;
-                if (IsNumeric(value.GetType()) ? Convert.ToDecimal(value) != 0 : value.ToString().Trim().Length > 0)
+                if (IsNumeric(value.GetType()) || value is byte ? Convert.ToDecimal(value) != 0 : value.ToString().Trim().Length > 0)
                     return false;
             }
             return true;
