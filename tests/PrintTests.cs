@@ -382,6 +382,23 @@ namespace Hand.Fendevio.Tests
         }
 
         [Fact]
+        public void ScheduleEightOfANewReturnWithNothingTypedPrintsOneSheet()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.Tool("新規作成");
+                main.Open("H08000", "HOJIN");
+                // its four lists hold 30 rows each, typed or not; 非支配目的株式等's rows hold a byte column's 0
+                int pages;
+                Preview("H08000", main.Data, out pages);
+
+                Assert.Equal(1, pages);
+                main.Data.Modified = false;
+            }
+        }
+
+        [Fact]
         public void FormSixPrintsTheAmountsOfBothPrefecturesWhole()
         {
             using (MainWindow main = new MainWindow())
