@@ -337,7 +337,12 @@ namespace Hand.Fendevio.Tests
                 FormMDIBase form = main.Open("DORGNZ", "DENSHI");
 
                 MainWindowScreenTests.Enter(form, "C06000_D_1_C401", "13000-001-000-20050101");
+                MainWindowScreenTests.Enter(form, "C20000_D_1_C401", "13101");   // the city's code, as the master has it
                 MainWindowScreenTests.Enter(form, "C20000_D_1_C402", "27100-001-000-20050101");
+                form.MoveFieldNo("C20000_D_1_C403", 0);
+                Assert.Equal("千代田区", form.Row.Editor.Text);   // its name, shown beside it
+                form.MoveFieldNo("C20000_D_1_C401", 0);
+                Assert.Equal("13101", form.Row.Editor.Text);
 
                 Assert.Equal("東京都主税局", main.Data.T.Tables["C060001"].Select("", "VIEWIDX")[0]["C402"]);
                 Assert.Equal("大阪市役所", main.Data.T.Tables["C200001"].Select("", "VIEWIDX")[0]["C404"]);

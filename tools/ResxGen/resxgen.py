@@ -63,6 +63,9 @@ EXCESS_RATE = {"Table_C06002": [150, 808, 1068]}
 # code and name (C060001, PrefectureDistributionCalculator), city, its key, prefecture code and name (C200001,
 # CalculateC20000_1); calculated (shown, not typed) on every list of those rows, as a figure typed there renames the row
 ROW_KEYS = {"C06000_D_1_C1", "C06000_D_1_C2", "C20000_D_1_C1", "C20000_D_1_C2", "C20000_D_1_C3", "C20000_D_1_C4"}
+# the name a calculation fills from a code typed in the row, and that code: the city's name of 提出先地方公共団体's list of
+# cities (CalculateDORGNZ.PreProcedure, GetCityName); calculated, beside the code, where the list shows the code
+FILLED = {"C20000_D_1_C403": "C20000_D_1_C401"}
 
 
 def unroll(text):
@@ -228,12 +231,17 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
             block = sorted(written & set(column_types or {})) if forms and tid != fid else []
             # then the block of the rows' columns that its form's code writes (from the first to the last it writes)
             cols += [k for k in sorted(column_types or {}) if block and block[0] <= k <= block[-1] and k not in cols]
+            for f, c in FILLED.items():   # a name filled from a code the list shows, beside it
+                if c.startswith("%s_D_%d_" % (tid, n)) and int(c.rsplit("C", 1)[1]) in cols:
+                    cols.insert(cols.index(int(c.rsplit("C", 1)[1])) + 1, int(f.rsplit("C", 1)[1]))
             for k in ADDRESSEE.get(cls, []) + EXCESS_RATE.get(cls, []) + read_cols + inputs + printed + list(range(1, 1000)):
                 if len(cols) >= len(items):
                     break
                 if k not in cols:
                     cols.append(k)
             names = ["%s_D_%d_C%d" % (tid, n, c) for c in sorted(cols[:len(items)])]
+            for f in [f for f in FILLED if f in names and FILLED[f] in names]:
+                names.insert(names.index(FILLED[f]) + 1, names.pop(names.index(f)))
             # a list whose header stands beside the records (it fills the list's height, header and footer leave
             # room across): a record is a column as tall as the header, laid out as the header's cells
             beside = value("HeaderHeight", 0) >= h and value("HeaderWidth", w) + value("FooterWidth", w) < w
@@ -253,7 +261,7 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
                     r'\["C%s"\]\s*=\s*"' % name.rsplit("C", 1)[-1], code) is not None)
             spec = ("FieldName=%s;" % name if name else "") + "Location=%d, %d;Size=%d, %d" % r
             spec += ";ValueType=文字列;ControlType=" + ("List" if name in listed else "Text") if text_cell else ";ControlType=Radio" if name in radio else ""
-            values[key] = (CELL_TYPE, spec + (";Attribute=計算" if name in calculated or name in ROW_KEYS else ""))
+            values[key] = (CELL_TYPE, spec + (";Attribute=計算" if name in calculated or name in ROW_KEYS or name in FILLED else ""))
     out = [HEADER]
     for typ, key, ctrl, prop in keys:
         v = values[key]

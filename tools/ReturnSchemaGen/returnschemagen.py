@@ -9,7 +9,8 @@ the table -- named by a literal, in a Select/Compute expression, or by an expres
 ("C" + (a + b * i), string.Format("C{0}", ..), a dictionary's keys) -- and A_C<k> (byte, the FieldAttribute of
 the cell). A column is bound to its table through the variable holding the table or row (its last assignment
 before the use); in a method naming one table only, every column is that table's; a row handed in with the form and
-column entered (PreProcedure) is of the table of that form's cell. Type: a cast (int) / (decimal)
+column entered (PreProcedure) is of the table of that form's cell, the column entered text where it is handed on as
+text (row_[columnName_].ToString(): a code the master looks up). Type: a cast (int) / (decimal)
 / (byte) / (string) gives it (the form's own code counting double); a text cell of a layout, a string put into
 it (a literal, string.Empty, x.ToString(), a call of a method returning string, a string variable), a text
 comparison in a filter (C2 = '..', LIKE) or a copy from a text cell makes it text, unless filters compare it
@@ -379,6 +380,11 @@ def main():
                 tables = set(t for t, k in cells if t[:6] == branch[1:7] and k in ks)
                 if tables:
                     scan(branch, set(), defaultdict(list, {header.group(3): [(-1, tables)]}), [])
+                # the column entered, handed on as text (row_[columnName_].ToString()): a code the master looks up
+                for k, body in re.findall(r'\b%s\s*==\s*"C(\d+)"\s*\)\s*\{([^}]*)\}' % header.group(2), branch):
+                    if re.search(r'\b%s\s*\[\s*%s\s*\]\s*\.\s*ToString\(\)' % (header.group(3), header.group(2)), body):
+                        for t in set(t for t, j in cells if t[:6] == branch[1:7] and j == k):
+                            votes[(t, int(k))]["string"] += 2
 
     # rows edited through a helper: EditRows(D, "<table>", row => { LockColumns(row, 15, Range(301, 305)); SetColumns(row, 0, 22) })
     for text in code.values():
