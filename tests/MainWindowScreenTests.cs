@@ -98,6 +98,17 @@ namespace Hand.Fendevio.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Presses key_ in control_ as Mono's message loop hands a key on: PreProcessControlMessage (ProcessCmdKey of the control and its parents), then, when nothing took it, the control's own key handling.</summary>
+        static void Press(Control control_, Keys key_, int message_ = 0x100)   // WM_KEYDOWN
+        {
+            Message key = Message.Create(control_.Handle, message_, (IntPtr)(int)key_, IntPtr.Zero);
+            if (control_.PreProcessControlMessage(ref key) != PreProcessControlState.MessageProcessed)
+            {
+                typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control_, new object[] { key });
+            }
+            Application.DoEvents();
+        }
+
         /// <summary>Two offices in two prefectures and cities, with their employees, typed into 事業所情報; then 再計算.</summary>
         static void TypeTwoOffices(MainWindow main_)
         {
@@ -551,6 +562,31 @@ namespace Hand.Fendevio.Tests
                 FormMDIBase cities = main.Open("C20000", "TIHOU", "C20000");
                 cities.MoveFieldNo("C20000_D_1_C1", 0);
                 Assert.Equal("千代田区", ((laTextBox)cities.Row.Editor).Text);
+                main.Data.Modified = false;
+            }
+        }
+
+        [Fact]
+        public void DownThenEnterInTheOpenLocalGovernmentListChoosesTheNextCityAndFillsItsCity()
+        {
+            using (MainWindowTests.AnswerMessages(new List<string>(), "HOJIN015OK"))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                Enter(main.Open("K01000", "KIHON", "基本情報"), "K01000_T_1_1_40", "1");   // eLTAXを利用
+                FormMDIBase offices = main.Open("CJIGYO", "TIHOU", "事業所情報");
+                Enter(offices, "CJIGYO_D_1_C3", "13");
+                Choose(offices, "CJIGYO_D_1_C22", "13101：千代田区");
+                laComboBox list = (laComboBox)offices.Row.Editor;
+                // Alt+↓ opens the list; under Mono the Alt, pressed and let go, turns on the keys of the main window's menu
+                Press(list, Keys.Menu, 0x104);   // WM_SYSKEYDOWN
+                list.DroppedDown = true;
+                Press(list, Keys.Menu, 0x105);   // WM_SYSKEYUP
+                Press(list, Keys.Down);
+                Press(list, Keys.Return);
+                Assert.False(list.DroppedDown);
+                Assert.Equal("新宿区", main.Data.T.Tables["CJIGYO1"].Select("", "VIEWIDX")[0]["C5"]);
                 main.Data.Modified = false;
             }
         }

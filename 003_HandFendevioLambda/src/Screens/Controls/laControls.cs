@@ -80,7 +80,7 @@ namespace Hand.Fendevio.Lambda.Controls
         public bool IsInput { get; set; }
         public bool IsNoChangeBeforeCalc { get; set; }
         internal Row Owner { get; set; }
-        /// <summary>キーで選んだ値はセルを離れるときに入れる（Mono はリストのクリックにだけ SelectionChangeCommitted を起こす）</summary>
+        /// <summary>キーで選んだ値はセルを離れるとき（開いた一覧では Enter のとき）に入れる（Mono はリストのクリックにだけ SelectionChangeCommitted を起こす）</summary>
         public void LeaveCell()
         {
             if (Owner != null && Cell != null && SelectedIndex >= 0) { Owner.InputValue(Cell, CurrentRecordNum, Convert.ToString(SelectedItem)); }
@@ -99,10 +99,12 @@ namespace Hand.Fendevio.Lambda.Controls
             if (Owner != null && Cell != null) { Owner.InputValue(Cell, CurrentRecordNum, Convert.ToString(SelectedItem)); }
         }
 
-        /// <summary>一覧が閉じているとき、移動キーでセルを移る（Alt+↓ は一覧を開く）</summary>
+        /// <summary>一覧が閉じているとき、移動キーでセルを移る（Alt+↓ は一覧を開く）。開いているとき、↑↓ と Enter は一覧のもの（Enter で選んだ値を入れる）</summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             if (Owner != null && Cell != null && !DroppedDown && (keyData & Keys.Alt) == 0 && Owner.ProcessMoveKey(keyData)) { return true; }
+            if (DroppedDown && (keyData == Keys.Up || keyData == Keys.Down)) { return false; }
+            if (DroppedDown && keyData == Keys.Return) { DroppedDown = false; LeaveCell(); return true; }
             return base.ProcessCmdKey(ref msg, keyData);
         }
     }
