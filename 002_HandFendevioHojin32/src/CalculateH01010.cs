@@ -598,7 +598,8 @@ namespace Hand.Fendevio.Hojin32
                 D["H01010_T_4_2_19"].C
                     = D["H01010_T_4_2_20"].C != 0 ? 5 : 0;
 
-                // Fields 7 to 16 are cleared as text on every run. Field 15 is skipped.
+                // Fields 7 to 16 of the locked group are cleared as text on every run (the open
+                // group's, LCOK1, an input attribute, keep what was typed). Field 15 is skipped.
                 for (int i = 7; i <= 16; ++i)
                 {
                     if (i == 15) continue;

@@ -170,13 +170,12 @@ namespace Hand.Fendevio.Hojin32
                 D["HKANPU_T_3_1_5"].I = D["HKANPU_T_3_1_6"].I != 0 ? 5 : 0;
 
 
-                // Every bank account entry in this section is cleared on every calculation,
-                // whether the fields are protected or open for entry.
+                // Only the locked group's entries are cleared: the open group's (Nomal, an input
+                // attribute) keep what was typed, as .S leaves input fields alone.
                 D["HKANPU_T_3_1_10"].S = "";
                 D["HKANPU_T_3_1_11"].S = "";
 
-                // The field was set to empty just above, so this switch always takes the "" case
-                // and the code is always 0; the other cases only matter if the reset is removed.
+                // The bank-type text typed gives its code; a cleared (locked) entry gives 0.
                 switch (D["HKANPU_T_3_1_11"].S)
                 {
                     case "":
@@ -201,8 +200,7 @@ namespace Hand.Fendevio.Hojin32
                 D["HKANPU_T_3_1_13"].S = "";
                 D["HKANPU_T_3_1_14"].S = "";
 
-                // Same as above: the branch-type text was just cleared, so the code always ends up
-                // 0 here.
+                // Same for the branch-type text.
                 switch (D["HKANPU_T_3_1_14"].S)
                 {
                     case "":
@@ -230,7 +228,7 @@ namespace Hand.Fendevio.Hojin32
 
                 D["HKANPU_T_3_1_16"].S = "";
 
-                // The account-type text was just cleared, so this always resets the code to 0.
+                // Same for the account-type text.
                 switch (D["HKANPU_T_3_1_16"].S)
                 {
                     case "":

@@ -10,22 +10,22 @@ namespace Hand.Fendevio.Lambda
         /// <summary>未指定: no state set, the screen's own attribute applies.</summary>
         未指定 = 0,
         NULL = 未指定, Null = 未指定, None = 未指定, NONE = 未指定, NON = 未指定, Undefined = 未指定,
-        Normal = 未指定, Nomal = 未指定, Valid = 未指定, Enable = 未指定, ENABLED = 未指定, 計算可 = 未指定,
+        Normal = 未指定, Valid = 未指定, Enable = 未指定, ENABLED = 未指定, 計算可 = 未指定,
         LCOK2 = 未指定, Navy = 未指定, APPLY_STYLE = 未指定, AngoshoTsujo = 未指定, Output = 未指定,
-        NOCHANGE = 未指定, New = 未指定, NoCheck = 未指定,
+        NOCHANGE = 未指定, NoCheck = 未指定,
 
         /// <summary>計算: set by the calculation, not editable.</summary>
         計算 = 1,
         Calculate = 計算, CALCULATED = 計算, System = 計算, SYSTEM = 計算, Protect = 計算, WriteProtect = 計算,
         ReadOnly = 計算, 読取専用 = 計算, NotModifiable = 計算, NonEdit = 計算, Locked = 計算, Kotei = 計算,
-        FIXED = 計算, Hard = 計算, Header = 計算, Primary = 計算, SUBJECT = 計算, Never = 計算, LCOK1 = 計算,
+        FIXED = 計算, Hard = 計算, Header = 計算, Primary = 計算, SUBJECT = 計算, Never = 計算, New = 計算,
         Enforced = 計算, EnableStrictedCompare = 計算, tanitiken_kotei = 計算, kesu_unedit = 計算,
 
         /// <summary>入力: entered by the user.</summary>
         入力 = 2,
         Input = 入力, INPUT = 入力, INPUTED = 入力, 入力可 = 入力, Edit = 入力, EDIT = 入力, White = 入力,
         Set = 入力, Display = 入力, MOJI_IN = 入力, Nijuu2 = 入力, NoInput = 入力, 仕訳対象 = 入力,
-        DENSHI_JIGYO = 入力, GYOTEKI_SYUSEI = 入力, kesu_edit = 入力, Blue = 入力,
+        DENSHI_JIGYO = 入力, GYOTEKI_SYUSEI = 入力, kesu_edit = 入力, Blue = 入力, LCOK1 = 入力, Nomal = 入力,
 
         /// <summary>上書入力: the user has overwritten a calculated value; the calculation keeps it.</summary>
         上書入力 = 3,
