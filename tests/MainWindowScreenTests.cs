@@ -272,6 +272,62 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>A refund account typed into the open group of 別表一 and of 還付金の振込先 stays after 再計算 and in the saved return; the locked group takes no text.</summary>
+        [Fact]
+        public void ARefundAccountTypedOnScheduleOneAndOnTheRefundRequestStaysAfterRecalculationAndSaving()
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "MainWindowScreenTests_" + Guid.NewGuid().ToString("N") + LambdaMainProperty.Extention);
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                // 1 opens the bank's group (別表一 T_4_2_7 ..., 還付金の振込先 T_3_1_10 ...) and locks the other one
+                FormMDIBase one = main.Open("H01011", "HOJIN", "別表一（一）");
+                Enter(one, "H01010_T_4_2_6", "1");
+                Enter(one, "H01010_T_4_2_7", "みなと");
+                Enter(one, "H01010_T_4_2_14", "銀行");
+                FormMDIBase refund = main.Open("HKANPU", "HOJIN", "還付金の振込先");
+                Enter(refund, "HKANPU_T_3_1_9", "1");
+                Enter(refund, "HKANPU_T_3_1_10", "みなと");
+                main.Click("再計算");
+                one.MoveFieldNo("H01010_T_4_2_11");
+                Assert.True(((laTextBox)one.Row.Editor).ReadOnly);
+                refund.MoveFieldNo("HKANPU_T_3_1_19");
+                Assert.True(((laTextBox)refund.Row.Editor).ReadOnly);
+                main.Data.Save(file);
+                main.Data.Modified = false;
+            }
+            DataManager saved = new DataManager();
+            saved.Open(file, false);
+            Assert.Equal(new[] { "みなと", "銀行", "1", "みなと" }, new[] { "H01010_T_4_2_7", "H01010_T_4_2_14", "H01010_T_4_2_15", "HKANPU_T_3_1_10" }.Select(f => saved[f].S));
+            saved.Close();
+            System.IO.File.Delete(file);
+        }
+
+        /// <summary>別表六（二十四）'s 処理選択 with its 付表 (H06201) selected: 併用適用 can be chosen after 再計算.</summary>
+        [Fact]
+        public void TheCombinedApplicationOfScheduleSixTwentyFourCanBeChosenAfterRecalculation()
+        {
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                main.Open("H06200", "HOJIN", "別表六（二十四）");
+                main.Click("再計算");
+                // 有, clicked as a user can: only while it is enabled (Mono's PerformClick clicks a disabled button too)
+                PrintTests.WhenShown<Dialog_H06200>(d =>
+                {
+                    RadioButton on = Descendants(d).OfType<RadioButton>().Single(b => b.Name == "rbON");
+                    if (on.Enabled) { on.PerformClick(); }
+                    d.Close();
+                }, () => main.Click("処理選択"));
+                Assert.Equal("0", main.Data["H06200_T_5_1_4"].S);
+                main.Data.Modified = false;
+            }
+        }
+
         [Fact]
         public void ADetailCellOverATextColumnTakesText()
         {
