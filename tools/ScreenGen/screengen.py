@@ -11,7 +11,8 @@ string.Format("<fid>_T_a_b_{0}", expr) and LockFields(D, "<fid>_T_a_b_", n, Rang
 literal bounds of the loops around them. A detail table <fid><n> is shown with the columns the blank
 return (Resources/ReturnSchema.xsd) and the code give it, unless another screen already shows it.
 Cells are placed plainly in lines; captions (FixedCells) that no file holds are left out. A field that
-a Calculate class assigns is a calculated cell, unless one hands it back to the user (.A = FieldAttribute.Enable);
+a Calculate class assigns is a calculated cell, unless one hands it back to the user (.A = FieldAttribute.Enable)
+or opens it as an input (LCOK1, Nomal);
 one the code reads or writes as text (.S, .SS) a text cell.
 
 usage: screengen.py REPO_DIR [ID ...]     (no ID: every line of screens.txt)
@@ -165,10 +166,10 @@ def generate(repo, sid, opt, code, schema, generated):
             if is_calc and assigned:
                 f["calc"] = True
     # a field that a Calculate class hands back to the user (.A = FieldAttribute.Enable: 別表五（二）'s 中間
-    # H05020_T_1_3_1 / T_1_3_5 outside an interim return) is typed
+    # H05020_T_1_3_1 / T_1_3_5 outside an interim return) or opens as an input (LCOK1, Nomal: 別表一's refund account) is typed
     for path, text in code.items():
         if os.path.basename(path).startswith("Calculate"):
-            for name in re.findall(r'"(%s_T_\d+_\d+_\d+)"\]\.A\s*=\s*(?:Lambda\.)?FieldAttribute\.Enable;' % fid, text):
+            for name in re.findall(r'"(%s_T_\d+_\d+_\d+)"\]\.A\s*=(?!=)[^;]*\bFieldAttribute\.(?:Enable|LCOK1|Nomal)\b' % fid, text):
                 found[name]["calc"] = False
     if "like" in opt:   # a form of the same field layout and numbering: the fields its screen shows
         like = opt["like"]
