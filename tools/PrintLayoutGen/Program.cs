@@ -9,7 +9,7 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
 {
     /// <summary>
     /// 帳票レイアウト（HojinPrn32/layouts/*.lay）を作る。forms.txt の各行
-    ///   レイアウトＩＤ [rows=明細行数] [first=先頭のデータ行番号] [columns=列名,...] [項目名=数値の書式]
+    ///   レイアウトＩＤ [rows=明細行数] [first=先頭のデータ行番号] [tables=描く明細の表の番号,...] [columns=列名,...] [項目名=数値の書式]
     ///   （columns= の "表_列"（XBRLBS_LabelValue）は明細の表の列をその名で描く項目）
     /// について、その帳票の印刷クラス（PrintHojin.Load がそのＩＤ、継続頁・別様式 "_n" はその元のＩＤに作るクラス、
     /// それが作る Draw クラスとそれらの基底クラス）が描く項目を集め、A4 縦に並べる。
@@ -22,7 +22,7 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
     /// 単一項目は列に並べ、明細は rows 行の表にする（rows=0 は１頁に１行：明細の列も単一項目のように並べる）。
     /// 明細の列が横に収まらない（１列が数値の幅 Number より狭い）ときは、明細の１行を数行に折り返し（数値は１枠、
     /// 文字は２枠）、頁に収まらない行は次の用紙（PAGE）に描く。列の型は ReturnSchema.xsd の表の列から。
-    /// first が０でない継続頁は明細だけを出す。
+    /// first のある継続頁は明細（tables= があればその表のもの）だけを出す。
     /// </summary>
     static class Program
     {
@@ -208,7 +208,7 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
         static string Layout(string layoutId_, int[] rows_, int first_, string[] options_)
         {
             string form = layoutId_.Substring(0, 6), cls = ClassOf(layoutId_), print, otherPrint;
-            bool continuation = first_ > 0;
+            bool continuation = options_.Any(o => o.StartsWith("first="));
             List<string> named, otherNamed;
             List<string> forms = Forms(layoutId_, out print, out named);
             // 頁ごとに明細の１行を描く（onDataRowNo、DrawClassWithDgv）なら明細も単一項目のように並べる
@@ -269,7 +269,8 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
                 sb.AppendLine("TARGET\t" + target);
             sb.AppendLine(string.Format("F\tTITLE\t定数\t文字列\t{0}\t10\t{1}\t8\tfont=5\talign=C\ttext={2}", Left, Width, layoutId_));
             List<string> cells = continuation ? new List<string>() : singles.Concat(rows_[0] == 0 ? details.Concat(listed) : Enumerable.Empty<string>()).ToList();
-            List<string> table_ = rows_[0] == 0 ? new List<string>() : details.Concat(listed).ToList();
+            string[] only = (options_.FirstOrDefault(o => o.StartsWith("tables=")) ?? "tables=").Substring(7).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+            List<string> table_ = rows_[0] == 0 ? new List<string>() : details.Concat(listed).Where(n => only.Length == 0 || !n.Contains("_D_") || only.Contains(n.Split('_')[2])).ToList();
             // 単一項目は２列（多ければ３列）、頁に収まる行送りで並べる
             bool wrap = table_.Count > 0 && Width / table_.Count < Number;
             float tableHeight = table_.Count > 0 && !wrap ? (rows_.Max() + 1) * Pitch : 0f;
