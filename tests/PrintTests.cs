@@ -381,8 +381,11 @@ namespace Hand.Fendevio.Tests
             }
         }
 
-        [Fact]
-        public void ScheduleEightOfANewReturnWithNothingTypedPrintsOneSheet()
+        [Theory]
+        [InlineData(0, 1, "")]
+        [InlineData(2, 1, "1,001 1,002")]
+        [InlineData(3, 2, "1,001 次葉合計|1,002 1,003")]
+        public void ScheduleEightOfANewReturnPrintsTheRowsTypedOnTheSheetsItsPrintClassCounts(int typed_, int sheets_, string printed_)
         {
             using (MainWindow main = new MainWindow())
             {
@@ -390,10 +393,17 @@ namespace Hand.Fendevio.Tests
                 main.Tool("新規作成");
                 main.Open("H08000", "HOJIN");
                 // its four lists hold 30 rows each, typed or not; 非支配目的株式等's rows hold a byte column's 0
+                DataRow[] rows = main.Data.T.Tables["H080001"].Select("", "VIEWIDX");
+                for (int i = 0; i < typed_; i++)
+                    rows[i]["C1"] = 1001m + i;
                 int pages;
-                Preview("H08000", main.Data, out pages);
+                HandDocument doc = Preview("H08000", main.Data, out pages);
 
-                Assert.Equal(1, pages);
+                Assert.Equal(sheets_, pages);
+                // PrintH08000: 2 lines of a list on the main sheet, the 2nd the 次葉合計 of a list that holds more,
+                // whose rows from the 2nd on go on the continuation sheet (H08000_1)
+                Assert.Equal(printed_, string.Join("|", doc.DrawClassList.Cast<DrawClass>().Select(d => string.Join(" ",
+                    d.DrawnItems.Where(s => s.StartsWith("H08000_D_1_C1=")).Select(s => s.Substring(14).Trim('　'))))));
                 main.Data.Modified = false;
             }
         }

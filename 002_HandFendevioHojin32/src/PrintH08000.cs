@@ -156,7 +156,7 @@ namespace Hand.Fendevio.Hojin32
                 {
                     var index = int.Parse(outrec_.FieldName.要素１) - 1;
                     // Totals on the continuation sheet print only for tables that overflowed.
-                    outrec_.IsPrint = (RowsMaxPageNo[index] > 0);
+                    outrec_.IsPrint &= (RowsMaxPageNo[index] > 0);
                 }
 
                 switch (outrec_.FieldName.ToString())
