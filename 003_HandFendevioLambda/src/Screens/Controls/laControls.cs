@@ -96,7 +96,7 @@ namespace Hand.Fendevio.Lambda.Controls
         protected override void OnSelectionChangeCommitted(EventArgs e)
         {
             base.OnSelectionChangeCommitted(e);
-            if (Owner != null && Cell != null) { Owner.InputValue(Cell, CurrentRecordNum, Convert.ToString(SelectedItem)); }
+            LeaveCell();
         }
 
         /// <summary>一覧が閉じているとき、移動キーでセルを移る（Alt+↓ は一覧を開く）。開いているとき、↑↓ と Enter は一覧のもの（Enter で選んだ値を入れる）</summary>
