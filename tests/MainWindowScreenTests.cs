@@ -627,7 +627,7 @@ namespace Hand.Fendevio.Tests
         }
 
         [Fact]
-        public void DownThenEnterInTheOpenLocalGovernmentListChoosesTheNextCityAndFillsItsCity()
+        public void DownThenEnterOrTabInTheOpenLocalGovernmentListChoosesTheNextCityAndFillsItsCity()
         {
             using (MainWindowTests.AnswerMessages(new List<string>(), "HOJIN015OK"))
             using (MainWindow main = new MainWindow())
@@ -647,6 +647,13 @@ namespace Hand.Fendevio.Tests
                 Press(list, Keys.Return);
                 Assert.False(list.DroppedDown);
                 Assert.Equal("新宿区", main.Data.T.Tables["CJIGYO1"].Select("", "VIEWIDX")[0]["C5"]);
+                // ↓ then Tab chooses as Enter does and moves on to the next cell
+                list.DroppedDown = true;
+                Press(list, Keys.Down);
+                Press(list, Keys.Tab);
+                Assert.Equal("八王子市", main.Data.T.Tables["CJIGYO1"].Select("", "VIEWIDX")[0]["C5"]);
+                Assert.Equal("CJIGYO_D_1_C32", offices.GetActiveFldNo());
+                Assert.True(offices.Row.Editor.Focused);
                 main.Data.Modified = false;
             }
         }

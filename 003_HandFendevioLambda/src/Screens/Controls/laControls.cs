@@ -99,9 +99,10 @@ namespace Hand.Fendevio.Lambda.Controls
             LeaveCell();
         }
 
-        /// <summary>一覧が閉じているとき、移動キーでセルを移る（Alt+↓ は一覧を開く）。開いているとき、↑↓ と Enter は一覧のもの（Enter で選んだ値を入れる）</summary>
+        /// <summary>一覧が閉じているとき、移動キーでセルを移る（Alt+↓ は一覧を開く）。開いているとき、↑↓ と Enter は一覧のもの（Enter で選んだ値を入れる）、Tab・Shift+Tab は一覧を閉じて閉じたときと同じにセルを移る（選んだ値を入れる）</summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
+            if (DroppedDown && (keyData & Keys.KeyCode) == Keys.Tab) { DroppedDown = false; }
             if (Owner != null && Cell != null && !DroppedDown && (keyData & Keys.Alt) == 0 && Owner.ProcessMoveKey(keyData)) { return true; }
             if (DroppedDown && (keyData == Keys.Up || keyData == Keys.Down)) { return false; }
             if (DroppedDown && keyData == Keys.Return) { DroppedDown = false; LeaveCell(); return true; }
