@@ -409,6 +409,32 @@ namespace Hand.Fendevio.Tests
         }
 
         [Fact]
+        public void ScheduleFourteenTwosContinuationSheetsPrintNoZeroOnAnEmptyLine()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.Tool("新規作成");
+                main.Open("H14020", "HOJIN");
+                // 5 rows of list 1 and 4 of list 2 typed, the 3rd with a 1 in its byte column (C10 / C9); the other rows hold its 0
+                foreach (var list in new[] { new { Table = "H140201", Typed = 5, Byte = "C10" }, new { Table = "H140202", Typed = 4, Byte = "C9" } })
+                {
+                    DataRow[] rows = main.Data.T.Tables[list.Table].Select("", "VIEWIDX");
+                    for (int i = 0; i < list.Typed; i++)
+                        rows[i]["C8"] = 1001m + i;
+                    rows[2][list.Byte] = (byte)1;
+                }
+                // PrintH14020: a list of more than 3 rows prints its rows from the 3rd on on its continuation sheet (H14020_1 / H14020_2), 27 lines
+                foreach (string printed in new[] { PrintedFromPreview(main, 2), PrintedFromPreview(main, 3) })
+                {
+                    Assert.Matches(@"1 +1,003", printed);
+                    Assert.DoesNotContain("0", printed.Split('\n').Select(l => l.Trim()));
+                }
+                main.Data.Modified = false;
+            }
+        }
+
+        [Fact]
         public void FormSixPrintsTheAmountsOfBothPrefecturesWhole()
         {
             using (MainWindow main = new MainWindow())

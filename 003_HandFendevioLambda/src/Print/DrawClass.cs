@@ -299,7 +299,7 @@ namespace Hand.Fendevio.Lambda.Print
                 return;
             }
 
-            if (value is decimal || value is int || value is long || value is double || value is short)
+            if (value is decimal || value is int || value is long || value is double || value is short || value is byte)
             {
                 decimal d = Convert.ToDecimal(value);
                 if (outrec_.OutFormat.切捨単位 > 1)
