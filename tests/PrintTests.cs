@@ -280,6 +280,26 @@ namespace Hand.Fendevio.Tests
                 main.Data.T.Tables["H040001"].Rows[0]["C3"] = 1000m;
                 Preview("H04000", main.Data, out pages);
                 Assert.Equal(2, pages);
+                // 8 additions and 8 deductions, more than its main sheet holds (simplified 5 / 4 lines, standard 2 / 1, the last
+                // the 次葉合計 of the rows on the continuation sheet): each row prints once, the 次葉合計 labelled there and on the main sheet
+                foreach (string table in new[] { "H040001", "H040002" })
+                    for (int i = 1; i <= 8; i++)
+                        main.Data.T.Tables[table].Rows.Add(i, (table == "H040001" ? "加算" : "減算") + i, 1000m * i);
+                main.Open("H04000", "HOJIN");
+                foreach (string standard in new[] { "0", "1" })
+                {
+                    // a ※ amount of 別表四 (H04000_T_6_3_10) chooses the standard layout
+                    main.Data["H04000_T_6_3_10"].SS = standard;
+                    WhenShown<HandPreviewDialog>(d => { drawn = Drawn(d.Document); d.Close(); }, () => main.Tool("印刷プレビュー"));
+                    Assert.Contains(standard == "1" ? "TITLE=H04000" : "TITLE=H04000_1", drawn);
+                    for (int i = 1; i <= 8; i++)
+                    {
+                        Assert.Single(drawn, "H04000_D_1_C1=加算" + i);
+                        Assert.Single(drawn, "H04000_D_2_C1=減算" + i);
+                    }
+                    Assert.Equal(2, drawn.Count(s => s == "H04000_D_1_C1=次 葉 合 計"));
+                    Assert.Equal(2, drawn.Count(s => s == "H04000_D_2_C1=次 葉 合 計"));
+                }
                 main.Data.Modified = false;
             }
         }

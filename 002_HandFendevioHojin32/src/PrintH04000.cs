@@ -348,11 +348,13 @@ namespace Hand.Fendevio.Hojin32
         /// </summary>
         private static void PrintJyoken(ref OutRecClass outrec_, DataRow[][] dataRow_, int recno_)
         {
-            if (outrec_.FieldName._データ種類.Equals(DataKind.Constant))
+            int tableIndex;
+            // Element 1 is a 1-based table number. A field without one (the layout's title) and a
+            // line past the table's rows (a table that fit the first page, on the combined sheet)
+            // get no caption.
+            if (outrec_.FieldName._データ種類.Equals(DataKind.Constant) && int.TryParse(outrec_.FieldName.要素１, out tableIndex)
+                && recno_ < dataRow_[--tableIndex].Length)
             {
-                int tableIndex;
-                // Element 1 is a 1-based table number. A non-numeric value falls back to table 0.
-                tableIndex = int.TryParse(outrec_.FieldName.要素１, out tableIndex) ? --tableIndex : 0;
                 if ((int)dataRow_[tableIndex][recno_]["VIEWIDX"] < 0)
                 {
                     int i = int.Parse(outrec_.FieldName.要素３);
@@ -368,12 +370,12 @@ namespace Hand.Fendevio.Hojin32
 
         /// <summary>
         /// Continuation sheets number rows from 0. Adding the first-page capacity of the table
-        /// named in element 1 skips the rows already printed. Example: simplified additions, recno
-        /// 0 maps to row 5.
+        /// named in element 1 skips the rows already printed, for the detail columns and the
+        /// caption fields. Example: simplified additions, recno 0 maps to row 5.
         /// </summary>
         private static int GetRecordNo(OutRecClass outrec_, int recno_)
         {
-            if (outrec_.FieldName._データ種類.Equals(DataKind.Constant))
+            if (outrec_.FieldName._データ種類.Equals(DataKind.Constant) || outrec_.FieldName._データ種類.Equals(DataKind.Data))
             {
                 switch (outrec_.FieldName.要素１.ToString())
                 {
@@ -453,7 +455,10 @@ namespace Hand.Fendevio.Hojin32
 
             public override void OnDataManager(ref OutRecClass outrec_, int recno_)
             {
-                base.OnDataManager(ref outrec_, GetRecordNo(outrec_, recno_));
+                int recno = GetRecordNo(outrec_, recno_);
+                // A table that fit the first page has no lines on this sheet.
+                if (recno < DataRows[int.Parse(outrec_.FieldName.要素１) - 1].Length)
+                    base.OnDataManager(ref outrec_, recno);
             }
 
             private void JyokenPrint(ref OutRecClass outrec_, DataManager dm_, int recno_)

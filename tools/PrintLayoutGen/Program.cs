@@ -23,6 +23,7 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
     /// 明細の列が横に収まらない（１列が数値の幅 Number より狭い）ときは、明細の１行を数行に折り返し（数値は１枠、
     /// 文字は２枠）、頁に収まらない行は次の用紙（PAGE）に描く。列の型は ReturnSchema.xsd の表の列から。
     /// first のある継続頁は明細（tables= があればその表のもの）だけを出す。
+    /// 印刷クラスが明細の定数の項目に見出しを書く（DataKind.Constant の 要素３）なら、明細の C1 に同じ名前の定数の項目を重ねる。
     /// </summary>
     static class Program
     {
@@ -340,7 +341,10 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
                 }
             }
             sb.AppendLine(string.Format("F\tPRINT_PageNo\tEachPage\t文字列\t{0}\t285\t{1}\t5\talign=C", Left, Width));
-            return sb.ToString();
+            // 印刷クラスが明細の定数の項目に見出しを書く（DataKind.Constant の 要素３：PrintH04000 の合計行）なら、
+            // 明細の１列目（C1、要素３ が 1）に同じ名前の定数の項目を重ねる
+            return Regex.IsMatch(print, "DataKind\\.Constant\\b") && print.Contains("要素３")
+                ? Regex.Replace(sb.ToString(), "^(F\t\\w+_D_\\d+_C1\t)Data(\t.*)$", "$0\n$1定数$2", RegexOptions.Multiline) : sb.ToString();
         }
 
         /// <summary>並べる順：項目名の数字（"_T_a_b_c" は a, b, c、"_D_n_Cm" は n, m）</summary>
