@@ -283,7 +283,7 @@ namespace Hand.Fendevio.Tests
             }
         }
 
-        /// <summary>A refund account typed into the open group of 別表一 and of 還付金の振込先 (the default choice's before any calculation) stays after 再計算 and in the saved return; the locked group takes no text.</summary>
+        /// <summary>A refund account typed into the open group of 別表一 and of 還付金の振込先 (the default choice's before any calculation) stays after 再計算 and in the saved return, 別表一's in 第二十号様式's rows too; the locked group takes no text.</summary>
         [Fact]
         public void ARefundAccountTypedOnScheduleOneAndOnTheRefundRequestStaysAfterRecalculationAndSaving()
         {
@@ -295,21 +295,23 @@ namespace Hand.Fendevio.Tests
                 main.NewReturn();
                 FormMDIBase one = main.Open("H01011", "HOJIN", "別表一（一）");
                 FormMDIBase refund = main.Open("HKANPU", "HOJIN", "還付金の振込先");
-                // before any calculation, the group the default choice (0) opens (別表一 T_4_2_11 ..., 還付金の振込先 T_3_1_19 ...) takes text
-                Enter(one, "H01010_T_4_2_11", "12345");
-                Enter(refund, "HKANPU_T_3_1_19", "12345");
-                Assert.Equal(new[] { "12345", "12345" }, new[] { main.Data["H01010_T_4_2_11"].S, main.Data["HKANPU_T_3_1_19"].S });
-                // 1 opens the bank's group (別表一 T_4_2_7 ..., 還付金の振込先 T_3_1_10 ...) and locks the other one
-                Enter(one, "H01010_T_4_2_6", "1");
+                // before any calculation, the group the default choice (0) opens (別表一's bank T_4_2_7 ..., 還付金の振込先 T_3_1_19 ...) takes text
                 Enter(one, "H01010_T_4_2_7", "みなと");
                 Enter(one, "H01010_T_4_2_14", "銀行");
+                Enter(one, "H01010_T_4_2_10", "1234567");
+                Enter(refund, "HKANPU_T_3_1_19", "12345");
+                Assert.Equal(new[] { "みなと", "12345" }, new[] { main.Data["H01010_T_4_2_7"].S, main.Data["HKANPU_T_3_1_19"].S });
+                // 還付金の振込先's 1 opens the bank's group (T_3_1_10 ...) and locks the other one
                 Enter(refund, "HKANPU_T_3_1_9", "1");
                 Enter(refund, "HKANPU_T_3_1_10", "みなと");
-                main.Click("再計算");
+                TypeTwoOffices(main);
                 one.MoveFieldNo("H01010_T_4_2_11");
                 Assert.True(((laTextBox)one.Row.Editor).ReadOnly);
                 refund.MoveFieldNo("HKANPU_T_3_1_19");
                 Assert.True(((laTextBox)refund.Row.Editor).ReadOnly);
+                // 第二十号様式's city rows take 別表一's bank and account number
+                DataRow city = main.Data.T.Tables["C200001"].Select("", "VIEWIDX")[0];
+                Assert.Equal(new[] { "みなと銀行", "1234567" }, new[] { city["C98"], city["C101"] });
                 main.Data.Save(file);
                 main.Data.Modified = false;
             }

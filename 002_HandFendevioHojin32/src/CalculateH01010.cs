@@ -28,13 +28,14 @@ namespace Hand.Fendevio.Hojin32
 
                 //【入力不可制御：控除対象所得税額計算】
                 DataRow[] drs = D.T.Tables["MainMenu"].Select("ID = 'H06020' AND KUBUN = 'HOJIN'");
-                // When no H06020 menu row exists, the else branch locks all four fields, the same
-                // as when the row is hidden. The cast expects VISIBLE to hold a non-null bool.
+                // When no H06020 menu row exists, the else branch opens all four fields for typing
+                // (UNENT1), the same as when the row is hidden. The cast expects VISIBLE to hold a
+                // non-null bool.
                 if (drs.Length > 0 && (bool)drs[0]["VISIBLE"])
                 {
-                    // Only a field locked as UNENT1 is reopened as LCOK2. A field already carrying
-                    // any other attribute keeps it, so repeated runs do not overwrite that
-                    // attribute.
+                    // Only a field opened as UNENT1 is handed back to the calculation as LCOK2 (the
+                    // screen's own 計算). A field already carrying any other attribute keeps it, so
+                    // repeated runs do not overwrite that attribute.
                     if (D["H01010_T_1_1_19"].A == FieldAttribute.UNENT1)
                         D["H01010_T_1_1_19"].A = FieldAttribute.LCOK2;
                     if (D["H01010_T_4_1_2"].A == FieldAttribute.UNENT1)
@@ -336,7 +337,7 @@ namespace Hand.Fendevio.Hojin32
                     = Utility.NegativeToZero(D["H01010_T_1_1_15"].C - D["H01010_T_1_1_14"].C);
 
                 // Type 1 sums all three form totals. Type 2 leaves out HKANPU. Any other type
-                // gives zero, matching the lock set on 1_2_3 above.
+                // gives zero, but on type 3 1_2_3 is typed (UNENT1 above) and keeps its value.
                 if (D["X_SHINKOKUKBNkubunCD"].I == 1)
                 {
                     D["H01010_T_1_2_3"].C
@@ -519,8 +520,8 @@ namespace Hand.Fendevio.Hojin32
                     = (D["HKANPU_T_1_1_13"].I == 5 && D["HKANPU_T_1_1_14"].I > 1) ||
                     (D["HKANPU_T_1_1_13"].I == 5 && D["HKANPU_T_1_1_14"].I == 1 && D["HKANPU_T_1_1_15"].I >= 10) ? 0.103m : 0.044m;
 
-                // Only types 1 and 2 get a value. It is 1_2_3 × rate truncated, capped by
-                // HKANPU_T_5_2_1.
+                // Only types 1 and 2 get a value (on type 3 the field is typed, UNENT1 above). It is
+                // 1_2_3 × rate truncated, capped by HKANPU_T_5_2_1.
                 D["H01010_T_8_2_1"].C
                     = (D["X_SHINKOKUKBNkubunCD"].I == 1 || D["X_SHINKOKUKBNkubunCD"].I == 2) ?
                     Math.Min(Utility.RoundDown(D["H01010_T_1_2_3"].C * H01010_T_8_2_1a, 0), D["HKANPU_T_5_2_1"].C) : 0;
@@ -599,7 +600,7 @@ namespace Hand.Fendevio.Hojin32
                     = D["H01010_T_4_2_20"].C != 0 ? 5 : 0;
 
                 // Fields 7 to 16 of the locked group are cleared as text on every run (the open
-                // group's, LCOK1, an input attribute, keep what was typed). Field 15 is skipped.
+                // group's, UNENT1, an input attribute, keep what was typed). Field 15 is skipped.
                 for (int i = 7; i <= 16; ++i)
                 {
                     if (i == 15) continue;

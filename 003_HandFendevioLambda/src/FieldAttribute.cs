@@ -25,7 +25,7 @@ namespace Hand.Fendevio.Lambda
         入力 = 2,
         Input = 入力, INPUT = 入力, INPUTED = 入力, 入力可 = 入力, Edit = 入力, EDIT = 入力, White = 入力,
         Set = 入力, Display = 入力, MOJI_IN = 入力, Nijuu2 = 入力, NoInput = 入力, 仕訳対象 = 入力,
-        DENSHI_JIGYO = 入力, GYOTEKI_SYUSEI = 入力, kesu_edit = 入力, Blue = 入力, LCOK1 = 入力, Nomal = 入力,
+        DENSHI_JIGYO = 入力, GYOTEKI_SYUSEI = 入力, kesu_edit = 入力, Blue = 入力, UNENT1 = 入力, Nomal = 入力,
 
         /// <summary>上書入力: the user has overwritten a calculated value; the calculation keeps it.</summary>
         上書入力 = 3,
@@ -41,7 +41,7 @@ namespace Hand.Fendevio.Lambda
         /// <summary>不可: not in use: no input, the cursor skips it.</summary>
         不可 = 5,
         入力不能 = 不可, NOINPUT = 不可, UNINPUT = 不可, Unavailable = 不可, Disabled = 不可, DisableColor = 不可,
-        Gray = 不可, UNENT1 = 不可, Dark = 不可, APPLICABLE = 不可, AngoFuka = 不可, Mush = 不可, Reject = 不可,
+        Gray = 不可, LCOK1 = 不可, Dark = 不可, APPLICABLE = 不可, AngoFuka = 不可, Mush = 不可, Reject = 不可,
         LOCK = 不可, UNEDITABLE = 不可, WriteOnly = 不可, READONLY = 不可, DeletedPrimary = 不可,
         InnerTextBlock = 不可, 仕訳対象外 = 不可,
 

@@ -159,8 +159,10 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
     singles = sorted(primary | set(secondary[:max(0, cells - len(primary) - len(header))]), key=num_key) + header
     calc_code = "\n".join(read(f) for f in related if os.path.basename(f).startswith("Calculate"))
     calculated = set(re.findall(r'"(%s_T_[\d_]+)"\]\.(?:C|S|I|D|B|SS|ESS|SC)\s*=(?!=)' % fid, calc_code))
-    # but typed where the calculation opens it as an input (LCOK1, Nomal: 還付金の振込先's refund account)
-    calculated -= set(re.findall(r'"(%s_T_[\d_]+)"\]\.A\s*=(?!=)[^;]*\bFieldAttribute\.(?:LCOK1|Nomal)\b' % fid, calc_code))
+    # but typed where the calculation opens it as an input (UNENT1, Nomal: 還付金の振込先's refund account),
+    # unless it hands it back to the screen's own state (LCOK2: 別表一's T_1_1_19 ..., computed then)
+    calculated -= set(re.findall(r'"(%s_T_[\d_]+)"\]\.A\s*=(?!=)[^;]*\bFieldAttribute\.(?:UNENT1|Nomal)\b' % fid, calc_code)) - set(
+        re.findall(r'"(%s_T_[\d_]+)"\]\.A\s*=(?!=)[^;]*\bFieldAttribute\.LCOK2\b' % fid, calc_code))
     numeric = set(re.findall(r'"(%s_[TD]_[\d_C]+)"\]\.(?:C|I|D)\b' % fid, code))
     textual = set(re.findall(r'"(%s_[TD]_[\d_C]+)"\]\.(?:S|SS|SC|ESS)\b' % fid, code)) - numeric
     # a header field is text unless some code reads it as a number

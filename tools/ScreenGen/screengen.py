@@ -12,7 +12,7 @@ literal bounds of the loops around them. A detail table <fid><n> is shown with t
 return (Resources/ReturnSchema.xsd) and the code give it, unless another screen already shows it.
 Cells are placed plainly in lines; captions (FixedCells) that no file holds are left out. A field that
 a Calculate class assigns is a calculated cell, unless one hands it back to the user (.A = FieldAttribute.Enable)
-or opens it as an input (LCOK1, Nomal);
+or opens it as an input (UNENT1, Nomal) and never hands it back to the screen's own state (LCOK2);
 one the code reads or writes as text (.S, .SS) a text cell.
 
 usage: screengen.py REPO_DIR [ID ...]     (no ID: every line of screens.txt)
@@ -166,10 +166,12 @@ def generate(repo, sid, opt, code, schema, generated):
             if is_calc and assigned:
                 f["calc"] = True
     # a field that a Calculate class hands back to the user (.A = FieldAttribute.Enable: 別表五（二）'s 中間
-    # H05020_T_1_3_1 / T_1_3_5 outside an interim return) or opens as an input (LCOK1, Nomal: 別表一's refund account) is typed
+    # H05020_T_1_3_1 / T_1_3_5 outside an interim return) or opens as an input (UNENT1, Nomal: 別表一's refund account) is typed,
+    # but not one it also hands back to the screen's own state (LCOK2: 別表一's T_1_1_19 ..., computed then)
     for path, text in code.items():
         if os.path.basename(path).startswith("Calculate"):
-            for name in re.findall(r'"(%s_T_\d+_\d+_\d+)"\]\.A\s*=(?!=)[^;]*\bFieldAttribute\.(?:Enable|LCOK1|Nomal)\b' % fid, text):
+            back = set(re.findall(r'"(%s_T_\d+_\d+_\d+)"\]\.A\s*=(?!=)[^;]*\bFieldAttribute\.LCOK2\b' % fid, text))
+            for name in set(re.findall(r'"(%s_T_\d+_\d+_\d+)"\]\.A\s*=(?!=)[^;]*\bFieldAttribute\.(?:Enable|UNENT1|Nomal)\b' % fid, text)) - back:
                 found[name]["calc"] = False
     if "like" in opt:   # a form of the same field layout and numbering: the fields its screen shows
         like = opt["like"]
