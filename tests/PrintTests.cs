@@ -455,6 +455,29 @@ namespace Hand.Fendevio.Tests
         }
 
         [Fact]
+        public void ScheduleFifteenOfTwelveRowsPrintsTheNextSheetsTotalOnTheMainSheetsEleventhLine()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.Tool("新規作成");
+                main.Open("H15000", "HOJIN");
+                // PrintH15000: 10 rows on the main sheet, its 11th line the 次葉合計 of the rows from the 11th on
+                DataRow[] rows = main.Data.T.Tables["H150001"].Select("", "VIEWIDX");
+                for (int i = 0; i < 12; i++)
+                {
+                    rows[i]["C1"] = "交際費" + (i + 1);
+                    rows[i]["C2"] = new[] { 1000m, 20000m, 21000m }[Math.Max(0, i - 9)];
+                    rows[i]["C3"] = new[] { 0m, 100m, 121m }[Math.Max(0, i - 9)];
+                    rows[i]["C4"] = (decimal)rows[i]["C2"] - (decimal)rows[i]["C3"];
+                }
+
+                Assert.Matches("次葉合計 +41,000 +221 +40,779", PrintedFromPreview(main));
+                main.Data.Modified = false;
+            }
+        }
+
+        [Fact]
         public void FormSixPrintsTheAmountsOfBothPrefecturesWhole()
         {
             using (MainWindow main = new MainWindow())

@@ -128,8 +128,10 @@ namespace Hand.Fendevio.Hojin32
                                 {
                                     // For the first two lists the column with code 2 shows the
                                     // "see next sheet" marker in a small font shifted to x 34.3,
-                                    // and every other column of that row is blanked.
+                                    // and every other column of that row is blanked. The marker prints
+                                    // also where the row's own value of that column is 0.
                                     outrec_.Text[0] = "次 葉 参 照";
+                                    outrec_.IsPrint = true;
                                     outrec_.Font = new System.Drawing.Font(outrec_.Font.FontFamily, 3.0f);
                                     outrec_.Stretch = 1f;
                                     outrec_.Range = new System.Drawing.RectangleF(34.3f, outrec_.Range.Y, outrec_.Range.Width, outrec_.Range.Height);
@@ -144,6 +146,7 @@ namespace Hand.Fendevio.Hojin32
                                 if (code2 == 2)
                                 {
                                     outrec_.Text[0] = "次 葉 参 照";
+                                    outrec_.IsPrint = true;
                                     outrec_.Font = new System.Drawing.Font(outrec_.Font.FontFamily, 3.0f);
                                     outrec_.Stretch = 1f;
                                     outrec_.Range = new System.Drawing.RectangleF(34.3f, outrec_.Range.Y, outrec_.Range.Width, outrec_.Range.Height);
@@ -161,6 +164,7 @@ namespace Hand.Fendevio.Hojin32
                                 if (code4 == 1)
                                 {
                                     outrec_.Text[0] = "次 葉 合 計";
+                                    outrec_.IsPrint = true;
                                     outrec_.Font = new System.Drawing.Font(outrec_.Font.FontFamily, 3.0f);
                                     outrec_.Stretch = 1f;
                                     outrec_.Range = new System.Drawing.RectangleF(57.7f, outrec_.Range.Y, outrec_.Range.Width, outrec_.Range.Height);

@@ -21,7 +21,8 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
     ///     columns= の列。帳票のコードが行に書く別の帳票の表（一覧表の計算が書く表）は、その書く列。
     /// 単一項目は列に並べ、明細は rows 行の表にする（rows=0 は１頁に１行：明細の列も単一項目のように並べる）。
     /// 明細の列が横に収まらない（１列が数値の幅 Number より狭い）ときは、明細の１行を数行に折り返し（数値は１枠、
-    /// 文字は２枠）、頁に収まらない行は次の用紙（PAGE）に描く。列の型は ReturnSchema.xsd の表の列から。
+    /// 文字は２枠）、頁に収まらない行は次の用紙（PAGE）に描く。列の型は ReturnSchema.xsd の表の列から。数値の列は
+    /// 描画コード 数値 と書式で描く（印刷クラスは 数値 の列にだけ次葉合計・小計の額を書式で書く）。
     /// first のある継続頁は明細（tables= があればその表のもの）だけを出す。
     /// 印刷クラスが明細の定数の項目に見出しを書く（DataKind.Constant の 要素３）なら、明細の C1 に同じ名前の定数の項目を重ねる。
     /// </summary>
@@ -268,6 +269,7 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
                 .OrderBy(p => p.Key != form).Select(p => p.Value).FirstOrDefault();
             if (target != null)
                 sb.AppendLine("TARGET\t" + target);
+            Func<string, string> format = name => "\tfmt=" + (options_.FirstOrDefault(o => o.StartsWith(name + "=")) ?? name + "={0:#,0.##}").Substring(name.Length + 1);
             sb.AppendLine(string.Format("F\tTITLE\t定数\t文字列\t{0}\t10\t{1}\t8\tfont=5\talign=C\ttext={2}", Left, Width, layoutId_));
             List<string> cells = continuation ? new List<string>() : singles.Concat(rows_[0] == 0 ? details.Concat(listed) : Enumerable.Empty<string>()).ToList();
             string[] only = (options_.FirstOrDefault(o => o.StartsWith("tables=")) ?? "tables=").Substring(7).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
@@ -287,7 +289,7 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
                 float x = Left + (i % cols) * Width / cols;
                 sb.AppendLine(string.Format("F\t{0}\t{1}\t{2}\t{3}\t{4}\t{5}\t{6}\tfont={7}{8}",
                     name, detail ? "Data" : number ? "Number" : "Text", number ? "数値" : "文字列", x, y + (i / cols) * pitch, Width / cols - 2, pitch - 1, Math.Min(3f, pitch * 0.6f),
-                    number ? "\tfmt=" + (options_.FirstOrDefault(o => o.StartsWith(name + "=")) ?? name + "={0:#,0.##}").Substring(name.Length + 1) + "\talign=R" : ""));
+                    number ? format(name) + "\talign=R" : ""));
             }
             y += lines * pitch + Pitch;
             // 明細の表ごとに、１行を数行に折り返して、用紙に収まる行ずつ描く
@@ -297,8 +299,7 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
                 int line = 0, slot = 0, slots = (int)(Width / Number);
                 foreach (string name in group)
                 {
-                    string[] n = name.Split('_');
-                    int width = numericColumns.Contains(name.Contains("_D_") ? n[0] + n[2] + "." + n[3] : n[0] + "." + n[1]) ? 1 : 2;
+                    int width = NumberColumn(name) ? 1 : 2;
                     if (slot + width > slots)
                     {
                         line++;
@@ -320,9 +321,9 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
                     }
                     foreach (var a in at)
                     {
-                        sb.AppendLine(string.Format("F\t{0}\tData\t文字列\t{1}\t{2}\t{3}\t{4}\tfont=2.5\trows={5}\tpitch={6}\tfirst={7}{8}{9}",
+                        sb.AppendLine(string.Format("F\t{0}\tData\t{10}\t{1}\t{2}\t{3}\t{4}\tfont=2.5\trows={5}\tpitch={6}\tfirst={7}{8}{9}",
                             a.Item1, Left + a.Item3 * Number, y + a.Item2 * Line, a.Item4 * Number - 1, Line, fit, height, first_ + done,
-                            fit < rows ? "\tstep=" + rows : "", a.Item4 == 1 ? "\talign=R" : ""));
+                            fit < rows ? "\tstep=" + rows : "", a.Item4 == 1 ? format(a.Item1) + "\talign=R" : "", a.Item4 == 1 ? "数値" : "文字列"));
                     }
                     y += fit * height + Line;
                     done += fit;
@@ -336,8 +337,9 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
                 {
                     // 明細の表 n の行数は rows= の n 番目（なければ最後）
                     int rows = name.Contains("_D_") ? rows_[Math.Min(int.Parse(name.Split('_')[2]), rows_.Length) - 1] : rows_[0];
-                    sb.AppendLine(string.Format("F\t{0}\tData\t文字列\t{1}\t{2}\t{3}\t{5}\tfont={7}\trows={4}\tpitch={5}\tfirst={6}",
-                        name, Left + col++ * w, y, w - 0.5f, rows, rowPitch, first_, Math.Min(2.5f, rowPitch * 0.6f)));
+                    sb.AppendLine(string.Format("F\t{0}\tData\t{8}\t{1}\t{2}\t{3}\t{5}\tfont={7}\trows={4}\tpitch={5}\tfirst={6}{9}",
+                        name, Left + col++ * w, y, w - 0.5f, rows, rowPitch, first_, Math.Min(2.5f, rowPitch * 0.6f),
+                        NumberColumn(name) ? "数値" : "文字列", NumberColumn(name) ? format(name) : ""));
                 }
             }
             sb.AppendLine(string.Format("F\tPRINT_PageNo\tEachPage\t文字列\t{0}\t285\t{1}\t5\talign=C", Left, Width));
@@ -345,6 +347,13 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
             // 明細の１列目（C1、要素３ が 1）に同じ名前の定数の項目を重ねる
             return Regex.IsMatch(print, "DataKind\\.Constant\\b") && print.Contains("要素３")
                 ? Regex.Replace(sb.ToString(), "^(F\t\\w+_D_\\d+_C1\t)Data(\t.*)$", "$0\n$1定数$2", RegexOptions.Multiline) : sb.ToString();
+        }
+
+        /// <summary>明細の列 name_（"表_D_n_Cm"、columns= の "表_列"）が ReturnSchema.xsd の数値の列か</summary>
+        static bool NumberColumn(string name_)
+        {
+            string[] n = name_.Split('_');
+            return numericColumns.Contains(name_.Contains("_D_") ? n[0] + n[2] + "." + n[3] : n[0] + "." + n[1]);
         }
 
         /// <summary>並べる順：項目名の数字（"_T_a_b_c" は a, b, c、"_D_n_Cm" は n, m）</summary>
