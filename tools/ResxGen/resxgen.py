@@ -91,8 +91,8 @@ def schema_tables(path):
     return tables
 
 
-def num_key(field):
-    return [int(x) for x in re.findall(r"\d+", field.split("_", 1)[1])]
+def num_key(field):   # a dialog's fields A1, B1, C1 (DC6000_T_0_0_A1): a line of its columns A, B, C
+    return [int(x) for x in re.findall(r"\d+", field.split("_", 1)[1])], field
 
 
 def geometry(text, ctrl):
@@ -147,7 +147,7 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
                          if not screens_only or os.path.basename(f).startswith(("Table_", "Dialog_")))
     related = related_files(fid)
     code = "\n".join(read(f) for f in related)
-    single = r'"(%s_T_\d+(?:_\d+)*)"' % fid
+    single = r'"(%s_T_\d+(?:_[A-Z]?\d+)*)"' % fid
     # fields of the form's own code and its Print class first; the Calculate class's own
     # working fields only as far as cells remain
     shown = "\n".join(read(f) for f in related if not os.path.basename(f).startswith("Calculate"))

@@ -274,7 +274,7 @@ namespace Hand.Fendevio.Lambda.Controls
             Point offset = BandBounds(record).Location;
             for (int i = 0; i < Cells.Count && record < RecordCount; i++)
             {
-                if (Cells[i].Bounds.Contains(e.X - offset.X, e.Y - offset.Y)) { EnterCell(i, record); return; }
+                if (Cells[i].Bounds.Contains(e.X - offset.X, e.Y - offset.Y)) { if (!string.IsNullOrEmpty(Cells[i].FieldName)) { EnterCell(i, record); } return; }
             }
         }
 
