@@ -679,5 +679,68 @@ namespace Hand.Fendevio.Tests
                 main.Data.Modified = false;
             }
         }
+
+        [Fact]
+        public void AClickOnACellWithNoFieldLeavesTheProgramAndTheCursorWhereTheyWere()
+        {
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                FormMDIBase form = main.Open("KZTMP2", "KIHON", "KZTMP2");
+                string bound = Descendants(form).OfType<Row>().SelectMany(r => r.Cells).First(c => !string.IsNullOrEmpty(c.FieldName)).FieldName;
+                form.MoveFieldNo(bound, 0);
+                // a click on the first box of ２面, a cell that no field is bound to, as the mouse gives it to the page
+                Row page = Descendants(form).OfType<Row>().Single(r => r.Parent.Text == "２面");
+                Assert.Empty(page.Cells[0].FieldName ?? "");
+                Point at = page.Cells[0].Location + new Size(5, 5);
+                typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(page, new object[] { new MouseEventArgs(MouseButtons.Left, 1, at.X, at.Y, 0) });
+                Application.DoEvents();
+                Assert.Equal(bound, form.GetActiveFldNo());
+                main.Data.Modified = false;
+            }
+        }
+
+        [Fact]
+        public void AnExemptionTypedIntoTheBusinessTaxExemptionDialogReachesFormSixAndStaysThere()
+        {
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                TypeTwoOffices(main);
+                FormMDIBase form = main.Open("C06002", "TIHOU", "C06002");
+                form.MoveFieldNo("C06000_D_1_C150", 0);
+                DataRow prefecture = form.GetActiveRow();
+                string shown = null;
+                // 事業税免除額 on the prefecture's row opens the dialog: 50,000 typed as the first exemption (B1), then OK; opened again, B1 is read
+                foreach (string typed in new[] { "50000", null })
+                {
+                    Timer answer = new Timer { Interval = 200 };
+                    answer.Tick += delegate
+                    {
+                        Dialog_C06000JIgyoZeiMenjyo dialog = Application.OpenForms.OfType<Dialog_C06000JIgyoZeiMenjyo>().FirstOrDefault();
+                        if (dialog == null) { return; }
+                        answer.Stop();
+                        if (typed != null) { Enter(dialog, "DC6000_T_0_0_B1", typed); }
+                        shown = main.Data["DC6000_T_0_0_B1"].C.ToString();
+                        Descendants(dialog).OfType<Button>().Single(b => b.Text == "&OK").PerformClick();
+                    };
+                    using (answer)
+                    {
+                        answer.Start();
+                        form.MoveFieldNo("C06000_D_1_C150", 0);
+                        Descendants(form).OfType<Button>().Single(b => b.Text == "事業税免除額").PerformClick();
+                    }
+                    Assert.Equal(50000m, Convert.ToDecimal(prefecture["C173"]));
+                    main.Click("再計算");
+                }
+                Assert.Equal(50000m, decimal.Parse(shown));
+                main.Data.Modified = false;
+            }
+        }
     }
 }

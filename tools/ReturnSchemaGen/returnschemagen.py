@@ -10,7 +10,8 @@ the table -- named by a literal, in a Select/Compute expression, or by an expres
 the cell). A column is bound to its table through the variable holding the table or row (its last assignment
 before the use); in a method naming one table only, every column is that table's; a row handed in with the form and
 column entered (PreProcedure) is of the table of that form's cell, the column entered text where it is handed on as
-text (row_[columnName_].ToString(): a code the master looks up). Type: a cast (int) / (decimal)
+text (row_[columnName_].ToString(): a code the master looks up); a row handed to a form's dialog (Dialog_<ID>(D, row)) is
+of <ID>1. Type: a cast (int) / (decimal)
 / (byte) / (string) gives it (the form's own code counting double); a text cell of a layout, a string put into
 it (a literal, string.Empty, x.ToString(), a call of a method returning string, a string variable), a text
 comparison in a filter (C2 = '..', LIKE) or a copy from a text cell makes it text, unless filters compare it
@@ -370,6 +371,12 @@ def main():
                                       if p.split()[:1] in (["DataRow"], ["DataTable"]) and rows[(header.group(1), i)]})
             if binds:
                 scan(part, set(), binds, [])
+
+        # a dialog handed its form's row (Dialog_C06000JIgyoZeiMenjyo(D, row_), kept in a field: R = row_): a row of <ID>1
+        for p in re.findall(r"public\s+Dialog_\w+\s*\([^)]*\bDataRow\s+(\w+)\s*\)", text) if own and own.group(0).startswith("Dialog_") else []:
+            for var in re.findall(r"\b(\w+)\s*=\s*%s\s*;" % p, text):
+                for part in pieces:
+                    scan(part, set(), defaultdict(list, {var: [(-1, {own_id + "1"})]}), [])
 
         # a row handed in with the form and the column entered (PreProcedure(D_, formName_, columnName_, row_)): under
         # formName_ == "<ID>", the row is of the table of each cell <ID>_D_<n>_C<k> whose column the branch compares
