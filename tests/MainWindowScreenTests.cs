@@ -703,8 +703,10 @@ namespace Hand.Fendevio.Tests
             }
         }
 
-        [Fact]
-        public void AnExemptionTypedIntoTheBusinessTaxExemptionDialogReachesFormSixAndStaysThere()
+        [Theory]
+        [InlineData("C06002", "DC6000_T_0_0_B1", "C173")]   // Dialog_C06000JIgyoZeiMenjyo
+        [InlineData("C06004", "DC6000_T_0_0_B9", "C1005")]  // Dialog_C06004ForEnteringExemptionAmount, which drops its fields on closing
+        public void AnExemptionTypedIntoTheBusinessTaxExemptionDialogReachesFormSixAndStaysThere(string list_, string fno_, string column_)
         {
             using (CloseMessages(new List<string>()))
             using (MainWindow main = new MainWindow())
@@ -712,21 +714,21 @@ namespace Hand.Fendevio.Tests
                 main.Show();
                 main.NewReturn();
                 TypeTwoOffices(main);
-                FormMDIBase form = main.Open("C06002", "TIHOU", "C06002");
+                FormMDIBase form = main.Open(list_, "TIHOU", list_);
                 form.MoveFieldNo("C06000_D_1_C150", 0);
                 DataRow prefecture = form.GetActiveRow();
                 string shown = null;
-                // 事業税免除額 on the prefecture's row opens the dialog: 50,000 typed as the first exemption (B1), then OK; opened again, B1 is read
+                // 事業税免除額 on the prefecture's row opens the dialog: 50,000 typed as an exemption, then OK; opened again, the exemption is read
                 foreach (string typed in new[] { "50000", null })
                 {
                     Timer answer = new Timer { Interval = 200 };
                     answer.Tick += delegate
                     {
-                        Dialog_C06000JIgyoZeiMenjyo dialog = Application.OpenForms.OfType<Dialog_C06000JIgyoZeiMenjyo>().FirstOrDefault();
+                        FormMDIBase dialog = Application.OpenForms.OfType<FormMDIBase>().FirstOrDefault(f => f.Modal);
                         if (dialog == null) { return; }
                         answer.Stop();
-                        if (typed != null) { Enter(dialog, "DC6000_T_0_0_B1", typed); }
-                        shown = main.Data["DC6000_T_0_0_B1"].C.ToString();
+                        if (typed != null) { Enter(dialog, fno_, typed); }
+                        shown = main.Data[fno_].C.ToString();
                         Descendants(dialog).OfType<Button>().Single(b => b.Text == "&OK").PerformClick();
                     };
                     using (answer)
@@ -735,7 +737,7 @@ namespace Hand.Fendevio.Tests
                         form.MoveFieldNo("C06000_D_1_C150", 0);
                         Descendants(form).OfType<Button>().Single(b => b.Text == "事業税免除額").PerformClick();
                     }
-                    Assert.Equal(50000m, Convert.ToDecimal(prefecture["C173"]));
+                    Assert.Equal(50000m, Convert.ToDecimal(prefecture[column_]));
                     main.Click("再計算");
                 }
                 Assert.Equal(50000m, decimal.Parse(shown));

@@ -27,6 +27,18 @@ namespace Infragistics.Win.Misc
 
         protected override bool ShowFocusCues => ShowFocusRect && base.ShowFocusCues;
 
+        /// <summary>The Click handlers run before the button's DialogResult closes its dialog, as on Windows (Mono closes a modal form
+        /// as soon as it is given a DialogResult): an OK that writes the dialog's fields back finds them still there.</summary>
+        protected override void OnClick(EventArgs e)
+        {
+            DialogResult result = DialogResult;
+            DialogResult = DialogResult.None;
+            try { base.OnClick(e); }
+            finally { DialogResult = result; }
+            Form form = FindForm();
+            if (form != null && result != DialogResult.None) { form.DialogResult = result; }
+        }
+
         private void ApplyAppearance()
         {
             Appearance a = hot && UseHotTracking != DefaultableBoolean.False && HotTrackAppearance.ImageBackground != null ? HotTrackAppearance : appearance;

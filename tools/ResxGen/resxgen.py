@@ -164,7 +164,7 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
     calculated -= set(re.findall(r'"(%s_T_[\d_]+)"\]\.A\s*=(?!=)[^;]*\bFieldAttribute\.(?:UNENT1|Nomal)\b' % fid, calc_code)) - set(
         re.findall(r'"(%s_T_[\d_]+)"\]\.A\s*=(?!=)[^;]*\bFieldAttribute\.LCOK2\b' % fid, calc_code))
     numeric = set(re.findall(r'"(%s_[TD]_[\d_C]+)"\]\.(?:C|I|D)\b' % fid, code))
-    textual = set(re.findall(r'"(%s_[TD]_[\d_C]+)"\]\.(?:S|SS|SC|ESS)\b' % fid, code)) - numeric
+    textual = set(re.findall(r'"(%s_(?:T_[\d_]+|D_[\d_C]+))"\]\.(?:S|SS|SC|ESS)\b' % fid, code)) - numeric
     # a header field is text unless some code reads it as a number
     textual |= set(f for f in header if f.startswith("X_") and not any(
         re.search(r'"%s"\s*\]\s*\.\s*(?:C|I|D)\b' % f, read(a)) for a in all_files))
