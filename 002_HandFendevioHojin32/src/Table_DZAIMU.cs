@@ -74,6 +74,8 @@ namespace Hand.Fendevio.Hojin32
                 grid.Columns.Add(Column("PrevValue", "前期", 160, false));
                 grid.CellBeginEdit += Grid_CellBeginEdit;
                 grid.CellEndEdit += Grid_CellEndEdit;
+                grid.EditingControlShowing += Grid_EditingControlShowing;
+                grid.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells;
                 page.Controls.Add(grid);
                 this.tabControl1.TabPages.Add(page);
             }
@@ -88,6 +90,7 @@ namespace Hand.Fendevio.Hojin32
             column.HeaderText = text_;
             column.Width = width_;
             column.ReadOnly = readOnly_;
+            column.DefaultCellStyle.WrapMode = DataGridViewTriState.True;
             column.SortMode = DataGridViewColumnSortMode.NotSortable;
             return column;
         }
@@ -159,6 +162,18 @@ namespace Hand.Fendevio.Hojin32
         {
             row_.Row[column_] = value_;
             D.Modified = true;
+        }
+
+        /// <summary>
+        /// 注記表の文は複数行（Shift+Enter で改行）
+        /// </summary>
+        private void Grid_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        {
+            TextBox box = e.Control as TextBox;
+            if (box != null)
+            {
+                box.Multiline = ((DataGridView)sender).Name == "XBRLNT";
+            }
         }
 
         private void Grid_CellEndEdit(object sender, DataGridViewCellEventArgs e)
