@@ -322,6 +322,50 @@ namespace Hand.Fendevio.Tests
             System.IO.File.Delete(file);
         }
 
+        /// <summary>財務諸表's 株主資本等変動計算書 and 注記表 of a new return list their rows and take a figure, a note of two lines, a date
+        /// (Dialog_DZAIMUDate) and a number of shares (Dialog_DZAIMUShares), which stay after 再計算 and in the saved return.</summary>
+        [Fact]
+        public void TheEquityStatementAndTheNotesTakeAFigureANoteADateAndSharesThatStayAfterRecalculationAndSaving()
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "MainWindowScreenTests_" + Guid.NewGuid().ToString("N") + LambdaMainProperty.Extention);
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                FormMDIBase zaimu = main.Open("DZAIMU", "DENSHI", "財務諸表");
+                DataGridView se = (DataGridView)zaimu.Controls.Find("XBRLSE", true).Single();
+                DataGridView nt = (DataGridView)zaimu.Controls.Find("XBRLNT", true).Single();
+                Func<DataGridView, string, DataGridViewCell> cell = (grid, element) => grid.Rows.Cast<DataGridViewRow>()
+                    .Single(r => ((DataRowView)r.DataBoundItem)["ElementName"].ToString() == element).Cells["Value"];
+                Action<DataGridView, string> edit = (grid, element) => { grid.CurrentCell = cell(grid, element); grid.BeginEdit(true); Application.DoEvents(); };
+                edit(se, "CapitalStockBalanceAtBeginningOfPeriod");
+                se.EditingControl.Text = "1000000";
+                se.EndEdit();
+                // a note takes several lines
+                edit(nt, "NotesSignificantAccountingPoliciesTextBlock");
+                Assert.True(((TextBox)nt.EditingControl).Multiline);
+                nt.EditingControl.Text = "棚卸資産は最終仕入原価法\r\n固定資産は定率法";
+                nt.EndEdit();
+                PrintTests.WhenShown<Dialog_DZAIMUDate>(d => { d.Notation = "2021-05-25"; d.DialogResult = DialogResult.OK; }, () => edit(nt, "RecordDateOfDividends"));
+                PrintTests.WhenShown<Dialog_DZAIMUShares>(d => { d.Notation = "10000"; d.DialogResult = DialogResult.OK; }, () => edit(nt, "TotalNumberOfIssuedShares"));
+                main.Click("再計算");
+                string[] typed = { "1000000", "棚卸資産は最終仕入原価法\r\n固定資産は定率法", "2021-05-25", "10,000" };
+                Assert.Equal(typed, new[] { cell(se, "CapitalStockBalanceAtBeginningOfPeriod"), cell(nt, "NotesSignificantAccountingPoliciesTextBlock"),
+                    cell(nt, "RecordDateOfDividends"), cell(nt, "TotalNumberOfIssuedShares") }.Select(c => c.Value.ToString()));
+                main.Data.Save(file);
+                main.Data.Modified = false;
+            }
+            DataManager saved = new DataManager();
+            saved.Open(file, false);
+            // a saved line break reads back as "\n"
+            Assert.Equal(new[] { "1000000", "棚卸資産は最終仕入原価法\n固定資産は定率法", "2021-05-25", "10,000" },
+                new[] { "XBRLSE:CapitalStockBalanceAtBeginningOfPeriod", "XBRLNT:NotesSignificantAccountingPoliciesTextBlock", "XBRLNT:RecordDateOfDividends", "XBRLNT:TotalNumberOfIssuedShares" }
+                    .Select(k => saved.T.Tables[k.Split(':')[0]].Select("ElementName = '" + k.Split(':')[1] + "'")[0]["Value"].ToString().Replace("\r\n", "\n")));
+            saved.Close();
+            System.IO.File.Delete(file);
+        }
+
         /// <summary>別表六（二十四）'s 処理選択 with its 付表 (H06201) selected: 併用適用 can be chosen after 再計算.</summary>
         [Fact]
         public void TheCombinedApplicationOfScheduleSixTwentyFourCanBeChosenAfterRecalculation()

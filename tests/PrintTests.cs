@@ -318,6 +318,25 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>財務諸表 with 注記表 chosen prints 注記表 (DCHUKI): each note typed under its heading, line by line.</summary>
+        [Fact]
+        public void TheNotesPrintEachNoteUnderItsHeading()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.Tool("新規作成");
+                DataTable nt = main.Data.T.Tables["XBRLNT"];
+                nt.Select("ElementName = 'NotesSignificantAccountingPoliciesTextBlock'")[0]["Value"] = "棚卸資産は最終仕入原価法\n固定資産は定率法";
+                nt.Select("ElementName = 'TotalNumberOfIssuedShares'")[0]["Value"] = "10,000";
+                ((Table_DZAIMU)main.Open("DZAIMU", "DENSHI")).ViewIdx = 4;
+
+                Assert.Matches("重要な会計方針に係る事項に関する注記\\s+棚卸資産は最終仕入原価法\\s+固定資産は定率法\\s+株主資本等変動計算書に関する注記\\s+発行済株式の総数\\s+10,000",
+                    PrintedFromPreview(main));
+                main.Data.Modified = false;
+            }
+        }
+
         /// <summary>The text printed by the print dialog of the open schedule's preview (印刷プレビュー, 印刷), the preview shown at page_.</summary>
         static string PrintedFromPreview(MainWindow main_, int page_ = 1)
         {

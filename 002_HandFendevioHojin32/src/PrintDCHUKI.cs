@@ -63,7 +63,8 @@ namespace Hand.Fendevio.Hojin32
                             }
                         }
 
-                        string[] temp = Microsoft.VisualBasic.Strings.Split(dr_["Value"].ToString(), "\r\n", -1, Microsoft.VisualBasic.CompareMethod.Text);
+                        // A line ends in "\r\n" or, typed under Mono and read back from a saved return, in "\n".
+                        string[] temp = Microsoft.VisualBasic.Strings.Split(dr_["Value"].ToString().Replace("\r\n", "\n"), "\n", -1, Microsoft.VisualBasic.CompareMethod.Text);
                         for (int i = 0; i < temp.Length; i++)
                         {
                             string Val = temp[i];

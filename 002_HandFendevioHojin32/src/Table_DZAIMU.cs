@@ -75,7 +75,6 @@ namespace Hand.Fendevio.Hojin32
                 grid.CellBeginEdit += Grid_CellBeginEdit;
                 grid.CellEndEdit += Grid_CellEndEdit;
                 grid.EditingControlShowing += Grid_EditingControlShowing;
-                grid.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells;
                 page.Controls.Add(grid);
                 this.tabControl1.TabPages.Add(page);
             }
@@ -90,7 +89,6 @@ namespace Hand.Fendevio.Hojin32
             column.HeaderText = text_;
             column.Width = width_;
             column.ReadOnly = readOnly_;
-            column.DefaultCellStyle.WrapMode = DataGridViewTriState.True;
             column.SortMode = DataGridViewColumnSortMode.NotSortable;
             return column;
         }

@@ -10,7 +10,7 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
     /// <summary>
     /// 帳票レイアウト（HojinPrn32/layouts/*.lay）を作る。forms.txt の各行
     ///   レイアウトＩＤ [rows=明細行数] [first=先頭のデータ行番号] [tables=描く明細の表の番号,...] [columns=列名,...] [項目名=数値の書式]
-    ///   （columns= の "表_列"（XBRLBS_LabelValue）は明細の表の列をその名で描く項目）
+    ///   （columns= の "表_列"（XBRLBS_LabelValue）は明細の表の列をその名で描く項目、"列|列" は同じ枠に重ねる列）
     /// について、その帳票の印刷クラス（PrintHojin.Load がそのＩＤ、継続頁・別様式 "_n" はその元のＩＤに作るクラス、
     /// それが作る Draw クラスとそれらの基底クラス）が描く項目を集め、A4 縦に並べる。
     ///   ・印刷クラスが項目ごとの処理（case "項目名":）で名指す項目。ただし同じ印刷クラスが印刷する別の帳票（とその帳票が描く帳票）の項目は除く。
@@ -333,13 +333,17 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
             {
                 float w = Width / table_.Count, rowPitch = Math.Min(Pitch, (Bottom - y) / rows_.Max());
                 int col = 0;
-                foreach (string name in table_)
+                foreach (string names in table_)
                 {
-                    // 明細の表 n の行数は rows= の n 番目（なければ最後）
-                    int rows = name.Contains("_D_") ? rows_[Math.Min(int.Parse(name.Split('_')[2]), rows_.Length) - 1] : rows_[0];
-                    sb.AppendLine(string.Format("F\t{0}\tData\t{8}\t{1}\t{2}\t{3}\t{5}\tfont={7}\trows={4}\tpitch={5}\tfirst={6}{9}",
-                        name, Left + col++ * w, y, w - 0.5f, rows, rowPitch, first_, Math.Min(2.5f, rowPitch * 0.6f),
-                        NumberColumn(name) ? "数値" : "文字列", NumberColumn(name) ? format(name) : ""));
+                    // 明細の表 n の行数は rows= の n 番目（なければ最後）。columns= の "列|列" は同じ枠に重ねる（行ごとにどちらかだけを持つ列）
+                    foreach (string name in names.Split('|'))
+                    {
+                        int rows = name.Contains("_D_") ? rows_[Math.Min(int.Parse(name.Split('_')[2]), rows_.Length) - 1] : rows_[0];
+                        sb.AppendLine(string.Format("F\t{0}\tData\t{8}\t{1}\t{2}\t{3}\t{5}\tfont={7}\trows={4}\tpitch={5}\tfirst={6}{9}",
+                            name, Left + col * w, y, w - 0.5f, rows, rowPitch, first_, Math.Min(2.5f, rowPitch * 0.6f),
+                            NumberColumn(name) ? "数値" : "文字列", NumberColumn(name) ? format(name) : ""));
+                    }
+                    col++;
                 }
             }
             sb.AppendLine(string.Format("F\tPRINT_PageNo\tEachPage\t文字列\t{0}\t285\t{1}\t5\talign=C", Left, Width));
