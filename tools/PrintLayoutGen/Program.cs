@@ -332,18 +332,13 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
             if (table_.Count > 0 && !wrap)
             {
                 float w = Width / table_.Count, rowPitch = Math.Min(Pitch, (Bottom - y) / rows_.Max());
-                int col = 0;
-                foreach (string names in table_)
+                foreach (string name in table_.SelectMany(n => n.Split('|')))
                 {
                     // 明細の表 n の行数は rows= の n 番目（なければ最後）。columns= の "列|列" は同じ枠に重ねる（行ごとにどちらかだけを持つ列）
-                    foreach (string name in names.Split('|'))
-                    {
-                        int rows = name.Contains("_D_") ? rows_[Math.Min(int.Parse(name.Split('_')[2]), rows_.Length) - 1] : rows_[0];
-                        sb.AppendLine(string.Format("F\t{0}\tData\t{8}\t{1}\t{2}\t{3}\t{5}\tfont={7}\trows={4}\tpitch={5}\tfirst={6}{9}",
-                            name, Left + col * w, y, w - 0.5f, rows, rowPitch, first_, Math.Min(2.5f, rowPitch * 0.6f),
-                            NumberColumn(name) ? "数値" : "文字列", NumberColumn(name) ? format(name) : ""));
-                    }
-                    col++;
+                    int rows = name.Contains("_D_") ? rows_[Math.Min(int.Parse(name.Split('_')[2]), rows_.Length) - 1] : rows_[0];
+                    sb.AppendLine(string.Format("F\t{0}\tData\t{8}\t{1}\t{2}\t{3}\t{5}\tfont={7}\trows={4}\tpitch={5}\tfirst={6}{9}",
+                        name, Left + table_.FindIndex(n => n.Split('|').Contains(name)) * w, y, w - 0.5f, rows, rowPitch, first_, Math.Min(2.5f, rowPitch * 0.6f),
+                        NumberColumn(name) ? "数値" : "文字列", NumberColumn(name) ? format(name) : ""));
                 }
             }
             sb.AppendLine(string.Format("F\tPRINT_PageNo\tEachPage\t文字列\t{0}\t285\t{1}\t5\talign=C", Left, Width));
