@@ -61,6 +61,19 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
             // 画面のレイアウト（.resx）の項目も帳票のコードとして読む
             foreach (string file in Directory.GetFiles(src, "*.resx"))
                 code[Path.GetFileName(file)] = string.Concat(Regex.Matches(File.ReadAllText(file), "FieldName=(\\w+)").Cast<Match>().Select(m => "\"" + m.Groups[1].Value + "\" "));
+            // 帳票のコードが帳票ＩＤを渡す共通のクラス（CalculateHSINS1 の _calculateHSINSX = new CalculateHSINSX()、
+            // _calculateHSINSX.Calculate(D, FormName)）の項目（formID + "_T_.."）も、その帳票のコードとして読む
+            foreach (var p in code.ToList())
+            {
+                Match id = Regex.Match(p.Value, "FormName\\s*\\{\\s*get\\s*\\{\\s*return\\s*\"(\\w+)\"");
+                Tuple<string, int> at;
+                foreach (Match m in Regex.Matches(p.Value, "(\\w+)\\s*=\\s*new\\s+(\\w+)\\s*\\(\\s*\\)"))
+                {
+                    string[] parameters = declared.TryGetValue(m.Groups[2].Value, out at) ? Regex.Matches(code[at.Item1], "\\bstring (\\w+)\\s*\\)").Cast<Match>().Select(s => s.Groups[1].Value).ToArray() : new string[0];
+                    if (id.Success && parameters.Length > 0 && Regex.IsMatch(p.Value, "\\b" + m.Groups[1].Value + "\\.\\w+\\([^;]*\\bFormName\\s*\\)"))
+                        code[at.Item1 + "/" + id.Groups[1].Value] = Regex.Replace(code[at.Item1], "\\b(?:" + string.Join("|", parameters) + ")\\s*\\+\\s*\"_", "\"" + id.Groups[1].Value + "_");
+                }
+            }
             // PrintHojin.Load（DataManager と DataSet の２つ）の case のＩＤ → 作る印刷クラス
             string load = code["PrintHojin.cs"];
             List<string> cases = new List<string>();
@@ -196,6 +209,10 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
             // ID.Equals("X") ? "A" : "B" はこのレイアウトに選ばれる方
             print_ = Regex.Replace(cls == null ? string.Empty : ClassCode(cls, layoutId_),
                 "ID\\.Equals\\(\"(\\w+)\"\\)\\s*\\?\\s*(\"\\w+\")\\s*:\\s*(\"\\w+\")", m => m.Groups[m.Groups[1].Value == layoutId_ ? 2 : 3].Value);
+            // 項目名の帳票ＩＤを .Replace(ID, "X") で X に代えて引く印刷クラス（PrintHSINSX）の "X_.." は、このレイアウトの帳票の項目
+            Match alias = Regex.Match(print_, "\\.Replace\\(\\s*ID\\s*,\\s*\"(\\w+)\"\\s*\\)");
+            if (alias.Success)
+                print_ = print_.Replace("\"" + alias.Groups[1].Value + "_", "\"" + form + "_");
             List<string> named = named_ = Regex.Matches(print_, "case\\s+\"(" + FieldPattern + "|" + form + "_\\w+)\"").Cast<Match>().Select(m => m.Groups[1].Value).Distinct().ToList();
             List<string> forms = new List<string> { form };
             if (!Regex.IsMatch(FormCode(form), "\"" + form + "_[TD]_"))

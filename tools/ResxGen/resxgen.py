@@ -147,6 +147,12 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
                          if not screens_only or os.path.basename(f).startswith(("Table_", "Dialog_")))
     related = related_files(fid)
     code = "\n".join(read(f) for f in related)
+    # a shared calculation to which the form's code hands its ID (CalculateHSINS1: _calculateHSINSX = new CalculateHSINSX(),
+    # _calculateHSINSX.Calculate(D, FormName)): its fields formID + "_T_.." are the form's, of its calculation
+    handed = "".join("\n" + re.sub(r'\b(?:%s)\s*\+\s*"_' % "|".join(p), '"%s_' % fid, t) for v, c in re.findall(r'(\w+)\s*=\s*new\s+(\w+)\s*\(\s*\)', code)
+                     if re.search(r'\b%s\.\w+\([^;]*\bFormName\s*\)' % v, code) for f in all_files if os.path.basename(f) == c + ".cs"
+                     for t in [read(f)] for p in [re.findall(r'\bstring (\w+)\s*\)', t)] if p)
+    code += handed
     single = r'"(%s_T_\d+(?:_\d+)*)"' % fid
     # fields of the form's own code and its Print class first; the Calculate class's own
     # working fields only as far as cells remain
@@ -157,12 +163,14 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
     header = HEADER_FIELDS.get(cls, [])
     primary -= set(header)
     singles = sorted(primary | set(secondary[:max(0, cells - len(primary) - len(header))]), key=num_key) + header
-    calc_code = "\n".join(read(f) for f in related if os.path.basename(f).startswith("Calculate"))
+    calc_code = "\n".join(read(f) for f in related if os.path.basename(f).startswith("Calculate")) + handed
     calculated = set(re.findall(r'"(%s_T_[\d_]+)"\]\.(?:C|S|I|D|B|SS|ESS|SC)\s*=(?!=)' % fid, calc_code))
     # but typed where the calculation opens it as an input (UNENT1, Nomal: 還付金の振込先's refund account),
     # unless it hands it back to the screen's own state (LCOK2: 別表一's T_1_1_19 ..., computed then)
     calculated -= set(re.findall(r'"(%s_T_[\d_]+)"\]\.A\s*=(?!=)[^;]*\bFieldAttribute\.(?:UNENT1|Nomal)\b' % fid, calc_code)) - set(
         re.findall(r'"(%s_T_[\d_]+)"\]\.A\s*=(?!=)[^;]*\bFieldAttribute\.LCOK2\b' % fid, calc_code))
+    # and where it puts back its own value, cut (申請書's T_2_1_6 = RoundDown(T_2_1_6, 2): an amount typed, cut to hundreds)
+    calculated -= set(re.findall(r'"(%s_T_[\d_]+)"\]\.SS\s*=[^;]*"\1"\]' % fid, calc_code))
     numeric = set(re.findall(r'"(%s_[TD]_[\d_C]+)"\]\.(?:C|I|D)\b' % fid, code))
     textual = set(re.findall(r'"(%s_[TD]_[\d_C]+)"\]\.(?:S|SS|SC|ESS)\b' % fid, code)) - numeric
     # a header field is text unless some code reads it as a number
