@@ -322,24 +322,6 @@ namespace Hand.Fendevio.Tests
             System.IO.File.Delete(file);
         }
 
-        /// <summary>申請書（一）'s amount typed is CalculateHSINSX's: after 再計算 it is cut to hundreds into T_2_1_12, less T_2_1_13 into T_2_1_14.</summary>
-        [Fact]
-        public void AnAmountTypedOnTheApplicationIsCalculatedAfterRecalculation()
-        {
-            using (CloseMessages(new List<string>()))
-            using (MainWindow main = new MainWindow())
-            {
-                main.Show();
-                main.NewReturn();
-                FormMDIBase form = main.Open("HSINS1", "HOJIN", "申請書（一）");
-                Enter(form, "HSINS1_T_2_1_6", "12345");
-                Enter(form, "HSINS1_T_2_1_13", "1000");
-                main.Click("再計算");
-                Assert.Equal(new[] { "12300", "11300" }, new[] { main.Data["HSINS1_T_2_1_12"].S, main.Data["HSINS1_T_2_1_14"].S });
-                main.Data.Modified = false;
-            }
-        }
-
         /// <summary>別表六（二十四）'s 処理選択 with its 付表 (H06201) selected: 併用適用 can be chosen after 再計算.</summary>
         [Fact]
         public void TheCombinedApplicationOfScheduleSixTwentyFourCanBeChosenAfterRecalculation()
@@ -359,6 +341,24 @@ namespace Hand.Fendevio.Tests
                     d.Close();
                 }, () => main.Click("処理選択"));
                 Assert.Equal("0", main.Data["H06200_T_5_1_4"].S);
+                main.Data.Modified = false;
+            }
+        }
+
+        /// <summary>申請書（一）'s amount typed is CalculateHSINSX's: after 再計算 it is cut to hundreds into T_2_1_12, less T_2_1_13 into T_2_1_14.</summary>
+        [Fact]
+        public void AnAmountTypedOnTheApplicationIsCalculatedAfterRecalculation()
+        {
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                FormMDIBase form = main.Open("HSINS1", "HOJIN", "申請書（一）");
+                Enter(form, "HSINS1_T_2_1_6", "12345");
+                Enter(form, "HSINS1_T_2_1_13", "1000");
+                main.Click("再計算");
+                Assert.Equal(new[] { "12300", "11300" }, new[] { main.Data["HSINS1_T_2_1_12"].S, main.Data["HSINS1_T_2_1_14"].S });
                 main.Data.Modified = false;
             }
         }
