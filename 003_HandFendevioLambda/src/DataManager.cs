@@ -784,7 +784,7 @@ namespace Hand.Fendevio.Lambda
                 OldT = new DataSet(T.DataSetName);
                 T.Clear();
                 if (isOtherVersion && T.Tables.Count > 0) { OldT.Merge(ds, false, MissingSchemaAction.Add); }
-                else { T.Merge(ds, false, MissingSchemaAction.Add); }
+                else { MatchColumnTypes(ds); T.Merge(ds, false, MissingSchemaAction.Add); }
                 if (isOtherVersion && convertOpenProc != null) { convertOpenProc(this); }
             }
             finally
@@ -792,6 +792,35 @@ namespace Hand.Fendevio.Lambda
                 isLoading = false;
             }
             IsDataAlive = true;
+        }
+
+        /// <summary>
+        /// A column of the file whose type T's schema has changed since it was saved (a number column made text, ReturnSchema.xsd)
+        /// takes T's type, which Merge requires: its values converted, the file's default (0) T's default (""), one that does not convert T's default.
+        /// </summary>
+        void MatchColumnTypes(DataSet ds_)
+        {
+            foreach (DataTable table in ds_.Tables)
+            {
+                DataTable own = T.Tables[table.TableName];
+                foreach (DataColumn column in table.Columns.Cast<DataColumn>().ToList())
+                {
+                    DataColumn ownColumn = own == null ? null : own.Columns[column.ColumnName];
+                    if (ownColumn == null || ownColumn.DataType == column.DataType) { continue; }
+                    DataColumn converted = new DataColumn(column.ColumnName + "_", ownColumn.DataType) { DefaultValue = ownColumn.DefaultValue };
+                    table.Columns.Add(converted);
+                    foreach (DataRow row in table.Rows)
+                    {
+                        object value = row[column];
+                        try { row[converted] = value is DBNull || value.Equals(column.DefaultValue) ? ownColumn.DefaultValue : Convert.ChangeType(value, ownColumn.DataType); }
+                        catch (Exception) { row[converted] = ownColumn.DefaultValue; }
+                    }
+                    int ordinal = column.Ordinal;
+                    table.Columns.Remove(column);
+                    converted.ColumnName = column.ColumnName;
+                    converted.SetOrdinal(ordinal);
+                }
+            }
         }
         #endregion
     }

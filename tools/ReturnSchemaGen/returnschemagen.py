@@ -13,8 +13,10 @@ column entered (PreProcedure) is of the table of that form's cell, the column en
 text (row_[columnName_].ToString(): a code the master looks up). Type: a cast (int) / (decimal)
 / (byte) / (string) gives it (the form's own code counting double); a text cell of a layout, a string put into
 it (a literal, string.Empty, x.ToString(), a call of a method returning string, a string variable), a text
-comparison in a filter (C2 = '..', LIKE) or a copy from a text cell makes it text, unless filters compare it
-with numbers more (C150 = 1: a text column would throw); else decimal (as resxgen).
+comparison in a filter (C2 = '..', LIKE), a copy from a text cell or a value the code reads as text (row["C<k>"].ToString()
+compared with a text literal or a string a method returns, switched on with text cases, handed to a string parameter of
+a method of the repo: Utility.GengoNo, ConvertPresence ..) makes it text, unless filters compare it with numbers or a copy
+puts it into a cell cast to a number more (C150 = 1, H060311.C3 = C060001.C855: a text column would throw); else decimal (as resxgen).
 Defaults 0 / "" (CreateInitDBRows makes new rows of the defaults; the calculations cast without DBNull checks).
 Other tables: MainMenu (MenuData.xml; PARENT_ID/PARENT_KUBUN, which TyohyoOpen reads), TENKI (TenkiTable.xml), XBRLBS/PL/SC/SE/NT (DB.cs's XBRLSE),
 XBRLMATCHING (the columns UserControlXBRL5 / FormXBRLMatching use).
@@ -49,6 +51,11 @@ DERIVED = re.compile(r'\bint\s+(\w+)\s*=\s*([\w\s+*\-()]+);')
 STRING_FUNC = re.compile(r'\b(?:public|private|protected|internal|static)\s+(?:static\s+)?string\s+(\w+)\s*\(')
 TEXT_CALLS = {"ToString", "Substring", "Trim", "TrimEnd", "TrimStart", "Replace", "Format", "PadLeft", "PadRight", "Join", "Concat", "ToUpper", "ToLower"}
 TEXT_FILTER = re.compile(r"\bC(\d{1,4})\s*(?:(?:=|<>)\s*'|LIKE\b)")
+# a value that may be read as text (read_as_text), and a text literal: not "" nor digits, which a number gives too
+READ_TEXT = re.compile(ROWREF + r'\[\s*"C(?P<k>\d{1,4})"\s*\]\s*\.\s*ToString\(\s*\)(?:\s*\.\s*Trim\w*\(\s*\))*')
+TEXT_LITERAL = r'"(?=[^"\n]*[^\d"\n])[^"\n]*"'
+SIGNATURE = re.compile(r"^[ \t]*(?:[\w<>\[\],.]+[ \t]+)+(\w+)\s*\(([^()]*)\)\s*(?::\s*(?:base|this)\s*\([^)]*\)\s*)?(?:\{|$)", re.M)
+NUMBER_TYPES = {"int", "decimal", "string", "String", "Int32", "Decimal", "long", "double", "short", "byte", "Convert", "DateTime", "Math"}
 NUMBER_FILTER = re.compile(r"\bC(\d{1,4})\s*(?:=|<>|<=|>=|<|>)\s*-?\d")
 XBRL = ["XBRLBS", "XBRLPL", "XBRLSC", "XBRLSE", "XBRLNT"]
 XSD_TYPE = {"decimal": "xs:decimal", "string": "xs:string", "int": "xs:int", "byte": "xs:unsignedByte",
@@ -84,6 +91,20 @@ def main():
         for f in glob.glob(os.path.join(repo, d, "src", "**", "*.cs"), recursive=True):
             text_calls.update(STRING_FUNC.findall(read(f)))
 
+    signatures = defaultdict(list)   # method -> the parameter types of each overload ("this string" for an extension)
+    for f in glob.glob(os.path.join(repo, "00[1-5]_*", "src", "**", "*.cs"), recursive=True):
+        for m in SIGNATURE.finditer(read(f)):
+            if not re.search(r"\b(?:new|return|else|await)\b", m.group(0).split("(")[0]):
+                signatures[m.group(1)].append([" ".join(w for w in a.split("=")[0].split()[:-1] if w not in ("ref", "out", "params"))
+                                           for a in m.group(2).split(",") if a.split()])
+
+    def string_parameter(name, i, n):
+        """The call name(..) of n arguments takes a string as its i-th: so every overload of the repo with n parameters."""
+        if name.split(".")[0] in NUMBER_TYPES:
+            return False
+        overloads = [p for p in signatures.get(name.split(".")[-1], []) if len(p) == n]
+        return bool(overloads) and all(p[i] in ("string", "this string") for p in overloads)
+
     def closing(text, i):
         depth = 0
         for j in range(i, len(text)):
@@ -91,6 +112,30 @@ def main():
             if depth == 0:
                 return j
         return -1
+
+    def read_as_text(part, a, b):
+        """The value part[a:b] is read as text: compared with a text literal or a string a method of the repo returns,
+        switched on with text cases, handed to a string parameter of the repo's methods or to an extension of string."""
+        before, after = part[:a], part[b:]
+        text = (re.match(r"\s*(?:[!=]=\s*(?:%s|[\w.]+\.(\w+)\s*\()|\.\s*Equals\(\s*%s)" % (TEXT_LITERAL, TEXT_LITERAL), after)
+                or re.search(r"%s\s*[!=]=\s*$" % TEXT_LITERAL, before))
+        if text and text.groups() and text.group(1):   # == Utility.GengoShortString(5)
+            text = text.group(1) in text_calls - TEXT_CALLS
+        if re.search(r"\bswitch\s*\(\s*$", before) and re.match(r"\s*\)\s*(?://[^\n]*\s*)?\{", after):
+            body = after[after.index("{") + 1:closing(after.replace("{", "(").replace("}", ")"), after.index("{"))]
+            while re.search(r"\{[^{}]*\}", body):   # the cases of this switch, not of one inside it
+                body = re.sub(r"\{[^{}]*\}", "", body)
+            text = re.search(r"\bcase\s+%s\s*:" % TEXT_LITERAL, body)
+        depth, i = 0, a - 1   # the call the value is an argument of: name(.., value, ..)
+        while i > 0 and not (depth == 0 and part[i] == "(") and part[i] not in ";{}":
+            depth += {")": 1, "(": -1}.get(part[i], 0)
+            i -= 1
+        call = re.search(r"([\w.]+)\s*$", part[:i]) if part[i] == "(" else None
+        args = [x.strip() for x in re.split(r",(?![^()]*\))", part[i + 1:closing(part, i)])] if call else []
+        if part[a:b].strip() in args:
+            text = text or string_parameter(call.group(1), args.index(part[a:b].strip()), len(args))
+        ext = re.match(r"\s*\.\s*(\w+)\s*\(", after)   # value.TrimCRLF()
+        return bool(text or (ext and any(p[:1] == ["this string"] for p in signatures.get(ext.group(1), []))))
 
     def is_text(rhs, part):
         """A value put into a cell is text: a string, string.Empty, x.ToString(), a call returning string,
@@ -197,6 +242,9 @@ def main():
                         add(m, k, "number", 3)
             for m in CAST.finditer(part):
                 add(m, m.group("k"), {"Int32": "int"}.get(m.group(1), m.group(1).lower()), 4)
+            for m in READ_TEXT.finditer(part):
+                if read_as_text(part, m.start(), m.end()):
+                    add(m, m.group("k"), "string", 2)
             for m in PUT.finditer(part):
                 rhs = m.group("rhs")
                 if is_text(rhs, part):
@@ -414,6 +462,11 @@ def main():
                 columns[table.group(1)].add(int(k))
                 votes[(table.group(1), int(k))]["string"] += 2
 
+    # a cell copied into a cell that a cast makes a number counts as a number (text there would throw)
+    for a, b in copies:
+        casts = [w for x, w in votes.get(a, {}).items() if x in ("int", "decimal", "byte")]
+        if casts and not votes[a].get("string"):
+            votes[b]["number"] += max(casts)
     # a cell copied from a text cell is text
     for _ in range(3):
         for a, b in copies + [(b, a) for a, b in copies]:
