@@ -50,6 +50,9 @@ namespace Hand.Fendevio.Tests
                 Application.DoEvents();
                 return SearchChildForm(id_ + "_" + kubun_);
             }
+
+            /// <summary>開く, as a double-click in the data list opens a file.</summary>
+            public bool OpenFile(string fileName_) { return FileOpenProc(fileName_); }
         }
 
         /// <summary>Closes every message box (MessageManager's plain modal Form) that opens and keeps its text.</summary>
@@ -359,6 +362,54 @@ namespace Hand.Fendevio.Tests
                 Assert.Equal("令和5年3月期", main.Data.T.Tables["H060231"].Select("", "VIEWIDX")[0]["C1"]);
                 main.Data.Modified = false;
             }
+        }
+
+        /// <summary>別表六（一）'s rows of kind 配 and 投 (C1, read as text by CalculateH06010) are summed into their own totals.</summary>
+        [Fact]
+        public void RowsOfKindsTypedIntoScheduleSixOneAreSummedIntoTheirOwnTotals()
+        {
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                FormMDIBase form = main.Open("H06013", "HOJIN", "別表六（一）");
+                Enter(form, "H06010_D_1_C1", "配", 0);
+                Enter(form, "H06010_D_1_C3", "1000", 0);
+                Enter(form, "H06010_D_1_C1", "投", 1);
+                Enter(form, "H06010_D_1_C3", "3000", 1);
+                main.Click("再計算");
+                Assert.Equal(new[] { 1000m, 3000m }, new[] { main.Data["H06010_T_1_1_9"].C, main.Data["H06010_T_1_1_10"].C });
+                main.Data.Modified = false;
+            }
+        }
+
+        /// <summary>A return saved while 別表十四（二）'s era C10 was a number opens; 令 typed there gives its row era number 5.</summary>
+        [Fact]
+        public void AnEraTypedIntoScheduleFourteenTwosSecondListOfAReturnSavedBeforeGivesItsEraNumber()
+        {
+            string root = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "MainWindowScreenTests_" + Guid.NewGuid().ToString("N"))).FullName;
+            string file = MainWindowTests.SaveReturn(root, "0011", "元号の会社", "0");
+            DataManager saved = new DataManager();
+            saved.Open(file, true);
+            DataTable list = saved.T.Tables.Add("H140202");
+            list.Columns.Add("VIEWIDX", typeof(int));
+            list.Columns.Add("C10", typeof(decimal));
+            list.Rows.Add(1, 0m);
+            saved.Save();
+            saved.Close();
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                Assert.True(main.OpenFile(file));
+                FormMDIBase form = main.Open("H14020", "HOJIN", "別表十四（二）");
+                Enter(form, "H14020_D_2_C10", "令");
+                main.Click("再計算");
+                Assert.Equal(5m, (decimal)main.Data.T.Tables["H140202"].Select("", "VIEWIDX")[0]["C1"]);
+                main.Data.Modified = false;
+            }
+            System.IO.Directory.Delete(root, true);
         }
 
         [Fact]
