@@ -796,7 +796,7 @@ namespace Hand.Fendevio.Lambda
 
         /// <summary>
         /// A column of the file whose type T's schema has changed since it was saved (a number column made text, ReturnSchema.xsd)
-        /// takes T's type, which Merge requires: its values converted, the file's default (0) T's default (""), one that does not convert T's default.
+        /// takes T's type, as Merge requires: its values converted, the file's default (0) and a value that does not convert made T's default ("").
         /// </summary>
         void MatchColumnTypes(DataSet ds_)
         {
