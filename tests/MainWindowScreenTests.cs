@@ -50,6 +50,9 @@ namespace Hand.Fendevio.Tests
                 Application.DoEvents();
                 return SearchChildForm(id_ + "_" + kubun_);
             }
+
+            /// <summary>開く, as a double-click in the data list opens a file.</summary>
+            public bool OpenFile(string fileName_) { return FileOpenProc(fileName_); }
         }
 
         /// <summary>Closes every message box (MessageManager's plain modal Form) that opens and keeps its text.</summary>
@@ -322,6 +325,50 @@ namespace Hand.Fendevio.Tests
             System.IO.File.Delete(file);
         }
 
+        /// <summary>財務諸表's 株主資本等変動計算書 and 注記表 of a new return list their rows and take a figure, a note of two lines, a date
+        /// (Dialog_DZAIMUDate) and a number of shares (Dialog_DZAIMUShares), which stay after 再計算 and in the saved return.</summary>
+        [Fact]
+        public void TheEquityStatementAndTheNotesTakeAFigureANoteADateAndSharesThatStayAfterRecalculationAndSaving()
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "MainWindowScreenTests_" + Guid.NewGuid().ToString("N") + LambdaMainProperty.Extention);
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                FormMDIBase zaimu = main.Open("DZAIMU", "DENSHI", "財務諸表");
+                DataGridView se = (DataGridView)zaimu.Controls.Find("XBRLSE", true).Single();
+                DataGridView nt = (DataGridView)zaimu.Controls.Find("XBRLNT", true).Single();
+                Func<DataGridView, string, DataGridViewCell> cell = (grid, element) => grid.Rows.Cast<DataGridViewRow>()
+                    .Single(r => ((DataRowView)r.DataBoundItem)["ElementName"].ToString() == element).Cells["Value"];
+                Action<DataGridView, string> edit = (grid, element) => { grid.CurrentCell = cell(grid, element); grid.BeginEdit(true); Application.DoEvents(); };
+                edit(se, "CapitalStockBalanceAtBeginningOfPeriod");
+                se.EditingControl.Text = "1000000";
+                se.EndEdit();
+                // a note takes several lines
+                edit(nt, "NotesSignificantAccountingPoliciesTextBlock");
+                Assert.True(((TextBox)nt.EditingControl).Multiline);
+                nt.EditingControl.Text = "棚卸資産は最終仕入原価法\r\n固定資産は定率法";
+                nt.EndEdit();
+                PrintTests.WhenShown<Dialog_DZAIMUDate>(d => { d.Notation = "2021-05-25"; d.DialogResult = DialogResult.OK; }, () => edit(nt, "RecordDateOfDividends"));
+                PrintTests.WhenShown<Dialog_DZAIMUShares>(d => { d.Notation = "10000"; d.DialogResult = DialogResult.OK; }, () => edit(nt, "TotalNumberOfIssuedShares"));
+                main.Click("再計算");
+                string[] typed = { "1000000", "棚卸資産は最終仕入原価法\r\n固定資産は定率法", "2021-05-25", "10,000" };
+                Assert.Equal(typed, new[] { cell(se, "CapitalStockBalanceAtBeginningOfPeriod"), cell(nt, "NotesSignificantAccountingPoliciesTextBlock"),
+                    cell(nt, "RecordDateOfDividends"), cell(nt, "TotalNumberOfIssuedShares") }.Select(c => c.Value.ToString()));
+                main.Data.Save(file);
+                main.Data.Modified = false;
+            }
+            DataManager saved = new DataManager();
+            saved.Open(file, false);
+            // a saved line break reads back as "\n"
+            Assert.Equal(new[] { "1000000", "棚卸資産は最終仕入原価法\n固定資産は定率法", "2021-05-25", "10,000" },
+                new[] { "XBRLSE:CapitalStockBalanceAtBeginningOfPeriod", "XBRLNT:NotesSignificantAccountingPoliciesTextBlock", "XBRLNT:RecordDateOfDividends", "XBRLNT:TotalNumberOfIssuedShares" }
+                    .Select(k => saved.T.Tables[k.Split(':')[0]].Select("ElementName = '" + k.Split(':')[1] + "'")[0]["Value"].ToString().Replace("\r\n", "\n")));
+            saved.Close();
+            System.IO.File.Delete(file);
+        }
+
         /// <summary>別表六（二十四）'s 処理選択 with its 付表 (H06201) selected: 併用適用 can be chosen after 再計算.</summary>
         [Fact]
         public void TheCombinedApplicationOfScheduleSixTwentyFourCanBeChosenAfterRecalculation()
@@ -345,6 +392,24 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>申請書（一）'s amount typed is CalculateHSINSX's: after 再計算 it is cut to hundreds into T_2_1_12, less T_2_1_13 into T_2_1_14.</summary>
+        [Fact]
+        public void AnAmountTypedOnTheApplicationIsCalculatedAfterRecalculation()
+        {
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                FormMDIBase form = main.Open("HSINS1", "HOJIN", "申請書（一）");
+                Enter(form, "HSINS1_T_2_1_6", "12345");
+                Enter(form, "HSINS1_T_2_1_13", "1000");
+                main.Click("再計算");
+                Assert.Equal(new[] { "12300", "11300" }, new[] { main.Data["HSINS1_T_2_1_12"].S, main.Data["HSINS1_T_2_1_14"].S });
+                main.Data.Modified = false;
+            }
+        }
+
         [Fact]
         public void ADetailCellOverATextColumnTakesText()
         {
@@ -359,6 +424,54 @@ namespace Hand.Fendevio.Tests
                 Assert.Equal("令和5年3月期", main.Data.T.Tables["H060231"].Select("", "VIEWIDX")[0]["C1"]);
                 main.Data.Modified = false;
             }
+        }
+
+        /// <summary>別表六（一）'s rows of kind 配 and 投 (C1, read as text by CalculateH06010) are summed into their own totals.</summary>
+        [Fact]
+        public void RowsOfKindsTypedIntoScheduleSixOneAreSummedIntoTheirOwnTotals()
+        {
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                FormMDIBase form = main.Open("H06013", "HOJIN", "別表六（一）");
+                Enter(form, "H06010_D_1_C1", "配", 0);
+                Enter(form, "H06010_D_1_C3", "1000", 0);
+                Enter(form, "H06010_D_1_C1", "投", 1);
+                Enter(form, "H06010_D_1_C3", "3000", 1);
+                main.Click("再計算");
+                Assert.Equal(new[] { 1000m, 3000m }, new[] { main.Data["H06010_T_1_1_9"].C, main.Data["H06010_T_1_1_10"].C });
+                main.Data.Modified = false;
+            }
+        }
+
+        /// <summary>A return saved while 別表十四（二）'s era C10 was a number opens; 令 typed there gives its row era number 5.</summary>
+        [Fact]
+        public void AnEraTypedIntoScheduleFourteenTwosSecondListOfAReturnSavedBeforeGivesItsEraNumber()
+        {
+            string root = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "MainWindowScreenTests_" + Guid.NewGuid().ToString("N"))).FullName;
+            string file = MainWindowTests.SaveReturn(root, "0011", "元号の会社", "0");
+            DataManager saved = new DataManager();
+            saved.Open(file, true);
+            DataTable list = saved.T.Tables.Add("H140202");
+            list.Columns.Add("VIEWIDX", typeof(int));
+            list.Columns.Add("C10", typeof(decimal));
+            list.Rows.Add(1, 0m);
+            saved.Save();
+            saved.Close();
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                Assert.True(main.OpenFile(file));
+                FormMDIBase form = main.Open("H14020", "HOJIN", "別表十四（二）");
+                Enter(form, "H14020_D_2_C10", "令");
+                main.Click("再計算");
+                Assert.Equal(5m, (decimal)main.Data.T.Tables["H140202"].Select("", "VIEWIDX")[0]["C1"]);
+                main.Data.Modified = false;
+            }
+            System.IO.Directory.Delete(root, true);
         }
 
         [Fact]

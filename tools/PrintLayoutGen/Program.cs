@@ -10,7 +10,7 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
     /// <summary>
     /// 帳票レイアウト（HojinPrn32/layouts/*.lay）を作る。forms.txt の各行
     ///   レイアウトＩＤ [rows=明細行数] [first=先頭のデータ行番号] [tables=描く明細の表の番号,...] [columns=列名,...] [項目名=数値の書式]
-    ///   （columns= の "表_列"（XBRLBS_LabelValue）は明細の表の列をその名で描く項目）
+    ///   （columns= の "表_列"（XBRLBS_LabelValue）は明細の表の列をその名で描く項目、"列|列" は同じ枠に重ねる列）
     /// について、その帳票の印刷クラス（PrintHojin.Load がそのＩＤ、継続頁・別様式 "_n" はその元のＩＤに作るクラス、
     /// それが作る Draw クラスとそれらの基底クラス）が描く項目を集め、A4 縦に並べる。
     ///   ・印刷クラスが項目ごとの処理（case "項目名":）で名指す項目。ただし同じ印刷クラスが印刷する別の帳票（とその帳票が描く帳票）の項目は除く。
@@ -61,6 +61,19 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
             // 画面のレイアウト（.resx）の項目も帳票のコードとして読む
             foreach (string file in Directory.GetFiles(src, "*.resx"))
                 code[Path.GetFileName(file)] = string.Concat(Regex.Matches(File.ReadAllText(file), "FieldName=(\\w+)").Cast<Match>().Select(m => "\"" + m.Groups[1].Value + "\" "));
+            // 帳票のコードが帳票ＩＤを渡す共通のクラス（CalculateHSINS1 の _calculateHSINSX = new CalculateHSINSX()、
+            // _calculateHSINSX.Calculate(D, FormName)）の項目（formID + "_T_.."）も、その帳票のコードとして読む
+            foreach (var p in code.ToList())
+            {
+                Match id = Regex.Match(p.Value, "FormName\\s*\\{\\s*get\\s*\\{\\s*return\\s*\"(\\w+)\"");
+                Tuple<string, int> at;
+                foreach (Match m in Regex.Matches(p.Value, "(\\w+)\\s*=\\s*new\\s+(\\w+)\\s*\\(\\s*\\)"))
+                {
+                    string[] parameters = declared.TryGetValue(m.Groups[2].Value, out at) ? Regex.Matches(code[at.Item1], "\\bstring (\\w+)\\s*\\)").Cast<Match>().Select(s => s.Groups[1].Value).ToArray() : new string[0];
+                    if (id.Success && parameters.Length > 0 && Regex.IsMatch(p.Value, "\\b" + m.Groups[1].Value + "\\.\\w+\\([^;]*\\bFormName\\s*\\)"))
+                        code[at.Item1 + "/" + id.Groups[1].Value] = Regex.Replace(code[at.Item1], "\\b(?:" + string.Join("|", parameters) + ")\\s*\\+\\s*\"_", "\"" + id.Groups[1].Value + "_");
+                }
+            }
             // PrintHojin.Load（DataManager と DataSet の２つ）の case のＩＤ → 作る印刷クラス
             string load = code["PrintHojin.cs"];
             List<string> cases = new List<string>();
@@ -196,6 +209,10 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
             // ID.Equals("X") ? "A" : "B" はこのレイアウトに選ばれる方
             print_ = Regex.Replace(cls == null ? string.Empty : ClassCode(cls, layoutId_),
                 "ID\\.Equals\\(\"(\\w+)\"\\)\\s*\\?\\s*(\"\\w+\")\\s*:\\s*(\"\\w+\")", m => m.Groups[m.Groups[1].Value == layoutId_ ? 2 : 3].Value);
+            // 項目名の帳票ＩＤを .Replace(ID, "X") で X に代えて引く印刷クラス（PrintHSINSX）の "X_.." は、このレイアウトの帳票の項目
+            Match alias = Regex.Match(print_, "\\.Replace\\(\\s*ID\\s*,\\s*\"(\\w+)\"\\s*\\)");
+            if (alias.Success)
+                print_ = print_.Replace("\"" + alias.Groups[1].Value + "_", "\"" + form + "_");
             List<string> named = named_ = Regex.Matches(print_, "case\\s+\"(" + FieldPattern + "|" + form + "_\\w+)\"").Cast<Match>().Select(m => m.Groups[1].Value).Distinct().ToList();
             List<string> forms = new List<string> { form };
             if (!Regex.IsMatch(FormCode(form), "\"" + form + "_[TD]_"))
@@ -332,13 +349,12 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
             if (table_.Count > 0 && !wrap)
             {
                 float w = Width / table_.Count, rowPitch = Math.Min(Pitch, (Bottom - y) / rows_.Max());
-                int col = 0;
-                foreach (string name in table_)
+                foreach (string name in table_.SelectMany(n => n.Split('|')))
                 {
-                    // 明細の表 n の行数は rows= の n 番目（なければ最後）
+                    // 明細の表 n の行数は rows= の n 番目（なければ最後）。columns= の "列|列" は同じ枠に重ねる（行ごとにどちらかだけを持つ列）
                     int rows = name.Contains("_D_") ? rows_[Math.Min(int.Parse(name.Split('_')[2]), rows_.Length) - 1] : rows_[0];
                     sb.AppendLine(string.Format("F\t{0}\tData\t{8}\t{1}\t{2}\t{3}\t{5}\tfont={7}\trows={4}\tpitch={5}\tfirst={6}{9}",
-                        name, Left + col++ * w, y, w - 0.5f, rows, rowPitch, first_, Math.Min(2.5f, rowPitch * 0.6f),
+                        name, Left + table_.FindIndex(n => n.Split('|').Contains(name)) * w, y, w - 0.5f, rows, rowPitch, first_, Math.Min(2.5f, rowPitch * 0.6f),
                         NumberColumn(name) ? "数値" : "文字列", NumberColumn(name) ? format(name) : ""));
                 }
             }
