@@ -840,9 +840,8 @@ namespace Hand.Fendevio.Tests
                         FormMDIBase dialog = Application.OpenForms.OfType<FormMDIBase>().FirstOrDefault(f => f.Modal);
                         if (dialog == null) { return; }
                         answer.Stop();
-                        if (typed != null) { Enter(dialog, fno_, typed); }
-                        shown = main.Data[fno_].C.ToString();
-                        Descendants(dialog).OfType<Button>().Single(b => b.Text == "&OK").PerformClick();
+                        try { if (typed != null) { Enter(dialog, fno_, typed); } shown = main.Data[fno_].C.ToString(); }
+                        finally { Descendants(dialog).OfType<Button>().Single(b => b.Text == "&OK").PerformClick(); }
                     };
                     using (answer)
                     {
