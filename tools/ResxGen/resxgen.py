@@ -91,8 +91,8 @@ def schema_tables(path):
     return tables
 
 
-def num_key(field):
-    return [int(x) for x in re.findall(r"\d+", field.split("_", 1)[1])]
+def num_key(field):   # a dialog's fields A1, B1, C1 (DC6000_T_0_0_A1): a line of its columns A, B, C
+    return [int(x) for x in re.findall(r"\d+", field.split("_", 1)[1])], field
 
 
 def geometry(text, ctrl):
@@ -153,7 +153,7 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
                      if re.search(r'\b%s\.\w+\([^;]*\bFormName\s*\)' % v, code) for f in all_files if os.path.basename(f) == c + ".cs"
                      for t in [read(f)] for p in [re.findall(r'\bstring (\w+)\s*\)', t)] if p)
     code += handed
-    single = r'"(%s_T_\d+(?:_\d+)*)"' % fid
+    single = r'"(%s_T_\d+(?:_[A-Z]?\d+)*)"' % fid
     # fields of the form's own code and its Print class first; the Calculate class's own
     # working fields only as far as cells remain
     shown = "\n".join(read(f) for f in related if not os.path.basename(f).startswith("Calculate"))
@@ -172,7 +172,7 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
     # and where it puts back its own value, cut (申請書's T_2_1_6 = RoundDown(T_2_1_6, 2): an amount typed, cut to hundreds)
     calculated -= set(re.findall(r'"(%s_T_[\d_]+)"\]\.SS\s*=[^;]*"\1"\]' % fid, calc_code))
     numeric = set(re.findall(r'"(%s_[TD]_[\d_C]+)"\]\.(?:C|I|D)\b' % fid, code))
-    textual = set(re.findall(r'"(%s_[TD]_[\d_C]+)"\]\.(?:S|SS|SC|ESS)\b' % fid, code)) - numeric
+    textual = set(re.findall(r'"(%s_(?:T_[\d_]+|D_[\d_C]+))"\]\.(?:S|SS|SC|ESS)\b' % fid, code)) - numeric
     # a header field is text unless some code reads it as a number
     textual |= set(f for f in header if f.startswith("X_") and not any(
         re.search(r'"%s"\s*\]\s*\.\s*(?:C|I|D)\b' % f, read(a)) for a in all_files))
