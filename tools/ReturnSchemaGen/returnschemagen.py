@@ -56,7 +56,8 @@ TEXT_FILTER = re.compile(r"\bC(\d{1,4})\s*(?:(?:=|<>)\s*'|LIKE\b)")
 READ_TEXT = re.compile(ROWREF + r'\[\s*"C(?P<k>\d{1,4})"\s*\]\s*\.\s*ToString\(\s*\)(?:\s*\.\s*Trim\w*\(\s*\))*')
 TEXT_LITERAL = r'"(?=[^"\n]*[^\d"\n])[^"\n]*"'
 SIGNATURE = re.compile(r"^[ \t]*(?:[\w<>\[\],.]+[ \t]+)+(\w+)\s*\(([^()]*)\)\s*(?::\s*(?:base|this)\s*\([^)]*\)\s*)?(?:\{|$)", re.M)
-NUMBER_TYPES = {"int", "decimal", "string", "String", "Int32", "Decimal", "long", "double", "short", "byte", "Convert", "DateTime", "Math"}
+# the framework's types (int.Parse, string.IsNullOrEmpty, Convert.ToDecimal ..): a call on one is none of the repo's methods
+FRAMEWORK_TYPES = {"int", "decimal", "string", "String", "Int32", "Decimal", "long", "double", "short", "byte", "Convert", "DateTime", "Math"}
 NUMBER_FILTER = re.compile(r"\bC(\d{1,4})\s*(?:=|<>|<=|>=|<|>)\s*-?\d")
 XBRL = ["XBRLBS", "XBRLPL", "XBRLSC", "XBRLSE", "XBRLNT"]
 XSD_TYPE = {"decimal": "xs:decimal", "string": "xs:string", "int": "xs:int", "byte": "xs:unsignedByte",
@@ -101,7 +102,7 @@ def main():
 
     def string_parameter(name, i, n):
         """The call name(..) of n arguments takes a string as its i-th: so every overload of the repo with n parameters."""
-        if name.split(".")[0] in NUMBER_TYPES:
+        if name.split(".")[0] in FRAMEWORK_TYPES:
             return False
         overloads = [p for p in signatures.get(name.split(".")[-1], []) if len(p) == n]
         return bool(overloads) and all(p[i] in ("string", "this string") for p in overloads)
