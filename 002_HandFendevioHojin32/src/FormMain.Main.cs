@@ -76,6 +76,11 @@ namespace Hand.Fendevio.Hojin32
             ListManager.SetList(this._dataManager, "CJIGYO_D_1_C21", "CJIGYO_D_1_C21", list);
             // 別表五（一）の科目（H05010_D_1_C2）：別表四から転記した科目を CalculateH04TEN が先頭の行に書く
             ListManager.SetList(this._dataManager, "H05010_D_1_C2", "H05010_D_1_C2", new string[1, 2]);
+            // 税理士法第33条の2 添付書面の相談内容（KZTMP1 / KZTMP2 の T_6_1_1・T_7_1_1）：計算が見出しを選ぶ文字
+            ListManager.SetList(this._dataManager, "KZTMP1_T_6_1_1", "KZTMP1_T_6_1_1", CalculateKZTMP1.SodanNaiyoList);
+            ListManager.SetList(this._dataManager, "KZTMP1_T_7_1_1", "KZTMP1_T_7_1_1", CalculateKZTMP1.SodanNaiyoList);
+            ListManager.SetList(this._dataManager, "KZTMP2_T_6_1_1", "KZTMP2_T_6_1_1", CalculateKZTMP2.SodanNaiyoList);
+            ListManager.SetList(this._dataManager, "KZTMP2_T_7_1_1", "KZTMP2_T_7_1_1", CalculateKZTMP2.SodanNaiyoList);
         }
 
         /// <summary>起動：設定の移し替え、スキーマチェックの定義の読込、ツールチップ、メニュー</summary>

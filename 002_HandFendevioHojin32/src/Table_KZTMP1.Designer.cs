@@ -16,6 +16,7 @@ namespace Hand.Fendevio.Hojin32
         private Hand.Fendevio.Lambda.Controls.Row row3;
         private System.Windows.Forms.TabPage tabPage4;
         private Hand.Fendevio.Lambda.Controls.Row row4;
+        private Hand.Fendevio.Lambda.Controls.laComboBox laComboBox4;
 
         /// <summary> 
         /// 使用中のリソースをすべてクリーンアップします。
@@ -47,6 +48,7 @@ namespace Hand.Fendevio.Hojin32
             this.row3 = new Hand.Fendevio.Lambda.Controls.Row();
             this.tabPage4 = new System.Windows.Forms.TabPage();
             this.row4 = new Hand.Fendevio.Lambda.Controls.Row();
+            this.laComboBox4 = new Hand.Fendevio.Lambda.Controls.laComboBox();
             this.tabControl1.SuspendLayout();
             this.tabPage1.SuspendLayout();
             this.tabPage2.SuspendLayout();
@@ -192,7 +194,7 @@ namespace Hand.Fendevio.Hojin32
             // 
             this.row4.BackColor = System.Drawing.Color.LightGray;
             this.row4.CalcColor = Hand.Fendevio.Lambda.Controls.LaColorIndex.Calc;
-            for (int i = 0; i < 1; i++)
+            for (int i = 0; i < 14; i++)
             {
                 this.row4.Cells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row4.Cells" + (i == 0 ? "" : i.ToString())))));
             }
@@ -207,10 +209,16 @@ namespace Hand.Fendevio.Hojin32
             this.row4.MDI = null;
             this.row4.MinusCancelFNoList = ((System.Collections.ArrayList)(resources.GetObject("row4.MinusCancelFNoList")));
             this.row4.Name = "row4";
-            this.row4.Size = new System.Drawing.Size(608, 24);
+            this.row4.Size = new System.Drawing.Size(608, 112);
             this.row4.TabIndex = 0;
             this.row4.TabStop = false;
             this.row4.Text = "row4";
+            // 
+            // laComboBox4
+            // 
+            this.laComboBox4.Name = "laComboBox4";
+            this.laComboBox4.Size = new System.Drawing.Size(200, 21);
+            this.tabPage4.Controls.Add(this.laComboBox4);
             // 
             // Table_KZTMP1
             // 

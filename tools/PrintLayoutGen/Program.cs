@@ -246,6 +246,7 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
                 .Concat(Regex.Matches(screen, "\"([A-Z][A-Z0-9]{5}_T_\\d+_\\d+_\\d+)\"").Cast<Match>().Select(m => m.Groups[1].Value))
                 .Concat(drawn.Where(n => !n.Contains("_D_"))).Distinct()
                 .OrderBy(n => forms.IndexOf(FormOf(n)) < 0 ? forms.Count : forms.IndexOf(FormOf(n))).ThenBy(n => Key(n)).ToList();
+            singles = OfSections(singles, form, options_);
             // 明細の表：帳票のコードが名指す帳票の表と、印刷クラスが名指す表のうち帳票・画面の表、DataRows に入れる・
             // 基底クラスに渡す・列を名指す表、Tables[ID + "n"]
             var tables = new HashSet<string>(Regex.Matches(string.Concat(forms.Select(FormCode)), "\"([A-Z][A-Z0-9]{5}\\d)\"").Cast<Match>()
@@ -363,6 +364,16 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
             // 明細の１列目（C1、要素３ が 1）に同じ名前の定数の項目を重ねる
             return Regex.IsMatch(print, "DataKind\\.Constant\\b") && print.Contains("要素３")
                 ? Regex.Replace(sb.ToString(), "^(F\t\\w+_D_\\d+_C1\t)Data(\t.*)$", "$0\n$1定数$2", RegexOptions.Multiline) : sb.ToString();
+        }
+
+        /// <summary>
+        /// sections= のある用紙（頁ごとに用紙を分ける帳票：KZTMP1 は 1・2 の項、_1 は 3、_2 は 4・5、_3 は 6・7）は、帳票の単一項目のうち
+        /// その項（"_T_項_.."）のものだけ。ほかの帳票と X_ の項目はそのまま
+        /// </summary>
+        static List<string> OfSections(List<string> singles_, string form_, string[] options_)
+        {
+            string o = options_.FirstOrDefault(s => s.StartsWith("sections="));
+            return o == null ? singles_ : singles_.Where(n => !n.StartsWith(form_ + "_T_") || o.Substring(9).Split(',').Contains(n.Split('_')[2])).ToList();
         }
 
         /// <summary>明細の列 name_（"表_D_n_Cm"、columns= の "表_列"）が ReturnSchema.xsd の数値の列か</summary>

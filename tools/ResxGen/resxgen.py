@@ -119,6 +119,81 @@ def layout(n, width, height, one_line=False):
     return [((i % per_line) * (w + GAP) + 1, (i // per_line) * (CELL_H + GAP) + 1, w, CELL_H) for i in range(n)]
 
 
+def tab_pages(text, own, screen, fid, all_files):
+    """A tab screen's pages: ({Row on a page: page index}, {section: page index}), the sections as FormMain.7.cs's jump to
+    a field of the screen opens them (case "1": case "2": tab[0] = 0 ...), else as the screen's own page change moves
+    (tabControl1_SelectedIndexChanged, case n: MoveFieldNo("<fid>_T_<section>_..."): page n holds its section up to the
+    next page's); None where neither is there. A section of no page stays off the pages."""
+    pages = re.findall(r'this\.tabControl\d*\.Controls\.Add\(this\.(\w+)\)', text)
+    rows = {c: i for i, p in enumerate(pages) for c in re.findall(r'this\.%s\.Controls\.Add\(this\.(\w+)\)' % p, text)}
+    jump = "".join(read(f) for f in all_files if os.path.basename(f) == "FormMain.7.cs")
+    m = re.search(r'case "%s":((?:(?!\bcase "[A-Z]).)*?Split\(\'_\'\)\[2\](?:(?!\bcase "[A-Z]).)*?)\.SelectedIndex\s*=' % screen, jump, re.S)
+    sections = {int(s): int(n) for cases, n in re.findall(r'((?:case "\d+":\s*)+)\w+\[0\]\s*=\s*(\d+)', m.group(1))
+                for s in re.findall(r'"(\d+)"', cases)} if m else {}
+    body = re.search(r'void tabControl1_SelectedIndexChanged\b(.*?)\n\s*(?:public|private|protected)\b', own, re.S)
+    if body and not sections:
+        starts = {}
+        for n, part in re.findall(r'case (\d+):(.*?)(?=case \d+:|$)', body.group(1), re.S):
+            s = re.search(r'MoveFieldNo\(\s*"%s_T_(\d+)_' % fid, part)
+            if s:
+                starts.setdefault(int(n), int(s.group(1)))
+        ends = sorted(starts.values())[1:] + [max(starts.values() or [0]) + 1]
+        sections = {s: n for n, first in starts.items() for s in range(first, min(e for e in ends if e > first))}
+    return (rows, sections) if pages and sections else None
+
+
+def built_names(text, fid, form_id="id_"):
+    """The single fields of fid whose names the code builds over its loops' bounds: "<fid>_T_" + Convert.ToString(6 + i)
+    + "_1_2" (CalculateKZTMP2) and string.Format("{0}_T_6_{1}_{2}", id_, i, j) (PrintKZTMP1, {0} the form's ID), each
+    written out as a literal with what follows it (D["<fid>_T_6_1_2"].S = ..), for the readers of literal fields."""
+    loops = [(m.start(), m.group(1), range(int(m.group(2)), int(m.group(4)) + (m.group(3) == "<=")))
+             for m in re.finditer(r'for\s*\(\s*int\s+(\w+)\s*=\s*(\d+)\s*;\s*\1\s*(<=?)\s*(\d+)\s*;', text)]
+    def over(pos, exprs):   # every set of values of the expressions over the loops before pos
+        bound = {v: r for p, v, r in loops if p < pos}
+        names = sorted(set(n for e in exprs for n in re.findall(r"[A-Za-z_]\w*", e)))
+        if any(n not in bound for n in names):
+            return []
+        out = [{}]
+        for n in names:
+            out = [dict(o, **{n: v}) for o in out for v in bound[n]]
+        return [[str(eval(e, {}, o)) for e in exprs] for o in out]
+    out = []
+    use = r'\s*\]\s*\.(\w+)\s*(=(?!=))?'
+    for m in re.finditer(r'"(%s_T_)"\s*\+\s*(?:Convert\.ToString)?\(([\w\s+*-]+)\)\s*\+\s*"(_\d+_\d+)"%s' % (fid, use), text):
+        out += ['"%s%s%s"].%s%s x;\n' % (m.group(1), v[0], m.group(3), m.group(4), m.group(5) or "") for v in over(m.start(), [m.group(2)])]
+    for m in re.finditer(r'[Ff]ormat\(\s*"\{0\}(_T_[\d_{}]+)"\s*,\s*%s\s*((?:,\s*\w+\s*)*)\)%s' % (form_id, use), text):
+        args = re.findall(r"\w+", m.group(2))
+        out += ['"%s%s"].%s%s x;\n' % (fid, re.sub(r"\{(\d)\}", lambda k: v[int(k.group(1)) - 1], m.group(1)), m.group(3), m.group(4) or "")
+                for v in over(m.start(), args)]
+    return "".join(out)
+
+
+def built_fields(related, all_files, screen, fid):
+    """The fields a tab screen's code builds (built_names): (of its print class, the one PrintHojin.Load makes for the
+    screen's ID, and its own non-calculating code; of its Calculate class)."""
+    load = "".join(read(f) for f in all_files if os.path.basename(f) == "PrintHojin.cs")
+    printer = re.search(r'case "%s":\s*(?:case "\w+":\s*)*return new (\w+)\(' % screen, load)
+    printing = set(f for f in all_files if printer and os.path.basename(f) == printer.group(1) + ".cs")
+    shown = "".join(built_names(read(f), fid) for f in set(related) | printing if not os.path.basename(f).startswith("Calculate"))
+    return shown, "".join(built_names(read(f), fid) for f in related if os.path.basename(f).startswith("Calculate"))
+
+
+def set_lists(all_files):
+    """The single fields whose lists the program sets at the start (FormMain.Main: ListManager.SetList(D, "<field>", ..))."""
+    return set(k for f in all_files if os.path.basename(f) == "FormMain.Main.cs"
+               for k in re.findall(r'ListManager\.SetList\(\s*[\w.]+\s*,\s*"(\w+_T_[\d_]+)"', read(f)))
+
+
+def page_fields(paged, groups, singles, fid):
+    """{Row on a page of a tab screen: the fields of that page's sections, in order} (tab_pages)."""
+    rows, sections = paged or ({}, {})
+    on_page = {}
+    for ctrl in sorted(c for c, prop in groups if prop == "Cells" and c in rows):
+        on_page[ctrl] = [s for s in singles if s.startswith(fid + "_T_") and sections.get(int(s.split("_")[2])) == rows[ctrl]
+                         and not any(s in f for f in on_page.values())]
+    return on_page
+
+
 def generate(src, cls, files, all_files, schema, out_dir=None):
     design = next(f for f in files if any(m.group(1) == cls for m in MANAGER.finditer(read(f))))
     text = unroll(read(design))
@@ -153,17 +228,20 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
                      if re.search(r'\b%s\.\w+\([^;]*\bFormName\s*\)' % v, code) for f in all_files if os.path.basename(f) == c + ".cs"
                      for t in [read(f)] for p in [re.findall(r'\bstring (\w+)\s*\)', t)] if p)
     code += handed
+    paged = tab_pages(text, own, screen, fid, all_files)
+    built_shown, built_calc = built_fields(related, all_files, screen, fid) if paged else ("", "")
+    code += built_shown + built_calc
     single = r'"(%s_T_\d+(?:_[A-Z]?\d+)*)"' % fid
     # fields of the form's own code and its Print class first; the Calculate class's own
     # working fields only as far as cells remain
-    shown = "\n".join(read(f) for f in related if not os.path.basename(f).startswith("Calculate"))
+    shown = "\n".join(read(f) for f in related if not os.path.basename(f).startswith("Calculate")) + built_shown
     primary = set(re.findall(single, shown))
     secondary = sorted(set(re.findall(single, code)) - primary, key=num_key)
     cells = sum(1 for k in keys if k[3] in ("Cells", "HeaderCells", "FooterCells"))
     header = HEADER_FIELDS.get(cls, [])
     primary -= set(header)
     singles = sorted(primary | set(secondary[:max(0, cells - len(primary) - len(header))]), key=num_key) + header
-    calc_code = "\n".join(read(f) for f in related if os.path.basename(f).startswith("Calculate")) + handed
+    calc_code = "\n".join(read(f) for f in related if os.path.basename(f).startswith("Calculate")) + handed + built_calc
     calculated = set(re.findall(r'"(%s_T_[\d_]+)"\]\.(?:C|S|I|D|B|SS|ESS|SC)\s*=(?!=)' % fid, calc_code))
     # but typed where the calculation opens it as an input (UNENT1, Nomal: 還付金の振込先's refund account),
     # unless it hands it back to the screen's own state (LCOK2: 別表一's T_1_1_19 ..., computed then)
@@ -182,6 +260,7 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
     # the fields chosen from the screen's combo box (a screen with one, a field whose list the program takes from the
     # master: isDenshi_ = fieldName_ == "..")
     listed = set(k for f in all_files for k in re.findall(r'isDenshi_\s*=\s*fieldName_\s*==\s*"(\w+)"', read(f))) if "laComboBox" in own else set()
+    listed |= set_lists(all_files) if "laComboBox" in own else set()
     looked_for = [(int(x), int(y)) for x, y in re.findall(
         r'\.Location\s*==\s*new\s+(?:System\.Drawing\.)?Point\(\s*(\d+)\s*,\s*(\d+)\s*\)', own)]
 
@@ -199,6 +278,8 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
         return (y, x)
     values = {}
     queue = list(singles)
+    on_page = page_fields(paged, groups, singles, fid)
+    queue = [s for s in queue if not any(s in f for f in on_page.values())]
     for ctrl, prop in sorted(groups, key=place):
         items = groups[(ctrl, prop)]
         (x, y), (w, h), value = geometry(text, ctrl)
@@ -259,7 +340,8 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
             beside = value("HeaderHeight", 0) >= h and value("HeaderWidth", w) + value("FooterWidth", w) < w
             rects = layout(len(items), value("HeaderWidth", w), value("HeaderHeight", h) if beside else CELL_H, one_line=not beside)
         else:
-            names = [queue.pop(0) if queue else "" for _ in items]
+            names = [(on_page[ctrl] if ctrl in on_page and prop == "Cells" else queue).pop(0) if (
+                on_page[ctrl] if ctrl in on_page and prop == "Cells" else queue) else "" for _ in items]
             if prop == "HeaderCells":
                 w, h = value("HeaderWidth", w), value("HeaderHeight", h)
             elif prop == "FooterCells":

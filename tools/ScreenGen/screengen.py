@@ -181,6 +181,7 @@ def generate(repo, sid, opt, code, schema, generated):
             f = found.setdefault(name, {"text": 0, "number": 0, "calc": False})
             f["text" if "ValueType=文字列" in spec else "number"] += 1
             f["calc"] = f["calc"] or "Attribute=計算" in spec
+            f["list"] = "ControlType=List" in spec   # chosen from its list (the screen's combo box)
     singles = [] if opt.get("singles") == "no" else sorted(found, key=key_of)
     # detail tables: those of the blank return and the code not shown by another screen
     shown = set()
@@ -221,7 +222,7 @@ def generate(repo, sid, opt, code, schema, generated):
             f = found[name]
             spec = "FieldName=%s;Location=%d, %d;Size=%d, %d" % ((name,) + r)
             if f["text"] > f["number"]:
-                spec += ";ValueType=文字列;ControlType=Text"
+                spec += ";ValueType=文字列;ControlType=" + ("List" if f.get("list") else "Text")
             if f["calc"]:
                 spec += ";Attribute=計算"
             out.append(("%s.Cells%s" % (ctrl, i or ""), spec))
@@ -287,6 +288,20 @@ def row_block(ctrl, location, size, cells, tab, indent="            "):
     out.append("            this.%s.TabIndex = %d;\n            this.%s.TabStop = false;\n" % (ctrl, tab, ctrl))
     out.append('            this.%s.Text = "%s";\n' % (ctrl, ctrl))
     return out
+
+
+def combo_block(page, cells, decl, new):
+    """A combo box on the page whose row has a list cell (ControlType=List): FormMDIBase_EnterCell puts it over the
+    cell with the field's list, as on KZTMP2's pages."""
+    if not any("ControlType=List" in spec for _, spec in cells):
+        return []
+    combo = "laComboBox" + page[len("tabPage"):]
+    decl.append("        private Hand.Fendevio.Lambda.Controls.laComboBox %s;\n" % combo)
+    new.append("            this.%s = new Hand.Fendevio.Lambda.Controls.laComboBox();\n" % combo)
+    return ["            // \n            // %s\n            // \n" % combo,
+            "            this.%s.Name = \"%s\";\n" % (combo, combo),
+            "            this.%s.Size = new System.Drawing.Size(200, 21);\n" % combo,
+            "            this.%s.Controls.Add(this.%s);\n" % (page, combo)]
 
 
 def list_block(ctrl, location, size, cells, tab, rows, kind):
@@ -358,6 +373,7 @@ def write_designer(src, cls, base_cls, kind, controls, pages, rows, default_fiel
             body.append("            this.%s.TabIndex = %d;\n" % (page, p))
             body.append('            this.%s.Text = "%s面";\n' % (page, "１２３４５６７８９"[p]))
             body += row_block(ctrl, (3, 3), size, cells, 0)
+            body += combo_block(page, cells, decl, new)
         add.append("            this.Controls.Add(this.tabControl1);\n")
         order.append("            this.Controls.SetChildIndex(this.tabControl1, 0);\n")
         client = (700, height)
