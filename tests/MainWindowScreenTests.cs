@@ -804,14 +804,32 @@ namespace Hand.Fendevio.Tests
                 FormMDIBase form = main.Open("KZTMP2", "KIHON", "KZTMP2");
                 string bound = Descendants(form).OfType<Row>().SelectMany(r => r.Cells).First(c => !string.IsNullOrEmpty(c.FieldName)).FieldName;
                 form.MoveFieldNo(bound, 0);
-                // a click on the first box of ２面, a cell that no field is bound to, as the mouse gives it to the page
+                // a click on a box of ２面 that no field is bound to, as the mouse gives it to the page
                 Row page = Descendants(form).OfType<Row>().Single(r => r.Parent.Text == "２面");
-                Assert.Empty(page.Cells[0].FieldName ?? "");
-                Point at = page.Cells[0].Location + new Size(5, 5);
+                Cell box = page.Cells.First(c => string.IsNullOrEmpty(c.FieldName));
+                Point at = box.Location + new Size(5, 5);
                 typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
                     .Invoke(page, new object[] { new MouseEventArgs(MouseButtons.Left, 1, at.X, at.Y, 0) });
                 Application.DoEvents();
                 Assert.Equal(bound, form.GetActiveFldNo());
+                main.Data.Modified = false;
+            }
+        }
+
+        /// <summary>税理士法第33条の2第2項の添付書面 (KZTMP2): 相談内容 chosen on ４面 from its list gives its headings after 再計算.</summary>
+        [Fact]
+        public void AConsultationChosenOnTheFourthPageOfKZTMP2GivesItsHeadingsAfterRecalculation()
+        {
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                FormMDIBase form = main.Open("KZTMP2", "KIHON", "KZTMP2");
+                Choose(form, "KZTMP2_T_7_1_1", "３　審査した主な事項(1)");
+                Assert.Equal("４面", form.Row.Parent.Text);
+                main.Click("再計算");
+                Assert.Equal("区分 事項 備考", string.Join(" ", new[] { 1, 2, 3 }.Select(i => main.Data["KZTMP2_T_7_" + i + "_2"].S)));
                 main.Data.Modified = false;
             }
         }

@@ -420,6 +420,28 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>KZTMP2 prints each page's sections on its sheet, the fourth (sections 6 / 7) only when they hold something (PrintKZTMP1).</summary>
+        [Theory]
+        [InlineData("", 3)]
+        [InlineData("売上の計上時期", 4)]
+        public void KZTMP2PrintsItsFourthSheetOnlyWithSectionSixOrSevenFilled(string content_, int sheets_)
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.Tool("新規作成");
+                main.Data["KZTMP2_T_3_1_1"].SS = "3";
+                main.Data["KZTMP2_T_6_1_3"].SS = content_;
+                int pages;
+                DrawClass[] sheets = Preview("KZTMP2", main.Data, out pages).DrawClassList.Cast<DrawClass>().ToArray();
+
+                Assert.Equal(sheets_, pages);
+                Assert.Equal("KZTMP2_T_3_1_1=3 KZTMP2_T_3_2_3=", string.Join(" ", sheets[1].DrawnItems.Where(s => s.StartsWith("KZTMP2_T_"))));
+                Assert.Equal(sheets_ == 4, sheets.Last().DrawnItems.Contains("KZTMP2_T_6_1_3=" + content_));
+                main.Data.Modified = false;
+            }
+        }
+
         [Theory]
         [InlineData(0, 1, "")]
         [InlineData(2, 1, "1,001 1,002")]
