@@ -238,8 +238,9 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
             Func<string, bool> sibling = f => !forms.Contains(f) && layouts.Any(l => !l.StartsWith(form) && ClassOf(l) == cls
                 && Forms(l, out otherPrint, out otherNamed).Contains(f));
             List<string> drawn = named.Where(n => forms.Contains(FormOf(n)) || !sibling(FormOf(n))).ToList();
-            // 帳票の画面（.resx）の項目は、どの帳票の項目でも描く
-            string screen = string.Concat(code.Where(p => p.Key.EndsWith(".resx") && p.Key.Contains(form)).Select(p => p.Value));
+            // 帳票の画面（.resx、PrintHojin.Load がこの印刷クラスで印刷するレイアウトでないＩＤの画面：H06012 の Table_H06013 も）の項目は、どの帳票の項目でも描く
+            string screen = string.Concat(code.Where(p => p.Key.EndsWith(".resx") && (p.Key.Contains(form)
+                || printClass.Any(c => c.Value == cls && !layouts.Contains(c.Key) && p.Key.Contains(c.Key)))).Select(p => p.Value));
             string data = string.Concat(forms.Select(FormCode)) + print + screen;
 
             var singles = forms.SelectMany(f => Regex.Matches(data, "\"(" + f + "_T_\\d+_\\d+_\\d+)\"").Cast<Match>().Select(m => m.Groups[1].Value))
