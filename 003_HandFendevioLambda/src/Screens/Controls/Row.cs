@@ -22,6 +22,8 @@ namespace Hand.Fendevio.Lambda.Controls
         public Row()
         {
             DoubleBuffered = true;
+            // クリックで行自身はフォーカスを取らない（入力部品が取る）：フィールドの無い枠・見出しの行のクリックで入力中のセルからキーを奪わない
+            SetStyle(ControlStyles.Selectable, false);
             editor.Owner = this;
             Controls.Add(editor);
             Editor = editor;
