@@ -816,6 +816,30 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>別表五（一）: a click on a header box (another Row, no field) while a cell is edited, then keys: they land in the cursor's cell.</summary>
+        [Fact]
+        public void KeysTypedAfterAClickOnAHeaderBoxLandInTheCursorsCell()
+        {
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                FormMDIBase form = main.Open("H05010", "HOJIN", "別表五（一）");
+                form.MoveFieldNo("H05010_D_1_C3", 0);
+                Row header = Descendants(form).OfType<Row>().First(r => r.Cells.Count > 0 && r.Cells.All(c => string.IsNullOrEmpty(c.FieldName)));
+                // the mouse's left button pressed on its first box, as the system hands it to the row
+                Point at = header.Cells[0].Location + new Size(5, 5);
+                typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(header, new object[] { Message.Create(header.Handle, 0x201, (IntPtr)1, (IntPtr)(at.Y << 16 | at.X)) });
+                Control focused = Descendants(form).Single(c => c.Focused);
+                Press(focused, Keys.D7, 0x102);   // WM_CHAR
+                Press(focused, Keys.Return);
+                Assert.Equal(7m, main.Data.T.Tables["H050101"].Select("", "VIEWIDX")[0]["C3"]);
+                main.Data.Modified = false;
+            }
+        }
+
         [Theory]
         [InlineData("C06002", "DC6000_T_0_0_B1", "C173")]   // Dialog_C06000JIgyoZeiMenjyo
         [InlineData("C06004", "DC6000_T_0_0_B9", "C1005")]  // Dialog_C06004ForEnteringExemptionAmount, which drops its fields on closing
