@@ -473,6 +473,25 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>別表六（一）'s 簡便法 list (H060102) prints the kind and 収入金額 typed on its screen (Table_H06013).</summary>
+        [Fact]
+        public void ScheduleSixOnesSimplifiedListPrintsItsKindAndIncome()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.Tool("新規作成");
+                FormMDIBase form = main.Open("H06013", "HOJIN");
+                MainWindowScreenTests.Enter(form, "H06010_D_2_C1", "投");
+                MainWindowScreenTests.Enter(form, "H06010_D_2_C3", "1234");
+                string[] drawn = null;
+                WhenShown<HandPreviewDialog>(d => { drawn = Drawn(d.Document); d.Close(); }, () => main.Tool("印刷プレビュー"));
+                Assert.Contains("H06010_D_2_C1=投", drawn);
+                Assert.Contains("H06010_D_2_C3=1,234", drawn);
+                main.Data.Modified = false;
+            }
+        }
+
         [Fact]
         public void ScheduleFifteenOfTwelveRowsPrintsTheNextSheetsTotalOnTheMainSheetsEleventhLine()
         {
