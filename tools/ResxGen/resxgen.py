@@ -68,6 +68,24 @@ ROW_KEYS = {"C06000_D_1_C1", "C06000_D_1_C2", "C20000_D_1_C1", "C20000_D_1_C2", 
 FILLED = {"C20000_D_1_C403": "C20000_D_1_C401"}
 
 
+def cleared(fid, all_files):
+    """The form's typed fields that a conversion clears (D.DeleteValue), named whole or with the form's number in a
+    placeholder (ConvertChukan: $"HSINS{i}_T_1_1_14", ConvertSyusei: string.Format("HSINS{0}_T_1_1_2", i))."""
+    return set(fid + m for f in all_files for m in re.findall(
+        r'DeleteValue\((?:string\.Format\()?\$?"%s\{\w+\}(_T_\d+(?:_\d+)*)"' % fid[:5], read(f))) if fid[5].isdigit() else set()
+
+
+READ = {}
+
+
+def unread(fields, code, all_files):
+    """Of the fields, those that no code reads, only the calculation writes (era numbers, codes and flags that only
+    the print needs: 申請書's T_1_1_13 = GengoNo(T_1_1_24), T_3_1_17 the account's code)."""
+    if not READ:
+        READ.update((m, 1) for f in all_files for m in re.findall(r'"(\w+)"\s*\]\s*\.\s*(?:C|I|D|S|SS|SC|ESS)\b(?!\s*=(?!=))', read(f)))
+    return [f for f in fields if f not in READ and not re.search(r'"%s"\s*\]\s*\.\s*(?:C|I|D|S|SS|SC|ESS)\b(?!\s*=(?!=))' % f, code)]
+
+
 def unroll(text):
     """Writes the designer's loops over numbered keys out as one GetObject per key."""
     def expand(m):
@@ -157,8 +175,11 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
     # fields of the form's own code and its Print class first; the Calculate class's own
     # working fields only as far as cells remain
     shown = "\n".join(read(f) for f in related if not os.path.basename(f).startswith("Calculate"))
-    primary = set(re.findall(single, shown))
+    typed = cleared(fid, all_files) - set(re.findall(single, code))   # typed fields that no code of the form names
+    primary = set(re.findall(single, shown)) | typed
     secondary = sorted(set(re.findall(single, code)) - primary, key=num_key)
+    last = unread(secondary, code, all_files) if typed else []   # they go before the fields only the print needs
+    secondary = [f for f in secondary if f not in last] + last
     cells = sum(1 for k in keys if k[3] in ("Cells", "HeaderCells", "FooterCells"))
     header = HEADER_FIELDS.get(cls, [])
     primary -= set(header)
