@@ -410,6 +410,26 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>申請書（一）'s 完納又は滞納整理を終了した年月日 typed (era, year, month, day) reaches 欠損金の繰戻し after 再計算 (CalculateHKURIM).</summary>
+        [Fact]
+        public void ADateTypedOnTheApplicationReachesTheCarryBackClaimAfterRecalculation()
+        {
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                FormMDIBase form = main.Open("HSINS1", "HOJIN", "申請書（一）");
+                Enter(form, "HSINS1_T_1_1_24", "令");
+                Enter(form, "HSINS1_T_1_1_14", "6");
+                Enter(form, "HSINS1_T_1_1_15", "3");
+                Enter(form, "HSINS1_T_1_1_16", "31");
+                main.Click("再計算");
+                Assert.Equal(new[] { "5", "6", "3", "31" }, new[] { 1, 2, 3, 4 }.Select(n => main.Data["HKURIM_T_1_2_" + n].S));
+                main.Data.Modified = false;
+            }
+        }
+
         [Fact]
         public void ADetailCellOverATextColumnTakesText()
         {
