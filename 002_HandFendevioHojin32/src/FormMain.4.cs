@@ -310,6 +310,7 @@ namespace Hand.Fendevio.Hojin32
                 // read-only data. Otherwise they follow whether data is loaded.
                 this.MenuEnableSetSub("減価償却データ連動", (this._dataManager["X_SHINKOKUKBNkubunCD"].I == 27 || this._dataManager["X_STATUS"].S == DataStatusType.REFERENCE.ToString() || this._dataManager.IsReadOnly) ? false : flg);
                 this.MenuEnableSetSub("テキストファイルの出力", (this._dataManager["X_SHINKOKUKBNkubunCD"].I == 27 || this._dataManager["X_STATUS"].S == DataStatusType.REFERENCE.ToString() || this._dataManager.IsReadOnly) ? false : flg);
+                this.MenuEnableSetSub("勘定科目マッチングリスト", this.Toolbars.Tools["テキストファイルの出力"].SharedProps.Enabled);
                 // This setting does not depend on whether data is loaded. Only category 27 turns
                 // these two menus off.
                 bool onoff = (this._dataManager["X_SHINKOKUKBNkubunCD"].I == 27) ? false : true;

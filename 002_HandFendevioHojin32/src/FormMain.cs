@@ -256,6 +256,12 @@ namespace Hand.Fendevio.Hojin32
                         // success value.
                         this._dataManager["DZAIMU_T_999_999_999"].SS = string.Empty;
                         break;
+                    case "勘定科目マッチングリスト":
+                        using (FormXBRLMatching matchingWin = new FormXBRLMatching(this._dataManager))
+                        {
+                            matchingWin.ShowDialog();
+                        }
+                        break;
 
                     case "白紙印刷":
                     case "OCR印刷":

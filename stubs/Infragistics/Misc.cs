@@ -4,6 +4,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.Misc
@@ -27,16 +28,20 @@ namespace Infragistics.Win.Misc
 
         protected override bool ShowFocusCues => ShowFocusRect && base.ShowFocusCues;
 
-        /// <summary>The Click handlers run before the button's DialogResult closes its dialog, as on Windows (Mono closes a modal form
-        /// as soon as it is given a DialogResult): an OK that writes the dialog's fields back finds them still there.</summary>
+        /// <summary>While the Click handlers run, the form holds the button's DialogResult, as on Windows: a handler that sets it back
+        /// to None keeps the dialog open, otherwise the dialog closes with the form's result after the handlers. Mono's setter closes a
+        /// modal form as soon as it is given a result, so the form's field holds it meanwhile: an OK that writes the dialog's fields back
+        /// finds them still there.</summary>
         protected override void OnClick(EventArgs e)
         {
             DialogResult result = DialogResult;
+            Form form = FindForm();
+            if (form == null || result == DialogResult.None) { base.OnClick(e); return; }
             DialogResult = DialogResult.None;
+            typeof(Form).GetField("dialog_result", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, result);
             try { base.OnClick(e); }
             finally { DialogResult = result; }
-            Form form = FindForm();
-            if (form != null && result != DialogResult.None) { form.DialogResult = result; }
+            if (form.DialogResult != DialogResult.None) { form.DialogResult = form.DialogResult; }
         }
 
         private void ApplyAppearance()
