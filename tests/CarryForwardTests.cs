@@ -75,8 +75,9 @@ namespace Hand.Fendevio.Tests
 
         /// <summary>
         /// Runs the tool key_ of the main window, answering as a user: the data list picks pick_ (what it lists goes to
-        /// listed), the schedule-menu setup unticks the schedule pick_, the save dialog saves as saveAs_ in the work folder,
-        /// a message is pressed with its button answer_ (its title goes to messages), any other with its first button.
+        /// listed), the schedule-menu setup unticks the schedule pick_ and presses OK (キャンセル when it stayed open with
+        /// pick_ unticked), the save dialog saves as saveAs_ in the work folder, a message is pressed with its button
+        /// answer_ (its title goes to messages), any other with its first button.
         /// </summary>
         void Run(MainWindow main_, string key_, string pick_, string saveAs_, string answer_)
         {
@@ -93,8 +94,9 @@ namespace Hand.Fendevio.Tests
                 Button press;
                 if (f is FormMenuEdit)
                 {
-                    controls.OfType<ListView>().SelectMany(l => l.Items.Cast<ListViewItem>()).Single(i => (string)((DataRow)i.Tag)["ID"] == pick_).Checked = false;
-                    press = buttons.First(b => b.Text == "OK");
+                    ListViewItem item = controls.OfType<ListView>().SelectMany(l => l.Items.Cast<ListViewItem>()).Single(i => (string)((DataRow)i.Tag)["ID"] == pick_);
+                    press = buttons.First(b => b.Text == (item.Checked ? "OK" : "キャンセル"));
+                    item.Checked = false;
                 }
                 else if (list != null)
                 {
@@ -174,6 +176,20 @@ namespace Hand.Fendevio.Tests
                 Run(main, "予定申告データ作成B", kakutei, "yotei", "HOJIN022Cancel");
                 Assert.Equal(new[] { "予定申告データの作成：この法人データは予定申告の必要はありません" }, messages);
                 Assert.False(File.Exists(Path.Combine(work, "yotei" + LambdaMainProperty.Extention)));
+            }
+        }
+
+        [Fact]
+        public void TheMenuSetupStaysOpenWhenItsWarningIsDeclinedAndItsCancelLeavesTheMenuAsItWas()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.Tool("新規作成");
+                Run(main, "帳票メニューの設定", "H13020", null, "HOJIN021Cancel");
+                Assert.Single(messages);
+                Assert.True((bool)main.Data.T.Tables["MainMenu"].Select("ID = 'H13020' AND KUBUN = 'HIREN'").Single()["VISIBLE"]);
+                main.Data.Modified = false;
             }
         }
 

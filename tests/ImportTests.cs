@@ -86,10 +86,13 @@ namespace Hand.Fendevio.Tests
             public DataManager Data { get { return _dataManager; } }
 
             /// <summary>新規作成, through FormMain's own tool handler.</summary>
-            public void NewReturn()
+            public void NewReturn() { Click("新規作成"); }
+
+            /// <summary>A tool of the toolbar, through FormMain's own tool handler.</summary>
+            public void Click(string key_)
             {
                 typeof(FormMain).GetMethod("ultraToolbarsManager1_ToolClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(this, new object[] { this, new Infragistics.Win.UltraWinToolbars.ToolClickEventArgs(Toolbars.Tools["新規作成"], null) });
+                    .Invoke(this, new object[] { this, new Infragistics.Win.UltraWinToolbars.ToolClickEventArgs(Toolbars.Tools[key_], null) });
             }
         }
 
@@ -142,6 +145,67 @@ namespace Hand.Fendevio.Tests
                 doc.Print();
                 Assert.Contains("XBRLBS_UserValue=1,500", doc.DrawClassList.Cast<Hand.Fendevio.Lambda.Print.DrawClass>().SelectMany(x => x.DrawnItems));
                 d.Modified = false;
+            }
+        }
+
+        /// <summary>
+        /// 勘定科目マッチングリスト from its tool, after テキストファイルの出力 imported a statement whose account the e-filing list
+        /// lacks (終了 registers it as 未設定): the list shows that row, 設定 (FormXBRLSearch) sets it, OK writes it back.
+        /// </summary>
+        [Fact]
+        public void TheMatchingListToolShowsTheRowAnImportRegisteredAndWritesItBackSet()
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "xbrl_matching_test.csv");
+            System.IO.File.WriteAllText(file, "帳票名,勘定科目,金額\r\n貸借対照表,社長立替金,70\r\n", System.Text.Encoding.GetEncoding("Shift_JIS"));
+            string shown = null;
+            Timer answer = new Timer { Interval = 300 };
+            answer.Tick += delegate
+            {
+                Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible);
+                if (f == null) { return; }
+                Button[] buttons = Descendants(f).OfType<Button>().ToArray();
+                Action press = null;
+                if (f is FormXBRLImport)
+                {
+                    Field<TextBox>(Field<UserControlXBRL1>(f, "userControlXBRL1"), "textBoxFile").Text = file;
+                    press = buttons.Single(b => b.Name == (Field<short>(f, "pageNo") < 4 ? "buttonNext" : "buttonCancel")).PerformClick;
+                }
+                else if (f is FormXBRLSearch)
+                {
+                    DataGridView list = Descendants(f).OfType<DataGridView>().Single();
+                    list.CurrentCell = list.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[1].Value == "ShortTermLoansReceivable").Cells[0];
+                    press = buttons.Single(b => b.Text == "OK").PerformClick;
+                }
+                else if (f is FormXBRLMatching)
+                {
+                    var grid = Descendants(f).OfType<Infragistics.Win.UltraWinGrid.UltraGrid>().Single();
+                    shown = shown ?? grid.Rows[0].Cells["KAMOKU"].Text + ":" + grid.Rows[0].Cells["CONVERT_KAMOKU"].Text;
+                    if (grid.Rows[0].Cells["CONVERT_KAMOKU"].Text != "未設定") { press = buttons.Single(b => b.Name == "buttonOK").PerformClick; }
+                    else { press = () => typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns["SETTING"].Index, 0) }); }
+                }
+                else { press = buttons.First(b => (b.Tag as string) == "HOJINOK").PerformClick; }
+                f.BeginInvoke(press);
+            };
+            using (answer)
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                answer.Start();
+                main.Click("テキストファイルの出力");
+                main.Click("勘定科目マッチングリスト");
+                Assert.Equal("社長立替金:未設定", shown);
+                Assert.Equal(new object[] { "貸借対照表", "社長立替金", "短期貸付金", "ShortTermLoansReceivable" }, main.Data.T.Tables["XBRLMATCHING"].Rows[0].ItemArray);
+                main.Data.Modified = false;
+            }
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> Descendants(Control parent_)
+        {
+            foreach (Control c in parent_.Controls)
+            {
+                yield return c;
+                foreach (Control d in Descendants(c)) { yield return d; }
             }
         }
     }
