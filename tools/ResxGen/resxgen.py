@@ -361,8 +361,8 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
             beside = value("HeaderHeight", 0) >= h and value("HeaderWidth", w) + value("FooterWidth", w) < w
             rects = layout(len(items), value("HeaderWidth", w), value("HeaderHeight", h) if beside else CELL_H, one_line=not beside)
         else:
-            names = [(on_page[ctrl] if ctrl in on_page and prop == "Cells" else queue).pop(0) if (
-                on_page[ctrl] if ctrl in on_page and prop == "Cells" else queue) else "" for _ in items]
+            source = on_page[ctrl] if ctrl in on_page and prop == "Cells" else queue   # a Row on a page: its page's fields
+            names = [source.pop(0) if source else "" for _ in items]
             if prop == "HeaderCells":
                 w, h = value("HeaderWidth", w), value("HeaderHeight", h)
             elif prop == "FooterCells":
