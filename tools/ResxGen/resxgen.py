@@ -23,8 +23,11 @@ where the form's code looks for them. Lists (MinusCancelFNoList) are empty.
 usage: resxgen.py SRC_DIR [--out DIR] [CLASS ...]   (no CLASS: every such class in SRC_DIR;
        the .resx goes beside the designer file, or into DIR)
 """
-import glob, math, os, re, sys
+import functools, glob, math, os, re, sys
 from xml.sax.saxutils import escape
+
+sys.path.insert(0, os.path.join(os.path.dirname(os.path.abspath(__file__)), "..", "ReturnSchemaGen"))
+from returnschemagen import chunks   # noqa: E402
 
 # BinaryFormatter form of an empty System.Collections.ArrayList
 EMPTY_ARRAYLIST = ("AAEAAAD/////AQAAAAAAAAAEAQAAABxTeXN0ZW0uQ29sbGVjdGlvbnMuQXJyYXlMaXN0AwAAAAZfaXRlbXMFX3NpemUI"
@@ -93,6 +96,50 @@ def schema_tables(path):
 
 def num_key(field):   # a dialog's fields A1, B1, C1 (DC6000_T_0_0_A1): a line of its columns A, B, C
     return [int(x) for x in re.findall(r"\d+", field.split("_", 1)[1])], field
+
+
+@functools.lru_cache(maxsize=None)
+def text_inputs(all_files):
+    """{(table, column): the columns written from it} of the columns the code reads as text (row["Ck"].ToString(),
+    (string)row["Ck"]) and no code writes: a row is of the table its variable last took (row = Tables["H060103"].Rows[i]),
+    else of the one table its method names; a write to a row of no table found counts for the tables of its file's form."""
+    cell = r'(\w+)\s*(?:\[[^\]"\[]*\]\s*)*\[\s*"C(\d{1,4})"\s*\]'
+    written, read_text, derived = set(), set(), {}
+    for f in all_files:
+        own = re.match(r"(?:Calculate|Print|Table_|Dialog_|Convert)([A-Z][A-Z0-9]{5})", os.path.basename(f))
+        for part in chunks(read(f)):
+            names = dict(re.findall(r'\bstring\s+(\w+)\s*=\s*"([A-Z][A-Z0-9]{5}\d)"\s*;', part))
+            def tables_in(expr):   # Tables["H060103"], Tables[T] (string T = "H060231"), Tables[FormName + "1"]
+                return set(re.findall(r'Tables\[\s*@?"([A-Z][A-Z0-9]{5}\d)"\s*\]', expr)) | set(
+                    names[v] for v in re.findall(r'Tables\[\s*(\w+)\s*\]', expr) if v in names) | set(
+                    own.group(1) + n for n in re.findall(r'Tables\[\s*[\w.]+\s*\+\s*"(\d)"\s*\]', expr) if own)
+            named, binds = tables_in(part), []
+            def owner(var, pos, writing=False):
+                held = [t for p, v, t in binds if v == var and p < pos]
+                return held[-1] if held and held[-1] else named if len(named) == 1 or writing else set()
+            for m in re.finditer(r'\b(\w+)\s*=(?!=)\s*([^;]*);|foreach\s*\(\s*[\w.\[\]]+\s+(\w+)\s+in\s+([^\n]*)', part):
+                lead = re.match(r'\s*(?:\(\s*[\w.]+\s*\)\s*)?(\w+)', m.group(2) or m.group(4))
+                binds.append((m.start(), m.group(1) or m.group(3), tables_in(m.group(2) or m.group(4)) or (owner(lead.group(1), m.start()) if lead else set())))
+            for m in re.finditer(cell + r'\s*\.\s*ToString\(|\(\s*string\s*\)\s*\(?\s*' + cell, part):
+                read_text |= set((t, int(m.group(2) or m.group(4))) for t in owner(m.group(1) or m.group(3), m.start()))
+            for m in re.finditer(cell + r'\s*=(?!=)\s*([^;]*);', part):
+                ts = owner(m.group(1), m.start(), True) or ({own.group(1) + "*"} if own else set())
+                written |= set((t, int(m.group(2))) for t in ts)
+                for r in re.finditer(cell, m.group(3)):
+                    for t in ts & owner(r.group(1), m.start()):
+                        derived.setdefault((t, int(r.group(2))), set()).add(int(m.group(2)))
+    return {c: derived.get(c, set()) for c in read_text if c not in written and (c[0][:6] + "*", c[1]) not in written}
+
+
+def with_text_inputs(cols, n, table, column_types, all_files, code):
+    """A list of n cells whose columns (cols, in the order they take cells) miss a text input of its table that its form's
+    code reads (xs:string, read as text, never written: 別表六（一）'s era H060103.C10, CalculateH06010) takes it in place
+    of the columns written from it (C3), else of its last."""
+    inputs = {k: w for (t, k), w in text_inputs(tuple(all_files)).items() if t == table and (column_types or {}).get(k) == "string"
+              and re.search(r'\[\s*"C%d"\s*\]' % k, code)}
+    missing = sorted(set(inputs) - set(cols[:n]))
+    derived = set().union(set(), *[inputs[k] for k in missing]) - set(inputs)
+    return missing + [k for k in cols if k not in missing and k not in derived] + [k for k in cols if k in derived] if missing else cols
 
 
 def geometry(text, ctrl):
@@ -251,6 +298,7 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
                     break
                 if k not in cols:
                     cols.append(k)
+            cols = with_text_inputs(cols, len(items), "%s%d" % (tid, n), column_types, all_files, code)
             names = ["%s_D_%d_C%d" % (tid, n, c) for c in sorted(cols[:len(items)])]
             for f in [f for f in FILLED if f in names and FILLED[f] in names]:
                 names.insert(names.index(FILLED[f]) + 1, names.pop(names.index(f)))
