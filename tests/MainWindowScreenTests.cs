@@ -446,6 +446,24 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>令 typed into 別表六（一）'s third list (C10, the era text CalculateH06010 reads) gives its row era number 5 (C3) after 再計算 and stays.</summary>
+        [Fact]
+        public void AnEraTypedIntoScheduleSixOnesThirdListGivesItsEraNumberAndStays()
+        {
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                FormMDIBase form = main.Open("H06013", "HOJIN", "別表六（一）");
+                Enter(form, "H06010_D_3_C10", "令");
+                main.Click("再計算");
+                DataRow row = main.Data.T.Tables["H060103"].Select("", "VIEWIDX")[0];
+                Assert.Equal(new object[] { "令", 5m }, new[] { row["C10"], row["C3"] });
+                main.Data.Modified = false;
+            }
+        }
+
         /// <summary>A return saved while 別表十四（二）'s era C10 was a number opens; 令 typed there gives its row era number 5.</summary>
         [Fact]
         public void AnEraTypedIntoScheduleFourteenTwosSecondListOfAReturnSavedBeforeGivesItsEraNumber()
