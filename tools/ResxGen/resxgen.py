@@ -13,7 +13,9 @@ the Print class names come after the addressee of the address labels (ADDRESSEE)
 (columns its Calculate class reads and no code of the form writes: an office's employees, CJIGYO C7), then in
 order; a list of another form's table takes first the fields the screen's own code names, the text columns it
 reads from the rows and, for a slip or list, the columns from the first to the last that its form's code
-writes into those rows (C301-C327 of NFUKEN). A detail cell is text where its column is xs:string in
+writes into those rows (C301-C327 of NFUKEN). A list that lacks a column of its table that its form's code
+reads as text and no code writes (xs:string: an era, 別表六（一）'s H060103.C10) takes it in place of the columns written from
+it (the era number C3), else of its last. A detail cell is text where its column is xs:string in
 Resources/ReturnSchema.xsd, a radio group's (Radio) where the screen's code asks its radio group for the
 field (GetFldNo() == "<field>"), a combo box's (List) where the screen has one and the program takes the field's list
 from the master (isDenshi_ = fieldName_ == "<field>": CJIGYO_D_1_C22). A Cell for which no file names a field
@@ -118,8 +120,9 @@ def text_inputs(all_files):
                 held = [t for p, v, t in binds if v == var and p < pos]
                 return held[-1] if held and held[-1] else named if len(named) == 1 or writing else set()
             for m in re.finditer(r'\b(\w+)\s*=(?!=)\s*([^;]*);|foreach\s*\(\s*[\w.\[\]]+\s+(\w+)\s+in\s+([^\n]*)', part):
-                lead = re.match(r'\s*(?:\(\s*[\w.]+\s*\)\s*)?(\w+)', m.group(2) or m.group(4))
-                binds.append((m.start(), m.group(1) or m.group(3), tables_in(m.group(2) or m.group(4)) or (owner(lead.group(1), m.start()) if lead else set())))
+                lead = re.match(r'\s*(?:\(\s*[\w.]+\s*\)\s*)?(\w+)', m.group(2) or m.group(4))   # rows[i], (DataRow)list[i]
+                binds.append((m.start(), m.group(1) or m.group(3),
+                              tables_in(m.group(2) or m.group(4)) or (owner(lead.group(1), m.start()) if lead else set())))
             for m in re.finditer(cell + r'\s*\.\s*ToString\(|\(\s*string\s*\)\s*\(?\s*' + cell, part):
                 read_text |= set((t, int(m.group(2) or m.group(4))) for t in owner(m.group(1) or m.group(3), m.start()))
             for m in re.finditer(cell + r'\s*=(?!=)\s*([^;]*);', part):
@@ -138,7 +141,7 @@ def with_text_inputs(cols, n, table, column_types, all_files, code):
     inputs = {k: w for (t, k), w in text_inputs(tuple(all_files)).items() if t == table and (column_types or {}).get(k) == "string"
               and re.search(r'\[\s*"C%d"\s*\]' % k, code)}
     missing = sorted(set(inputs) - set(cols[:n]))
-    derived = set().union(set(), *[inputs[k] for k in missing]) - set(inputs)
+    derived = set().union(*[inputs[k] for k in missing]) - set(inputs)
     return missing + [k for k in cols if k not in missing and k not in derived] + [k for k in cols if k in derived] if missing else cols
 
 
