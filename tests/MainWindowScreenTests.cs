@@ -410,6 +410,26 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>申請書（一）'s 完納又は滞納整理を終了した年月日 typed (era, year, month, day) reaches 欠損金の繰戻し after 再計算 (CalculateHKURIM).</summary>
+        [Fact]
+        public void ADateTypedOnTheApplicationReachesTheCarryBackClaimAfterRecalculation()
+        {
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                FormMDIBase form = main.Open("HSINS1", "HOJIN", "申請書（一）");
+                Enter(form, "HSINS1_T_1_1_24", "令");
+                Enter(form, "HSINS1_T_1_1_14", "6");
+                Enter(form, "HSINS1_T_1_1_15", "3");
+                Enter(form, "HSINS1_T_1_1_16", "31");
+                main.Click("再計算");
+                Assert.Equal(new[] { "5", "6", "3", "31" }, new[] { 1, 2, 3, 4 }.Select(n => main.Data["HKURIM_T_1_2_" + n].S));
+                main.Data.Modified = false;
+            }
+        }
+
         [Fact]
         public void ADetailCellOverATextColumnTakesText()
         {
@@ -830,6 +850,30 @@ namespace Hand.Fendevio.Tests
                     .Invoke(page, new object[] { new MouseEventArgs(MouseButtons.Left, 1, at.X, at.Y, 0) });
                 Application.DoEvents();
                 Assert.Equal(bound, form.GetActiveFldNo());
+                main.Data.Modified = false;
+            }
+        }
+
+        /// <summary>別表五（一）: a click on a header box (another Row, no field) while a cell is edited, then keys: they land in the cursor's cell.</summary>
+        [Fact]
+        public void KeysTypedAfterAClickOnAHeaderBoxLandInTheCursorsCell()
+        {
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                FormMDIBase form = main.Open("H05010", "HOJIN", "別表五（一）");
+                form.MoveFieldNo("H05010_D_1_C3", 0);
+                Row header = Descendants(form).OfType<Row>().First(r => r.Cells.Count > 0 && r.Cells.All(c => string.IsNullOrEmpty(c.FieldName)));
+                // the mouse's left button pressed on its first box, as the system hands it to the row
+                Point at = header.Cells[0].Location + new Size(5, 5);
+                typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(header, new object[] { Message.Create(header.Handle, 0x201, (IntPtr)1, (IntPtr)(at.Y << 16 | at.X)) });
+                Control focused = Descendants(form).Single(c => c.Focused);
+                Press(focused, Keys.D7, 0x102);   // WM_CHAR
+                Press(focused, Keys.Return);
+                Assert.Equal(7m, main.Data.T.Tables["H050101"].Select("", "VIEWIDX")[0]["C3"]);
                 main.Data.Modified = false;
             }
         }
