@@ -80,15 +80,16 @@ def cleared(fid, all_files):
         r'DeleteValue\((?:string\.Format\()?\$?"%s\{\w+\}(_T_\d+(?:_\d+)*)"' % fid[:5], read(f))) if fid[5].isdigit() else set()
 
 
-READ = {}
+READ = set()   # the fields some file reads (D["<field>"].C ... not followed by an assignment)
+READ_FIELD = r'"(%s)"\s*\]\s*\.\s*(?:C|I|D|S|SS|SC|ESS)\b(?!\s*=(?!=))'
 
 
 def unread(fields, code, all_files):
     """Of the fields, those that no code reads, only the calculation writes (era numbers, codes and flags that only
     the print needs: 申請書's T_1_1_13 = GengoNo(T_1_1_24), T_3_1_17 the account's code)."""
     if not READ:
-        READ.update((m, 1) for f in all_files for m in re.findall(r'"(\w+)"\s*\]\s*\.\s*(?:C|I|D|S|SS|SC|ESS)\b(?!\s*=(?!=))', read(f)))
-    return [f for f in fields if f not in READ and not re.search(r'"%s"\s*\]\s*\.\s*(?:C|I|D|S|SS|SC|ESS)\b(?!\s*=(?!=))' % f, code)]
+        READ.update(m for f in all_files for m in re.findall(READ_FIELD % r"\w+", read(f)))
+    return [f for f in fields if f not in READ and not re.search(READ_FIELD % f, code)]
 
 
 def unroll(text):

@@ -158,7 +158,7 @@ def generate(repo, sid, opt, code, schema, generated):
     for path, text in code.items():
         is_calc = os.path.basename(path).startswith("Calculate")
         for name, acc, assigned in fields_in(text, fid):
-            f = found.setdefault(name, {"text": 0, "number": 0, "calc": False})
+            f = found.setdefault(name, {"text": 0, "number": 0, "calc": False, "list": False})
             if acc in ("S", "SS", "SC", "ESS"):
                 f["text"] += 1
             elif acc in ("C", "I", "D"):
@@ -178,10 +178,10 @@ def generate(repo, sid, opt, code, schema, generated):
         for spec in re.findall(r"<value>(FieldName=%s_T_[^<]*)</value>" % like,
                                resxgen.read(os.path.join(src, "Table_%s.resx" % like))):
             name = fid + re.match(r"FieldName=%s(_T_[\d_]+)" % like, spec).group(1)
-            f = found.setdefault(name, {"text": 0, "number": 0, "calc": False})
+            f = found.setdefault(name, {"text": 0, "number": 0, "calc": False, "list": False})
             f["text" if "ValueType=文字列" in spec else "number"] += 1
             f["calc"] = f["calc"] or "Attribute=計算" in spec
-            f["list"] = "ControlType=List" in spec   # chosen from its list (the screen's combo box)
+            f["list"] = f["list"] or "ControlType=List" in spec   # chosen from its list (the screen's combo box)
     singles = [] if opt.get("singles") == "no" else sorted(found, key=key_of)
     # detail tables: those of the blank return and the code not shown by another screen
     shown = set()
@@ -222,7 +222,7 @@ def generate(repo, sid, opt, code, schema, generated):
             f = found[name]
             spec = "FieldName=%s;Location=%d, %d;Size=%d, %d" % ((name,) + r)
             if f["text"] > f["number"]:
-                spec += ";ValueType=文字列;ControlType=" + ("List" if f.get("list") else "Text")
+                spec += ";ValueType=文字列;ControlType=" + ("List" if f["list"] else "Text")
             if f["calc"]:
                 spec += ";Attribute=計算"
             out.append(("%s.Cells%s" % (ctrl, i or ""), spec))
