@@ -221,7 +221,8 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridRow Row { get; }
         public UltraGridColumn Column { get; }
         public object Value { get => GridCell.Value; set => GridCell.Value = value; }
-        public string Text => GridCell.FormattedValue as string ?? Convert.ToString(GridCell.Value);
+        /// <summary>What the cell shows: while it is edited, its editor's text.</summary>
+        public string Text => GridCell.EditedFormattedValue as string ?? Convert.ToString(GridCell.Value);
     }
 
     public partial class CellsCollection
@@ -509,7 +510,8 @@ namespace Infragistics.Win.UltraWinGrid
             }
             else if (element is CheckEditorCheckBoxUIElement || element is EditorWithComboUIElement)
             {
-                e.PaintBackground(e.ClipBounds, selected);
+                // Mono's PaintBackground leaves out the selection's color, on which the text is drawn in the selection's fore color
+                e.Paint(e.ClipBounds, DataGridViewPaintParts.Background | DataGridViewPaintParts.Border | (selected ? DataGridViewPaintParts.SelectionBackground : 0));
             }
             else if (element is CheckIndicatorUIElement check)
             {
