@@ -200,6 +200,62 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>
+        /// 勘定科目マッチングリスト from its tool: a new row given a 帳票名 and a typed インポート勘定科目 but no 電子申告変換科目 greys OK;
+        /// 設定 completes it, which enables OK, and OK keeps the row.
+        /// </summary>
+        [Fact]
+        public void TheMatchingListGreysOkForAHalfFilledRowUntilItIsCompleted()
+        {
+            bool? halfFilled = null, completed = null;
+            Timer answer = new Timer { Interval = 300 };
+            answer.Tick += delegate
+            {
+                Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible);
+                if (f == null) { return; }
+                Button[] buttons = Descendants(f).OfType<Button>().ToArray();
+                Action press;
+                if (f is FormXBRLSearch)
+                {
+                    DataGridView list = Descendants(f).OfType<DataGridView>().Single();
+                    list.CurrentCell = list.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[1].Value == "ShortTermLoansReceivable").Cells[0];
+                    press = buttons.Single(b => b.Text == "OK").PerformClick;
+                }
+                else if (halfFilled == null)
+                {
+                    buttons.Single(b => b.Name == "buttonCreateNew").PerformClick();
+                    DataGridView grid = Descendants(f).OfType<Infragistics.Win.UltraWinGrid.UltraGrid>().Single();
+                    DataGridViewRow row = grid.Rows[grid.RowCount - 1];
+                    grid.CurrentCell = row.Cells["CYOHYO"];
+                    grid.BeginEdit(true);
+                    ((ComboBox)grid.EditingControl).SelectedItem = "貸借対照表";
+                    grid.CurrentCell = row.Cells["KAMOKU"];
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = "社長立替金";
+                    halfFilled = buttons.Single(b => b.Name == "buttonOK").Enabled;
+                    grid.CurrentCell = row.Cells["SETTING"];
+                    press = () => typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns["SETTING"].Index, row.Index) });
+                }
+                else
+                {
+                    completed = buttons.Single(b => b.Name == "buttonOK").Enabled;
+                    press = buttons.Single(b => b.Name == (completed == true ? "buttonOK" : "buttonCancel")).PerformClick;
+                }
+                f.BeginInvoke(press);
+            };
+            using (answer)
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                answer.Start();
+                main.Click("勘定科目マッチングリスト");
+                Assert.Equal(new bool?[] { false, true }, new[] { halfFilled, completed });
+                Assert.Equal(new object[] { "貸借対照表", "社長立替金", "短期貸付金", "ShortTermLoansReceivable" }, main.Data.T.Tables["XBRLMATCHING"].Rows[0].ItemArray);
+                main.Data.Modified = false;
+            }
+        }
+
         static System.Collections.Generic.IEnumerable<Control> Descendants(Control parent_)
         {
             foreach (Control c in parent_.Controls)
