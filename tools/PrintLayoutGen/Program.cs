@@ -105,7 +105,7 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
             string schema = File.ReadAllText(Path.Combine(root, "002_HandFendevioHojin32", "Resources", "ReturnSchema.xsd"));
             numericColumns = new HashSet<string>(Regex.Matches(schema, "<xs:element name=\"(\\w+)\">\\s*<xs:complexType>\\s*<xs:sequence>(.*?)</xs:sequence>", RegexOptions.Singleline).Cast<Match>()
                 .SelectMany(t => Regex.Matches(t.Groups[2].Value, "name=\"(\\w+)\" type=\"xs:(?:decimal|int|long|short|double)\"").Cast<Match>().Select(c => t.Groups[1].Value + "." + c.Groups[1].Value)));
-            numeric = new HashSet<string>(code.Values.SelectMany(t => Regex.Matches(t, "\"(" + FieldPattern + ")\"\\]\\s*\\.(?:C|I|D)\\b").Cast<Match>())
+            numeric = new HashSet<string>(code.Values.SelectMany(t => Regex.Matches(t, "\"(" + FieldPattern + ")\"\\s*\\]\\s*\\.(?:C|I|D)\\b").Cast<Match>())
                 .Select(m => m.Groups[1].Value));
             string[] lines = File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "forms.txt"))
                 .Where(l => l.Trim().Length > 0 && !l.StartsWith("#")).ToArray();
