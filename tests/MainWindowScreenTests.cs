@@ -878,9 +878,9 @@ namespace Hand.Fendevio.Tests
             }
         }
 
-        /// <summary>税理士法第33条の2第2項の添付書面 (KZTMP2): 相談内容 chosen on ４面 from its list gives its headings after 再計算.</summary>
+        /// <summary>税理士法第33条の2第2項の添付書面 (KZTMP2): 相談内容 chosen on ４面 from its list (a box as wide as its cell) gives its headings after 再計算, the list's empty entry none.</summary>
         [Fact]
-        public void AConsultationChosenOnTheFourthPageOfKZTMP2GivesItsHeadingsAfterRecalculation()
+        public void AConsultationChosenOnTheFourthPageOfKZTMP2GivesItsHeadingsAfterRecalculationAndTheEmptyEntryClearsThem()
         {
             using (CloseMessages(new List<string>()))
             using (MainWindow main = new MainWindow())
@@ -890,8 +890,12 @@ namespace Hand.Fendevio.Tests
                 FormMDIBase form = main.Open("KZTMP2", "KIHON", "KZTMP2");
                 Choose(form, "KZTMP2_T_7_1_1", "３　審査した主な事項(1)");
                 Assert.Equal("４面", form.Row.Parent.Text);
+                Assert.Equal(form.Row.Cells.Single(c => c.FieldName == "KZTMP2_T_7_1_1").Size.Width, form.Row.Editor.Width);
                 main.Click("再計算");
                 Assert.Equal("区分 事項 備考", string.Join(" ", new[] { 1, 2, 3 }.Select(i => main.Data["KZTMP2_T_7_" + i + "_2"].S)));
+                Choose(form, "KZTMP2_T_7_1_1", "");
+                main.Click("再計算");
+                Assert.Equal("  ", string.Join(" ", new[] { 1, 2, 3 }.Select(i => main.Data["KZTMP2_T_7_" + i + "_2"].S)));
                 main.Data.Modified = false;
             }
         }

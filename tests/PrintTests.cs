@@ -514,6 +514,27 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>別表六（五の二）'s top block (T_1_x, T_3_1_x, written by CalculateH06052 as D[ "H06052_T_3_1_1" ].C) prints its amounts with separators.</summary>
+        [Fact]
+        public void ScheduleSixFiveTwosTopBlockPrintsItsAmountsWithSeparators()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.Tool("新規作成");
+                FormMDIBase form = main.Open("H06052", "HOJIN");
+                MainWindowScreenTests.Enter(form, "H06052_D_3_C7", "70000");
+                MainWindowScreenTests.Enter(form, "H06052_D_3_C8", "1674344");
+                main.Tool("再計算");
+                string printed = PrintedFromPreview(main);
+
+                Assert.Contains("1,674,344", printed);
+                Assert.DoesNotContain("70000", printed);
+                Assert.DoesNotContain("1674344", printed);
+                main.Data.Modified = false;
+            }
+        }
+
         [Fact]
         public void ScheduleFifteenOfTwelveRowsPrintsTheNextSheetsTotalOnTheMainSheetsEleventhLine()
         {

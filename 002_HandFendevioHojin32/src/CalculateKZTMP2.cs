@@ -22,6 +22,7 @@ namespace Hand.Fendevio.Hojin32
         /// </summary>
         public static readonly string[,] SodanNaiyoList =
         {
+            { "", "" },
             { "１　相談を受けた事項", "１　相談を受けた事項" },
             { "２　審査に当たって提示を受けた帳簿書類", "２　審査に当たって提示を受けた帳簿書類" },
             { "３　審査した主な事項(1)", "３　審査した主な事項(1)" },

@@ -342,6 +342,7 @@ namespace Hand.Fendevio.Lambda
                 combo.CurrentRecordNum = Row.CurrentRecord;
                 combo.DropDownStyle = ComboBoxStyle.DropDownList;
                 combo.ItemHeight = 20;   // under Mono a list's line of Japanese (9pt) lower than 20 px is not drawn
+                combo.Width = Row.Editor.Width;
                 combo.Items.Clear();
                 string[,] list = D[cell.FieldName].L[Row.GetDataRow(Row.CurrentRecord)];
                 for (int i = 0; i < list.GetLength(0); i++) { if (!combo.Items.Contains(list[i, 0])) { combo.Items.Add(list[i, 0]); } }
