@@ -348,7 +348,7 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
         elif prop.startswith("Meisai"):
             y += value("HeaderHeight", 0)
         return (y, x)
-    values = {}
+    values, figured = {}, {}   # figured: a list's computed columns (their attribute)
     queue = list(singles)
     on_page = page_fields(paged, groups, singles, fid)
     queue = [s for s in queue if not any(s in f for f in on_page.values())]
@@ -382,7 +382,18 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
             others = "\n".join(t for name, t in sources if not name.startswith("Print"))   # the form's code and calculation
             cols = sorted(set(int(k) for k in re.findall(field, others)))
             written = set(int(k) for k in re.findall(r'\[\s*"C(\d{1,3})"\s*\]\s*=(?!=)', others))
-            inputs = sorted(set(int(k) for k in re.findall(r'\[\s*"C(\d{1,3})"\s*\]', calc)) - written) if tid == screen[:6] else []
+            # a table that other forms' screens show too, each naming in its code and print class the columns of hundreds of
+            # its own (別表六（二）付表一 / 二 / 三: H060231 C1-, C201-, C401-), is cut into those blocks; a list of it shows its
+            # block (付表三: C401-C481), its inputs first, then what the print and the calculation name
+            def hundreds_of(s):
+                return set(int(k) // 100 for f in all_files if os.path.basename(f).startswith("Table_%s." % s)
+                           or os.path.basename(f) == "Print%s.cs" % s for k in re.findall(field, read(f)))
+            shared = set(os.path.basename(f)[6:].split(".")[0] for f in all_files if os.path.basename(f).startswith("Table_")
+                         and re.search(r'meisai\.DataRows\s*=[^;]*Tables\s*\[\s*"%s%d"' % (tid, n), read(f))) - {screen}
+            hundreds = hundreds_of(screen) if shared and all(hundreds_of(s) and not hundreds_of(s) & hundreds_of(screen) for s in shared) else set()
+            blocked = [k for k in sorted(column_types or {}) if k // 100 in hundreds]
+            ours = lambda ks: [k for k in ks if not blocked or k in blocked]
+            inputs = sorted(set(int(k) for k in re.findall(r'\[\s*"C(\d{1,3})"\s*\]', calc)) - written) if tid == screen[:6] or blocked else []
             inputs = [k for k in inputs if not column_types or k in column_types]   # of this table (not another's rows)
             printed = sorted(set(int(k) for k in re.findall(field, "\n".join(t for name, t in sources if name.startswith("Print")))))
             # then the text columns the screens' code reads from the rows (row["C5"]): the screens of its
@@ -399,13 +410,19 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
             for f, c in FILLED.items():   # a name filled from a code the list shows, beside it
                 if c.startswith("%s_D_%d_" % (tid, n)) and int(c.rsplit("C", 1)[1]) in cols:
                     cols.insert(cols.index(int(c.rsplit("C", 1)[1])) + 1, int(f.rsplit("C", 1)[1]))
-            for k in ADDRESSEE.get(cls, []) + EXCESS_RATE.get(cls, []) + read_cols + inputs + printed + list(range(1, 1000)):
+            cols = ours(cols)
+            for k in ADDRESSEE.get(cls, []) + EXCESS_RATE.get(cls, []) + ours(read_cols + inputs + printed + (sorted(set(
+                    int(k) for k in re.findall(r'\[\s*"C(\d{1,3})"\s*\]', calc))) if blocked else []) + list(range(1, 1000))):
                 if len(cols) >= len(items):
                     break
                 if k not in cols:
                     cols.append(k)
-            cols = with_text_inputs(cols, len(items), "%s%d" % (tid, n), column_types, all_files, code)
-            names = ["%s_D_%d_C%d" % (tid, n, c) for c in sorted(cols[:len(items)])]
+            cols = with_text_inputs(cols, len(items), "%s%d" % (tid, n), column_types and {
+                k: t for k, t in column_types.items() if k in ours([k])}, all_files, code)
+            names = ["%s_D_%d_C%d" % (tid, n, c) for c in sorted(cols[:len(items)])] + [""] * (len(items) - len(cols))   # a block's rest unbound
+            # of a block, the columns the calculation writes are computed; where it keeps a typed value (DataFieldInputCheck), overwritable
+            kept = set(int(k) for k in re.findall(r'DataFieldInputCheck\(\s*\w+\s*,\s*"C(\d+)"', calc))
+            figured.update(("%s_D_%d_C%d" % (tid, n, k), "上書計算" if k in kept else "計算") for k in written & set(blocked))
             for f in [f for f in FILLED if f in names and FILLED[f] in names]:
                 names.insert(names.index(FILLED[f]) + 1, names.pop(names.index(f)))
             # a list whose header stands beside the records (it fills the list's height, header and footer leave
@@ -421,14 +438,15 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
                 w, h = value("FooterWidth", w), value("FooterHeight", h)
             rects = layout(len(items), w, h)
         for (_, key), name, r in zip(items, names, rects):
-            if prop == "MeisaiCells" and column_types and int(name.rsplit("C", 1)[-1]) in column_types:
+            if prop == "MeisaiCells" and column_types and name and int(name.rsplit("C", 1)[-1]) in column_types:
                 text_cell = column_types[int(name.rsplit("C", 1)[-1])] == "string"
             else:
                 text_cell = name in textual or (prop == "MeisaiCells" and re.search(
                     r'\["C%s"\]\s*=\s*"' % name.rsplit("C", 1)[-1], code) is not None)
             spec = ("FieldName=%s;" % name if name else "") + "Location=%d, %d;Size=%d, %d" % r
             spec += ";ValueType=文字列;ControlType=" + ("List" if name in listed else "Text") if text_cell else ";ControlType=Radio" if name in radio else ""
-            values[key] = (CELL_TYPE, spec + (";Attribute=計算" if name in calculated or name in ROW_KEYS or name in FILLED else ""))
+            values[key] = (CELL_TYPE, spec + (";Attribute=計算" if name in calculated or name in ROW_KEYS or name in FILLED else
+                                              ";Attribute=" + figured[name] if name in figured else ""))
     out = [HEADER]
     for typ, key, ctrl, prop in keys:
         v = values[key]
