@@ -484,6 +484,34 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>別表六（二）'s appendices take their own columns of the one table H060231: C7 typed on 付表一 shows there as its sum C15
+        /// after 再計算; on 付表三, 令 typed into the era C476 gives its era number C420 5, and C405-C408 typed give C409.</summary>
+        [Fact]
+        public void TheAppendicesOfScheduleSixTwoTakeTheirOwnInputsAndShowWhatTheirCalculationMakesOfThem()
+        {
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                FormMDIBase first = main.Open("H06023", "HOJIN", "別表六（二）付表一");
+                Enter(first, "H06023_D_1_C1", "ロンドン支店");
+                Enter(first, "H06023_D_1_C7", "100");
+                Enter(first, "H06023_D_1_C44", "1");
+                main.Click("再計算");
+                first.MoveFieldNo("H06023_D_1_C15", 0);
+                Assert.Equal("100", ((laTextBox)first.Row.Editor).Text);
+                FormMDIBase third = main.Open("H06025", "HOJIN", "別表六（二）付表三");
+                Enter(third, "H06023_D_1_C476", "令");
+                string[][] typed = { new[] { "C405", "1000" }, new[] { "C406", "200" }, new[] { "C407", "1" }, new[] { "C408", "4" } };
+                foreach (string[] t in typed) { Enter(third, "H06023_D_1_" + t[0], t[1]); }
+                main.Click("再計算");
+                DataRow row = main.Data.T.Tables["H060231"].Select("", "VIEWIDX")[0];
+                Assert.Equal(new object[] { "令", 5m, 200m }, new[] { row["C476"], row["C420"], row["C409"] });
+                main.Data.Modified = false;
+            }
+        }
+
         /// <summary>A return saved while 別表十四（二）'s era C10 was a number opens; 令 typed there gives its row era number 5.</summary>
         [Fact]
         public void AnEraTypedIntoScheduleFourteenTwosSecondListOfAReturnSavedBeforeGivesItsEraNumber()
