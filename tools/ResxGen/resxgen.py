@@ -418,7 +418,7 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
                 if k not in cols:
                     cols.append(k)
             cols = with_text_inputs(cols, len(items), "%s%d" % (tid, n), column_types and {
-                k: t for k, t in column_types.items() if k in ours([k])}, all_files, code)
+                k: t for k, t in column_types.items() if ours([k])}, all_files, code)
             names = ["%s_D_%d_C%d" % (tid, n, c) for c in sorted(cols[:len(items)])] + [""] * (len(items) - len(cols))   # a block's rest unbound
             # of a block, the columns the calculation writes are computed; where it keeps a typed value (DataFieldInputCheck), overwritable
             kept = set(int(k) for k in re.findall(r'DataFieldInputCheck\(\s*\w+\s*,\s*"C(\d+)"', calc))
