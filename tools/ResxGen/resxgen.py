@@ -92,6 +92,51 @@ def unread(fields, code, all_files):
     return [f for f in fields if f not in READ and not re.search(READ_FIELD % f, code)]
 
 
+INPUTS, TEXT_READ = set(), set()
+WRITE_FIELD = r'"(%s)"\s*\]\s*\.\s*(?:C|I|D|B|S|SS|SC|ESS)\s*=(?!=)'
+
+
+def input_fields(all_files):
+    """The fields that a calculation, print or transmission reads (code that is no conversion nor the debug view) and that
+    no code but a conversion writes (nor a dialog that sets the fields it names through a name it holds: the options of
+    Dialog_H01010Syori): 納付書（共通情報）'s 納期限 NKYOTU_T_1_1_4-7, read by Dialog_NoufushoDenso."""
+    if not INPUTS:
+        kept = [(os.path.basename(f), read(f)) for f in all_files if not os.path.basename(f).startswith(("Convert", "FormDebug"))]
+        set_by = set(m for name, t in kept if name.startswith("Dialog_") and re.search(
+                     r'\[\s*[A-Za-z_][\w.]*(?:\[\w+\])?\s*\]\s*\.\s*(?:C|I|D|B|S|SS|SC|ESS)\s*=(?!=)', t)
+                     for m in re.findall(r'"(\w+_T_[\d_]+)"', t))
+        INPUTS.update(set(m for _, t in kept for m in re.findall(READ_FIELD % r"\w+_T_\w+", t)) - set_by -
+                      set(m for _, t in kept for m in re.findall(WRITE_FIELD % r"\w+", t)))
+    return INPUTS
+
+
+def read_as_text(all_files):
+    """The single fields the code reads as text: put through a string method (.Trim() ..), compared with a text literal or
+    handed to a string parameter of the code's methods (Dialog_NoufushoDenso's CheckConv(string ..): 納付書（共通情報）'s
+    法人名 NKYOTU_T_2_1_4 into the transmission record's character field)."""
+    if not TEXT_READ:
+        texts = [read(f) for f in all_files]
+        strings = set((m.group(1), i) for t in texts for m in re.finditer(
+            r'\b(?:public|private|protected|internal|static)\s[^;(){}=]*?(\w+)\s*\(([^()]*)\)\s*\{', t)
+            for i, a in enumerate(m.group(2).split(",")) if re.match(r"\s*(?:this\s+)?string\s", a))
+        for t in texts:
+            for m in re.finditer(r'"(\w+_T_[\d_]+)"\s*\]\s*\.\s*S\b(?!\s*=(?!=))', t):
+                text = re.match(r'\s*(?:\.\s*(?:Trim\w*|Substring|Replace|Pad\w+|Equals|StartsWith|EndsWith|IndexOf|Split)\b|'
+                                r'[!=]=\s*"(?=[^"\n]*[^\d"\n])[^"\n]*")', t[m.end():])
+                depth, i, nth = 0, t.rindex("[", 0, m.start()), 0   # the call it is an argument of: name(.., (a ? b : <field>), ..)
+                while not text and i > 0 and t[i - 1] not in ";{}" and depth >= 0:
+                    i -= 1
+                    depth += {")": 1, "]": 1, "(": -1, "[": -1}.get(t[i], 0)
+                    nth += t[i] == "," and depth == 0
+                    call = re.search(r"(\w+)\s*$", t[:i]) if depth < 0 and t[i] == "(" else None
+                    if depth < 0 and t[i] == "(" and not call:   # a bracket of its own: the argument goes on outside it
+                        depth, nth = 0, 0
+                    text = call and (call.group(1), nth) in strings
+                if text:
+                    TEXT_READ.add(m.group(1))
+    return TEXT_READ
+
+
 def unroll(text):
     """Writes the designer's loops over numbered keys out as one GetObject per key."""
     def expand(m):
@@ -306,13 +351,19 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
     shown = "\n".join(read(f) for f in related if not os.path.basename(f).startswith("Calculate")) + built_shown
     typed = cleared(fid, all_files) - set(re.findall(single, code))   # typed fields that no code of the form names
     primary = set(re.findall(single, shown)) | typed
-    secondary = sorted(set(re.findall(single, code)) - primary, key=num_key)
-    last = unread(secondary, code, all_files) if typed else []   # they go before the fields only the print needs
-    secondary = [f for f in secondary if f not in last] + last
+    # the inputs of the screen's own form (read, written by no code; read by another form's code too: NKYOTU_T_1_1_4)
+    given = set(f for f in input_fields(all_files) if re.fullmatch(single[1:-1], f) and not re.search(WRITE_FIELD % f, code)
+                ) if screen[:6] == fid else set()
+    secondary = sorted((set(re.findall(single, code)) | given) - primary, key=num_key)
     cells = sum(1 for k in keys if k[3] in ("Cells", "HeaderCells", "FooterCells"))
     header = HEADER_FIELDS.get(cls, [])
     primary -= set(header)
-    singles = sorted(primary | set(secondary[:max(0, cells - len(primary) - len(header))]), key=num_key) + header
+    room = max(0, cells - len(primary) - len(header))
+    # inputs that would be left without a cell go first, and then the fields no code reads (only the print needs them) last
+    first = [f for f in secondary if f in given] if given & set(secondary[room:]) else []
+    last = unread(secondary, code, all_files) if typed or first else []   # they go before the fields only the print needs
+    secondary = first + [f for f in secondary if f not in first and f not in last] + last
+    singles = sorted(primary | set(secondary[:room]), key=num_key) + header
     calc_code = "\n".join(read(f) for f in related if os.path.basename(f).startswith("Calculate")) + handed + built_calc
     calculated = set(re.findall(r'"(%s_T_[\d_]+)"\]\.(?:C|S|I|D|B|SS|ESS|SC)\s*=(?!=)' % fid, calc_code))
     # but typed where the calculation opens it as an input (UNENT1, Nomal: 還付金の振込先's refund account),
@@ -322,7 +373,8 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
     # and where it puts back its own value, cut (申請書's T_2_1_6 = RoundDown(T_2_1_6, 2): an amount typed, cut to hundreds)
     calculated -= set(re.findall(r'"(%s_T_[\d_]+)"\]\.SS\s*=[^;]*"\1"\]' % fid, calc_code))
     numeric = set(re.findall(r'"(%s_[TD]_[\d_C]+)"\]\.(?:C|I|D)\b' % fid, code))
-    textual = set(re.findall(r'"(%s_(?:T_[\d_]+|D_[\d_C]+))"\]\.(?:S|SS|SC|ESS)\b' % fid, code)) - numeric
+    textual = (set(re.findall(r'"(%s_(?:T_[\d_]+|D_[\d_C]+))"\]\.(?:S|SS|SC|ESS)\b' % fid, code)) |
+               set(f for f in read_as_text(all_files) if f.startswith(fid + "_T_"))) - numeric
     # a header field is text unless some code reads it as a number
     textual |= set(f for f in header if f.startswith("X_") and not any(
         re.search(r'"%s"\s*\]\s*\.\s*(?:C|I|D)\b' % f, read(a)) for a in all_files))
