@@ -325,6 +325,55 @@ namespace Hand.Fendevio.Tests
             System.IO.File.Delete(file);
         }
 
+        /// <summary>還付金の振込先's section 5 takes its amounts T_5_1_3 and T_5_1_4 on the screen, and 再計算 shows T_5_2_1 from them.</summary>
+        [Fact]
+        public void TheRefundRequestsSectionFiveAmountsTypedOnItsScreenGiveItsRefundAfterRecalculation()
+        {
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                FormMDIBase refund = main.Open("HKANPU", "HOJIN", "還付金の振込先");
+                Enter(refund, "HKANPU_T_5_1_1", "1000000");
+                Enter(refund, "HKANPU_T_5_1_3", "500000");
+                Enter(refund, "HKANPU_T_5_1_4", "200000");
+                main.Click("再計算");
+                refund.MoveFieldNo("HKANPU_T_5_2_1");
+                Assert.Equal("1,300,000", ((laTextBox)refund.Row.Editor).Text);
+                main.Data.Modified = false;
+            }
+        }
+
+        /// <summary>納付書（共通情報）'s 法人名 (half-width kana, its small kana made large) and 納期限 typed on its screen go into the
+        /// header record of the transmission file.</summary>
+        [Fact]
+        public void TheCorporationsNameAndDueDateTypedOnThePaymentSlipsCommonInformationGoIntoTheTransmissionFile()
+        {
+            string folder = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "MainWindowScreenTests_" + Guid.NewGuid().ToString("N"))).FullName;
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                TypeTwoOffices(main);
+                Enter(main.Open("H04000", "HOJIN", "別表四"), "H04000_T_1_1_1", "10000000");
+                main.Click("再計算");
+                FormMDIBase common = main.Open("NKYOTU", "NOFU", "納付書（共通情報）");
+                Enter(common, "NKYOTU_T_1_1_4", "3");
+                Enter(common, "NKYOTU_T_1_1_5", "5");
+                Enter(common, "NKYOTU_T_1_1_6", "31");
+                Enter(common, "NKYOTU_T_2_1_4", "ﾃｽﾄｼｮｳｼﾞ");
+                Enter(main.Open("NSICHO", "NOFU", "市町村民税納付書"), "C20000_D_1_C303", "131016", 0);
+                ConfigManager.GetInstance().Setting.OutputDirectory = folder;
+                PrintTests.WhenShown<Dialog_NoufushoDenso>(d => d.Close(), () => PrintTests.WhenShown<Form>(f => f.AcceptButton.PerformClick(), () => main.Click("納付書伝送ファイル作成")));
+                main.Data.Modified = false;
+            }
+            string sicho = System.IO.File.ReadAllText(System.IO.Path.Combine(folder, "ZSICHO.Txt"), System.Text.Encoding.GetEncoding(932));
+            System.IO.Directory.Delete(folder, true);
+            Assert.Matches("030531.{14}ﾃｽﾄｼﾖｳｼﾞ {22}", sicho);
+        }
+
         /// <summary>財務諸表's 株主資本等変動計算書 and 注記表 of a new return list their rows and take a figure, a note of two lines, a date
         /// (Dialog_DZAIMUDate) and a number of shares (Dialog_DZAIMUShares), which stay after 再計算 and in the saved return.</summary>
         [Fact]
