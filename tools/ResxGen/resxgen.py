@@ -247,6 +247,62 @@ def built_fields(related, all_files, screen, fid):
     return shown, "".join(built_names(read(f), fid) for f in related if os.path.basename(f).startswith("Calculate"))
 
 
+def built_columns(text):
+    """The columns a calculation names by building them ("C" + (301 + i), string.Format("C{0}", 261 + offset + k)) over its
+    loops' bounds and the values its calls hand a method's int parameter (CalculateDetailBlock(dr, block * 200)):
+    (read, written), written where it puts into the built column, or into the variable that holds it (dr[col] = ..)."""
+    loops = [(m.start(), m.group(1), list(range(int(m.group(2)), int(m.group(4)) + (m.group(3) == "<="))))
+             for m in re.finditer(r'for\s*\(\s*int\s+(\w+)\s*=\s*(\d+)\s*;\s*\1\s*(<=?)\s*(\d+)\s*;', text)]
+    def over(pos, expr, params={}):   # the values of expr over the loops before pos and the parameters
+        bound = dict(params, **{v: r for p, v, r in loops if p < pos})
+        names = sorted(set(re.findall(r"[A-Za-z_]\w*", expr)))
+        if any(n not in bound for n in names):
+            return set()
+        out = [{}]
+        for n in names:
+            out = [dict(o, **{n: v}) for o in out for v in bound[n]]
+        return set(eval(expr, {}, o) for o in out)
+    params = {}
+    for m in re.finditer(r'\bvoid\s+(\w+)\s*\([^)]*\bint\s+(\w+)\s*\)', text):
+        params.setdefault(m.start(), {})[m.group(2)] = sorted(set().union(*[over(c.start(), c.group(1)) for c in re.finditer(
+            r'\b%s\s*\([^;()]*,\s*([\w\s+*]+)\)\s*;' % m.group(1), text)] or [set()]))
+    read_, written = set(), set()
+    for m in re.finditer(r'(?:"C"\s*\+\s*\(|[Ff]ormat\(\s*"C\{0\}"\s*,)\s*([\w\s+*\-()]+?)\)\s*(\]\s*=(?!=)|;)?', text):
+        ks = over(m.start(), m.group(1), dict(*[v for p, v in sorted(params.items()) if p < m.start()][-1:]))
+        var = re.search(r'\b(\w+)\s*=\s*[\w.]*$', text[:m.start()]) if m.group(2) == ";" else None
+        put = m.group(2) and m.group(2) != ";" or var and re.search(r'\[\s*%s\s*\]\s*=(?!=)' % var.group(1), text[m.end():])
+        (written if put else read_).update(ks)
+    return read_ - written, written
+
+
+def record_pages(own, screen, tables, schema, all_files):
+    """The columns of a record screen's (FormMDIWithDgv) lists that show another form's table (_tableName: 別表十七（三の七）付表二's
+    H173101 of H17310): ({list: [column]}, {computed field}), the columns that the table's calculation, the screen's print class
+    and its code name, its inputs first, then those the calculation writes (computed); of lists that the screen's code moves
+    into (MoveFieldNo(this.rowList2, "H17100_D_1_C201"): 別表十七（一）次葉's tabs), each the block from there to the next list's,
+    with the columns the calculation builds there (built_columns)."""
+    load = "".join(read(f) for f in all_files if os.path.basename(f) == "PrintHojin.cs")
+    printer = re.search(r'case "%s":\s*(?:case "\w+":\s*)*return new (\w+)\(' % screen, load)
+    printing = "".join(re.split(r'\n\s*public\s+class\s', t[m.start():])[0] for f in all_files for t in [read(f)]
+                       for m in [re.search(r'\bclass %s\b' % printer.group(1), t) if printer else None] if m)
+    pages, computed = {}, set()
+    for ctrl, (tid, n) in tables.items():
+        if tid == screen[:6]:
+            continue
+        calc = "".join(read(f) for f in all_files if os.path.basename(f) == "Calculate%s.cs" % tid)
+        built_read, written = built_columns(calc)
+        written |= set(int(k) for k in re.findall(r'\[\s*"C(\d+)"\s*\]\s*=(?!=)', calc))
+        named = set(int(a or b) for a, b in re.findall(r'\[\s*"C(\d+)"\s*\]|"%s_D_%d_C(\d+)"' % (tid, n), calc + printing + own))
+        starts = {c: min([int(k) for k in re.findall(r'MoveFieldNo\(\s*(?:this\.)?%s\s*,\s*"%s_D_%d_C(\d+)"' % (c, tid, n), own)] or [0])
+                  for c, t in tables.items() if t == (tid, n)}
+        start = starts[ctrl] if starts[ctrl] > min(starts.values()) else 0
+        end = min([s for s in starts.values() if s > starts[ctrl]] + [10 ** 6])
+        cols = [k for k in sorted(schema.get("%s%d" % (tid, n), {})) if start <= k < end and (k in named or len(starts) > 1 and k in built_read | written)]
+        pages[ctrl] = [k for k in cols if k not in written] + [k for k in cols if k in written]
+        computed |= set("%s_D_%d_C%d" % (tid, n, k) for k in cols if k in written)
+    return pages, computed
+
+
 def set_lists(all_files):
     """The single fields whose lists the program sets at the start (FormMain.Main: ListManager.SetList(D, "<field>", ..))."""
     return set(k for f in all_files if os.path.basename(f) == "FormMain.Main.cs"
@@ -282,6 +338,13 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
              for m in [re.search(r'FormName\s*\{\s*get\s*\{\s*return\s*"(%s\w)"' % screen[:5], read(f))]
              if m and any('Tables["%s%d"]' % t in read(f) for t in tables.values())]
     fid = screen[:6] if screen[:6] in ids else forms[0] if forms else max(set(ids), key=ids.count)
+    # a record screen (FormMDIWithDgv): _rowList and every _subRowList show the rows of the table its code names (_tableName)
+    record = re.search(r'_tableName\s*=\s*"([A-Z][A-Z0-9]{5})(\d)"', own)
+    subs = "".join(re.findall(r'_subRowList\s*=\s*new\s+RowList\[\]\s*\{([^}]*)\}', own))
+    records = {c: (record.group(1), int(record.group(2))) for c in re.findall(r'\b_rowList\s*=\s*(?:this\.)?(\w+)\s*;', own)
+               + re.findall(r'(?:this\.)?(\w+)', subs)} if record else {}
+    tables.update(records)
+    pages, page_computed = record_pages(own, screen, records, schema, all_files)
 
     def related_files(form_id):
         return set(f for f in all_files if form_id in os.path.basename(f) or screen in os.path.basename(f)) | set(files)
@@ -321,6 +384,7 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
         re.findall(r'"(%s_T_[\d_]+)"\]\.A\s*=(?!=)[^;]*\bFieldAttribute\.LCOK2\b' % fid, calc_code))
     # and where it puts back its own value, cut (申請書's T_2_1_6 = RoundDown(T_2_1_6, 2): an amount typed, cut to hundreds)
     calculated -= set(re.findall(r'"(%s_T_[\d_]+)"\]\.SS\s*=[^;]*"\1"\]' % fid, calc_code))
+    calculated |= page_computed
     numeric = set(re.findall(r'"(%s_[TD]_[\d_C]+)"\]\.(?:C|I|D)\b' % fid, code))
     textual = set(re.findall(r'"(%s_(?:T_[\d_]+|D_[\d_C]+))"\]\.(?:S|SS|SC|ESS)\b' % fid, code)) - numeric
     # a header field is text unless some code reads it as a number
@@ -405,6 +469,7 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
                 if k not in cols:
                     cols.append(k)
             cols = with_text_inputs(cols, len(items), "%s%d" % (tid, n), column_types, all_files, code)
+            cols = pages.get(ctrl, cols)   # a record screen's list of another form's table: its page's columns (record_pages)
             names = ["%s_D_%d_C%d" % (tid, n, c) for c in sorted(cols[:len(items)])]
             for f in [f for f in FILLED if f in names and FILLED[f] in names]:
                 names.insert(names.index(FILLED[f]) + 1, names.pop(names.index(f)))
@@ -429,6 +494,8 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
             spec = ("FieldName=%s;" % name if name else "") + "Location=%d, %d;Size=%d, %d" % r
             spec += ";ValueType=文字列;ControlType=" + ("List" if name in listed else "Text") if text_cell else ";ControlType=Radio" if name in radio else ""
             values[key] = (CELL_TYPE, spec + (";Attribute=計算" if name in calculated or name in ROW_KEYS or name in FILLED else ""))
+        for (_, key), r in list(zip(items, rects))[len(names):]:   # a record page's cells past its columns stay unbound
+            values[key] = (CELL_TYPE, "Location=%d, %d;Size=%d, %d" % r)
     out = [HEADER]
     for typ, key, ctrl, prop in keys:
         v = values[key]
