@@ -936,5 +936,57 @@ namespace Hand.Fendevio.Tests
                 main.Data.Modified = false;
             }
         }
+
+        /// <summary>A return saved while 別表十七（三の十四）'s screen wrote its own table H173211 opens; 外国法令 and 1000 typed there
+        /// (H173201's C311 and C313, which CalculateH17320 reads) give 特例事由区分 2 (C310) and C325 after 再計算.</summary>
+        [Fact]
+        public void ValuesTypedOnScheduleSeventeenThreeFourteenOfAReturnSavedBeforeReachItsCalculation()
+        {
+            string root = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "MainWindowScreenTests_" + Guid.NewGuid().ToString("N"))).FullName;
+            string file = MainWindowTests.SaveReturn(root, "0012", "十七の会社", "0");
+            DataManager saved = new DataManager();
+            saved.Open(file, true);
+            DataTable old = saved.T.Tables.Add("H173211");
+            old.Columns.Add("VIEWIDX", typeof(int));
+            old.Columns.Add("C1", typeof(decimal));
+            old.Rows.Add(1, 5m);
+            saved.Save();
+            saved.Close();
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                Assert.True(main.OpenFile(file));
+                FormMDIBase form = main.Open("H17321", "HIREN", "別表十七（三の十四）");
+                Enter(form, "H17320_D_1_C311", "外国法令");
+                Enter(form, "H17320_D_1_C313", "1000");
+                main.Click("再計算");
+                DataRow row = main.Data.T.Tables["H173201"].Select("", "VIEWIDX")[0];
+                Assert.Equal(new[] { 2m, 1000m }, new[] { (decimal)row["C310"], decimal.Parse(row["C325"].ToString()) });
+                main.Data.Modified = false;
+            }
+            System.IO.Directory.Delete(root, true);
+        }
+
+        /// <summary>Amounts typed on 別表十七（一）次葉's second tab go into its own block of H171001 (C421, C441), whose minimum
+        /// CalculateH17100 puts into C461, and leave the first tab's block (C221, C261) alone.</summary>
+        [Fact]
+        public void TheSecondTabOfScheduleSeventeenOneNextSheetWritesItsOwnBlock()
+        {
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                FormMDIBase form = main.Open("H17101", "HIREN", "別表十七（一）次葉");
+                Descendants(form).OfType<TabControl>().Single().SelectedIndex = 1;
+                Enter(form, "H17100_D_1_C421", "1000");
+                Enter(form, "H17100_D_1_C441", "400");
+                main.Click("再計算");
+                DataRow row = main.Data.T.Tables["H171001"].Select("", "VIEWIDX")[0];
+                Assert.Equal(new[] { 1000m, 400m, 0m, 0m }, new[] { row["C421"], row["C461"], row["C221"], row["C261"] }.Select(Convert.ToDecimal));
+                main.Data.Modified = false;
+            }
+        }
     }
 }

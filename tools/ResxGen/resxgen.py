@@ -494,8 +494,9 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
             spec = ("FieldName=%s;" % name if name else "") + "Location=%d, %d;Size=%d, %d" % r
             spec += ";ValueType=文字列;ControlType=" + ("List" if name in listed else "Text") if text_cell else ";ControlType=Radio" if name in radio else ""
             values[key] = (CELL_TYPE, spec + (";Attribute=計算" if name in calculated or name in ROW_KEYS or name in FILLED else ""))
-        for (_, key), r in list(zip(items, rects))[len(names):]:   # a record page's cells past its columns stay unbound
-            values[key] = (CELL_TYPE, "Location=%d, %d;Size=%d, %d" % r)
+        # a record page's cells past its columns stay unbound, not number (Calc) cells, which FormMDIWithDgv.OnLoad enters by field
+        for (_, key), r in list(zip(items, rects))[len(names):]:
+            values[key] = (CELL_TYPE, "Location=%d, %d;Size=%d, %d;ControlType=Text" % r)
     out = [HEADER]
     for typ, key, ctrl, prop in keys:
         v = values[key]
