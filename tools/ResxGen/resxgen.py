@@ -428,16 +428,16 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
     secondary = first + [f for f in secondary if f not in first and f not in last] + last
     singles = sorted(primary | set(secondary[:room]), key=num_key) + header
     calc_code = "\n".join(read(f) for f in related if os.path.basename(f).startswith("Calculate")) + handed + built_calc
-    calculated = set(re.findall(r'"(%s_T_[\d_]+)"\]\.(?:C|S|I|D|B|SS|ESS|SC)\s*=(?!=)' % fid, calc_code))
+    calculated = set(re.findall(r'"(%s_T_[\d_]+)"\s*\]\s*\.\s*(?:C|S|I|D|B|SS|ESS|SC)\s*=(?!=)' % fid, calc_code))
     # but typed where the calculation opens it as an input (UNENT1, Nomal: 還付金の振込先's refund account),
     # unless it hands it back to the screen's own state (LCOK2: 別表一's T_1_1_19 ..., computed then)
-    calculated -= set(re.findall(r'"(%s_T_[\d_]+)"\]\.A\s*=(?!=)[^;]*\bFieldAttribute\.(?:UNENT1|Nomal)\b' % fid, calc_code)) - set(
-        re.findall(r'"(%s_T_[\d_]+)"\]\.A\s*=(?!=)[^;]*\bFieldAttribute\.LCOK2\b' % fid, calc_code))
+    calculated -= set(re.findall(r'"(%s_T_[\d_]+)"\s*\]\s*\.\s*A\s*=(?!=)[^;]*\bFieldAttribute\.(?:UNENT1|Nomal)\b' % fid, calc_code)) - set(
+        re.findall(r'"(%s_T_[\d_]+)"\s*\]\s*\.\s*A\s*=(?!=)[^;]*\bFieldAttribute\.LCOK2\b' % fid, calc_code))
     # and where it puts back its own value, cut (申請書's T_2_1_6 = RoundDown(T_2_1_6, 2): an amount typed, cut to hundreds)
-    calculated -= set(re.findall(r'"(%s_T_[\d_]+)"\]\.SS\s*=[^;]*"\1"\]' % fid, calc_code))
+    calculated -= set(re.findall(r'"(%s_T_[\d_]+)"\s*\]\s*\.\s*SS\s*=[^;]*"\1"\]' % fid, calc_code))
     calculated |= page_computed
-    numeric = set(re.findall(r'"(%s_[TD]_[\d_C]+)"\]\.(?:C|I|D)\b' % fid, code))
-    textual = (set(re.findall(r'"(%s_(?:T_[\d_]+|D_[\d_C]+))"\]\.(?:S|SS|SC|ESS)\b' % fid, code)) |
+    numeric = set(re.findall(r'"(%s_[TD]_[\d_C]+)"\s*\]\s*\.\s*(?:C|I|D)\b' % fid, code))
+    textual = (set(re.findall(r'"(%s_(?:T_[\d_]+|D_[\d_C]+))"\s*\]\s*\.\s*(?:S|SS|SC|ESS)\b' % fid, code)) |
                set(f for f in read_as_text(all_files) if f.startswith(fid + "_T_"))) - numeric
     # a header field is text unless some code reads it as a number
     textual |= set(f for f in header if f.startswith("X_") and not any(
