@@ -561,20 +561,27 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>A return saved as an earlier build wrote it: it holds the table with one number column in its one row.</summary>
+        private static string SaveReturnHolding(string root, string number, string name, string table, string column, decimal value)
+        {
+            string file = MainWindowTests.SaveReturn(root, number, name, "0");
+            DataManager saved = new DataManager();
+            saved.Open(file, true);
+            DataTable old = saved.T.Tables.Add(table);
+            old.Columns.Add("VIEWIDX", typeof(int));
+            old.Columns.Add(column, typeof(decimal));
+            old.Rows.Add(1, value);
+            saved.Save();
+            saved.Close();
+            return file;
+        }
+
         /// <summary>A return saved while 別表十四（二）'s era C10 was a number opens; 令 typed there gives its row era number 5.</summary>
         [Fact]
         public void AnEraTypedIntoScheduleFourteenTwosSecondListOfAReturnSavedBeforeGivesItsEraNumber()
         {
             string root = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "MainWindowScreenTests_" + Guid.NewGuid().ToString("N"))).FullName;
-            string file = MainWindowTests.SaveReturn(root, "0011", "元号の会社", "0");
-            DataManager saved = new DataManager();
-            saved.Open(file, true);
-            DataTable list = saved.T.Tables.Add("H140202");
-            list.Columns.Add("VIEWIDX", typeof(int));
-            list.Columns.Add("C10", typeof(decimal));
-            list.Rows.Add(1, 0m);
-            saved.Save();
-            saved.Close();
+            string file = SaveReturnHolding(root, "0011", "元号の会社", "H140202", "C10", 0m);
             using (CloseMessages(new List<string>()))
             using (MainWindow main = new MainWindow())
             {
@@ -1024,15 +1031,7 @@ namespace Hand.Fendevio.Tests
         public void ValuesTypedOnScheduleSeventeenThreeFourteenOfAReturnSavedBeforeReachItsCalculation()
         {
             string root = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "MainWindowScreenTests_" + Guid.NewGuid().ToString("N"))).FullName;
-            string file = MainWindowTests.SaveReturn(root, "0012", "十七の会社", "0");
-            DataManager saved = new DataManager();
-            saved.Open(file, true);
-            DataTable old = saved.T.Tables.Add("H173211");
-            old.Columns.Add("VIEWIDX", typeof(int));
-            old.Columns.Add("C1", typeof(decimal));
-            old.Rows.Add(1, 5m);
-            saved.Save();
-            saved.Close();
+            string file = SaveReturnHolding(root, "0012", "十七の会社", "H173211", "C1", 5m);
             using (CloseMessages(new List<string>()))
             using (MainWindow main = new MainWindow())
             {
