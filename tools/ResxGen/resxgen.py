@@ -147,6 +147,7 @@ def unroll(text):
     return LOOP.sub(expand, text)
 
 
+@functools.lru_cache(maxsize=None)   # the sources are read again by every screen
 def read(path):
     with open(path, encoding="utf-8-sig", errors="replace") as f:
         return f.read()
