@@ -9,7 +9,7 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
 {
     /// <summary>
     /// 帳票レイアウト（HojinPrn32/layouts/*.lay）を作る。forms.txt の各行
-    ///   レイアウトＩＤ [rows=明細行数] [first=先頭のデータ行番号] [tables=描く明細の表の番号,...] [columns=列名,...] [項目名=数値の書式]
+    ///   レイアウトＩＤ [rows=明細行数] [first=先頭のデータ行番号] [tables=描く明細の表の番号,...] [columns=列名,...] [項目名=数値の書式] [screen]
     ///   （columns= の "表_列"（XBRLBS_LabelValue）は明細の表の列をその名で描く項目、"列|列" は同じ枠に重ねる列）
     /// について、その帳票の印刷クラス（PrintHojin.Load がそのＩＤ、継続頁・別様式 "_n" はその元のＩＤに作るクラス、
     /// それが作る Draw クラスとそれらの基底クラス）が描く項目を集め、A4 縦に並べる。
@@ -277,6 +277,9 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
                         details.Add(table.Substring(0, 6) + "_D_1_" + m.Groups[1].Value);
                 }
             }
+            // screen の帳票（別表六（二）付表一・二・三：一つの表 H060231 の C1～・C201～・C401～ を付表ごとの画面に示す）は、画面の明細の列だけ
+            if (options_.Contains("screen"))
+                details.RemoveWhere(d => !screen.Contains("\"" + d + "\""));
             string columns = options_.FirstOrDefault(o => o.StartsWith("columns="));
             List<string> listed = columns == null ? new List<string>() : columns.Substring(8).Split(',').Select(c => Regex.IsMatch(c, "^[A-Z][A-Z0-9]{5}_") ? c : form + "_D_1_" + c).ToList();
 
