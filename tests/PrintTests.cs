@@ -514,6 +514,26 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>別表六（二）付表三 prints its own figures of the one table H060231 (C401-) and none of 付表一's (C1-C45) typed for the same office.</summary>
+        [Fact]
+        public void ScheduleSixTwosAppendixThreePrintsNoneOfAppendixOnesFigures()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.Tool("新規作成");
+                FormMDIBase first = main.Open("H06023", "HOJIN");
+                MainWindowScreenTests.Enter(first, "H06023_D_1_C7", "1234567");
+                MainWindowScreenTests.Enter(first, "H06023_D_1_C44", "1");
+                MainWindowScreenTests.Enter(main.Open("H06025", "HOJIN"), "H06023_D_1_C405", "7654321");
+                string printed = PrintedFromPreview(main);
+
+                Assert.Contains("7,654,321", printed);
+                Assert.DoesNotContain("1,234,567", printed);
+                main.Data.Modified = false;
+            }
+        }
+
         /// <summary>別表六（五の二）'s top block (T_1_x, T_3_1_x, written by CalculateH06052 as D[ "H06052_T_3_1_1" ].C) prints its amounts with separators.</summary>
         [Fact]
         public void ScheduleSixFiveTwosTopBlockPrintsItsAmountsWithSeparators()
