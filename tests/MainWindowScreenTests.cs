@@ -975,6 +975,9 @@ namespace Hand.Fendevio.Tests
                 Choose(form, "KZTMP2_T_7_1_1", "３　審査した主な事項(1)");
                 Assert.Equal("４面", form.Row.Parent.Text);
                 Assert.Equal(form.Row.Cells.Single(c => c.FieldName == "KZTMP2_T_7_1_1").Size.Width, form.Row.Editor.Width);
+                // its open list reads each entry whole
+                ComboBox list = (ComboBox)form.Row.Editor;
+                Assert.True(list.Items.Cast<string>().Max(s => TextRenderer.MeasureText(s, list.Font).Width) <= list.DropDownWidth);
                 main.Click("再計算");
                 Assert.Equal("区分 事項 備考", string.Join(" ", new[] { 1, 2, 3 }.Select(i => main.Data["KZTMP2_T_7_" + i + "_2"].S)));
                 Choose(form, "KZTMP2_T_7_1_1", "");

@@ -351,6 +351,8 @@ namespace Hand.Fendevio.Lambda
             if (part != null)
             {
                 Row.Controls.Add(part);
+                // 開いた一覧はどの項目も読める幅（ボックスはセルの幅。字は行の中の字体で測る）
+                if (combo != null) { combo.DropDownWidth = combo.Items.Cast<string>().Aggregate(combo.Width, (w, s) => Math.Max(w, TextRenderer.MeasureText(s, combo.Font).Width + SystemInformation.VerticalScrollBarWidth)); }
                 part.Location = new Point(Math.Max(0, Math.Min(Row.Editor.Left, Row.Width - part.Width)), Row.Editor.Top);
                 Row.Editor.Visible = false;
                 Row.Editor = part;
