@@ -1048,6 +1048,30 @@ namespace Hand.Fendevio.Tests
             System.IO.Directory.Delete(root, true);
         }
 
+        /// <summary>Inputs that had no cell reach their calculations: after 再計算, 別表十七（三の七）付表二's judgment 該当 (H173101's C401) gives
+        /// its code 1 (C301), 別表十七（三の十）'s era 令 of a date (H173151's C1502) its era number 5 (C1501), and 別表六（五の二）'s count of
+        /// shares of a 配 row of its first list (H060521's C3) goes into its total T_1_1_3.</summary>
+        [Fact]
+        public void InputsTypedOnScheduleSeventeenThreeSevenAppendixTwoThreeTenAndSixFiveTwoReachTheirCalculations()
+        {
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                Enter(main.Open("H17310", "HIREN", "別表十七（三の七）"), "H17310_D_1_C1", "甲社");   // 付表二 opens on a named company
+                Enter(main.Open("H17312", "HIREN", "別表十七（三の七）付表二"), "H17310_D_1_C401", "該当");
+                Enter(main.Open("H17316", "HIREN", "別表十七（三の十）"), "H17315_D_1_C1502", "令");
+                FormMDIBase shares = main.Open("H06052", "HOJIN", "別表六（五の二）");
+                Enter(shares, "H06052_D_1_C1", "配");
+                Enter(shares, "H06052_D_1_C3", "300");
+                main.Click("再計算");
+                Func<string, string, object> first = (t, c) => main.Data.T.Tables[t].Select("", "VIEWIDX")[0][c];
+                Assert.Equal(new[] { 1m, 5m, 300m }, new[] { first("H173101", "C301"), first("H173151", "C1501"), main.Data["H06052_T_1_1_3"].C }.Select(Convert.ToDecimal));
+                main.Data.Modified = false;
+            }
+        }
+
         /// <summary>Amounts typed on 別表十七（一）次葉's second tab go into its own block of H171001 (C421, C441), whose minimum
         /// CalculateH17100 puts into C461, and leave the first tab's block (C221, C261) alone.</summary>
         [Fact]

@@ -168,10 +168,10 @@ def num_key(field):   # a dialog's fields A1, B1, C1 (DC6000_T_0_0_A1): a line o
 @functools.lru_cache(maxsize=None)
 def text_inputs(all_files):
     """{(table, column): the columns written from it} of the columns the code reads as text (row["Ck"].ToString(),
-    (string)row["Ck"]) and no code writes: a row is of the table its variable last took (row = Tables["H060103"].Rows[i]),
+    (string)row["Ck"]) and no code writes, and the sets of (table, column) written and named: a row is of the table its variable last took (row = Tables["H060103"].Rows[i]),
     else of the one table its method names; a write to a row of no table found counts for the tables of its file's form."""
     cell = r'(\w+)\s*(?:\[[^\]"\[]*\]\s*)*\[\s*"C(\d{1,4})"\s*\]'
-    written, read_text, derived = set(), set(), {}
+    written, read_text, derived, used = set(), set(), {}, set()
     for f in all_files:
         own = re.match(r"(?:Calculate|Print|Table_|Dialog_|Convert)([A-Z][A-Z0-9]{5})", os.path.basename(f))
         for part in chunks(read(f)):
@@ -188,6 +188,8 @@ def text_inputs(all_files):
                 lead = re.match(r'\s*(?:\(\s*[\w.]+\s*\)\s*)?(\w+)', m.group(2) or m.group(4))   # rows[i], (DataRow)list[i]
                 binds.append((m.start(), m.group(1) or m.group(3),
                               tables_in(m.group(2) or m.group(4)) or (owner(lead.group(1), m.start()) if lead else set())))
+            for m in re.finditer(cell, part):
+                used |= set((t, int(m.group(2))) for t in owner(m.group(1), m.start(), True) or ({own.group(1) + "*"} if own else set()))
             for m in re.finditer(cell + r'\s*\.\s*ToString\(|\(\s*string\s*\)\s*\(?\s*' + cell, part):
                 read_text |= set((t, int(m.group(2) or m.group(4))) for t in owner(m.group(1) or m.group(3), m.start()))
             for m in re.finditer(cell + r'\s*=(?!=)\s*([^;]*);', part):
@@ -196,14 +198,14 @@ def text_inputs(all_files):
                 for r in re.finditer(cell, m.group(3)):
                     for t in ts & owner(r.group(1), m.start()):
                         derived.setdefault((t, int(r.group(2))), set()).add(int(m.group(2)))
-    return {c: derived.get(c, set()) for c in read_text if c not in written and (c[0][:6] + "*", c[1]) not in written}
+    return {c: derived.get(c, set()) for c in read_text if c not in written and (c[0][:6] + "*", c[1]) not in written}, written, used
 
 
 def with_text_inputs(cols, n, table, column_types, all_files, code):
     """A list of n cells whose columns (cols, in the order they take cells) miss a text input of its table that its form's
     code reads (xs:string, read as text, never written: 別表六（一）'s era H060103.C10, CalculateH06010) takes it in place
     of the columns written from it (C3), else of its last."""
-    inputs = {k: w for (t, k), w in text_inputs(tuple(all_files)).items() if t == table and (column_types or {}).get(k) == "string"
+    inputs = {k: w for (t, k), w in text_inputs(tuple(all_files))[0].items() if t == table and (column_types or {}).get(k) == "string"
               and re.search(r'\[\s*"C%d"\s*\]' % k, code)}
     missing = sorted(set(inputs) - set(cols[:n]))
     derived = set().union(*[inputs[k] for k in missing]) - set(inputs)
@@ -295,10 +297,13 @@ def built_fields(related, all_files, screen, fid):
 
 def built_columns(text):
     """The columns a calculation names by building them ("C" + (301 + i), string.Format("C{0}", 261 + offset + k)) over its
-    loops' bounds and the values its calls hand a method's int parameter (CalculateDetailBlock(dr, block * 200)):
+    loops' bounds (for, foreach over an int array) and the values its calls hand a method's int parameter (CalculateDetailBlock(dr, block * 200)):
     (read, written), written where it puts into the built column, or into the variable that holds it (dr[col] = ..)."""
-    loops = [(m.start(), m.group(1), list(range(int(m.group(2)), int(m.group(4)) + (m.group(3) == "<="))))
-             for m in re.finditer(r'for\s*\(\s*int\s+(\w+)\s*=\s*(\d+)\s*;\s*\1\s*(<=?)\s*(\d+)\s*;', text)]
+    arrays = dict(re.findall(r'\b(\w+)\s*=\s*new\s+int\s*\[\s*\]\s*\{([\d\s,]+)\}', text))   # foreach (int i in list), list = new int[] {5, 6 ..}
+    loops = sorted([(m.start(), m.group(1), list(range(int(m.group(2)), int(m.group(4)) + (m.group(3) == "<="))))
+                    for m in re.finditer(r'for\s*\(\s*int\s+(\w+)\s*=\s*(\d+)\s*;\s*\1\s*(<=?)\s*(\d+)\s*;', text)] + [
+        (m.start(), m.group(1), [int(x) for x in (m.group(2) or arrays.get(m.group(3), "")).split(",") if x.strip()])
+        for m in re.finditer(r'foreach\s*\(\s*int\s+(\w+)\s+in\s+(?:new\s+int\s*\[\s*\]\s*\{([\d\s,]+)\}|(\w+))\s*\)', text)])
     def over(pos, expr, params={}):   # the values of expr over the loops before pos and the parameters
         bound = dict(params, **{v: r for p, v, r in loops if p < pos})
         names = sorted(set(re.findall(r"[A-Za-z_]\w*", expr)))
@@ -313,7 +318,7 @@ def built_columns(text):
         params.setdefault(m.start(), {})[m.group(2)] = sorted(set().union(*[over(c.start(), c.group(1)) for c in re.finditer(
             r'\b%s\s*\([^;()]*,\s*([\w\s+*]+)\)\s*;' % m.group(1), text)] or [set()]))
     read_, written = set(), set()
-    for m in re.finditer(r'(?:"C"\s*\+\s*\(|[Ff]ormat\(\s*"C\{0\}"\s*,)\s*([\w\s+*\-()]+?)\)\s*(\]\s*=(?!=)|;)?', text):
+    for m in re.finditer(r'(?:"C"\s*\+\s*\(|[Ff]ormat\(\s*"C\{0\}"\s*,)\s*((?:[\w\s+*\-]|\([\w\s+*\-]*\))+?)\)\s*(\]\s*=(?!=)|;)?', text):
         ks = over(m.start(), m.group(1), dict(*[v for p, v in sorted(params.items()) if p < m.start()][-1:]))
         var = re.search(r'\b(\w+)\s*=\s*[\w.]*$', text[:m.start()]) if m.group(2) == ";" else None
         put = m.group(2) and m.group(2) != ";" or var and re.search(r'\[\s*%s\s*\]\s*=(?!=)' % var.group(1), text[m.end():])
@@ -324,7 +329,8 @@ def built_columns(text):
 def record_pages(own, screen, tables, schema, all_files):
     """The columns of a record screen's (FormMDIWithDgv) lists that show another form's table (_tableName: 別表十七（三の七）付表二's
     H173101 of H17310): ({list: [column]}, {computed field}), the columns that the table's calculation, the screen's print class
-    and its code name, its inputs first, then those the calculation writes (computed); of lists that the screen's code moves
+    and its code name (in brackets, or listed: 別表十七（三の十）'s dates, from the thousand of the first), and those the calculation
+    builds and reads, its inputs first, then those the calculation writes (computed); of lists that the screen's code moves
     into (MoveFieldNo(this.rowList2, "H17100_D_1_C201"): 別表十七（一）次葉's tabs), each the block from there to the next list's,
     with the columns the calculation builds there (built_columns)."""
     load = "".join(read(f) for f in all_files if os.path.basename(f) == "PrintHojin.cs")
@@ -338,12 +344,13 @@ def record_pages(own, screen, tables, schema, all_files):
         calc = "".join(read(f) for f in all_files if os.path.basename(f) == "Calculate%s.cs" % tid)
         built_read, written = built_columns(calc)
         written |= set(int(k) for k in re.findall(r'\[\s*"C(\d+)"\s*\]\s*=(?!=)', calc))
-        named = set(int(a or b) for a, b in re.findall(r'\[\s*"C(\d+)"\s*\]|"%s_D_%d_C(\d+)"' % (tid, n), calc + printing + own))
+        mine = set(int(k) for k in re.findall(r'(?<!GridColumn\()"C(\d+)"', own))
+        named = set(int(a or b) for a, b in re.findall(r'\[\s*"C(\d+)"\s*\]|"%s_D_%d_C(\d+)"' % (tid, n), calc + printing + own)) | mine | built_read
         starts = {c: min([int(k) for k in re.findall(r'MoveFieldNo\(\s*(?:this\.)?%s\s*,\s*"%s_D_%d_C(\d+)"' % (c, tid, n), own)] or [0])
                   for c, t in tables.items() if t == (tid, n)}
-        start = starts[ctrl] if starts[ctrl] > min(starts.values()) else 0
+        start = starts[ctrl] if starts[ctrl] > min(starts.values()) else min(mine or [0]) // 1000 * 1000   # from the thousand its code lists
         end = min([s for s in starts.values() if s > starts[ctrl]] + [10 ** 6])
-        cols = [k for k in sorted(schema.get("%s%d" % (tid, n), {})) if start <= k < end and (k in named or len(starts) > 1 and k in built_read | written)]
+        cols = [k for k in sorted(schema.get("%s%d" % (tid, n), {})) if start <= k < end and (k in named or len(starts) > 1 and k in written)]
         pages[ctrl] = [k for k in cols if k not in written] + [k for k in cols if k in written]
         computed |= set("%s_D_%d_C%d" % (tid, n, k) for k in cols if k in written)
     return pages, computed
@@ -510,7 +517,10 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
             hundreds = hundreds_of(screen) if shared and all(hundreds_of(s) and not hundreds_of(s) & hundreds_of(screen) for s in shared) else set()
             blocked = [k for k in sorted(column_types or {}) if k // 100 in hundreds]
             ours = lambda ks: [k for k in ks if not blocked or k in blocked]
-            inputs = sorted(set(int(k) for k in re.findall(r'\[\s*"C(\d{1,3})"\s*\]', calc)) - written) if tid == screen[:6] or blocked else []
+            # (also a figure read from this table's rows and written into another table's only: CalculateH06052's C3 of H060521, H060523)
+            rows = [set(k for t, k in c if t in ("%s%d" % (tid, n), tid + "*")) for c in text_inputs(tuple(all_files))[1:]]
+            reads = set(int(k) for k in re.findall(r'\[\s*"C(\d{1,3})"\s*\]', calc))
+            inputs = sorted(reads - written | set(k for k in reads & rows[1] - rows[0] if (column_types or {}).get(k) != "string")) if tid == screen[:6] or blocked else []
             inputs = [k for k in inputs if not column_types or k in column_types]   # of this table (not another's rows)
             printed = sorted(set(int(k) for k in re.findall(field, "\n".join(t for name, t in sources if name.startswith("Print")))))
             # then the text columns the screens' code reads from the rows (row["C5"]): the screens of its

@@ -301,7 +301,7 @@ def main():
                     i += 1
                 e = re.sub(r"\.ToString\(\)", "", e).strip().replace(".Value", "__Value")
                 loops = {v: r for p, v, r in ranges if p < pos}
-                names = sorted(set(re.findall(r"[A-Za-z_]\w*", e)))
+                names = sorted(set(re.findall(r"\b[A-Za-z_]\w*", e)))   # not the x of a hex number (0x57a: ConvertKurikoshiHIREN)
                 if not re.fullmatch(r"[\w\s+*\-()]+", e) or not set(names) <= set(loops) or len(names) > 2:
                     return None
                 combos = list(itertools.product(*[loops[n] for n in names]))
