@@ -168,8 +168,9 @@ def num_key(field):   # a dialog's fields A1, B1, C1 (DC6000_T_0_0_A1): a line o
 @functools.lru_cache(maxsize=None)
 def text_inputs(all_files):
     """{(table, column): the columns written from it} of the columns the code reads as text (row["Ck"].ToString(),
-    (string)row["Ck"]) and no code writes, and the sets of (table, column) written and named: a row is of the table its variable last took (row = Tables["H060103"].Rows[i]),
-    else of the one table its method names; a write to a row of no table found counts for the tables of its file's form."""
+    (string)row["Ck"]) and no code writes, then the (table, column) written and those named: a row is of the table its
+    variable last took (row = Tables["H060103"].Rows[i]), else of the one table its method names; a write to a row of no
+    table found counts for the tables of its file's form."""
     cell = r'(\w+)\s*(?:\[[^\]"\[]*\]\s*)*\[\s*"C(\d{1,4})"\s*\]'
     written, read_text, derived, used = set(), set(), {}, set()
     for f in all_files:
@@ -297,9 +298,10 @@ def built_fields(related, all_files, screen, fid):
 
 def built_columns(text):
     """The columns a calculation names by building them ("C" + (301 + i), string.Format("C{0}", 261 + offset + k)) over its
-    loops' bounds (for, foreach over an int array) and the values its calls hand a method's int parameter (CalculateDetailBlock(dr, block * 200)):
-    (read, written), written where it puts into the built column, or into the variable that holds it (dr[col] = ..)."""
-    arrays = dict(re.findall(r'\b(\w+)\s*=\s*new\s+int\s*\[\s*\]\s*\{([\d\s,]+)\}', text))   # foreach (int i in list), list = new int[] {5, 6 ..}
+    loops' bounds (for, foreach over an int array) and the values its calls hand a method's int parameter
+    (CalculateDetailBlock(dr, block * 200)): (read, written), written where it puts into the built column, or into the
+    variable that holds it (dr[col] = ..)."""
+    arrays = dict(re.findall(r'\b(\w+)\s*=\s*new\s+int\s*\[\s*\]\s*\{([\d\s,]+)\}', text))   # list = new int[] {5, 6 ..}
     loops = sorted([(m.start(), m.group(1), list(range(int(m.group(2)), int(m.group(4)) + (m.group(3) == "<="))))
                     for m in re.finditer(r'for\s*\(\s*int\s+(\w+)\s*=\s*(\d+)\s*;\s*\1\s*(<=?)\s*(\d+)\s*;', text)] + [
         (m.start(), m.group(1), [int(x) for x in (m.group(2) or arrays.get(m.group(3), "")).split(",") if x.strip()])
