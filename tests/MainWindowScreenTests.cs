@@ -561,6 +561,47 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>
+        /// Figures typed over computed ones that the calculation keeps (別表六（二十四）'s T_3_4_1, 付表三's C409) stay after 再計算,
+        /// and what is computed from them takes them (T_1_2_2; 付表二's C210, the largest of the limits, of a branch (付表一's C44) whose C205 is typed).
+        /// </summary>
+        [Fact]
+        public void FiguresTypedOverComputedOnesThatTheCalculationKeepsStayAfterRecalculationAndWhatFollowsTakesThem()
+        {
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                Enter(main.Open("H06200", "HOJIN", "別表六（二十四）"), "H06200_T_3_4_1", "12345");
+                Enter(main.Open("H06023", "HOJIN", "別表六（二）付表一"), "H06023_D_1_C44", "1");
+                Enter(main.Open("H06024", "HOJIN", "別表六（二）付表二"), "H06023_D_1_C205", "1000");
+                Enter(main.Open("H06025", "HOJIN", "別表六（二）付表三"), "H06023_D_1_C409", "999999");
+                main.Click("再計算");
+                DataRow row = main.Data.T.Tables["H060231"].Select("", "VIEWIDX")[0];
+                Assert.Equal(new[] { 12345m, 12345m, 999999m, 999999m },
+                    new[] { main.Data["H06200_T_3_4_1"].C, main.Data["H06200_T_1_2_2"].C, (decimal)row["C409"], (decimal)row["C210"] });
+                main.Data.Modified = false;
+            }
+        }
+
+        /// <summary>別表六（四）'s C24, a list column that its calculation always writes, refuses typing.</summary>
+        [Fact]
+        public void AListColumnThatTheCalculationAlwaysWritesRefusesTyping()
+        {
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                FormMDIBase form = main.Open("H06040", "HOJIN", "別表六（四）");
+                Enter(form, "H06040_D_1_C20", "1000");
+                form.MoveFieldNo("H06040_D_1_C24", 0);
+                Assert.True(((laTextBox)form.Row.Editor).ReadOnly);
+                main.Data.Modified = false;
+            }
+        }
+
         /// <summary>A return saved as an earlier build wrote it: it holds the table with one number column in its one row.</summary>
         private static string SaveReturnHolding(string root, string number, string name, string table, string column, decimal value)
         {

@@ -71,6 +71,107 @@ ROW_KEYS = {"C06000_D_1_C1", "C06000_D_1_C2", "C20000_D_1_C1", "C20000_D_1_C2", 
 # the name a calculation fills from a code typed in the row, and that code: the city's name of 提出先地方公共団体's list of
 # cities (CalculateDORGNZ.PreProcedure, GetCityName); calculated, beside the code, where the list shows the code
 FILLED = {"C20000_D_1_C403": "C20000_D_1_C401"}
+# 上書入力's names (FieldAttribute.cs), the attribute a figure typed over a 上書計算 cell takes
+TYPED_OVER = r"(?:上書入力|SetExplicitly|Header1|Lot|Total|Lock|Skip|SUBJECT2|REQUIRED_NEED_RECALC|EditAvailable|Unko|Always)"
+# 未指定's names: a calculation that writes a column only while its attribute is one of them keeps a typed figure too (H06040's C22)
+UNSET = r"(?:未指定|NULL|Null|None|NONE|NON|Undefined|Normal|Valid|Enable|ENABLED|計算可|LCOK2|Navy|APPLY_STYLE|AngoshoTsujo|Output|NOCHANGE|NoCheck)"
+
+
+def kept_by(calc, fid):
+    """The single fields that a calculation writes only where they hold no typed value, which it keeps: those it asks
+    DataFieldInputCheck about (D, "H06200_T_3_4_1") or whose attribute it compares with 上書入力's names
+    (D["C06110_T_3_2_1"].A != FieldAttribute.Lock) or writes only while it is 未指定 (UNSET): 上書計算 cells."""
+    return set(re.findall(r'DataFieldInputCheck\(\s*D\s*,\s*"(%s_T_[\d_]+)"' % fid, calc)) | set(re.findall(
+        r'"(%s_T_[\d_]+)"\s*\]\s*\.\s*A\s*(?:!=\s*[\w.]*FieldAttribute\.%s|==\s*[\w.]*FieldAttribute\.%s)\b' % (fid, TYPED_OVER, UNSET), calc))
+
+
+def table_of(part, var, pos):
+    """The tables a row variable of a method (part) holds at pos: those its last binding names (foreach (DataRow R in
+    D.T.Tables["H060521"].Rows), r = D.T.Tables["C200001"].Rows[n]), else every table the method names."""
+    var = re.match(r"\w+", var).group(0)
+    binds = re.findall(r'\b%s\s+in\s+([^\n]*)|\b%s\s*=(?!=)\s*([^;]*);' % (var, var), part[:pos])
+    return set(re.findall(r'Tables\[\s*"(\w+)"\s*\]', "".join(binds[-1]) if binds else "")) or set(re.findall(r'Tables\[\s*"(\w+)"\s*\]', part))
+
+
+def closing(text, i):
+    """The index after the bracket that closes the one at i ((..) or {..})."""
+    depth = 0
+    for j in range(i, len(text)):
+        depth += {"(": 1, "{": 1, ")": -1, "}": -1}.get(text[j], 0)
+        if depth == 0:
+            return j + 1
+    return len(text)
+
+
+def statement(text, i, var):
+    """(end, the columns it writes into row var whichever way it goes) of the statement at i: a write of the row's column
+    (var["C24"] = ..; not one that puts back its own value, cut: C39 = RoundDown(C39, 2)), a block, an if / else whose branches
+    all write it (H06040: if (C22 != "") { C24 = C22 - C23; } else { C24 = ""; }), a try; a loop or switch writes none for sure."""
+    i = len(text) - len(text[i:].lstrip())
+    if text[i:i + 1] == "{":
+        end, got, k = closing(text, i), set(), i + 1
+        while text[k:end - 1].strip():
+            k, more = statement(text[:end - 1], k, var)
+            got |= more
+        return end, got
+    m = re.compile(r'if\b|(for|foreach|while|switch|using|lock|fixed)\b|(try|do)\b').match(text, i)
+    if not m:
+        end = i
+        while end < len(text) and text[end] != ";":
+            end = closing(text, end) if text[end] in "({" else end + 1
+        w = re.match(r'\s*%s\s*(?:\[[^\]"\[]*\]\s*)*\[\s*"C(\d{1,4})"\s*\]\s*=(?!=)([^;]*)' % re.escape(var), text[i:end])
+        own = w and not set(re.findall(r'\[\s*"C(\d+)"\s*\]', w.group(2))) - {w.group(1)} and re.search(r'\[\s*"C\d', w.group(2))
+        return end + 1, {int(w.group(1))} if w and not own else set()
+    if m.group(2) == "try":
+        end, got = statement(text, m.end(), var)
+        while re.match(r'\s*(?:catch|finally)\b', text[end:]):
+            end = statement(text, end + re.match(r'\s*(?:catch\s*(?:\([^)]*\))?|finally)', text[end:]).end(), var)[0]
+        return end, got
+    if m.group(2) == "do":
+        end = statement(text, m.end(), var)[0]
+        return text.find(";", closing(text, text.index("(", end))) + 1, set()
+    end, got = statement(text, closing(text, text.index("(", m.end())), var)
+    other = re.match(r'\s*else\b', text[end:]) if not m.group(1) else None
+    if other:
+        end, more = statement(text, end + other.end(), var)
+        return end, got & more
+    return end, set()
+
+
+def figured_columns(calc, table):
+    """{column of table: attribute} of the columns a calculation writes a figure into (not only a constant, = 0, = string.Empty,
+    nor only its own value put back, cut): 上書計算 where it keeps a typed value (asks DataFieldInputCheck about it, compares its
+    attribute with 上書入力's names: R1["A_C28"] != FieldAttribute.SetExplicitly), else 計算 where it writes it whichever way the
+    calculation goes (statement) in the scope of the row (foreach (DataRow R in ..) .., the rest of the block after R = ..;)."""
+    written, kept, always = set(), set(), set()
+    # strings hide their brackets and semicolons, comments go
+    calc = re.sub(r'"(?:\\.|[^"\\\n])*"|//[^\n]*|/\*.*?\*/', lambda m: re.sub(r"[;(){}]", "_", m.group(0)) if m.group(0)[0] == '"' else " ", calc, flags=re.S)
+    for part in chunks(calc):
+        for m in re.finditer(r'(\w+)\s*(?:\[[^\]"\[]*\]\s*)*\[\s*"C(\d{1,4})"\s*\]\s*=(?!=)\s*([^;]*);', part):
+            refs = set(re.findall(r'\[\s*"C(\d{1,4})"\s*\]', m.group(3))) - {m.group(2)}
+            if table in table_of(part, m.group(1), m.start()) and (refs or not re.search(r'\[\s*"C\d', m.group(3))) and not re.fullmatch(
+                    r'\s*(?:\(\s*\w+\s*\)\s*)?(?:-?[\d.]+[mMdD]?|"[^"]*"|string\.Empty|DBNull\.Value|null|true|false)\s*', m.group(3)):
+                written.add(int(m.group(2)))
+        for m in re.finditer(r'DataFieldInputCheck\(\s*([\w\[\]]+)\s*,\s*"C(\d+)"|(\w+)\s*\[\s*"A_C(\d+)"\s*\]\s*\)?\s*(?:!=\s*[\w.]*'
+                             r'FieldAttribute\.%s|==\s*[\w.]*FieldAttribute\.%s)\b' % (TYPED_OVER, UNSET), part):
+            if table in table_of(part, m.group(1) or m.group(3), m.start()):
+                kept.add(int(m.group(2) or m.group(4)))
+        for m in re.finditer(r'\bforeach\s*\([\w.\s\[\]]*?\b(\w+)\s+in\b|\b(\w+)\s*=(?!=)[^;]*;', part):
+            var, k = m.group(1) or m.group(2), closing(part, part.index("(", m.start())) if m.group(1) else m.end()
+            if table not in table_of(part, var, k) or not re.search(r'\b%s\s*(?:\[[^\]"\[]*\]\s*)*\[\s*"C\d' % var, part[k:]):
+                continue
+            if m.group(1):
+                always |= statement(part, k, var)[1]
+            else:
+                while k < len(part) and part[k:].strip() and not part[k:].lstrip().startswith("}"):
+                    k, got = statement(part, k, var)
+                    always |= got
+    return {k: "上書計算" if k in kept else "計算" for k in written if k in kept | always}
+
+
+def calculators(form_id, all_files):
+    """The calculation classes of a form that no file name tells (FormName "C20000": CorporateForm20000Calculator)."""
+    return "\n".join(read(f) for f in all_files if re.search(r'FormName\s*\{\s*get\s*\{\s*return\s*"%s"' % form_id, read(f)))
 
 
 def cleared(fid, all_files):
@@ -437,6 +538,9 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
     # and where it puts back its own value, cut (申請書's T_2_1_6 = RoundDown(T_2_1_6, 2): an amount typed, cut to hundreds)
     calculated -= set(re.findall(r'"(%s_T_[\d_]+)"\s*\]\s*\.\s*SS\s*=[^;]*"\1"\]' % fid, calc_code))
     calculated |= page_computed
+    # of those, the ones it keeps when typed over are overwritable (上書計算): single fields and a record page's columns
+    figured = dict((f, "上書計算") for f in calculated & kept_by(calc_code, fid) | set(f for f in page_computed if figured_columns("".join(
+        read(a) for a in all_files if os.path.basename(a) == "Calculate%s.cs" % f[:6]), f[:6] + f.split("_")[2]).get(int(f.rsplit("C", 1)[1])) == "上書計算"))
     numeric = set(re.findall(r'"(%s_[TD]_[\d_C]+)"\s*\]\s*\.\s*(?:C|I|D)\b' % fid, code))
     textual = (set(re.findall(r'"(%s_(?:T_[\d_]+|D_[\d_C]+))"\s*\]\s*\.\s*(?:S|SS|SC|ESS)\b' % fid, code)) |
                set(f for f in read_as_text(all_files) if f.startswith(fid + "_T_"))) - numeric
@@ -465,7 +569,7 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
         elif prop.startswith("Meisai"):
             y += value("HeaderHeight", 0)
         return (y, x)
-    values, figured = {}, {}   # figured: a list's computed columns (their attribute)
+    values = {}   # figured: the computed fields and list columns that a typed figure can stand for (their attribute)
     queue = list(singles)
     on_page = page_fields(paged, groups, singles, fid)
     queue = [s for s in queue if not any(s in f for f in on_page.values())]
@@ -539,9 +643,13 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
             cols = pages.get(ctrl, cols)   # a record screen's list of another form's table: its page's columns (record_pages)
             names = ["%s_D_%d_C%d" % (tid, n, c) for c in sorted(cols[:len(items)])] + [""] * (
                 0 if ctrl in pages else len(items) - len(cols))   # a block's rest unbound
-            # of a block, the columns the calculation writes are computed; where it keeps a typed value (DataFieldInputCheck), overwritable
+            # of a block, the columns the calculation writes are computed; of another list, those its form's calculation writes a
+            # figure into (not only clears: = 0, = string.Empty), overwritable where it keeps a typed one (figured_columns)
             kept = set(int(k) for k in re.findall(r'DataFieldInputCheck\(\s*\w+\s*,\s*"C(\d+)"', calc))
             figured.update(("%s_D_%d_C%d" % (tid, n, k), "上書計算" if k in kept else "計算") for k in written & set(blocked))
+            if not blocked:
+                figured.update(("%s_D_%d_C%d" % (tid, n, k), a) for k, a in figured_columns(
+                    calc + "\n" + calculators(named_by, all_files), "%s%d" % (tid, n)).items())
             for f in [f for f in FILLED if f in names and FILLED[f] in names]:
                 names.insert(names.index(FILLED[f]) + 1, names.pop(names.index(f)))
             # a list whose header stands beside the records (it fills the list's height, header and footer leave
@@ -564,8 +672,8 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
                     r'\["C%s"\]\s*=\s*"' % name.rsplit("C", 1)[-1], code) is not None)
             spec = ("FieldName=%s;" % name if name else "") + "Location=%d, %d;Size=%d, %d" % r
             spec += ";ValueType=文字列;ControlType=" + ("List" if name in listed else "Text") if text_cell else ";ControlType=Radio" if name in radio else ""
-            values[key] = (CELL_TYPE, spec + (";Attribute=計算" if name in calculated or name in ROW_KEYS or name in FILLED else
-                                              ";Attribute=" + figured[name] if name in figured else ""))
+            values[key] = (CELL_TYPE, spec + (";Attribute=計算" if name in ROW_KEYS or name in FILLED else ";Attribute=" + figured[name]
+                                              if name in figured else ";Attribute=計算" if name in calculated else ""))
         # a record page's cells past its columns stay unbound, not number (Calc) cells, which FormMDIWithDgv.OnLoad enters by field
         for (_, key), r in list(zip(items, rects))[len(names):]:
             values[key] = (CELL_TYPE, "Location=%d, %d;Size=%d, %d;ControlType=Text" % r)

@@ -11,7 +11,8 @@ string.Format("<fid>_T_a_b_{0}", expr) and LockFields(D, "<fid>_T_a_b_", n, Rang
 literal bounds of the loops around them. A detail table <fid><n> is shown with the columns the blank
 return (Resources/ReturnSchema.xsd) and the code give it, unless another screen already shows it.
 Cells are placed plainly in lines; captions (FixedCells) that no file holds are left out. A field that
-a Calculate class assigns is a calculated cell, unless one hands it back to the user (.A = FieldAttribute.Enable)
+a Calculate class assigns is a calculated cell (overwritable where it keeps a typed figure, as resxgen finds it, and so
+a list column), unless one hands it back to the user (.A = FieldAttribute.Enable)
 or opens it as an input (UNENT1, Nomal) and never hands it back to the screen's own state (LCOK2);
 one the code reads or writes as text (.S, .SS) a text cell.
 
@@ -183,6 +184,10 @@ def generate(repo, sid, opt, code, schema, generated):
             f["calc"] = f["calc"] or "Attribute=計算" in spec
             f["list"] = f["list"] or "ControlType=List" in spec   # chosen from its list (the screen's combo box)
     singles = [] if opt.get("singles") == "no" else sorted(found, key=key_of)
+    # a field or list column that the form's calculation keeps when typed over is overwritable (resxgen.kept_by, figured_columns)
+    calc = "\n".join(t for p, t in code.items() if os.path.basename(p).startswith("Calculate") and fid in os.path.basename(p))
+    calc += "\n" + resxgen.calculators(fid, list(code))
+    kept = resxgen.kept_by("\n".join(t for p, t in code.items() if os.path.basename(p).startswith("Calculate")), fid)
     # detail tables: those of the blank return and the code not shown by another screen
     shown = set()
     for path, text in code.items():
@@ -224,7 +229,7 @@ def generate(repo, sid, opt, code, schema, generated):
             if f["text"] > f["number"]:
                 spec += ";ValueType=文字列;ControlType=" + ("List" if f["list"] else "Text")
             if f["calc"]:
-                spec += ";Attribute=計算"
+                spec += ";Attribute=" + ("上書計算" if name in kept else "計算")
             out.append(("%s.Cells%s" % (ctrl, i or ""), spec))
         lines = max(1, math.ceil(len(names) / per))
         return out, (per * (CELL_W + GAP) + 2, lines * (CELL_H + GAP) + 2)
@@ -249,11 +254,13 @@ def generate(repo, sid, opt, code, schema, generated):
             per, w, shown_rows = 3, CELL_W, 1
         else:
             per, w, shown_rows = min(len(cols), 6), LIST_CELL_W, min(rows, 10)
-        cells = []
+        cells, figured = [], resxgen.figured_columns(calc, t)
         for j, (k, r) in enumerate(zip(cols, place(len(cols), per, w))):
             spec = "FieldName=%s_D_%d_C%d;Location=%d, %d;Size=%d, %d" % ((fid, n, k) + r)
             if columns[t][k] == "string":
                 spec += ";ValueType=文字列;ControlType=Text"
+            if k in figured:
+                spec += ";Attribute=" + figured[k]
             cells.append(("%s.MeisaiCells%s" % (ctrl, j or ""), spec))
         band = math.ceil(len(cols) / per) * (CELL_H + GAP) + 2
         size = (max(per * (w + GAP) + 2, 200) + 20, band * shown_rows + (4 if kind == "grid" else 20))

@@ -441,9 +441,9 @@ namespace Hand.Fendevio.Lambda
         #region 入力と行の追加
         /// <summary>
         /// セルの入力：計算前イベントの後、単一項目は DataItem.SC に、明細は行の列に入れて PreProcedure を起こす（DataManager が
-        /// 帳票の計算を起こす）。その後、計算済みイベントを起こして描き直す。
+        /// 帳票の計算を起こす）。上書計算のセル（typedOver_）は先に上書入力にする：計算は入れた値を残す。その後、計算済みイベントを起こして描き直す。
         /// </summary>
-        internal void InputValue(Row row_, Cell cell_, DataRow dataRow_, string value_)
+        internal void InputValue(Row row_, Cell cell_, DataRow dataRow_, string value_, bool typedOver_)
         {
             CalcEventArgs e = new CalcEventArgs(cell_.FieldName, value_);
             FormMDIBase_BeforeCalculate(e);
@@ -465,11 +465,13 @@ namespace Hand.Fendevio.Lambda
                         ReDraw();
                         return;
                     }
+                    if (typedOver_) { dataRow_["A_" + column.ColumnName] = (byte)FieldAttribute.上書入力; }
                     dataRow_[column] = value;
                     D.InvokePreProcedure(cell_.FormId, column.ColumnName, dataRow_);
                 }
                 else
                 {
+                    if (typedOver_) { D[cell_.FieldName].A = FieldAttribute.上書入力; }
                     D[cell_.FieldName].SC = e.Value;
                     // 申告書の項目（X_..）は帳票を持たないので、表示する画面（名前 ID_区分）の帳票が計算する
                     if (cell_.FormId == cell_.FieldName && Name.Contains("_")) { D.ForcedInvokeCalculate(Name.Substring(0, Name.IndexOf('_'))); }

@@ -360,7 +360,7 @@ namespace Hand.Fendevio.Lambda.Controls
                 value = cell_.MultiLine ? MultiInputCheckStr(cell_, value) : LimitInputCheckStr(cell_, value);
             }
             if (value == GetValue(cell_, record_)) { return; }
-            if (MDI != null) { MDI.InputValue(this, cell_, GetDataRow(record_), value); }
+            if (MDI != null) { MDI.InputValue(this, cell_, GetDataRow(record_), value, GetAttribute(cell_, record_) == FieldAttribute.上書計算); }
         }
 
         /// <summary>移動キー（Tab・Enter・上下）なら入力を確定し画面のセル移動を起こす</summary>
