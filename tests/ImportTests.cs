@@ -256,6 +256,48 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>
+        /// 勘定科目マッチングリスト from its tool: a row deleted (削除, はい) while its 帳票名 list is open leaves the row that becomes
+        /// current as it was, so OK keeps it.
+        /// </summary>
+        [Fact]
+        public void TheMatchingListKeepsTheNextRowWhenARowIsDeletedWithItsListOpen()
+        {
+            bool deleted = false;
+            Timer answer = new Timer { Interval = 300 };
+            answer.Tick += delegate
+            {
+                Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible);
+                if (f == null) { return; }
+                Button[] buttons = Descendants(f).OfType<Button>().ToArray();
+                Action press;
+                if (!(f is FormXBRLMatching)) { press = buttons.Single(b => (b.Tag as string) == "HOJINYes").PerformClick; }
+                else if (!deleted)
+                {
+                    DataGridView grid = Descendants(f).OfType<Infragistics.Win.UltraWinGrid.UltraGrid>().Single();
+                    grid.CurrentCell = grid.Rows[0].Cells["CYOHYO"];
+                    grid.BeginEdit(true);
+                    ((ComboBox)grid.EditingControl).DroppedDown = deleted = true;
+                    press = buttons.Single(b => b.Name == "buttonDelete").PerformClick;
+                }
+                else { press = buttons.Single(b => b.Name == (buttons.Single(o => o.Name == "buttonOK").Enabled ? "buttonOK" : "buttonCancel")).PerformClick; }
+                f.BeginInvoke(press);
+            };
+            using (answer)
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                DataTable matching = main.Data.T.Tables["XBRLMATCHING"];
+                matching.Rows.Add("貸借対照表", "普通預金", "現金及び預金", "CashAndDeposits");
+                matching.Rows.Add("損益計算書", "雑益", "雑収入", "MiscellaneousIncomeNOI");
+                answer.Start();
+                main.Click("勘定科目マッチングリスト");
+                Assert.Equal(new object[] { "損益計算書", "雑益", "雑収入", "MiscellaneousIncomeNOI" }, matching.Rows.Cast<DataRow>().Single().ItemArray);
+                main.Data.Modified = false;
+            }
+        }
+
         static System.Collections.Generic.IEnumerable<Control> Descendants(Control parent_)
         {
             foreach (Control c in parent_.Controls)
