@@ -158,12 +158,8 @@ namespace Hand.Fendevio.Tests
             string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "xbrl_matching_test.csv");
             System.IO.File.WriteAllText(file, "帳票名,勘定科目,金額\r\n貸借対照表,社長立替金,70\r\n", System.Text.Encoding.GetEncoding("Shift_JIS"));
             string shown = null;
-            Timer answer = new Timer { Interval = 300 };
-            answer.Tick += delegate
+            Timer answer = Answer((f, buttons) =>
             {
-                Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible);
-                if (f == null) { return; }
-                Button[] buttons = Descendants(f).OfType<Button>().ToArray();
                 Action press = null;
                 if (f is FormXBRLImport)
                 {
@@ -184,8 +180,8 @@ namespace Hand.Fendevio.Tests
                     else { press = () => typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns["SETTING"].Index, 0) }); }
                 }
                 else { press = buttons.First(b => (b.Tag as string) == "HOJINOK").PerformClick; }
-                f.BeginInvoke(press);
-            };
+                return press;
+            });
             using (answer)
             using (MainWindow main = new MainWindow())
             {
@@ -208,12 +204,8 @@ namespace Hand.Fendevio.Tests
         public void TheMatchingListGreysOkForAHalfFilledRowUntilItIsCompleted()
         {
             bool? halfFilled = null, completed = null;
-            Timer answer = new Timer { Interval = 300 };
-            answer.Tick += delegate
+            Timer answer = Answer((f, buttons) =>
             {
-                Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible);
-                if (f == null) { return; }
-                Button[] buttons = Descendants(f).OfType<Button>().ToArray();
                 Action press;
                 if (f is FormXBRLSearch)
                 {
@@ -241,8 +233,8 @@ namespace Hand.Fendevio.Tests
                     completed = buttons.Single(b => b.Name == "buttonOK").Enabled;
                     press = buttons.Single(b => b.Name == (completed == true ? "buttonOK" : "buttonCancel")).PerformClick;
                 }
-                f.BeginInvoke(press);
-            };
+                return press;
+            });
             using (answer)
             using (MainWindow main = new MainWindow())
             {
@@ -264,12 +256,8 @@ namespace Hand.Fendevio.Tests
         public void TheMatchingListKeepsTheNextRowWhenARowIsDeletedWithItsListOpen()
         {
             bool deleted = false;
-            Timer answer = new Timer { Interval = 300 };
-            answer.Tick += delegate
+            Timer answer = Answer((f, buttons) =>
             {
-                Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible);
-                if (f == null) { return; }
-                Button[] buttons = Descendants(f).OfType<Button>().ToArray();
                 Action press;
                 if (!(f is FormXBRLMatching)) { press = buttons.Single(b => (b.Tag as string) == "HOJINYes").PerformClick; }
                 else if (!deleted)
@@ -281,8 +269,8 @@ namespace Hand.Fendevio.Tests
                     press = buttons.Single(b => b.Name == "buttonDelete").PerformClick;
                 }
                 else { press = buttons.Single(b => b.Name == (buttons.Single(o => o.Name == "buttonOK").Enabled ? "buttonOK" : "buttonCancel")).PerformClick; }
-                f.BeginInvoke(press);
-            };
+                return press;
+            });
             using (answer)
             using (MainWindow main = new MainWindow())
             {
@@ -296,6 +284,18 @@ namespace Hand.Fendevio.Tests
                 Assert.Equal(new object[] { "損益計算書", "雑益", "雑収入", "MiscellaneousIncomeNOI" }, matching.Rows.Cast<DataRow>().Single().ItemArray);
                 main.Data.Modified = false;
             }
+        }
+
+        /// <summary>Every 300 ms, the modal form on top (if any) is answered with what answer_ gives for it and its buttons.</summary>
+        static Timer Answer(Func<Form, Button[], Action> answer_)
+        {
+            Timer timer = new Timer { Interval = 300 };
+            timer.Tick += delegate
+            {
+                Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible);
+                if (f != null) { f.BeginInvoke(answer_(f, Descendants(f).OfType<Button>().ToArray())); }
+            };
+            return timer;
         }
 
         static System.Collections.Generic.IEnumerable<Control> Descendants(Control parent_)
