@@ -984,10 +984,11 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>The exemption dialog opens in B1, the first input: a figure typed there at once reaches the row after OK; A1 (loaded from the row) takes no typing.</summary>
         [Theory]
-        [InlineData("C06002", "DC6000_T_0_0_B1", "C173")]   // Dialog_C06000JIgyoZeiMenjyo
-        [InlineData("C06004", "DC6000_T_0_0_B9", "C1005")]  // Dialog_C06004ForEnteringExemptionAmount, which drops its fields on closing
-        public void AnExemptionTypedIntoTheBusinessTaxExemptionDialogReachesFormSixAndStaysThere(string list_, string fno_, string column_)
+        [InlineData("C06002")]   // Dialog_C06000JIgyoZeiMenjyo
+        [InlineData("C06004")]   // Dialog_C06004ForEnteringExemptionAmount, which drops its fields on closing
+        public void AnExemptionTypedIntoTheBusinessTaxExemptionDialogReachesFormSixAndStaysThere(string list_)
         {
             using (CloseMessages(new List<string>()))
             using (MainWindow main = new MainWindow())
@@ -998,7 +999,7 @@ namespace Hand.Fendevio.Tests
                 FormMDIBase form = main.Open(list_, "TIHOU", list_);
                 form.MoveFieldNo("C06000_D_1_C150", 0);
                 DataRow prefecture = form.GetActiveRow();
-                string shown = null;
+                string shown = null, opened = null, loaded = null, typedA = null;
                 // 事業税免除額 on the prefecture's row opens the dialog: 50,000 typed as an exemption, then OK; opened again, the exemption is read
                 foreach (string typed in new[] { "50000", null })
                 {
@@ -1008,7 +1009,11 @@ namespace Hand.Fendevio.Tests
                         FormMDIBase dialog = Application.OpenForms.OfType<FormMDIBase>().FirstOrDefault(f => f.Modal);
                         if (dialog == null) { return; }
                         answer.Stop();
-                        try { if (typed != null) { Enter(dialog, fno_, typed); } shown = main.Data[fno_].C.ToString(); }
+                        try
+                        {
+                            if (typed != null) { opened = dialog.GetActiveFldNo(); Enter(dialog, opened, typed); loaded = main.Data["DC6000_T_0_0_A1"].S; Enter(dialog, "DC6000_T_0_0_A1", "999"); typedA = main.Data["DC6000_T_0_0_A1"].S; }
+                            shown = main.Data["DC6000_T_0_0_B1"].C.ToString();
+                        }
                         finally { Descendants(dialog).OfType<Button>().Single(b => b.Text == "&OK").PerformClick(); }
                     };
                     using (answer)
@@ -1017,10 +1022,10 @@ namespace Hand.Fendevio.Tests
                         form.MoveFieldNo("C06000_D_1_C150", 0);
                         Descendants(form).OfType<Button>().Single(b => b.Text == "事業税免除額").PerformClick();
                     }
-                    Assert.Equal(50000m, Convert.ToDecimal(prefecture[column_]));
+                    Assert.Equal(50000m, Convert.ToDecimal(prefecture["C173"]));
                     main.Click("再計算");
                 }
-                Assert.Equal(50000m, decimal.Parse(shown));
+                Assert.Equal(new[] { "DC6000_T_0_0_B1", loaded, "50000" }, new[] { opened, typedA, shown });
                 main.Data.Modified = false;
             }
         }

@@ -437,6 +437,13 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
     # and where it puts back its own value, cut (申請書's T_2_1_6 = RoundDown(T_2_1_6, 2): an amount typed, cut to hundreds)
     calculated -= set(re.findall(r'"(%s_T_[\d_]+)"\s*\]\s*\.\s*SS\s*=[^;]*"\1"\]' % fid, calc_code))
     calculated |= page_computed
+    # a dialog's fields that its code loads or computes and does not hand back to the row (R["C173"] = D["<field>"].C, or
+    # row[..] = D[key].C over the keys of a map { "<field>", "C173" }): shown only (事業税の免除額's columns A and C, B4)
+    if cls.startswith("Dialog_"):
+        maps = re.findall(r'foreach\s*\(\s*var\s+(\w+)\s+in\s+(\w+)\.Keys\s*\)\s*\{[^}]*\]\s*=\s*(?:this\.)?D\s*\[\s*\1\s*\]', own)
+        back = set(re.findall(r'\]\s*=\s*(?:this\.)?D\s*\[\s*"(\w+)"', own)) | set(k for _, m in maps for k in re.findall(
+            r'\{\s*"(\w+)"\s*,', re.search(r'\b%s\s*=\s*new\b[^{]*\{(.*?)\};' % m, own, re.S).group(1)))
+        calculated |= set(re.findall(single, own)) - back
     numeric = set(re.findall(r'"(%s_[TD]_[\d_C]+)"\s*\]\s*\.\s*(?:C|I|D)\b' % fid, code))
     textual = (set(re.findall(r'"(%s_(?:T_[\d_]+|D_[\d_C]+))"\s*\]\s*\.\s*(?:S|SS|SC|ESS)\b' % fid, code)) |
                set(f for f in read_as_text(all_files) if f.startswith(fid + "_T_"))) - numeric
