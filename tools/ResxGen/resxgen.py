@@ -138,6 +138,7 @@ def statement(text, i, var):
     return end, set()
 
 
+@functools.lru_cache(maxsize=None)   # a record screen asks it for each computed column, a list for each of its tables
 def figured_columns(calc, table):
     """{column of table: attribute} of the columns a calculation writes a figure into (not only a constant, = 0, = string.Empty,
     nor only its own value put back, cut): 上書計算 where it keeps a typed value (asks DataFieldInputCheck about it, compares its
@@ -554,7 +555,8 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
         back = set(re.findall(r'\]\s*=\s*(?:this\.)?D\s*\[\s*"(\w+)"', own)) | set(k for _, m in maps for k in re.findall(
             r'\{\s*"(\w+)"\s*,', re.search(r'\b%s\s*=\s*new\b[^{]*\{(.*?)\};' % m, own, re.S).group(1)))
         calculated |= set(re.findall(single, own)) - back
-    # of those, the ones it keeps when typed over are overwritable (上書計算): single fields and a record page's columns
+    # of those, the ones it keeps when typed over are overwritable (上書計算): single fields and a record page's columns;
+    # figured: the computed fields and list columns that a typed figure can stand for (their attribute)
     figured = dict((f, "上書計算") for f in calculated & kept_by(calc_code, fid) | set(f for f in page_computed if figured_columns("".join(
         read(a) for a in all_files if os.path.basename(a) == "Calculate%s.cs" % f[:6]), f[:6] + f.split("_")[2]).get(int(f.rsplit("C", 1)[1])) == "上書計算"))
     numeric = set(re.findall(r'"(%s_[TD]_[\d_C]+)"\s*\]\s*\.\s*(?:C|I|D)\b' % fid, code))
@@ -585,7 +587,7 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
         elif prop.startswith("Meisai"):
             y += value("HeaderHeight", 0)
         return (y, x)
-    values = {}   # figured: the computed fields and list columns that a typed figure can stand for (their attribute)
+    values = {}
     queue = list(singles)
     on_page = page_fields(paged, groups, singles, fid)
     queue = [s for s in queue if not any(s in f for f in on_page.values())]

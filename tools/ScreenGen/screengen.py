@@ -187,7 +187,7 @@ def generate(repo, sid, opt, code, schema, generated):
     # a field or list column that the form's calculation keeps when typed over is overwritable (resxgen.kept_by, figured_columns)
     calc = "\n".join(t for p, t in code.items() if os.path.basename(p).startswith("Calculate") and fid in os.path.basename(p))
     calc += "\n" + resxgen.calculators(fid, list(code))
-    kept = resxgen.kept_by("\n".join(t for p, t in code.items() if os.path.basename(p).startswith("Calculate")), fid)
+    kept = resxgen.kept_by(calc, fid)
     # detail tables: those of the blank return and the code not shown by another screen
     shown = set()
     for path, text in code.items():
