@@ -1028,7 +1028,7 @@ namespace Hand.Fendevio.Tests
             }
         }
 
-        /// <summary>The exemption dialog opens in B1, the first input: a figure typed there at once reaches the row after OK; A1 (loaded from the row) takes no typing.</summary>
+        /// <summary>The exemption dialog opens in B1, the first input: a figure typed there at once reaches the row after OK, and Tab there goes on to B2; A1 (loaded from the row) takes no typing.</summary>
         [Theory]
         [InlineData("C06002")]   // Dialog_C06000JIgyoZeiMenjyo
         [InlineData("C06004")]   // Dialog_C06004ForEnteringExemptionAmount, which drops its fields on closing
@@ -1043,7 +1043,7 @@ namespace Hand.Fendevio.Tests
                 FormMDIBase form = main.Open(list_, "TIHOU", list_);
                 form.MoveFieldNo("C06000_D_1_C150", 0);
                 DataRow prefecture = form.GetActiveRow();
-                string shown = null, opened = null, loaded = null, typedA = null;
+                string shown = null, opened = null, moved = null, loaded = null, typedA = null;
                 // 事業税免除額 on the prefecture's row opens the dialog: 50,000 typed as an exemption, then OK; opened again, the exemption is read
                 foreach (string typed in new[] { "50000", null })
                 {
@@ -1055,7 +1055,7 @@ namespace Hand.Fendevio.Tests
                         answer.Stop();
                         try
                         {
-                            if (typed != null) { opened = dialog.GetActiveFldNo(); Enter(dialog, opened, typed); loaded = main.Data["DC6000_T_0_0_A1"].S; Enter(dialog, "DC6000_T_0_0_A1", "999"); typedA = main.Data["DC6000_T_0_0_A1"].S; }
+                            if (typed != null) { opened = dialog.GetActiveFldNo(); Enter(dialog, opened, typed); dialog.MoveFieldNo(opened, 0); Press(dialog.Row.Editor, Keys.Tab); moved = dialog.GetActiveFldNo(); loaded = main.Data["DC6000_T_0_0_A1"].S; Enter(dialog, "DC6000_T_0_0_A1", "999"); typedA = main.Data["DC6000_T_0_0_A1"].S; }
                             shown = main.Data["DC6000_T_0_0_B1"].C.ToString();
                         }
                         finally { Descendants(dialog).OfType<Button>().Single(b => b.Text == "&OK").PerformClick(); }
@@ -1069,7 +1069,23 @@ namespace Hand.Fendevio.Tests
                     Assert.Equal(50000m, Convert.ToDecimal(prefecture["C173"]));
                     main.Click("再計算");
                 }
-                Assert.Equal(new[] { "DC6000_T_0_0_B1", loaded, "50000" }, new[] { opened, typedA, shown });
+                Assert.Equal(new[] { "DC6000_T_0_0_B1", "DC6000_T_0_0_B2", loaded, "50000" }, new[] { opened, moved, typedA, shown });
+                main.Data.Modified = false;
+            }
+        }
+
+        /// <summary>別表十七（三の十） opens in its record line's first cell, C1001 (上書計算): its figure is on the computed cells' colour, not on black.</summary>
+        [Fact]
+        public void ScheduleSeventeenThreeTenOpensInItsRecordCellOnTheComputedCellsColour()
+        {
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                FormMDIBase form = main.Open("H17316", "HIREN", "別表十七（三の十）");
+                Assert.Equal("H17315_D_1_C1001", form.GetActiveFldNo());
+                Assert.Equal(Color.LemonChiffon, form.Row.Editor.BackColor);
                 main.Data.Modified = false;
             }
         }

@@ -344,7 +344,7 @@ Hand.Fendevio.Hojin32
 		public override void FormMDIBase_MovingCell(MoveEventArgs e_)
 		{
 			// Tab or Enter on the last input, B8, goes to OK. Shift with Tab or Enter on the first
-			// input, B1, goes to Cancel. Other fields use the base navigation.
+			// input, B1, goes to Cancel. Other moves, also from B1 and B8, use the base navigation.
 			if(e_.FNo=="DC6000_T_0_0_B8")
 			{
 				if((e_.KeyEventArgs.Shift==false && e_.KeyEventArgs.KeyCode==Keys.Tab)||
@@ -365,10 +365,7 @@ Hand.Fendevio.Hojin32
 					return;
 				}
 			}
-			else
-			{
-				base.FormMDIBase_MovingCell(e_);
-			}
+			base.FormMDIBase_MovingCell(e_);
 		}
 		/// <summary>
 		/// laTextBox1 catches focus leaving a button and sends it back into the grid. From Cancel

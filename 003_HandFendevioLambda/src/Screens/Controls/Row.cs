@@ -31,7 +31,13 @@ namespace Hand.Fendevio.Lambda.Controls
 
         public List<Cell> Cells { get; } = new List<Cell>();
         public List<FixedCell> FixedCells { get; } = new List<FixedCell>();
-        public LaColorIndex CalcColor { get; set; }
+        /// <summary>計算セルの色：入力中のセルの入力部品も塗り直す（画面はセルに入ってからこの色を決める）</summary>
+        public LaColorIndex CalcColor
+        {
+            get { return calcColor; }
+            set { calcColor = value; if (ActiveCell != null) { editor.BackColor = GetCellColor(ActiveCell, editor.CurrentRecordNum); } }
+        }
+        LaColorIndex calcColor;
         public DataManager DataManager { get; set; }
         /// <summary>入力部品（選ばれたセルの上に置かれる）</summary>
         public Control Editor { get; set; }
