@@ -555,6 +555,25 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>別表六（二十四）'s era numbers (written by CalculateH06200 under names of string.Format) print nothing for a date left empty, the era's number for one typed.</summary>
+        [Fact]
+        public void ScheduleSixTwentyFourPrintsNoEraZeroForADateLeftEmpty()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.Tool("新規作成");
+                MainWindowScreenTests.Enter(main.Open("H06200", "HOJIN"), "H06200_T_3_1_101", "令");
+                main.Tool("再計算");
+                string[] drawn = null;
+                WhenShown<HandPreviewDialog>(d => { drawn = Drawn(d.Document); d.Close(); }, () => main.Tool("印刷プレビュー"));
+
+                Assert.Contains("H06200_T_3_1_1=5", drawn);
+                Assert.DoesNotContain(drawn, s => s.EndsWith("=0"));
+                main.Data.Modified = false;
+            }
+        }
+
         [Fact]
         public void ScheduleFifteenOfTwelveRowsPrintsTheNextSheetsTotalOnTheMainSheetsEleventhLine()
         {

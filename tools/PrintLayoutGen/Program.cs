@@ -107,6 +107,8 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
                 .SelectMany(t => Regex.Matches(t.Groups[2].Value, "name=\"(\\w+)\" type=\"xs:(?:decimal|int|long|short|double)\"").Cast<Match>().Select(c => t.Groups[1].Value + "." + c.Groups[1].Value)));
             numeric = new HashSet<string>(code.Values.SelectMany(t => Regex.Matches(t, "\"(" + FieldPattern + ")\"\\s*\\]\\s*\\.(?:C|I|D)\\b").Cast<Match>())
                 .Select(m => m.Groups[1].Value));
+            numeric.UnionWith(code.Values.SelectMany(t => Regex.Matches(t, "string\\.Format\\s*\\(\\s*\"([A-Z][A-Z0-9]{5}_T_[\\d_]*\\{0\\}[\\d_]*)\"\\s*,\\s*([^,\\]]*?)\\s*\\)\\s*\\]\\s*\\.(?:C|I|D)\\b").Cast<Match>()
+                .SelectMany(m => Formatted(t, m))));
             string[] lines = File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "forms.txt"))
                 .Where(l => l.Trim().Length > 0 && !l.StartsWith("#")).ToArray();
             layouts = new HashSet<string>(lines.Select(l => l.Split(' ', '\t')[0]));
@@ -126,6 +128,22 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
         {
             string o = f_.FirstOrDefault(s => s.StartsWith(key_ + "="));
             return o == null ? default_ : int.Parse(o.Substring(key_.Length + 1));
+        }
+
+        /// <summary>
+        /// text_ の string.Format("名前{0}", 式) m_ の作る項目名：式が数と１つの変数だけで、m_ がその変数の
+        /// for (変数 = a; 変数 &lt;= b（&lt; b）; ...) の中なら、変数の値ごとに（CalculateH06200 の元号 "H06200_T_3_1_{0}", 1 + 4 * i）
+        /// </summary>
+        static IEnumerable<string> Formatted(string text_, Match m_)
+        {
+            string[] v = Regex.Matches(m_.Groups[2].Value, "[A-Za-z_]\\w*").Cast<Match>().Select(x => x.Value).Distinct().ToArray();
+            Match loop = v.Length != 1 || Regex.IsMatch(m_.Groups[2].Value, "[^\\w\\s+*()-]") ? Match.Empty
+                : Regex.Matches(text_.Substring(0, m_.Index), "\\bfor\\s*\\(\\s*(?:int\\s+)?" + v[0] + "\\s*=\\s*(\\d+)\\s*;\\s*" + v[0] + "\\s*<(=?)\\s*(\\d+)\\s*;[^)]*\\)(?:\\s|//[^\\n]*)*").Cast<Match>().LastOrDefault() ?? Match.Empty;
+            // for の中：{ } の内か、{ のない for の文の ; まで
+            int end = !loop.Success ? 0 : text_[loop.Index + loop.Length] == '{' ? BlockEnd(text_, loop.Index + loop.Length + 1) : text_.IndexOf(';', loop.Index + loop.Length);
+            return m_.Index < end ? Enumerable.Range(int.Parse(loop.Groups[1].Value), int.Parse(loop.Groups[3].Value) + loop.Groups[2].Length - int.Parse(loop.Groups[1].Value))
+                .Select(i => string.Format(m_.Groups[1].Value, new System.Data.DataTable().Compute(Regex.Replace(m_.Groups[2].Value, "\\b" + v[0] + "\\b", i.ToString()), null)))
+                : Enumerable.Empty<string>();
         }
 
         /// <summary>帳票ＩＤ form_ をファイル名に含むソース</summary>
