@@ -218,6 +218,17 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>開く file_, types 1234567 into 別表四's first figure and waits until the auto-save has written it.</summary>
+        static void OpenAndAutoSave(MainWindow main_, string file_)
+        {
+            main_.Show();
+            Assert.True(main_.Open(file_));
+            main_.Data.AutoSaveTimer.AutoReset = false;
+            main_.Data.AutoSaveTimer.Interval = 100;
+            main_.Data["H04000_T_1_1_1"].SC = "1234567";
+            for (int i = 0; i < 50 && !File.Exists(DataManager.TemporaryFilePath(file_)); i++) { System.Threading.Thread.Sleep(100); Application.DoEvents(); }
+        }
+
         [Fact]
         public void AReturnLeftWithAnAutoSaveIsOfferedForRecoveryAndOpensWithTheEditedFigure()
         {
@@ -228,12 +239,7 @@ namespace Hand.Fendevio.Tests
             {
                 using (MainWindow main = new MainWindow())
                 {
-                    main.Show();
-                    Assert.True(main.Open(file));
-                    main.Data.AutoSaveTimer.AutoReset = false;
-                    main.Data.AutoSaveTimer.Interval = 100;
-                    main.Data["H04000_T_1_1_1"].SC = "1234567";
-                    for (int i = 0; i < 50 && !File.Exists(autoSave); i++) { System.Threading.Thread.Sleep(100); Application.DoEvents(); }
+                    OpenAndAutoSave(main, file);
                     // the program ends without saving: its lock goes, its auto-save file is left
                     File.Copy(autoSave, autoSave + ".left");
                     main.Data.UnLock();
@@ -253,6 +259,43 @@ namespace Hand.Fendevio.Tests
                     main.Data.Modified = false;
                 }
                 Assert.Equal(new[] { "M45OK" }, answered);
+            }
+            finally
+            {
+                Directory.Delete(root, true);
+            }
+        }
+
+        [Fact]
+        public void AfterSaveAsTheOriginalOpensAsLastSavedWithoutARecoveryQuestion()
+        {
+            string root = NewDirectory();
+            string file = MainWindowTests.SaveReturn(root, "0011", "別名の会社", "0");
+            List<string> answered = new List<string>();
+            try
+            {
+                using (MainWindow main = new MainWindow())
+                {
+                    OpenAndAutoSave(main, file);
+                    // 別名で保存 gets the name B, every other question (but the progress) its first button
+                    using (Answer(f =>
+                    {
+                        ComboBox name = AllControls(f).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                        if (name != null) { name.Text = "B"; }
+                        Button press = AllControls(f).OfType<Button>().FirstOrDefault(b => name == null || b.Text.Replace("&", "") == "Save");
+                        if (!(f is DialogProgress1)) { f.BeginInvoke((MethodInvoker)press.PerformClick); }
+                    }))
+                    {
+                        Click(main, "名前を付けて保存");
+                    }
+                    using (MainWindowTests.AnswerMessages(answered, "HOJIN001No", "M45OK"))
+                    {
+                        Click(main, "閉じる");
+                        Assert.True(main.Open(file));
+                    }
+                    Assert.Equal(0m, main.Data["H04000_T_1_1_1"].C);
+                }
+                Assert.DoesNotContain("M45OK", answered);
             }
             finally
             {

@@ -699,11 +699,12 @@ namespace Hand.Fendevio.Lambda
             }
         }
 
-        /// <summary>自動保存の一時ファイルを削除する。</summary>
-        public void TemporaryFileDelete()
+        /// <summary>ファイル filePath_（省けば FilePath）の自動保存の一時ファイルを削除する。</summary>
+        public void TemporaryFileDelete(string filePath_ = null)
         {
-            string temp = TemporaryFilePath(FilePath);
-            if (!string.IsNullOrEmpty(FilePath) && File.Exists(temp)) { File.Delete(temp); }
+            string path = filePath_ ?? FilePath;
+            string temp = TemporaryFilePath(path);
+            if (!string.IsNullOrEmpty(path) && File.Exists(temp)) { File.Delete(temp); }
         }
 
         /// <summary>年度版 (X_Nendo、平成の年) の西暦: "31" → "2019", "32" → "2020"。</summary>

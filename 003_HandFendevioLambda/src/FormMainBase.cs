@@ -511,7 +511,7 @@ namespace Hand.Fendevio.Lambda {
     protected bool SaveAsProc() {
       bool ret = false;
       // If the save-as fails, the previous path is restored and locked again, so the data stays
-      // tied to its original file.
+      // tied to its original file; once it has saved, the original's auto-save copy goes with it.
       string filePathBack = _dataManager.FilePath;
       try {
         //保存する際、再度データベースを探しにいくか一回だけにする
@@ -525,6 +525,8 @@ namespace Hand.Fendevio.Lambda {
       if (!ret) {
         _dataManager.FilePath = filePathBack;
         _dataManager.Lock(_dataManager.FilePath, false);
+      } else {
+        _dataManager.TemporaryFileDelete(filePathBack);
       }
       return ret;
     }
@@ -582,6 +584,9 @@ namespace Hand.Fendevio.Lambda {
         _dataManager.IsSaveSameDirectory = CurrentDirecotryConfirmType.一回だけ確認する;
         _dataManager.RefleshFileName();
         retCount = SaveProc();
+        if (retCount == 0) {
+          _dataManager.TemporaryFileDelete(oldTempFilePath);
+        }
         // A result of 1 means the save location was declined, so the old path is restored and
         // relocked. A result of 2 means the save was cancelled, so the previous file is reopened;
         // an exception reopens it with the recovery dialog shown.
