@@ -1121,6 +1121,25 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>A figure typed on 別表十七（三の九） (H173151's C100) gives, after 再計算, C104 on its own screen: a computed cell beside its inputs.</summary>
+        [Fact]
+        public void AFigureTypedOnScheduleSeventeenThreeNineGivesItsComputedC104OnItsOwnScreen()
+        {
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                FormMDIBase form = main.Open("H17315", "HIREN", "別表十七（三の九）");
+                Enter(form, "H17315_D_1_C100", "1000000");
+                main.Click("再計算");
+                form.MoveFieldNo("H17315_D_1_C104", 0);
+                Assert.Equal("H17315_D_1_C104", form.GetActiveFldNo());
+                Assert.Equal("1000000", ((laTextBox)form.Row.Editor).Text);
+                main.Data.Modified = false;
+            }
+        }
+
         /// <summary>Amounts typed on 別表十七（一）次葉's second tab go into its own block of H171001 (C421, C441), whose minimum
         /// CalculateH17100 puts into C461, and leave the first tab's block (C221, C261) alone.</summary>
         [Fact]

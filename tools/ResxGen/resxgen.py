@@ -432,7 +432,8 @@ def built_columns(text):
 
 def record_pages(own, screen, tables, schema, all_files):
     """The columns of a record screen's (FormMDIWithDgv) lists that show another form's table (_tableName: 別表十七（三の七）付表二's
-    H173101 of H17310): ({list: [column]}, {computed field}), the columns that the table's calculation, the screen's print class
+    H173101 of H17310), or its own form's table whose records another screen shows too (別表十七（三の九）'s H173151: the columns below
+    the thousand that one's code lists): ({list: [column]}, {computed field}), the columns that the table's calculation, the screen's print class
     and its code name (in brackets, or listed: 別表十七（三の十）'s dates, from the thousand of the first), and those the calculation
     builds and reads, its inputs first, then those the calculation writes (computed); of lists that the screen's code moves
     into (MoveFieldNo(this.rowList2, "H17100_D_1_C201"): 別表十七（一）次葉's tabs), each the block from there to the next list's,
@@ -443,17 +444,24 @@ def record_pages(own, screen, tables, schema, all_files):
                        for m in [re.search(r'\bclass %s\b' % printer.group(1), t) if printer else None] if m)
     pages, computed = {}, set()
     for ctrl, (tid, n) in tables.items():
-        if tid == screen[:6]:
+        # the thousands from which the other record screens of the table list theirs (別表十七（三の九）'s own H173151: 三の十's C1000s)
+        others = [min([int(k) for k in re.findall(r'(?<!GridColumn\()"C(\d+)"', read(f))] or [0]) // 1000 * 1000 for f in all_files
+                  if os.path.basename(f).startswith("Table_") and not os.path.basename(f).startswith("Table_%s." % screen)
+                  and re.search(r'_tableName\s*=\s*"%s%d"' % (tid, n), read(f))]
+        if tid == screen[:6] and not others:
             continue
         calc = "".join(read(f) for f in all_files if os.path.basename(f) == "Calculate%s.cs" % tid)
         built_read, written = built_columns(calc)
         written |= set(int(k) for k in re.findall(r'\[\s*"C(\d+)"\s*\]\s*=(?!=)', calc))
         mine = set(int(k) for k in re.findall(r'(?<!GridColumn\()"C(\d+)"', own))
         named = set(int(a or b) for a, b in re.findall(r'\[\s*"C(\d+)"\s*\]|"%s_D_%d_C(\d+)"' % (tid, n), calc + printing + own)) | mine | built_read
+        # and on the form's own screen, the typed ones a conversion clears (ConvertChukanHIREN: EditRows(D, "H173151", .. SetColumns(row, 0, 19);))
+        named |= set(int(k) for f in all_files for m in re.finditer(r'EditRows\(\s*\w+\s*,\s*"%s%d"(.*?)\n\s*\}\s*\);' % (tid, n), read(f), re.S)
+                     for a in re.findall(r'SetColumns\(\s*\w+\s*,[^,]*,([^;]*)\)\s*;', m.group(1)) for k in re.findall(r'\b\d+\b', re.sub(r'Range\([^)]*\)', '', a)) if tid == screen[:6])
         starts = {c: min([int(k) for k in re.findall(r'MoveFieldNo\(\s*(?:this\.)?%s\s*,\s*"%s_D_%d_C(\d+)"' % (c, tid, n), own)] or [0])
                   for c, t in tables.items() if t == (tid, n)}
         start = starts[ctrl] if starts[ctrl] > min(starts.values()) else min(mine or [0]) // 1000 * 1000   # from the thousand its code lists
-        end = min([s for s in starts.values() if s > starts[ctrl]] + [10 ** 6])
+        end = min([s for s in starts.values() if s > starts[ctrl]] + [s for s in others if s > start] + [10 ** 6])
         cols = [k for k in sorted(schema.get("%s%d" % (tid, n), {})) if start <= k < end and (k in named or len(starts) > 1 and k in written)]
         pages[ctrl] = [k for k in cols if k not in written] + [k for k in cols if k in written]
         computed |= set("%s_D_%d_C%d" % (tid, n, k) for k in cols if k in written)
