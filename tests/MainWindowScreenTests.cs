@@ -585,18 +585,21 @@ namespace Hand.Fendevio.Tests
             }
         }
 
-        /// <summary>別表六（四）'s C24, a list column that its calculation always writes, refuses typing.</summary>
-        [Fact]
-        public void AListColumnThatTheCalculationAlwaysWritesRefusesTyping()
+        /// <summary>A list column that its calculation always writes refuses typing: 別表六（四）'s C24, a figure, and 別表十四（四）'s C7,
+        /// 0 or 1 from the date.</summary>
+        [Theory]
+        [InlineData("H06040", "別表六（四）", "H06040_D_1_C20", "H06040_D_1_C24")]
+        [InlineData("H14040", "別表十四（四）", "H14040_D_1_C8", "H14040_D_1_C7")]
+        public void AListColumnThatTheCalculationAlwaysWritesRefusesTyping(string id, string name, string typed, string computed)
         {
             using (CloseMessages(new List<string>()))
             using (MainWindow main = new MainWindow())
             {
                 main.Show();
                 main.NewReturn();
-                FormMDIBase form = main.Open("H06040", "HOJIN", "別表六（四）");
-                Enter(form, "H06040_D_1_C20", "1000");
-                form.MoveFieldNo("H06040_D_1_C24", 0);
+                FormMDIBase form = main.Open(id, "HOJIN", name);
+                Enter(form, typed, "1000");
+                form.MoveFieldNo(computed, 0);
                 Assert.True(((laTextBox)form.Row.Editor).ReadOnly);
                 main.Data.Modified = false;
             }

@@ -106,7 +106,8 @@ def closing(text, i):
 def statement(text, i, var):
     """(end, the columns it writes into row var whichever way it goes) of the statement at i: a write of the row's column
     (var["C24"] = ..; not one that puts back its own value, cut: C39 = RoundDown(C39, 2)), a block, an if / else whose branches
-    all write it (H06040: if (C22 != "") { C24 = C22 - C23; } else { C24 = ""; }), a try; a loop or switch writes none for sure."""
+    all write it (H06040: if (C22 != "") { C24 = C22 - C23; } else { C24 = ""; }), a try, a switch with a default whose sections
+    all write it (CalculateLFUKEN's C502: 千円 / ｋｗ / 人 by the kind); a loop writes none for sure."""
     i = len(text) - len(text[i:].lstrip())
     if text[i:i + 1] == "{":
         end, got, k = closing(text, i), set(), i + 1
@@ -130,6 +131,18 @@ def statement(text, i, var):
     if m.group(2) == "do":
         end = statement(text, m.end(), var)[0]
         return text.find(";", closing(text, text.index("(", end))) + 1, set()
+    if m.group(1) == "switch":
+        body = text.index("{", closing(text, text.index("(", m.end())))
+        end, sections, k, default = closing(text, body), [None], body + 1, False
+        while text[k:end - 1].strip():
+            label = re.match(r'\s*(case\b[^:]*|default\s*):', text[k:end])
+            if label:   # labels one after another open one section
+                default, k = default or label.group(1).startswith("default"), k + label.end()
+                sections += [None] if sections[-1] is not None else []
+                continue
+            k, more = statement(text[:end - 1], k, var)
+            sections[-1] = (sections[-1] or set()) | more
+        return end, set.intersection(*sections) if default and None not in sections else set()
     end, got = statement(text, closing(text, text.index("(", m.end())), var)
     other = re.match(r'\s*else\b', text[end:]) if not m.group(1) else None
     if other:
@@ -140,10 +153,12 @@ def statement(text, i, var):
 
 @functools.lru_cache(maxsize=None)   # a record screen asks it for each computed column, a list for each of its tables
 def figured_columns(calc, table):
-    """{column of table: attribute} of the columns a calculation writes a figure into (not only a constant, = 0, = string.Empty,
-    nor only its own value put back, cut): 上書計算 where it keeps a typed value (asks DataFieldInputCheck about it, compares its
-    attribute with 上書入力's names: R1["A_C28"] != FieldAttribute.SetExplicitly), else 計算 where it writes it whichever way the
-    calculation goes (statement) in the scope of the row (foreach (DataRow R in ..) .., the rest of the block after R = ..;)."""
+    """{column of table: attribute} of the columns a calculation writes whichever way it goes (statement) in the scope of the row
+    (foreach (DataRow R in ..) .., the rest of the block after R = ..;), a figure or a constant (H14040's C7 = 0 or 1), and those
+    it writes a figure into (not only a constant, = 0, = string.Empty, nor only its own value put back, cut) and keeps when typed
+    over (asks DataFieldInputCheck about it, compares its attribute with 上書入力's names: R1["A_C28"] !=
+    FieldAttribute.SetExplicitly): 上書計算 where it keeps a typed value, else 計算. A column it only clears where a condition
+    fails stays typed."""
     written, kept, always = set(), set(), set()
     # strings hide their brackets and semicolons, comments go
     calc = re.sub(r'"(?:\\.|[^"\\\n])*"|//[^\n]*|/\*.*?\*/', lambda m: re.sub(r"[;(){}]", "_", m.group(0)) if m.group(0)[0] == '"' else " ", calc, flags=re.S)
@@ -167,7 +182,7 @@ def figured_columns(calc, table):
                 while k < len(part) and part[k:].strip() and not part[k:].lstrip().startswith("}"):
                     k, got = statement(part, k, var)
                     always |= got
-    return {k: "上書計算" if k in kept else "計算" for k in written if k in kept | always}
+    return {k: "上書計算" if k in kept else "計算" for k in written & kept | always}
 
 
 def calculators(form_id, all_files):
@@ -664,8 +679,8 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
             cols = pages.get(ctrl, cols)   # a record screen's list of another form's table: its page's columns (record_pages)
             names = ["%s_D_%d_C%d" % (tid, n, c) for c in sorted(cols[:len(items)])] + [""] * (
                 0 if ctrl in pages else len(items) - len(cols))   # a block's rest unbound
-            # of a block, the columns the calculation writes are computed; of another list, those its form's calculation writes a
-            # figure into (not only clears: = 0, = string.Empty), overwritable where it keeps a typed one (figured_columns)
+            # of a block, the columns the calculation writes are computed; of another list, those its form's calculation writes
+            # whichever way it goes (a constant too), or writes a figure into and keeps when typed over (上書計算) (figured_columns)
             kept = set(int(k) for k in re.findall(r'DataFieldInputCheck\(\s*\w+\s*,\s*"C(\d+)"', calc))
             figured.update(("%s_D_%d_C%d" % (tid, n, k), "上書計算" if k in kept else "計算") for k in written & set(blocked))
             if not blocked:
