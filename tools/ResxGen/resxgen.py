@@ -160,8 +160,9 @@ def figured_columns(calc, table):
     FieldAttribute.SetExplicitly): 上書計算 where it keeps a typed value, else 計算. A column it only clears where a condition
     fails stays typed."""
     written, kept, always = set(), set(), set()
-    # strings hide their brackets and semicolons, comments go
-    calc = re.sub(r'"(?:\\.|[^"\\\n])*"|//[^\n]*|/\*.*?\*/', lambda m: re.sub(r"[;(){}]", "_", m.group(0)) if m.group(0)[0] == '"' else " ", calc, flags=re.S)
+    # strings hide their brackets and semicolons, comments and directives (#region) go
+    calc = re.sub(r'"(?:\\.|[^"\\\n])*"|//[^\n]*|/\*.*?\*/|^[ \t]*#[^\n]*', lambda m: re.sub(r"[;(){}]", "_", m.group(0)) if m.group(0)[0] == '"' else " ", calc,
+                  flags=re.S | re.M)
     for part in chunks(calc):
         for m in re.finditer(r'(\w+)\s*(?:\[[^\]"\[]*\]\s*)*\[\s*"C(\d{1,4})"\s*\]\s*=(?!=)\s*([^;]*);', part):
             refs = set(re.findall(r'\[\s*"C(\d{1,4})"\s*\]', m.group(3))) - {m.group(2)}
