@@ -1159,6 +1159,28 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>On a record screen with its key list (別表十三（二）), Tab in the list leaves it with no current row under Mono;
+        /// a figure then typed into the record shown (the second, made by 新規) is taken and shows in that record's row of the list.</summary>
+        [Fact]
+        public void AFigureTypedAfterTheKeyListLostItsCurrentRowIsTakenAndShowsInItsRow()
+        {
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                FormMDIBase form = main.Open("H13020", "HIREN", "別表十三（二）");
+                Descendants(form).OfType<Button>().Single(b => b.Text == "新規").PerformClick();
+                DataGridView list = Descendants(form).OfType<DataGridView>().Single();
+                Press(list, Keys.Tab);
+                Assert.Null(list.CurrentRow);
+                Enter(form, "H13020_D_1_C1", "5");
+                Assert.Equal(new[] { 0m, 5m }, main.Data.T.Tables["H130201"].Select("", "VIEWIDX").Select(r => Convert.ToDecimal(r["C1"])));
+                Assert.Equal("5", list.Rows[1].Cells["C1"].Value);
+                main.Data.Modified = false;
+            }
+        }
+
         /// <summary>Amounts typed on 別表十七（一）次葉's second tab go into its own block of H171001 (C421, C441), whose minimum
         /// CalculateH17100 puts into C461, and leave the first tab's block (C221, C261) alone.</summary>
         [Fact]

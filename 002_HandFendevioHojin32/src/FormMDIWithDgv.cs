@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 
@@ -379,8 +380,12 @@ namespace Hand.Fendevio.Hojin32 {
     }
 
     protected void UpdateCurrentGridRow(DataRow row) {
+      // The record's own row, found by VIEWIDX as DBReDraw finds the record: under Mono, Tab in the
+      // list can leave it with no current row while the record stays on the screen.
+      DataGridViewRow gridRow = this.dgvKey.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["VIEWIDX"].Value.ToString() == row["VIEWIDX"].ToString());
+
       foreach(DataGridViewColumn column in dgvKey.Columns) {
-        this.dgvKey.CurrentRow.Cells[column.Name].Value = this.GetValue(row, column.Name);
+        gridRow.Cells[column.Name].Value = this.GetValue(row, column.Name);
       }
     }
 
