@@ -337,6 +337,33 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>貸借対照表 (DBSHYO) prints its period from the start to the end, with their eras, and its page number "n/m" (PrintDZAIMU).</summary>
+        [Fact]
+        public void AFinancialStatementPrintsItsPeriodsStartWithItsEraAndItsPageNumber()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.Tool("新規作成");
+                main.Data["K01000_T_1_1_60"].S = "平";
+                main.Data["X_JIGYONENDOFROMyy"].SS = "31";
+                main.Data["X_JIGYONENDOFROMmm"].SS = "4";
+                main.Data["X_JIGYONENDOFROMdd"].SS = "1";
+                main.Data["K01000_T_1_1_61"].S = "令";
+                main.Data["X_JIGYONENDOTOyy"].SS = "2";
+                main.Data["X_JIGYONENDOTOmm"].SS = "3";
+                main.Data["X_JIGYONENDOTOdd"].SS = "31";
+                main.Data.T.Tables["XBRLBS"].Select("ElementName = 'CashAndDeposits'")[0]["UserValue"] = "1,000";
+                ((Table_DZAIMU)main.Open("DZAIMU", "DENSHI")).ViewIdx = 0;
+
+                string printed = PrintedFromPreview(main);
+                Assert.Matches("31\\s+4\\s+1\\s+2\\s+3\\s+31\\s+平成\\s+令和", printed);
+                Assert.Matches("現金及び預金\\s+1,000", printed);
+                Assert.Matches("\\s1/1\\s", printed);
+                main.Data.Modified = false;
+            }
+        }
+
         /// <summary>The text printed by the print dialog of the open schedule's preview (印刷プレビュー, 印刷), the preview shown at page_.</summary>
         static string PrintedFromPreview(MainWindow main_, int page_ = 1)
         {

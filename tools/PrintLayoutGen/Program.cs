@@ -32,7 +32,7 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
         /// <summary>折り返す明細の、数値（"999,999,999,999"）の枠の幅と行送り</summary>
         const float Number = 22.5f, Line = 4f;
         const string Declaration = "^[ \\t]*(?:(?:public|private|protected|internal|static|sealed|abstract|partial)\\s+)*class\\s+";
-        const string FieldPattern = "[A-Z][A-Z0-9]{5}_(?:T_\\d+_\\d+_\\d+|D_\\d+_C\\d+)|X_\\w+|PRINT_T_\\w+";
+        const string FieldPattern = "[A-Z][A-Z0-9]{5}_(?:T_\\d+_\\d+_\\d+|D_\\d+_C\\d+)|X_\\w+|PRINT_\\w+";
 
         static Dictionary<string, string> code = new Dictionary<string, string>();
         static Dictionary<string, string> printClass = new Dictionary<string, string>();
@@ -231,7 +231,7 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
             Match alias = Regex.Match(print_, "\\.Replace\\(\\s*ID\\s*,\\s*\"(\\w+)\"\\s*\\)");
             if (alias.Success)
                 print_ = print_.Replace("\"" + alias.Groups[1].Value + "_", "\"" + form + "_");
-            List<string> named = named_ = Regex.Matches(print_, "case\\s+\"(" + FieldPattern + "|" + form + "_\\w+)\"").Cast<Match>().Select(m => m.Groups[1].Value).Distinct().ToList();
+            List<string> named = named_ = Regex.Matches(print_, "(?:case\\s+|FieldName(?:\\.ToString\\(\\))?\\s*==\\s*)\"(" + FieldPattern + "|" + form + "_\\w+)\"").Cast<Match>().Select(m => m.Groups[1].Value).Distinct().ToList();
             List<string> forms = new List<string> { form };
             if (!Regex.IsMatch(FormCode(form), "\"" + form + "_[TD]_"))
             {
@@ -263,9 +263,12 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
 
             var singles = forms.SelectMany(f => Regex.Matches(data, "\"(" + f + "_T_\\d+_\\d+_\\d+)\"").Cast<Match>().Select(m => m.Groups[1].Value))
                 .Concat(Regex.Matches(screen, "\"([A-Z][A-Z0-9]{5}_T_\\d+_\\d+_\\d+)\"").Cast<Match>().Select(m => m.Groups[1].Value))
-                .Concat(drawn.Where(n => !n.Contains("_D_"))).Distinct()
+                .Concat(drawn.Where(n => !n.Contains("_D_") && n != "PRINT_PageCount" && n != "PRINT_RecordNo")).Distinct()
                 .OrderBy(n => forms.IndexOf(FormOf(n)) < 0 ? forms.Count : forms.IndexOf(FormOf(n))).ThenBy(n => Key(n)).ToList();
             singles = OfSections(singles, form, options_);
+            // 期間の終わり（X_JIGYONENDOTOyy ..：財務諸表の見出し）を描く帳票は、その始め（X_JIGYONENDOFROMyy ..）も終わりの前に描く
+            Func<string, string> start = n => Regex.Replace(n, "^(X_\\w+)TO(yy|mm|dd)$", "$1FROM$2");
+            singles.InsertRange(Math.Max(0, singles.FindIndex(n => start(n) != n)), singles.Select(start).Where(n => !singles.Contains(n)).ToList());
             // 明細の表：帳票のコードが名指す帳票の表と、印刷クラスが名指す表のうち帳票・画面の表、DataRows に入れる・
             // 基底クラスに渡す・列を名指す表、Tables[ID + "n"]
             var tables = new HashSet<string>(Regex.Matches(string.Concat(forms.Select(FormCode)), "\"([A-Z][A-Z0-9]{5}\\d)\"").Cast<Match>()
@@ -298,6 +301,9 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
             // screen の帳票（別表六（二）付表一・二・三：一つの表 H060231 の C1～・C201～・C401～ を付表ごとの画面に示す）は、画面の明細の列だけ
             if (options_.Contains("screen"))
                 details.RemoveWhere(d => !screen.Contains("\"" + d + "\""));
+            // 印刷クラスが行番号（PRINT_RecordNo）を書くなら、明細の１列目に
+            if (drawn.Contains("PRINT_RecordNo"))
+                details.Add("PRINT_RecordNo");
             string columns = options_.FirstOrDefault(o => o.StartsWith("columns="));
             List<string> listed = columns == null ? new List<string>() : columns.Substring(8).Split(',').Select(c => Regex.IsMatch(c, "^[A-Z][A-Z0-9]{5}_") ? c : form + "_D_1_" + c).ToList();
 
@@ -324,12 +330,14 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
             for (int i = 0; i < cells.Count; i++)
             {
                 string name = cells[i];
-                bool detail = name.Contains("_D_");
+                bool detail = name.Contains("_D_") || name == "PRINT_RecordNo";
+                // 印刷クラスが描く時に決める項目（PRINT_ID：帳票のＩＤ、印字するかは印刷クラスが決める）は頁単位情報
+                bool page = Regex.IsMatch(name, "^PRINT_(?!T_)") && !detail;
                 bool number = !detail && numeric.Contains(name);
                 float x = Left + (i % cols) * Width / cols;
                 sb.AppendLine(string.Format("F\t{0}\t{1}\t{2}\t{3}\t{4}\t{5}\t{6}\tfont={7}{8}",
-                    name, detail ? "Data" : number ? "Number" : "Text", number ? "数値" : "文字列", x, y + (i / cols) * pitch, Width / cols - 2, pitch - 1, Math.Min(3f, pitch * 0.6f),
-                    number ? format(name) + "\talign=R" : ""));
+                    name, detail ? "Data" : page ? "EachPage" : number ? "Number" : "Text", number ? "数値" : "文字列", x, y + (i / cols) * pitch, Width / cols - 2, pitch - 1, Math.Min(3f, pitch * 0.6f),
+                    number ? format(name) + "\talign=R" : page ? "\ttext=" + layoutId_ : ""));
             }
             y += lines * pitch + Pitch;
             // 明細の表ごとに、１行を数行に折り返して、用紙に収まる行ずつ描く
@@ -381,7 +389,8 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
                         NumberColumn(name) ? "数値" : "文字列", NumberColumn(name) ? format(name) : ""));
                 }
             }
-            sb.AppendLine(string.Format("F\tPRINT_PageNo\tEachPage\t文字列\t{0}\t285\t{1}\t5\talign=C", Left, Width));
+            // 頁番号：印刷クラスが "n/m" を書く（DrawClass の PRINT_PageCount）ならそれ、なければ HojinDrawClass の PRINT_PageNo
+            sb.AppendLine(string.Format("F\t{2}\tEachPage\t文字列\t{0}\t285\t{1}\t5\talign=C", Left, Width, drawn.Contains("PRINT_PageCount") ? "PRINT_PageCount" : "PRINT_PageNo"));
             // 印刷クラスが明細の定数の項目に見出しを書く（DataKind.Constant の 要素３：PrintH04000 の合計行）なら、
             // 明細の１列目（C1、要素３ が 1）に同じ名前の定数の項目を重ねる
             return Regex.IsMatch(print, "DataKind\\.Constant\\b") && print.Contains("要素３")
