@@ -620,6 +620,34 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>
+        /// A draw class that puts a list in a data set of another number than its table's prints it from there, each figure once:
+        /// DrawC07300 (C073001 in DataRows[0], the 第六号様式 row of C060001 in DataRows[1]), DrawH17203 (H172013 in DataRows[0]).
+        /// </summary>
+        [Theory]
+        [InlineData("C07300", "TIHOU", "C073001.C8=300000 C060001.C9=4321", "C07300_D_1_C8=300,000 C06000_D_2_C1=13 C06000_D_2_C9=4,321")]
+        [InlineData("H17203", "HOJIN", "H172013.C1=1111 H172013.C3=株式会社Ａ", "H17201_D_1_C1=1,111 H17201_D_1_C3=株式会社Ａ")]
+        public void AListInADataSetOfAnotherNumberPrintsFromThatDataSetOnce(string id_, string kubun_, string typed_, string printed_)
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.Tool("新規作成");
+                // an office in 東京都 gives 第六号様式 its row
+                main.Data.T.Tables["CJIGYO1"].Rows.Add(1, "本社", "", "13", "", "", "", 10);
+                main.Tool("再計算");
+                main.Open(id_, kubun_);
+                foreach (string[] t in typed_.Split(' ').Select(s => s.Split('.', '=')))
+                    main.Data.T.Tables[t[0]].Select("", "VIEWIDX")[0][t[1]] = t[2];
+                string[] drawn = null;
+                WhenShown<HandPreviewDialog>(d => { drawn = Drawn(d.Document).Where(s => s.Contains("_D_")).ToArray(); d.Close(); }, () => main.Tool("印刷プレビュー"));
+
+                foreach (string printed in printed_.Split(' '))
+                    Assert.Equal(printed, Assert.Single(drawn, s => s.EndsWith(printed.Substring(printed.IndexOf('=')))));
+                main.Data.Modified = false;
+            }
+        }
+
         [Fact]
         public void PaymentSlipPreviewShowsTheOfficesAmount()
         {

@@ -40,6 +40,8 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
         static Dictionary<string, Tuple<string, int>> declared = new Dictionary<string, Tuple<string, int>>();
         static Dictionary<string, string> formCode = new Dictionary<string, string>(), classCode = new Dictionary<string, string>();
         static HashSet<string> layouts, numeric, numericColumns;
+        /// <summary>明細の項目名（データ行配列の番号で名指すもの）→ その表（DataSets）</summary>
+        static Dictionary<string, string> dataSetTables = new Dictionary<string, string>();
         /// <summary>帳票ＩＤ → 控え（印刷ダイアログが控えの選択を隠す帳票は提出用だけ、入力用を隠す帳票は提出用と控用）</summary>
         static Dictionary<string, string> copiesOf = new Dictionary<string, string>();
 
@@ -298,6 +300,7 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
             // screen の帳票（別表六（二）付表一・二・三：一つの表 H060231 の C1～・C201～・C401～ を付表ごとの画面に示す）は、画面の明細の列だけ
             if (options_.Contains("screen"))
                 details.RemoveWhere(d => !screen.Contains("\"" + d + "\""));
+            DataSets(print, form, details, ref rows_, continuation);
             string columns = options_.FirstOrDefault(o => o.StartsWith("columns="));
             List<string> listed = columns == null ? new List<string>() : columns.Substring(8).Split(',').Select(c => Regex.IsMatch(c, "^[A-Z][A-Z0-9]{5}_") ? c : form + "_D_1_" + c).ToList();
 
@@ -398,10 +401,53 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
             return o == null ? singles_ : singles_.Where(n => !n.StartsWith(form_ + "_T_") || o.Substring(9).Split(',').Contains(n.Split('_')[2])).ToList();
         }
 
+        /// <summary>
+        /// 描くコード print_ が明細の表を DataRows[k] に入れる（Tables[..] の "表"、"表" を入れた変数、変数・ID + "n"：
+        /// DrawC07300 の DataRows[1] に C060001、DrawH17203 の DataRows[0] に H172013）なら、明細 details_ はその表の列だけ、
+        /// 項目名の番号をデータ行配列の番号 k + 1 にして（C06000_D_2_Cm、H17201_D_1_Cm）描く。"VIEWIDX = " で選ぶ１行の表は１行（継続頁には描かない：その行は続かない）。
+        /// 表の読めない DataRows[..] = があれば変えない
+        /// </summary>
+        static void DataSets(string print_, string form_, SortedSet<string> details_, ref int[] rows_, bool continuation_)
+        {
+            var sets = new Dictionary<string, int>();
+            var single = new HashSet<int>();
+            dataSetTables.Clear();
+            foreach (Match m in Regex.Matches(print_, "\\bDataRows\\s*\\[([^\\]]*)\\]\\s*=(?!=)([^;]*)"))
+            {
+                Match t = Regex.Match(m.Groups[2].Value, "\\bTables\\s*\\[\\s*(?:\"(\\w+)\"|(?:this\\.|base\\.)?(\\w+)(?:\\.Substring\\(0,\\s*6\\))?)\\s*(?:\\+\\s*[\"'](\\d)[\"']\\s*)?\\]");
+                string[] named = !t.Success || t.Groups[1].Success ? new string[0] : Regex.IsMatch(t.Groups[2].Value, "^(?:id_?|ID)$") ? new[] { form_ }
+                    : Regex.Matches(print_, "\\b" + t.Groups[2].Value + "\\s*=\\s*\"(\\w+)\"").Cast<Match>().Select(v => v.Groups[1].Value).Distinct().ToArray();
+                string table = !t.Success ? string.Empty : (t.Groups[1].Success ? t.Groups[1].Value : named.Length == 1 ? named[0] : string.Empty) + t.Groups[3].Value;
+                int set;
+                if (!int.TryParse(m.Groups[1].Value.Trim(), out set) || table.Length != 7 || sets.ContainsKey(table) && sets[table] != set + 1)
+                    return;
+                sets[table] = set + 1;
+                if (m.Groups[2].Value.Contains("\"VIEWIDX = "))
+                    single.Add(set + 1);
+            }
+            if (sets.Count == 0)
+                return;
+            List<string> fed = details_.Where(d => sets.ContainsKey(d.Substring(0, 6) + d.Split('_')[2])
+                && !(continuation_ && single.Contains(sets[d.Substring(0, 6) + d.Split('_')[2]]))).ToList();
+            details_.Clear();
+            foreach (string d in fed)
+            {
+                string table = d.Substring(0, 6) + d.Split('_')[2], name = Regex.Replace(d, "_D_\\d+_", "_D_" + sets[table] + "_");
+                dataSetTables[name] = table;
+                details_.Add(name);
+            }
+            int[] rows = rows_;
+            if (rows[0] > 0)
+                rows_ = Enumerable.Range(1, Math.Max(rows.Length, sets.Values.Max())).Select(n => single.Contains(n) ? 1 : rows[Math.Min(n, rows.Length) - 1]).ToArray();
+        }
+
         /// <summary>明細の列 name_（"表_D_n_Cm"、columns= の "表_列"）が ReturnSchema.xsd の数値の列か</summary>
         static bool NumberColumn(string name_)
         {
             string[] n = name_.Split('_');
+            string table;
+            if (dataSetTables.TryGetValue(name_, out table))
+                return numericColumns.Contains(table + "." + n[3]);
             return numericColumns.Contains(name_.Contains("_D_") ? n[0] + n[2] + "." + n[3] : n[0] + "." + n[1]);
         }
 
