@@ -585,20 +585,22 @@ namespace Hand.Fendevio.Tests
             }
         }
 
-        /// <summary>A list column that its calculation always writes refuses typing: 別表六（四）'s C24, a figure, and 別表十四（四）'s C7,
-        /// 0 or 1 from the date.</summary>
+        /// <summary>A list column that its calculation always writes refuses typing: 別表六（四）'s C24, a figure, 別表十四（四）'s C7,
+        /// 0 or 1 from the date, and on 第六号様式（一覧入力） C060001's C4, 1 for a prefecture with an office (typed on 事業所情報).</summary>
         [Theory]
-        [InlineData("H06040", "別表六（四）", "H06040_D_1_C20", "H06040_D_1_C24")]
-        [InlineData("H14040", "別表十四（四）", "H14040_D_1_C8", "H14040_D_1_C7")]
-        public void AListColumnThatTheCalculationAlwaysWritesRefusesTyping(string id, string name, string typed, string computed)
+        [InlineData("H06040", "HOJIN", "H06040_D_1_C20", "1000", "H06040_D_1_C24")]
+        [InlineData("H14040", "HOJIN", "H14040_D_1_C8", "1000", "H14040_D_1_C7")]
+        [InlineData("C06002", "TIHOU", "CJIGYO_D_1_C3", "13", "C06000_D_1_C4")]
+        public void AListColumnThatTheCalculationAlwaysWritesRefusesTyping(string id, string kubun, string typed, string value, string computed)
         {
             using (CloseMessages(new List<string>()))
             using (MainWindow main = new MainWindow())
             {
                 main.Show();
                 main.NewReturn();
-                FormMDIBase form = main.Open(id, "HOJIN", name);
-                Enter(form, typed, "1000");
+                Enter(main.Open(typed.Substring(0, 6), kubun, typed.Substring(0, 6)), typed, value);   // on its own screen, or 事業所情報
+                main.Click("再計算");
+                FormMDIBase form = main.Open(id, kubun, id);
                 form.MoveFieldNo(computed, 0);
                 Assert.True(((laTextBox)form.Row.Editor).ReadOnly);
                 main.Data.Modified = false;

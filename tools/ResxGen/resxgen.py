@@ -688,13 +688,14 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
             cols = pages.get(ctrl, cols)   # a record screen's list of another form's table: its page's columns (record_pages)
             names = ["%s_D_%d_C%d" % (tid, n, c) for c in sorted(cols[:len(items)])] + [""] * (
                 0 if ctrl in pages else len(items) - len(cols))   # a block's rest unbound
-            # of a block, the columns the calculation writes are computed; of another list, those its form's calculation writes
-            # whichever way it goes (a constant too), or writes a figure into and keeps when typed over (上書計算) (figured_columns)
+            # of a block, the columns the calculation writes are computed; of another list, those its form's calculation or the
+            # table's form's writes whichever way it goes (a constant too), or writes a figure into and keeps when typed over
+            # (上書計算) (figured_columns): C060001 C3-C20 on every screen of it (PrefectureDistributionCalculator), not only 第六号様式's
             kept = set(int(k) for k in re.findall(r'DataFieldInputCheck\(\s*\w+\s*,\s*"C(\d+)"', calc))
             figured.update(("%s_D_%d_C%d" % (tid, n, k), "上書計算" if k in kept else "計算") for k in written & set(blocked))
             if not blocked:
-                figured.update(("%s_D_%d_C%d" % (tid, n, k), a) for k, a in figured_columns(
-                    calc + "\n" + calculators(named_by, all_files), "%s%d" % (tid, n)).items())
+                figured.update(("%s_D_%d_C%d" % (tid, n, k), a) for k, a in figured_columns(calc + "\n" + calculators(named_by, all_files) + (
+                    "\n" + calculators(tid, all_files) if tid != named_by else ""), "%s%d" % (tid, n)).items())
             for f in [f for f in FILLED if f in names and FILLED[f] in names]:
                 names.insert(names.index(FILLED[f]) + 1, names.pop(names.index(f)))
             # a list whose header stands beside the records (it fills the list's height, header and footer leave
