@@ -479,8 +479,11 @@ def record_pages(own, screen, tables, schema, all_files):
         start = starts[ctrl] if starts[ctrl] > min(starts.values()) else min(mine or [0]) // 1000 * 1000   # from the thousand its code lists
         end = min([s for s in starts.values() if s > starts[ctrl]] + [s for s in others if s > start] + [10 ** 6])
         cols = [k for k in sorted(schema.get("%s%d" % (tid, n), {})) if start <= k < end and (k in named or len(starts) > 1 and k in written)]
-        pages[ctrl] = [k for k in cols if k not in written] + [k for k in cols if k in written]
-        computed |= set("%s_D_%d_C%d" % (tid, n, k) for k in cols if k in written)
+        # and, for the page's cells past those, the other columns of its range that the calculation writes (別表十七（三の九）'s
+        # era number C2 beside its era C3), so that no cell stands bound to nothing
+        spare = [k for k in sorted(schema.get("%s%d" % (tid, n), {})) if start <= k < end and k in written and k not in cols]
+        pages[ctrl] = [k for k in cols if k not in written] + [k for k in cols if k in written] + spare
+        computed |= set("%s_D_%d_C%d" % (tid, n, k) for k in cols + spare if k in written)
     return pages, computed
 
 
@@ -720,7 +723,8 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
             spec += ";ValueType=文字列;ControlType=" + ("List" if name in listed else "Text") if text_cell else ";ControlType=Radio" if name in radio else ""
             values[key] = (CELL_TYPE, spec + (";Attribute=計算" if name in ROW_KEYS or name in FILLED else ";Attribute=" + figured[name]
                                               if name in figured else ";Attribute=計算" if name in calculated else ""))
-        # a record page's cells past its columns stay unbound, not number (Calc) cells, which FormMDIWithDgv.OnLoad enters by field
+        # a record page's cells past its columns (and the spare ones, record_pages) stay unbound, not number (Calc) cells, which
+        # FormMDIWithDgv.OnLoad enters by field
         for (_, key), r in list(zip(items, rects))[len(names):]:
             values[key] = (CELL_TYPE, "Location=%d, %d;Size=%d, %d;ControlType=Text" % r)
     out = [HEADER]
