@@ -533,6 +533,22 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>災害損失金 typed into 第六号様式別表十's 区分 of the first row (C06120_T_1_3_1, a name CalculateC06120 builds in its loops) stays after Return and gives its code 2 (T_1_3_101) after 再計算.</summary>
+        [Fact]
+        public void AKindWordTypedIntoFormSixTableTenGivesItsCode()
+        {
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                Enter(main.Open("C06120", "TIHOU", "第六号様式別表十"), "C06120_T_1_3_1", "災害損失金");
+                main.Click("再計算");
+                Assert.Equal(new object[] { "災害損失金", 2 }, new object[] { main.Data["C06120_T_1_3_1"].S, main.Data["C06120_T_1_3_101"].I });
+                main.Data.Modified = false;
+            }
+        }
+
         /// <summary>別表六（二）'s appendices take their own columns of the one table H060231: C7 typed on 付表一 shows there as its sum C15
         /// after 再計算; on 付表三, 令 typed into the era C476 gives its era number C420 5, and C405-C408 typed give C409.</summary>
         [Fact]

@@ -39,7 +39,7 @@ namespace Hand.Fendevio.Hojin32
             // 
             this.row1.BackColor = System.Drawing.Color.LightGray;
             this.row1.CalcColor = Hand.Fendevio.Lambda.Controls.LaColorIndex.Calc;
-            for (int i = 0; i < 52; i++)
+            for (int i = 0; i < 72; i++)
             {
                 this.row1.Cells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells" + (i == 0 ? "" : i.ToString())))));
             }
@@ -54,7 +54,7 @@ namespace Hand.Fendevio.Hojin32
             this.row1.MDI = null;
             this.row1.MinusCancelFNoList = ((System.Collections.ArrayList)(resources.GetObject("row1.MinusCancelFNoList")));
             this.row1.Name = "row1";
-            this.row1.Size = new System.Drawing.Size(608, 398);
+            this.row1.Size = new System.Drawing.Size(608, 530);
             this.row1.TabIndex = 1;
             this.row1.TabStop = false;
             this.row1.Text = "row1";
@@ -73,7 +73,7 @@ namespace Hand.Fendevio.Hojin32
             this.rowList1.GridType = Hand.Fendevio.Lambda.Controls.MeisaiType.None;
             this.rowList1.HeaderHeight = 0;
             this.rowList1.HeaderWidth = 328;
-            this.rowList1.Location = new System.Drawing.Point(0, 406);
+            this.rowList1.Location = new System.Drawing.Point(0, 538);
             for (int i = 0; i < 3; i++)
             {
                 this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells" + (i == 0 ? "" : i.ToString())))));
@@ -89,7 +89,7 @@ namespace Hand.Fendevio.Hojin32
             // Table_H16080
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 13F);
-            this.ClientSize = new System.Drawing.Size(660, 694);
+            this.ClientSize = new System.Drawing.Size(660, 760);
             this.Controls.Add(this.row1);
             this.Controls.Add(this.rowList1);
             this.DefaultFieldNo = "H16080_T_1_1_9";

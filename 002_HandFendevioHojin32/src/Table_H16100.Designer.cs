@@ -37,7 +37,7 @@ namespace Hand.Fendevio.Hojin32
             // 
             this.row1.BackColor = System.Drawing.Color.LightGray;
             this.row1.CalcColor = Hand.Fendevio.Lambda.Controls.LaColorIndex.Calc;
-            for (int i = 0; i < 61; i++)
+            for (int i = 0; i < 79; i++)
             {
                 this.row1.Cells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells" + (i == 0 ? "" : i.ToString())))));
             }
@@ -52,7 +52,7 @@ namespace Hand.Fendevio.Hojin32
             this.row1.MDI = null;
             this.row1.MinusCancelFNoList = ((System.Collections.ArrayList)(resources.GetObject("row1.MinusCancelFNoList")));
             this.row1.Name = "row1";
-            this.row1.Size = new System.Drawing.Size(608, 464);
+            this.row1.Size = new System.Drawing.Size(608, 596);
             this.row1.TabIndex = 1;
             this.row1.TabStop = false;
             this.row1.Text = "row1";
@@ -60,7 +60,7 @@ namespace Hand.Fendevio.Hojin32
             // Table_H16100
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 13F);
-            this.ClientSize = new System.Drawing.Size(660, 492);
+            this.ClientSize = new System.Drawing.Size(660, 624);
             this.Controls.Add(this.row1);
             this.DefaultFieldNo = "H16100_T_1_1_1";
             this.Name = "Table_H16100";

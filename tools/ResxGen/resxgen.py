@@ -404,6 +404,66 @@ def built_names(text, fid, form_id="id_"):
     return "".join(out)
 
 
+def loop_end(text, i):
+    """The end of the statement a for header (ending at i) governs: its { } block, else its one statement (a for in it too)."""
+    i += len(re.match(r'(?:\s|//[^\n]*)*', text[i:]).group(0))
+    if text[i:i + 1] == "{":
+        return closing(text, i)
+    inner = re.match(r'(?:for|foreach|while|if)\s*\(', text[i:])
+    return loop_end(text, closing(text, i + inner.end() - 1)) if inner else text.find(";", i) + 1
+
+
+@functools.lru_cache(maxsize=None)
+def looped_names(text):
+    """[(position, field, accessor, assigned)] of the single fields whose names the code builds inside for loops (nested too)
+    over their literal bounds: string.Format("C06120_T_1_{0}_{1}", 3 + i * 3, 1 + j) (CalculateC06120's 区分 words),
+    "H06250_T_2_1_" + (101 + 4 * i).ToString(), and a name held in a variable (fieldname = string.Format(..); D[fieldname].C = ..);
+    a name whose values are no numbers of the loops around it (or constants: string.Format("C06230_T_1_2_{0}", 11)) is left out."""
+    loops = [(m.group(1), range(int(m.group(2)), int(m.group(4)) + (m.group(3) == "<=")), m.start(), loop_end(text, m.end()))
+             for m in re.finditer(r'\bfor\s*\(\s*int\s+(\w+)\s*=\s*(\d+)\s*;\s*\1\s*(<=?)\s*(\d+)\s*;[^;)]*\)', text)]
+    built = [(m.start(1), m.group(1), re.split(r'\{\d\}', m.group(1)), m.end() - 1) for m in re.finditer(
+        r'[Ff]ormat\(\s*"([A-Z][A-Z0-9]{5}_T_[\d_]*\{[\d{}_]*)"\s*,', text)] + [(m.start(1), m.group(1), [m.group(1), m.group(3) or ""], m.end(2)) for m in re.finditer(
+        r'"([A-Z][A-Z0-9]{5}_T_[\d_]*_)"\s*\+\s*(?:(?:System\.)?Convert\.ToString)?(\([\w\s+*-]+\)(?:\.ToString\(\))?|\w+)(?:\s*\+\s*"([\d_]+)")?', text)]
+    out = []
+    for pos, name, parts, j in built:
+        if name.endswith("_"):   # "<field>_" + (expr)
+            exprs, end = [re.sub(r'\.ToString\(\)$', '', text[text.index("+", pos + len(name)) + 1:j]).strip()], j
+            end = text.index('"', j) + len(parts[1]) + 2 if parts[1] else j
+        else:   # Format("..{0}..{1}..", a, b)
+            end = closing(text, text.rindex("(", 0, pos))
+            exprs = [e for e in re.split(r',(?![^()]*\))', text[j + 1:end - 1])]
+        around = [(v, r) for v, r, a, b in loops if a < pos < b]
+        bound = dict(around)
+        if len(exprs) != len(parts) - 1 or not re.search(r'[A-Za-z_]', "".join(exprs)) or any(not re.fullmatch(r'[\w\s+*()-]+', e) or set(re.findall(r'[A-Za-z_]\w*', e)) - set(bound) for e in exprs):
+            continue
+        use = re.match(r'\s*\]\s*\.\s*(\w+)\s*(=(?!=))?', text[end:])
+        var = re.search(r'\b(\w+)\s*=\s*(?:string\.|String\.)?$', text[:text.rindex("F" if not name.endswith("_") else '"', 0, pos + 1)])
+        uses = [use] if use else [u for u in re.finditer(r'\[\s*%s\s*\]\s*\.\s*(\w+)\s*(=(?!=))?' % var.group(1), text[end:min(b for v, r, a, b in loops if a < pos < b)])] if var and around else []
+        values = [{}]
+        for v, r in around:
+            values = [dict(o, **{v: k}) for o in values for k in r]
+        for o in values:
+            field = parts[0] + "".join(str(eval(e, {}, o)) + p for e, p in zip(exprs, parts[1:]))
+            out += [(pos, field, u.group(1), bool(u.group(2))) for u in uses]
+    return out
+
+
+def looped_fields(related, files, all_files, fid):
+    """The fields of fid that the code builds in loops (looped_names), written out as literals with their use ("<field>"].S x;):
+    (of the form's own code, its print class and screens; of its calculations, also those that no file name tells
+    (calculators); the fields another form's code reads so and no code writes, a conversion and the debug view aside: H06090's
+    dates of CalculateH06580), not those whose names the screen's own code builds (a list's rows: GetRowFieldNoH05010)."""
+    calc = set(f for f in all_files if re.search(r'FormName\s*\{\s*get\s*\{\s*return\s*"%s"' % fid, read(f)))
+    own = [re.compile(re.sub(r'\\\{\d\\\}', r'\\d+', re.escape(n)) + "$") for f in files for n in re.findall(r'[Ff]ormat\(\s*"(%s_T_[\d_{}]+)"' % fid, read(f))]
+    def literal(files, wanted=lambda f, a, s: True):
+        return "".join('"%s"].%s%s x;\n' % (f, a, "=" if s else "") for p in files for _, f, a, s in looped_names(read(p))
+                       if f.startswith(fid + "_") and wanted(f, a, s) and not any(o.match(f) for o in own))
+    kept = set(f for f in all_files if not os.path.basename(f).startswith(("Convert", "FormDebug")))
+    written = set(f for p in kept for _, f, a, s in looped_names(read(p)) if s)
+    calc_files = set(f for f in related if os.path.basename(f).startswith("Calculate")) | calc
+    return literal(set(related) - calc_files), literal(calc_files) + literal(kept - set(related) - calc, lambda f, a, s: not s and f not in written)
+
+
 def built_fields(related, all_files, screen, fid):
     """The fields a tab screen's code builds (built_names): (of its print class, the one PrintHojin.Load makes for the
     screen's ID, and its own non-calculating code; of its Calculate class)."""
@@ -562,8 +622,13 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
     first = [f for f in secondary if f in given] if given & set(secondary[room:]) else []
     last = unread(secondary, code, all_files) if typed or first else []   # they go before the fields only the print needs
     secondary = first + [f for f in secondary if f not in first and f not in last] + last
+    # then the fields the code builds in loops (looped_fields), inputs first, in the cells that remain
+    looped_shown, looped_calc = looped_fields(related, files, all_files, fid)
+    code += looped_shown + looped_calc
+    secondary += sorted(set(re.findall(single, looped_shown + looped_calc)) - primary - set(secondary),
+                        key=lambda f: (re.search(WRITE_FIELD % f, code) is not None, num_key(f)))
     singles = sorted(primary | set(secondary[:room]), key=num_key) + header
-    calc_code = "\n".join(read(f) for f in related if os.path.basename(f).startswith("Calculate")) + handed + built_calc
+    calc_code = "\n".join(read(f) for f in related if os.path.basename(f).startswith("Calculate")) + handed + built_calc + looped_calc
     calculated = set(re.findall(r'"(%s_T_[\d_]+)"\s*\]\s*\.\s*(?:C|S|I|D|B|SS|ESS|SC)\s*=(?!=)' % fid, calc_code))
     # but typed where the calculation opens it as an input (UNENT1, Nomal: 還付金の振込先's refund account),
     # unless it hands it back to the screen's own state (LCOK2: 別表一's T_1_1_19 ..., computed then)

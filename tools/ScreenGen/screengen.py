@@ -119,6 +119,9 @@ def fields_in(text, fid):
             expr, j = expression(part, m.end())
             a, s = accessor(part, j + 1)
             out += [(m.group(1) + str(v), a, s) for v in values(expr, loops(m.start()))]
+        # and those built in nested loops or with the number inside the name ("C06120_T_1_{0}_{1}", "H16080_T_1_{0}_18")
+        out += [(f, a, s) for p, f, a, s in resxgen.looped_names(part) if f.startswith(fid + "_")
+                and not re.match(r'%s_T_\d+_\d+_(?:\{0\}"|"\s*\+)' % fid, part[p:])]
         for m in re.finditer(r'LockFields\(\s*\w+\s*,\s*"(%s_T_\d+_\d+_)"\s*,([^;]*)\)\s*;' % fid, part):
             nums = []
             for a, b in re.findall(r"Range\(\s*(\d+)\s*,\s*(\d+)\s*\)", m.group(2)):
