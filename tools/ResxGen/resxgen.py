@@ -422,12 +422,12 @@ def looped_names(text):
     loops = [(m.group(1), range(int(m.group(2)), int(m.group(4)) + (m.group(3) == "<=")), m.start(), loop_end(text, m.end()))
              for m in re.finditer(r'\bfor\s*\(\s*int\s+(\w+)\s*=\s*(\d+)\s*;\s*\1\s*(<=?)\s*(\d+)\s*;[^;)]*\)', text)]
     built = [(m.start(1), m.group(1), re.split(r'\{\d\}', m.group(1)), m.end() - 1) for m in re.finditer(
-        r'[Ff]ormat\(\s*"([A-Z][A-Z0-9]{5}_T_[\d_]*\{[\d{}_]*)"\s*,', text)] + [(m.start(1), m.group(1), [m.group(1), m.group(3) or ""], m.end(2)) for m in re.finditer(
+        r'Format\(\s*"([A-Z][A-Z0-9]{5}_T_[\d_]*\{[\d{}_]*)"\s*,', text)] + [(m.start(1), m.group(1), [m.group(1), m.group(3) or ""], m.end(2)) for m in re.finditer(
         r'"([A-Z][A-Z0-9]{5}_T_[\d_]*_)"\s*\+\s*(?:(?:System\.)?Convert\.ToString)?(\([\w\s+*-]+\)(?:\.ToString\(\))?|\w+)(?:\s*\+\s*"([\d_]+)")?', text)]
     out = []
     for pos, name, parts, j in built:
         if name.endswith("_"):   # "<field>_" + (expr)
-            exprs, end = [re.sub(r'\.ToString\(\)$', '', text[text.index("+", pos + len(name)) + 1:j]).strip()], j
+            exprs = [re.sub(r'\.ToString\(\)$', '', text[text.index("+", pos + len(name)) + 1:j]).strip()]
             end = text.index('"', j) + len(parts[1]) + 2 if parts[1] else j
         else:   # Format("..{0}..{1}..", a, b)
             end = closing(text, text.rindex("(", 0, pos))
@@ -437,7 +437,7 @@ def looped_names(text):
         if len(exprs) != len(parts) - 1 or not re.search(r'[A-Za-z_]', "".join(exprs)) or any(not re.fullmatch(r'[\w\s+*()-]+', e) or set(re.findall(r'[A-Za-z_]\w*', e)) - set(bound) for e in exprs):
             continue
         use = re.match(r'\s*\]\s*\.\s*(\w+)\s*(=(?!=))?', text[end:])
-        var = re.search(r'\b(\w+)\s*=\s*(?:string\.|String\.)?$', text[:text.rindex("F" if not name.endswith("_") else '"', 0, pos + 1)])
+        var = re.search(r'\b(\w+)\s*=\s*(?:string\.|String\.)?$', text[:text.rindex('"' if name.endswith("_") else "Format", 0, pos)])
         uses = [use] if use else [u for u in re.finditer(r'\[\s*%s\s*\]\s*\.\s*(\w+)\s*(=(?!=))?' % var.group(1), text[end:min(b for v, r, a, b in loops if a < pos < b)])] if var and around else []
         values = [{}]
         for v, r in around:
