@@ -993,9 +993,9 @@ namespace Hand.Fendevio.Tests
                 main.NewReturn();
                 FormMDIBase form = main.Open("H05010", "HOJIN", "別表五（一）");
                 form.MoveFieldNo("H05010_D_1_C3", 0);
-                Row header = Descendants(form).OfType<Row>().First(r => r.Cells.Count > 0 && r.Cells.All(c => string.IsNullOrEmpty(c.FieldName)));
-                // the mouse's left button pressed on its first box, as the system hands it to the row
-                Point at = header.Cells[0].Location + new Size(5, 5);
+                Row header = Descendants(form).OfType<Row>().First(r => !(r is Rows) && r.Cells.Count > 0 && r.Cells.Max(c => c.Location.Y + c.Size.Height) + 4 < r.Height);
+                // the mouse's left button pressed on a box below its cells, as the system hands it to the row
+                Point at = new Point(5, header.Cells.Max(c => c.Location.Y + c.Size.Height) + 2);
                 typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance)
                     .Invoke(header, new object[] { Message.Create(header.Handle, 0x201, (IntPtr)1, (IntPtr)(at.Y << 16 | at.X)) });
                 Control focused = Descendants(form).Single(c => c.Focused);

@@ -414,6 +414,43 @@ def built_fields(related, all_files, screen, fid):
     return shown, "".join(built_names(read(f), fid) for f in related if os.path.basename(f).startswith("Calculate"))
 
 
+def helper_rows(own, related, fid):
+    """The fields of the rows that a screen's own helper builds for each row from its START_INDEX to its END_INDEX (Table_H05010's
+    GetRowFieldNoH05010(int rowIndex_): String.Format("H05010_T_3_1_{0}", rowIndex_ + 1), String.Format("H05010_T_3_2_{0}", rowIndex_
+    + number), int number = rowIndex_ < 2 ? 3 : 4), with those its calculation builds of the same names over its loops (T_3_5_1-24),
+    written out as literals for the readers of literal fields: text where some code of the form reads the name as text (.S), computed
+    where the calculation writes it (D[string.Format("H05010_T_3_5_{0}", i)].C = ..). (shown, calc, the names of those columns numbered
+    past the last row's, no row of the screen: the print's 次葉合計 H05010_T_3_2_999)."""
+    m = re.search(r'static\s+string\s*\[\s*\]\s+GetRowFieldNo%s\s*\(\s*int\s+(\w+)\s*\)\s*\{' % fid, own, re.I)
+    body = own[m.end():closing(own, m.end() - 1)] if m else ""
+    bounds = re.search(r'if\s*\(\s*{0}\s*>=\s*(\w+)\s*&&\s*{0}\s*<=\s*(\w+)\s*\)'.format(m.group(1)), body) if m else None
+    if not bounds:
+        return "", "", "(?!)"
+    const = dict(re.findall(r'\bconst\s+int\s+(\w+)\s*=\s*(\d+)\s*;', own))
+    ints = [(v, re.sub(r'(.+?)\?(.+?):(.+)', r'(\2 if \1 else \3)', e)) for v, e in re.findall(r'\bint\s+(\w+)\s*=\s*([^;]+);', body)]
+    names = {}
+    for r in range(int(const.get(bounds.group(1), bounds.group(1))), int(const.get(bounds.group(2), bounds.group(2))) + 1):
+        env = {m.group(1): r}
+        for v, e in ints:
+            env[v] = eval(e, {}, env)
+        for prefix, e in re.findall(r'[Ff]ormat\(\s*"(%s_T_\d+_\d+_)\{0\}"\s*,\s*([^()]*)\)' % fid, body):
+            names.setdefault(prefix, set()).add(int(eval(e, {}, env)))
+    code = "\n".join(read(f) for f in related)
+    calc = "\n".join(read(f) for f in related if os.path.basename(f).startswith("Calculate"))
+    loop = r'for\s*\(\s*int\s+(\w+)\s*=\s*(\d+)\s*;\s*\1\s*(<=?)\s*(\d+)\s*;'
+    shown, written, past = "", "", []
+    for prefix in names:
+        use = r'[Ff]ormat\(\s*"%s\{0\}"\s*,\s*([^;\]]*?)\s*\)\s*\]\s*\.\s*' % prefix
+        for w in re.finditer(use, calc):   # over the calculation's loop (for (int i = 1; i <= 24; i++))
+            names[prefix] |= set(n for l in [l for l in re.finditer(loop, calc[:w.start()]) if l.group(1) == w.group(1)][-1:]
+                                 for n in range(int(l.group(2)), int(l.group(4)) + (l.group(3) == "<=")))
+        text = re.search(use + r'(?:S|SS|SC|ESS)\b(?!\s*=(?!=))', code)
+        shown += "".join('"%s%d"].%s x;\n' % (prefix, n, "S" if text else "C") for n in sorted(names[prefix]))
+        written += "".join('"%s%d"].C = x;\n' % (prefix, n) for n in sorted(names[prefix]) if re.search(use + r'(?:C|S|SS)\s*=(?!=)', calc))
+        past += [prefix + n for n in re.findall(r'"%s(\d+)"' % prefix, code) if int(n) > max(names[prefix])]
+    return shown, written, '"(?:%s)"' % "|".join(past) if past else "(?!)"
+
+
 def built_columns(text):
     """The columns a calculation names by building them ("C" + (301 + i), string.Format("C{0}", 261 + offset + k)) over its
     loops' bounds (for, foreach over an int array) and the values its calls hand a method's int parameter
@@ -548,6 +585,9 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
     # fields of the form's own code and its Print class first; the Calculate class's own
     # working fields only as far as cells remain
     shown = "\n".join(read(f) for f in related if not os.path.basename(f).startswith("Calculate")) + built_shown
+    # the rows of the screen's own helper (helper_rows); the names of its columns past its last row take no cell
+    rows_shown, rows_calc, past = helper_rows(own, related, fid)
+    code, shown, built_calc = re.sub(past, '""', code) + rows_shown + rows_calc, re.sub(past, '""', shown) + rows_shown, built_calc + rows_calc
     typed = cleared(fid, all_files) - set(re.findall(single, code))   # typed fields that no code of the form names
     primary = set(re.findall(single, shown)) | typed
     # the inputs of the screen's own form (read, written by no code; read by another form's code too: NKYOTU_T_1_1_4)
