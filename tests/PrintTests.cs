@@ -495,6 +495,32 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>別表五（一）'s 資本金等 row 7 (Table_H05010.GetRowFieldNoH05010: name T_3_1_4, amounts T_3_2_7 / T_3_4_7) typed on its screen is kept, totalled in T_3_5_7 and printed on the 次葉 (H05010_2) with its 次葉合計.</summary>
+        [Fact]
+        public void ScheduleFiveOnesCapitalRowSevenIsKeptTotalledAndPrintedOnItsNextSheet()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.Tool("新規作成");
+                FormMDIBase form = main.Open("H05010", "HOJIN");
+                MainWindowScreenTests.Enter(form, "H05010_T_3_1_4", "新株予約権");
+                MainWindowScreenTests.Enter(form, "H05010_T_3_2_7", "1000000");
+                MainWindowScreenTests.Enter(form, "H05010_T_3_4_7", "534567");
+                Assert.Equal("新株予約権", main.Data["H05010_T_3_1_4"].S);
+                Assert.Equal(1534567m, main.Data["H05010_T_3_5_7"].C);
+                string[] drawn = null;
+                WhenShown<HandPreviewDialog>(d => { drawn = d.Document.DrawClassList.Cast<DrawClass>().Single(c => c.DrawnItems.Contains("TITLE=H05010_2")).DrawnItems.ToArray(); d.Close(); },
+                    () => main.Tool("印刷プレビュー"));
+
+                Assert.Contains("H05010_T_3_1_4=新株予約権", drawn);
+                Assert.Contains("H05010_T_3_2_7=1,000,000", drawn);
+                Assert.Contains("H05010_T_3_5_7=1,534,567", drawn);
+                Assert.Contains("H05010_T_3_5_999=1,534,567", drawn);
+                main.Data.Modified = false;
+            }
+        }
+
         /// <summary>別表六（一）'s 簡便法 list (H060102) prints the kind and 収入金額 typed on its screen (Table_H06013).</summary>
         [Fact]
         public void ScheduleSixOnesSimplifiedListPrintsItsKindAndIncome()

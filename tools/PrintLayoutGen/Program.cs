@@ -266,6 +266,8 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
                 .Concat(drawn.Where(n => !n.Contains("_D_"))).Distinct()
                 .OrderBy(n => forms.IndexOf(FormOf(n)) < 0 ? forms.Count : forms.IndexOf(FormOf(n))).ThenBy(n => Key(n)).ToList();
             singles = OfSections(singles, form, options_);
+            List<string> sheetOwn;
+            List<string[]> sheet = SheetRows(layoutId_, form, cls, print, named, screen, ref singles, out sheetOwn);
             // 明細の表：帳票のコードが名指す帳票の表と、印刷クラスが名指す表のうち帳票・画面の表、DataRows に入れる・
             // 基底クラスに渡す・列を名指す表、Tables[ID + "n"]
             var tables = new HashSet<string>(Regex.Matches(string.Concat(forms.Select(FormCode)), "\"([A-Z][A-Z0-9]{5}\\d)\"").Cast<Match>()
@@ -311,6 +313,8 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
                 sb.AppendLine("TARGET\t" + target);
             Func<string, string> format = name => "\tfmt=" + (options_.FirstOrDefault(o => o.StartsWith(name + "=")) ?? name + "={0:#,0.##}").Substring(name.Length + 1);
             sb.AppendLine(string.Format("F\tTITLE\t定数\t文字列\t{0}\t10\t{1}\t8\tfont=5\talign=C\ttext={2}", Left, Width, layoutId_));
+            if (sheet != null)
+                return SheetLayout(sb, sheet, sheetOwn, print, format);
             List<string> cells = continuation ? new List<string>() : singles.Concat(rows_[0] == 0 ? details.Concat(listed) : Enumerable.Empty<string>()).ToList();
             string[] only = (options_.FirstOrDefault(o => o.StartsWith("tables=")) ?? "tables=").Substring(7).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
             List<string> table_ = rows_[0] == 0 ? new List<string>() : details.Concat(listed).Where(n => only.Length == 0 || !n.Contains("_D_") || only.Contains(n.Split('_')[2])).ToList();
@@ -386,6 +390,82 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
             // 明細の１列目（C1、要素３ が 1）に同じ名前の定数の項目を重ねる
             return Regex.IsMatch(print, "DataKind\\.Constant\\b") && print.Contains("要素３")
                 ? Regex.Replace(sb.ToString(), "^(F\t\\w+_D_\\d+_C1\t)Data(\t.*)$", "$0\n$1定数$2", RegexOptions.Multiline) : sb.ToString();
+        }
+
+        /// <summary>
+        /// 画面の行（帳票の画面の GetRowFieldNo帳票ＩＤ(int 行) が START_INDEX～END_INDEX の行ごとに String.Format で作る項目：
+        /// 別表五（一）の資本金等の行の名称・金額・差引）。int の変数（int number = rowIndex_ &lt; 2 ? 3 : 4;）はその式で
+        /// </summary>
+        static List<string[]> HelperRows(string form_)
+        {
+            string text;
+            Match m = code.TryGetValue("Table_" + form_ + ".cs", out text)
+                ? Regex.Match(text, "static\\s+string\\s*\\[\\s*\\]\\s+GetRowFieldNo" + form_ + "\\s*\\(\\s*int\\s+(\\w+)\\s*\\)\\s*\\{", RegexOptions.IgnoreCase) : Match.Empty;
+            string body = m.Success ? text.Substring(m.Index + m.Length, BlockEnd(text, m.Index + m.Length) - m.Index - m.Length) : string.Empty;
+            Match bounds = Regex.Match(body, "if\\s*\\(\\s*(\\w+)\\s*>=\\s*(\\w+)\\s*&&\\s*\\1\\s*<=\\s*(\\w+)\\s*\\)");
+            List<string[]> rows = new List<string[]>();
+            if (!bounds.Success || bounds.Groups[1].Value != m.Groups[1].Value)
+                return rows;
+            Func<string, int> constant = n => int.Parse(Regex.IsMatch(n, "^\\d+$") ? n : Regex.Match(text, "\\bconst\\s+int\\s+" + n + "\\s*=\\s*(\\d+)").Groups[1].Value);
+            for (int r = constant(bounds.Groups[2].Value); r <= constant(bounds.Groups[3].Value); r++)
+            {
+                var values = new Dictionary<string, string> { { m.Groups[1].Value, r.ToString() } };
+                Func<string, string> eval = e => Convert.ToString(new System.Data.DataTable().Compute(Regex.Replace(Regex.Replace(e, "(.+?)\\?(.+?):(.+)", "IIF($1,$2,$3)"),
+                    "[A-Za-z_]\\w*", v => values.ContainsKey(v.Value) ? values[v.Value] : v.Value), null));
+                foreach (Match i in Regex.Matches(body, "\\bint\\s+(\\w+)\\s*=\\s*([^;]+);"))
+                    values[i.Groups[1].Value] = eval(i.Groups[2].Value);
+                rows.Add(Regex.Matches(body, "[Ff]ormat\\(\\s*\"(" + form_ + "_T_\\d+_\\d+_)\\{0\\}\"\\s*,\\s*([^()]*)\\)").Cast<Match>()
+                    .Select(f => f.Groups[1].Value + eval(f.Groups[2].Value)).ToArray());
+            }
+            return rows;
+        }
+
+        /// <summary>
+        /// 画面の行（HelperRows）は、その行の項目を Draw クラスが名指す（case "項目名":）レイアウトにだけ描く（別表五（一）の３・４行は
+        /// DrawH05010 の H05010 に、４・６～24 行は DrawH05010_2 の次葉 H05010_2 に）。同じ印刷クラスのほかのレイアウトの Draw クラスだけが
+        /// 名指し画面にない帳票の項目（次葉合計 H05010_T_3_2_999）も、そのレイアウトだけに。明細を読まない（DataRows のない）Draw クラスの
+        /// レイアウトは、その行と、その Draw クラスが名指す画面にない帳票の項目 own_ だけの用紙：その行を返す（ほかは null）
+        /// </summary>
+        static List<string[]> SheetRows(string layoutId_, string form_, string cls_, string print_, List<string> named_, string screen_, ref List<string> singles_, out List<string> own_)
+        {
+            List<string[]> rows = HelperRows(form_), mine = rows.Where(r => r.Any(named_.Contains)).ToList();
+            own_ = null;
+            if (rows.Count == 0)
+                return null;
+            string otherPrint;
+            List<string> otherNamed, others = layouts.Where(l => l != layoutId_ && l.StartsWith(form_) && cls_ != null && ClassOf(l) == cls_)
+                .SelectMany(l => { Forms(l, out otherPrint, out otherNamed); return otherNamed; }).ToList();
+            Func<string, bool> unseen = f => f.StartsWith(form_ + "_T_") && !screen_.Contains("\"" + f + "\"") && !rows.Any(r => r.Contains(f));
+            own_ = named_.Where(unseen).ToList();
+            HashSet<string> drop = new HashSet<string>(rows.Except(mine).SelectMany(r => r).Concat(others.Where(f => unseen(f) && !named_.Contains(f))));
+            singles_ = singles_.Where(f => !drop.Contains(f)).ToList();
+            return mine.Count == 0 || Regex.IsMatch(print_, "\\bDataRows\\s*(?:\\[[^\\]]*\\]\\s*)?=") ? null : mine;
+        }
+
+        /// <summary>
+        /// 画面の行の用紙（SheetRows）：行ごとに１行、その下に Draw クラスだけが名指す項目（次葉合計）を行の右の列に揃えて。
+        /// Draw クラスが値を書く条件（個別判定要素 == "頁計"）があれば、その項目はその条件の数値
+        /// </summary>
+        static string SheetLayout(StringBuilder sb_, List<string[]> rows_, List<string> own_, string print_, Func<string, string> format_)
+        {
+            int width = rows_.Max(r => r.Length);
+            Match cond = Regex.Match(print_, "個別判定要素\\s*==\\s*\"(\\w+)\"");
+            List<string[]> lines = rows_.Concat(own_.Count > 0 ? new[] { Enumerable.Repeat(string.Empty, Math.Max(0, width - own_.Count)).Concat(own_).ToArray() } : new string[0][]).ToList();
+            float pitch = Math.Min(Pitch, (Bottom - Top - Pitch) / lines.Count);
+            for (int i = 0; i < lines.Count; i++)
+            {
+                for (int j = 0; j < lines[i].Length; j++)
+                {
+                    string name = lines[i][j];
+                    bool given = own_.Contains(name) && cond.Success, number = numeric.Contains(name) || given;
+                    if (name.Length > 0)
+                        sb_.AppendLine(string.Format("F\t{0}\t{1}\t{2}\t{3}\t{4}\t{5}\t{6}\tfont={7}{8}{9}", name, number ? "Number" : "Text", number ? "数値" : "文字列",
+                            Left + j * Width / width, Top + i * pitch, Width / width - 2, pitch - 1, Math.Min(3f, pitch * 0.6f), number ? format_(name) + "\talign=R" : "",
+                            given ? "\tcond=" + cond.Groups[1].Value : ""));
+                }
+            }
+            sb_.AppendLine(string.Format("F\tPRINT_PageNo\tEachPage\t文字列\t{0}\t285\t{1}\t5\talign=C", Left, Width));
+            return sb_.ToString();
         }
 
         /// <summary>
