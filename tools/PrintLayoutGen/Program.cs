@@ -23,7 +23,7 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
     /// 明細の列が横に収まらない（１列が数値の幅 Number より狭い）ときは、明細の１行を数行に折り返し（数値は１枠、
     /// 文字は２枠）、頁に収まらない行は次の用紙（PAGE）に描く。列の型は ReturnSchema.xsd の表の列から。数値の列は
     /// 描画コード 数値 と書式で描く（印刷クラスは 数値 の列にだけ次葉合計・小計の額を書式で書く）。
-    /// first のある継続頁は明細（tables= があればその表のもの）だけを出す。
+    /// first のある継続頁は明細（tables= があればその表（番号かＩＤ）のもの）と、その頁にだけ作る Draw クラスが名指す単一項目だけを出す。
     /// 印刷クラスが明細の定数の項目に見出しを書く（DataKind.Constant の 要素３）なら、明細の C1 に同じ名前の定数の項目を重ねる。
     /// </summary>
     static class Program
@@ -194,6 +194,18 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
             }
         }
 
+        /// <summary>
+        /// 継続頁 layoutId_ の用紙にだけ作る Draw クラス（作る引数が "ＩＤ_n" の文字か ＩＤ + "_n" の、ほかに作らないクラス）が
+        /// 自らの宣言の case で名指す単一項目（PrintC10000 の DrawC10000_1 がどの継続頁にも印字する元号・日付と単位）
+        /// </summary>
+        static IEnumerable<string> OwnSingles(string layoutId_, string print_)
+        {
+            return Regex.Matches(print_, "\\bnew\\s+(\\w+)\\s*\\(\\s*(?:\"" + layoutId_ + "\"|(?:this\\.|base\\.)?(?:id_|ID)\\s*\\+\\s*\"" + layoutId_.Substring(6) + "\")\\s*,").Cast<Match>()
+                .Where(n => Regex.Matches(print_, "\\bnew\\s+" + n.Groups[1].Value + "\\s*\\(").Count == 1)
+                .SelectMany(n => Regex.Matches(ClassCode(n.Groups[1].Value, layoutId_, new HashSet<string>(declared.Keys.Where(k => k != n.Groups[1].Value))), "case\\s+\"(" + FieldPattern + ")\"").Cast<Match>())
+                .Select(m => m.Groups[1].Value).Where(n => !n.Contains("_D_")).Distinct();
+        }
+
         /// <summary>text_ の open_ の前の { に対応する } の次の位置</summary>
         static int BlockEnd(string text_, int open_)
         {
@@ -311,9 +323,9 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
                 sb.AppendLine("TARGET\t" + target);
             Func<string, string> format = name => "\tfmt=" + (options_.FirstOrDefault(o => o.StartsWith(name + "=")) ?? name + "={0:#,0.##}").Substring(name.Length + 1);
             sb.AppendLine(string.Format("F\tTITLE\t定数\t文字列\t{0}\t10\t{1}\t8\tfont=5\talign=C\ttext={2}", Left, Width, layoutId_));
-            List<string> cells = continuation ? new List<string>() : singles.Concat(rows_[0] == 0 ? details.Concat(listed) : Enumerable.Empty<string>()).ToList();
+            List<string> cells = continuation ? OwnSingles(layoutId_, print).OrderBy(Key).ToList() : singles.Concat(rows_[0] == 0 ? details.Concat(listed) : Enumerable.Empty<string>()).ToList();
             string[] only = (options_.FirstOrDefault(o => o.StartsWith("tables=")) ?? "tables=").Substring(7).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
-            List<string> table_ = rows_[0] == 0 ? new List<string>() : details.Concat(listed).Where(n => only.Length == 0 || !n.Contains("_D_") || only.Contains(n.Split('_')[2])).ToList();
+            List<string> table_ = rows_[0] == 0 ? new List<string>() : details.Concat(listed).Where(n => only.Length == 0 || !n.Contains("_D_") || only.Contains(n.Split('_')[2]) || only.Contains(FormOf(n) + n.Split('_')[2])).ToList();
             // 単一項目は２列（多ければ３列）、頁に収まる行送りで並べる
             bool wrap = table_.Count > 0 && Width / table_.Count < Number;
             float tableHeight = table_.Count > 0 && !wrap ? (rows_.Max() + 1) * Pitch : 0f;
