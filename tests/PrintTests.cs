@@ -49,7 +49,11 @@ namespace Hand.Fendevio.Tests
         /// <summary>Previews the schedule and returns its document (pages drawn, items kept per DrawClass).</summary>
         static HandDocument Preview(string id_, DataManager D, out int pages_)
         {
-            PrintClass pc = Load(id_, D);
+            return Preview(Load(id_, D), out pages_);
+        }
+
+        static HandDocument Preview(PrintClass pc, out int pages_)
+        {
             HandDocument doc = new HandDocument();
             doc.DrawClassList.AddRange(pc.DrawClasses);
             PreviewPrintController controller = new PreviewPrintController();
@@ -593,6 +597,34 @@ namespace Hand.Fendevio.Tests
                 }
 
                 Assert.Matches("次葉合計 +41,000 +221 +40,779", PrintedFromPreview(main));
+                main.Data.Modified = false;
+            }
+        }
+
+        [Fact]
+        public void FormSevenThreeOfSixRowsPrintsTheSixthOnItsContinuationSheet()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.Tool("新規作成");
+                // an office in a prefecture, which 第七号の三様式 needs to open
+                main.Data.T.Tables["CJIGYO1"].Rows.Add(1, "本社", "", "13", "", "", "", 10);
+                main.Tool("再計算");
+                main.Open("C07300", "TIHOU");
+                DataRow[] rows = main.Data.T.Tables["C073001"].Select("", "VIEWIDX");
+                for (int i = 0; i < 6; i++)
+                    rows[i]["C8"] = 1001m + i;
+                // as PrintHojin.Preview prints it, for 第六号様式's row of VIEWIDX 1
+                PrintClass pc = Load("C07300", main.Data);
+                pc.SetSelectedItems(1);
+                int pages;
+                string[] printed = Preview(pc, out pages).DrawClassList.Cast<DrawClass>()
+                    .Select(c => string.Join(" ", c.DrawnItems.Where(s => s.StartsWith("C07300_D_1_C8=")))).ToArray();
+
+                // PrintC07300: 5 lines on the main sheet, the 5th the 次葉合計 of the rows from the 5th on, which its continuation sheet (C07300_1) lists
+                Assert.Equal(new[] { "C07300_D_1_C8=1,001 C07300_D_1_C8=1,002 C07300_D_1_C8=1,003 C07300_D_1_C8=1,004 C07300_D_1_C8=2,011",
+                    "C07300_D_1_C8=1,005 C07300_D_1_C8=1,006" }, printed);
                 main.Data.Modified = false;
             }
         }
