@@ -676,6 +676,25 @@ namespace Hand.Fendevio.Tests
         }
 
         [Fact]
+        public void ScheduleSeventeenTwoFourPrintsItsFourthListRowOnTheSecondSheet()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.Tool("新規作成");
+                main.Open("H17203", "HIREN");
+                // DrawH17203: 3 rows of its list a sheet
+                for (int i = 0; i < 4; i++)
+                    main.Data.T.Tables["H172013"].Select("", "VIEWIDX")[i]["C3"] = "株式会社" + "ＡＢＣＤ"[i];
+                string second = PrintedFromPreview(main, 2);
+
+                Assert.Contains("株式会社Ｄ", second);
+                Assert.DoesNotContain("株式会社Ｃ", second);
+                main.Data.Modified = false;
+            }
+        }
+
+        [Fact]
         public void PaymentSlipPreviewShowsTheOfficesAmount()
         {
             DataManager D = WithOffice("C060001", "C301", "東京都", "C306", 12300m, "C318", 12300m);
