@@ -392,8 +392,10 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
                         NumberColumn(name) ? "数値" : "文字列", NumberColumn(name) ? format(name) : ""));
                 }
             }
-            // 頁番号：印刷クラスが "n/m" を書く（DrawClass の PRINT_PageCount）ならそれ、なければ HojinDrawClass の PRINT_PageNo
-            sb.AppendLine(string.Format("F\t{2}\tEachPage\t文字列\t{0}\t285\t{1}\t5\talign=C", Left, Width, drawn.Contains("PRINT_PageCount") ? "PRINT_PageCount" : "PRINT_PageNo"));
+            // 頁番号：印刷クラスが "n/m" を書く（DrawClass の PRINT_PageCount）ならそれ、なければ HojinDrawClass の PRINT_PageNo。
+            // 用紙が数枚なら、いつも印刷する１枚目に（２枚目からは明細の行が値を持つときだけ印刷する）
+            int second = sb.ToString().IndexOf("\nPAGE\t", sb.ToString().IndexOf("PAGE\t")) + 1;
+            sb.Insert(second > 0 ? second : sb.Length, string.Format("F\t{2}\tEachPage\t文字列\t{0}\t285\t{1}\t5\talign=C", Left, Width, drawn.Contains("PRINT_PageCount") ? "PRINT_PageCount" : "PRINT_PageNo") + Environment.NewLine);
             // 印刷クラスが明細の定数の項目に見出しを書く（DataKind.Constant の 要素３：PrintH04000 の合計行）なら、
             // 明細の１列目（C1、要素３ が 1）に同じ名前の定数の項目を重ねる
             return Regex.IsMatch(print, "DataKind\\.Constant\\b") && print.Contains("要素３")
