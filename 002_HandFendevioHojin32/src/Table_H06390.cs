@@ -132,7 +132,7 @@ namespace Hand.Fendevio.Hojin32
             this.row2.BackColor = System.Drawing.Color.LightGray;
             this.row2.CalcColor = LaColorIndex.LightGray;
             this.row2.Cells.Add(((Cell)(resources.GetObject("row2.Cells"))));
-            for (int i = 1; i <= 43; i++)
+            for (int i = 1; i <= 45; i++)
             {
                 this.row2.Cells.Add(((Cell)(resources.GetObject("row2.Cells" + i))));
             }

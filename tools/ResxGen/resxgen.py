@@ -416,14 +416,16 @@ def loop_end(text, i):
 @functools.lru_cache(maxsize=None)
 def looped_names(text):
     """[(position, field, accessor, assigned)] of the single fields whose names the code builds inside for loops (nested too)
-    over their literal bounds: string.Format("C06120_T_1_{0}_{1}", 3 + i * 3, 1 + j) (CalculateC06120's 区分 words),
+    over their literal bounds: string.Format("C06120_T_1_{0}_{1}", 3 + i * 3, 1 + j) (CalculateC06120's 区分 words), a format
+    held in a variable (string prefix_34 = "C07200_T_2_1_{0}"; string.Format(prefix_34, 13 + 10 * i): CalculateC07200's dates),
     "H06250_T_2_1_" + (101 + 4 * i).ToString(), and a name held in a variable (fieldname = string.Format(..); D[fieldname].C = ..);
     a name whose values are no numbers of the loops around it (or constants: string.Format("C06230_T_1_2_{0}", 11)) is left out."""
     loops = [(m.group(1), range(int(m.group(2)), int(m.group(4)) + (m.group(3) == "<=")), m.start(), loop_end(text, m.end()))
              for m in re.finditer(r'\bfor\s*\(\s*int\s+(\w+)\s*=\s*(\d+)\s*;\s*\1\s*(<=?)\s*(\d+)\s*;[^;)]*\)', text)]
     built = [(m.start(1), m.group(1), re.split(r'\{\d\}', m.group(1)), m.end() - 1) for m in re.finditer(
         r'Format\(\s*"([A-Z][A-Z0-9]{5}_T_[\d_]*\{[\d{}_]*)"\s*,', text)] + [(m.start(1), m.group(1), [m.group(1), m.group(3) or ""], m.end(2)) for m in re.finditer(
-        r'"([A-Z][A-Z0-9]{5}_T_[\d_]*_)"\s*\+\s*(?:(?:System\.)?Convert\.ToString)?(\([\w\s+*-]+\)(?:\.ToString\(\))?|\w+)(?:\s*\+\s*"([\d_]+)")?', text)]
+        r'"([A-Z][A-Z0-9]{5}_T_[\d_]*_)"\s*\+\s*(?:(?:System\.)?Convert\.ToString)?(\([\w\s+*-]+\)(?:\.ToString\(\))?|\w+)(?:\s*\+\s*"([\d_]+)")?', text)] + [(m.start(1), f, re.split(r'\{\d\}', f), m.end() - 1) for v, f in re.findall(   # a format held in a variable (prefix_34)
+        r'\bstring\s+(\w+)\s*=\s*"([A-Z][A-Z0-9]{5}_T_[\d_]*\{[\d{}_]*)"\s*;', text) for m in re.finditer(r'Format\(\s*(%s)\s*,' % v, text)]
     out = []
     for pos, name, parts, j in built:
         if name.endswith("_"):   # "<field>_" + (expr)
