@@ -111,6 +111,7 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
                 .Select(m => m.Groups[1].Value));
             numeric.UnionWith(code.Values.SelectMany(t => Regex.Matches(t, "string\\.Format\\s*\\(\\s*\"([A-Z][A-Z0-9]{5}_T_[\\d_]*\\{0\\}[\\d_]*)\"\\s*,\\s*([^,\\]]*?)\\s*\\)\\s*\\]\\s*\\.(?:C|I|D)\\b").Cast<Match>()
                 .SelectMany(m => Formatted(t, m))));
+            numeric.UnionWith(code.Values.SelectMany(Looped));
             string[] lines = File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "forms.txt"))
                 .Where(l => l.Trim().Length > 0 && !l.StartsWith("#")).ToArray();
             layouts = new HashSet<string>(lines.Select(l => l.Split(' ', '\t')[0]));
@@ -146,6 +147,64 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
             return m_.Index < end ? Enumerable.Range(int.Parse(loop.Groups[1].Value), int.Parse(loop.Groups[3].Value) + loop.Groups[2].Length - int.Parse(loop.Groups[1].Value))
                 .Select(i => string.Format(m_.Groups[1].Value, new System.Data.DataTable().Compute(Regex.Replace(m_.Groups[2].Value, "\\b" + v[0] + "\\b", i.ToString()), null)))
                 : Enumerable.Empty<string>();
+        }
+
+        /// <summary>
+        /// text_ が for（入れ子も）の中で作る名前（ResxGen の looped_names と同じ）のうち、数値として読み書きする（.C、.I、.D）項目：
+        /// string.Format("C06120_T_1_{0}_{1}", 3 + i * 3, 1 + j)、変数の書式（string prefix_34 = "C07200_T_2_1_{0}"; string.Format(prefix_34, 13 + 10 * i)）、
+        /// "H06250_T_2_1_" + (101 + 4 * i).ToString()、名前を持つ変数（fieldname = string.Format(..); D[fieldname].C）。式は囲む for の変数と数だけ
+        /// </summary>
+        static IEnumerable<string> Looped(string text_)
+        {
+            var loops = Regex.Matches(text_, "\\bfor\\s*\\(\\s*int\\s+(\\w+)\\s*=\\s*(\\d+)\\s*;\\s*\\1\\s*<(=?)\\s*(\\d+)\\s*;[^;)]*\\)").Cast<Match>()
+                .Select(m => Tuple.Create(m.Groups[1].Value, Enumerable.Range(int.Parse(m.Groups[2].Value), int.Parse(m.Groups[4].Value) + m.Groups[3].Length - int.Parse(m.Groups[2].Value)), m.Index, LoopEnd(text_, m.Index + m.Length))).ToList();
+            // (名前の書式、式、位置、名前の終わり、名前を入れる変数を探す位置)
+            var built = new List<Tuple<string, string[], int, int, int>>();
+            var formats = Regex.Matches(text_, "Format\\(\\s*\"([A-Z][A-Z0-9]{5}_T_[\\d_]*\\{[\\d{}_]*)\"\\s*,").Cast<Match>().Select(m => Tuple.Create(m, m.Groups[1].Value))
+                .Concat(Regex.Matches(text_, "\\bstring\\s+(\\w+)\\s*=\\s*\"([A-Z][A-Z0-9]{5}_T_[\\d_]*\\{[\\d{}_]*)\"\\s*;").Cast<Match>()
+                    .SelectMany(v => Regex.Matches(text_, "Format\\(\\s*(" + v.Groups[1].Value + ")\\s*,").Cast<Match>().Select(m => Tuple.Create(m, v.Groups[2].Value))));
+            foreach (var f in formats)
+            {
+                int open = text_.LastIndexOf('(', f.Item1.Groups[1].Index), end = open;
+                for (int depth = 0; end < text_.Length && (end == open || depth > 0); end++)
+                    depth += text_[end] == '(' ? 1 : text_[end] == ')' ? -1 : 0;
+                built.Add(Tuple.Create(f.Item2, Regex.Split(text_.Substring(f.Item1.Index + f.Item1.Length, end - 1 - f.Item1.Index - f.Item1.Length), ",(?![^()]*\\))"), f.Item1.Groups[1].Index, end, f.Item1.Index));
+            }
+            foreach (Match m in Regex.Matches(text_, "\"([A-Z][A-Z0-9]{5}_T_[\\d_]*_)\"\\s*\\+\\s*(?:(?:System\\.)?Convert\\.ToString)?(\\([\\w\\s+*-]+\\)(?:\\.ToString\\(\\))?|\\w+)(?:\\s*\\+\\s*\"([\\d_]+)\")?"))
+                built.Add(Tuple.Create(m.Groups[1].Value + "{0}" + m.Groups[3].Value, new[] { Regex.Replace(m.Groups[2].Value, "\\.ToString\\(\\)$", "") }, m.Groups[1].Index, m.Index + m.Length, m.Index));
+            foreach (var b in built)
+            {
+                var around = loops.Where(l => l.Item3 < b.Item3 && b.Item3 < l.Item4).ToList();
+                string[] names = b.Item2.SelectMany(e => Regex.Matches(e, "[A-Za-z_]\\w*").Cast<Match>().Select(x => x.Value)).Distinct().ToArray();
+                if (names.Length == 0 || b.Item2.Length != Regex.Matches(b.Item1, "\\{\\d\\}").Count || b.Item2.Any(e => !Regex.IsMatch(e, "^[\\w\\s+*()-]+$")) || names.Any(n => around.All(l => l.Item1 != n)))
+                    continue;
+                // 名前に続けて使う（D[..].C）か、名前を入れた変数を囲む for の中で使う
+                Match before = Regex.Match(text_.Substring(0, b.Item5), "\\b(\\w+)\\s*=\\s*(?:string\\.|String\\.)?$", RegexOptions.RightToLeft);
+                bool number = Regex.IsMatch(text_.Substring(b.Item4), "^\\s*\\]\\s*\\.\\s*(?:C|I|D)\\b") || before.Success && around.Count > 0
+                    && Regex.IsMatch(text_.Substring(b.Item4, around.Min(l => l.Item4) - b.Item4), "\\[\\s*" + before.Groups[1].Value + "\\s*\\]\\s*\\.\\s*(?:C|I|D)\\b");
+                if (!number)
+                    continue;
+                IEnumerable<Dictionary<string, int>> values = new[] { new Dictionary<string, int>() };
+                foreach (string n in names)
+                    values = values.SelectMany(o => around.Last(l => l.Item1 == n).Item2.Select(k => new Dictionary<string, int>(o) { { n, k } })).ToList();
+                foreach (var o in values)
+                    yield return string.Format(b.Item1, b.Item2.Select(e => new System.Data.DataTable().Compute(Regex.Replace(e, "[A-Za-z_]\\w*", x => o[x.Value].ToString()), null)).ToArray());
+            }
+        }
+
+        /// <summary>text_ の for の見出しの終わり i_ から、その for の文の終わり（{ } のブロック、なければ１文：中の for も）</summary>
+        static int LoopEnd(string text_, int i_)
+        {
+            i_ += Regex.Match(text_.Substring(i_), "^(?:\\s|//[^\\n]*)*").Length;
+            if (i_ < text_.Length && text_[i_] == '{')
+                return BlockEnd(text_, i_ + 1);
+            Match inner = Regex.Match(text_.Substring(i_), "^(?:for|foreach|while|if)\\s*\\(");
+            if (!inner.Success)
+                return text_.IndexOf(';', i_) + 1;
+            int end = i_ + inner.Length;
+            for (int depth = 1; depth > 0 && end < text_.Length; end++)
+                depth += text_[end] == '(' ? 1 : text_[end] == ')' ? -1 : 0;
+            return LoopEnd(text_, end);
         }
 
         /// <summary>帳票ＩＤ form_ をファイル名に含むソース</summary>
