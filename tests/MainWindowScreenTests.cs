@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
@@ -533,18 +533,24 @@ namespace Hand.Fendevio.Tests
             }
         }
 
-        /// <summary>災害損失金 typed into 第六号様式別表十's 区分 of the first row (C06120_T_1_3_1, a name CalculateC06120 builds in its loops) stays after Return and gives its code 2 (T_1_3_101) after 再計算.</summary>
-        [Fact]
-        public void AKindWordTypedIntoFormSixTableTenGivesItsCode()
+        /// <summary>A field whose name the calculation builds in its loops, typed into its cell, stays after Return and 再計算 and gives its figure:
+        /// 災害損失金 typed into 第六号様式別表十's 区分 of the first row (C06120_T_1_3_1, CalculateC06120) its code 2 (T_1_3_101);
+        /// the year 5 typed into 第七号の二様式（その１）'s first period start (C07200_T_2_1_13, string.Format(prefix_34, 13 + 10 * i)) stays 5.</summary>
+        [Theory]
+        [InlineData("C06120", "第六号様式別表十", "C06120_T_1_3_1", "災害損失金", "C06120_T_1_3_101", 2)]
+        [InlineData("C07200", "第七号の二様式（その１）", "C07200_T_2_1_13", "5", "C07200_T_2_1_13", 5)]
+        public void ALoopBuiltFieldTypedIntoItsCellStaysAndGivesItsFigure(string id_, string title_, string fno_, string text_, string figure_, int expected_)
         {
             using (CloseMessages(new List<string>()))
             using (MainWindow main = new MainWindow())
             {
                 main.Show();
                 main.NewReturn();
-                Enter(main.Open("C06120", "TIHOU", "第六号様式別表十"), "C06120_T_1_3_1", "災害損失金");
+                main.Data.CreateInitDBRows("CJIGYO1", 1);   // an office in a prefecture, without which C07200 does not open
+                main.Data.T.Tables["CJIGYO1"].Rows[0]["C3"] = "13";
+                Enter(main.Open(id_, "TIHOU", title_), fno_, text_);
                 main.Click("再計算");
-                Assert.Equal(new object[] { "災害損失金", 2 }, new object[] { main.Data["C06120_T_1_3_1"].S, main.Data["C06120_T_1_3_101"].I });
+                Assert.Equal(new object[] { text_, expected_ }, new object[] { main.Data[fno_].S, main.Data[figure_].I });
                 main.Data.Modified = false;
             }
         }
