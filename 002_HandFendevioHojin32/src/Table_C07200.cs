@@ -135,23 +135,10 @@ namespace Hand.Fendevio.Hojin32
 			this.rowList1.HeaderCells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.HeaderCells78")));
 			this.rowList1.HeaderCells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.HeaderCells79")));
 			this.rowList1.HeaderCells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.HeaderCells80")));
-			this.rowList1.HeaderCells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.HeaderCells81")));
-			this.rowList1.HeaderCells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.HeaderCells82")));
-			this.rowList1.HeaderCells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.HeaderCells83")));
-			this.rowList1.HeaderCells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.HeaderCells84")));
-			this.rowList1.HeaderCells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.HeaderCells85")));
-			this.rowList1.HeaderCells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.HeaderCells86")));
-			this.rowList1.HeaderCells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.HeaderCells87")));
-			this.rowList1.HeaderCells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.HeaderCells88")));
-			this.rowList1.HeaderCells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.HeaderCells89")));
-			this.rowList1.HeaderCells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.HeaderCells90")));
-			this.rowList1.HeaderCells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.HeaderCells91")));
-			this.rowList1.HeaderCells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.HeaderCells92")));
-			this.rowList1.HeaderCells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.HeaderCells93")));
-			this.rowList1.HeaderCells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.HeaderCells94")));
-			this.rowList1.HeaderCells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.HeaderCells95")));
-			this.rowList1.HeaderCells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.HeaderCells96")));
-			this.rowList1.HeaderCells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.HeaderCells97")));
+			for (int i = 81; i <= 97; i++)
+			{
+				this.rowList1.HeaderCells.Add((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.HeaderCells" + i)));
+			}
 			this.rowList1.HeaderFixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells")));
 			this.rowList1.HeaderFixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells1")));
 			this.rowList1.HeaderFixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells2")));
