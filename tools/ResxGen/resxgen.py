@@ -429,7 +429,7 @@ def looped_names(text):
     out = []
     for pos, name, parts, j in built:
         if name.endswith("_"):   # "<field>_" + (expr)
-            exprs = [re.sub(r'\.ToString\(\)$', '', text[text.index("+", pos + len(name)) + 1:j]).strip()]
+            exprs = [re.sub(r'\.ToString\(\)$|^\s*(?:System\.)?Convert\.ToString', '', text[text.index("+", pos + len(name)) + 1:j]).strip()]
             end = text.index('"', j) + len(parts[1]) + 2 if parts[1] else j
         else:   # Format("..{0}..{1}..", a, b)
             end = closing(text, text.rindex("(", 0, pos))
