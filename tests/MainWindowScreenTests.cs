@@ -1184,7 +1184,8 @@ namespace Hand.Fendevio.Tests
         }
 
         /// <summary>On a record screen with its key list (別表十三（二）), Tab in the list leaves it with no current row under Mono;
-        /// a figure then typed into the record shown (the second, made by 新規) is taken and shows in that record's row of the list.</summary>
+        /// a figure then typed into the record shown (the second, made by 新規) is taken and shows in that record's row of the list,
+        /// and 上へ移動 moves that record.</summary>
         [Fact]
         public void AFigureTypedAfterTheKeyListLostItsCurrentRowIsTakenAndShowsInItsRow()
         {
@@ -1201,6 +1202,9 @@ namespace Hand.Fendevio.Tests
                 Enter(form, "H13020_D_1_C1", "5");
                 Assert.Equal(new[] { 0m, 5m }, main.Data.T.Tables["H130201"].Select("", "VIEWIDX").Select(r => Convert.ToDecimal(r["C1"])));
                 Assert.Equal("5", list.Rows[1].Cells["C1"].Value);
+                // 上へ移動 moves the record shown, whose row the list no longer marks
+                Descendants(form).OfType<Button>().Single(b => b.Text == "上へ移動").PerformClick();
+                Assert.Equal(new[] { 5m, 0m }, main.Data.T.Tables["H130201"].Select("", "VIEWIDX").Select(r => Convert.ToDecimal(r["C1"])));
                 main.Data.Modified = false;
             }
         }

@@ -380,13 +380,17 @@ namespace Hand.Fendevio.Hojin32 {
     }
 
     protected void UpdateCurrentGridRow(DataRow row) {
-      // The record's own row, found by VIEWIDX as DBReDraw finds the record: under Mono, Tab in the
-      // list can leave it with no current row while the record stays on the screen.
-      DataGridViewRow gridRow = this.dgvKey.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["VIEWIDX"].Value.ToString() == row["VIEWIDX"].ToString());
+      DataGridViewRow gridRow = this.GridRowOf(row);
 
       foreach(DataGridViewColumn column in dgvKey.Columns) {
         gridRow.Cells[column.Name].Value = this.GetValue(row, column.Name);
       }
+    }
+
+    // The record's own row, found by VIEWIDX as DBReDraw finds the record: under Mono, Tab in the
+    // list can leave it with no current row while the record stays on the screen.
+    private DataGridViewRow GridRowOf(DataRow row) {
+      return this.dgvKey.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["VIEWIDX"].Value.ToString() == row["VIEWIDX"].ToString());
     }
 
     #endregion
@@ -522,12 +526,14 @@ namespace Hand.Fendevio.Hojin32 {
     protected virtual void InitializeRow(DataRow row) { }
 
     private int DeleteRow() {
+      //更新前のRowIndexを返す
+      int rowIndex = this.dgvKey.CurrentRow != null ? this.dgvKey.CurrentRow.Index : this.GridRowOf(this._rowList.meisai.DataRows[0]).Index;
+
       if(this._rowList.meisai.DataRows.Length > 0) {
         this.D.DBRowEdit(this._rowList.meisai.DataRows[0] , DBEditType.DeleteRow);
       }
 
-      //更新前のRowIndexを返す
-      return this.dgvKey.CurrentRow.Index;
+      return rowIndex;
     }
 
     private int MoveUpRow() {
@@ -539,7 +545,7 @@ namespace Hand.Fendevio.Hojin32 {
     }
 
     private int MoveRow(MoveDirection direction) {
-      int rowIndex = this.dgvKey.CurrentRow.Index;
+      int rowIndex = this.dgvKey.CurrentRow != null ? this.dgvKey.CurrentRow.Index : this.GridRowOf(this._rowList.meisai.DataRows[0]).Index;
 
       // The index shifts only when a data row was actually moved. Otherwise the selection stays
       // put.
