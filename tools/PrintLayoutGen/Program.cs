@@ -165,9 +165,7 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
                     .SelectMany(v => Regex.Matches(text_, "Format\\(\\s*(" + v.Groups[1].Value + ")\\s*,").Cast<Match>().Select(m => Tuple.Create(m, v.Groups[2].Value))));
             foreach (var f in formats)
             {
-                int open = text_.LastIndexOf('(', f.Item1.Groups[1].Index), end = open;
-                for (int depth = 0; end < text_.Length && (end == open || depth > 0); end++)
-                    depth += text_[end] == '(' ? 1 : text_[end] == ')' ? -1 : 0;
+                int end = BlockEnd(text_, text_.LastIndexOf('(', f.Item1.Groups[1].Index) + 1, '(', ')');
                 built.Add(Tuple.Create(f.Item2, Regex.Split(text_.Substring(f.Item1.Index + f.Item1.Length, end - 1 - f.Item1.Index - f.Item1.Length), ",(?![^()]*\\))"), f.Item1.Groups[1].Index, end, f.Item1.Index));
             }
             foreach (Match m in Regex.Matches(text_, "\"([A-Z][A-Z0-9]{5}_T_[\\d_]*_)\"\\s*\\+\\s*(?:(?:System\\.)?Convert\\.ToString)?(\\([\\w\\s+*-]+\\)(?:\\.ToString\\(\\))?|\\w+)(?:\\s*\\+\\s*\"([\\d_]+)\")?"))
@@ -201,10 +199,7 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
             Match inner = Regex.Match(text_.Substring(i_), "^(?:for|foreach|while|if)\\s*\\(");
             if (!inner.Success)
                 return text_.IndexOf(';', i_) + 1;
-            int end = i_ + inner.Length;
-            for (int depth = 1; depth > 0 && end < text_.Length; end++)
-                depth += text_[end] == '(' ? 1 : text_[end] == ')' ? -1 : 0;
-            return LoopEnd(text_, end);
+            return LoopEnd(text_, BlockEnd(text_, i_ + inner.Length, '(', ')'));
         }
 
         /// <summary>帳票ＩＤ form_ をファイル名に含むソース</summary>
@@ -267,12 +262,12 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
                 .Select(m => m.Groups[1].Value).Where(n => !n.Contains("_D_")).Distinct();
         }
 
-        /// <summary>text_ の open_ の前の { に対応する } の次の位置</summary>
-        static int BlockEnd(string text_, int open_)
+        /// <summary>text_ の open_ の前の { （opening_）に対応する } （closing_）の次の位置</summary>
+        static int BlockEnd(string text_, int open_, char opening_ = '{', char closing_ = '}')
         {
             int end = open_;
             for (int depth = 1; depth > 0 && end < text_.Length; end++)
-                depth += text_[end] == '{' ? 1 : text_[end] == '}' ? -1 : 0;
+                depth += text_[end] == opening_ ? 1 : text_[end] == closing_ ? -1 : 0;
             return end;
         }
 
@@ -469,8 +464,9 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
             }
             // 頁番号：印刷クラスが "n/m" を書く（DrawClass の PRINT_PageCount）ならそれ、なければ HojinDrawClass の PRINT_PageNo。
             // 用紙が数枚なら、いつも印刷する１枚目に（２枚目からは明細の行が値を持つときだけ印刷する）
-            int second = sb.ToString().IndexOf("\nPAGE\t", sb.ToString().IndexOf("PAGE\t")) + 1;
-            sb.Insert(second > 0 ? second : sb.Length, string.Format("F\t{2}\tEachPage\t文字列\t{0}\t285\t{1}\t5\talign=C", Left, Width, drawn.Contains("PRINT_PageCount") ? "PRINT_PageCount" : "PRINT_PageNo") + Environment.NewLine);
+            string laid = sb.ToString();
+            int second = laid.IndexOf("\nPAGE\t", laid.IndexOf("PAGE\t")) + 1;
+            sb.Insert(second > 0 ? second : sb.Length, PageNumber(drawn.Contains("PRINT_PageCount") ? "PRINT_PageCount" : "PRINT_PageNo") + Environment.NewLine);
             // 印刷クラスが明細の定数の項目に見出しを書く（DataKind.Constant の 要素３：PrintH04000 の合計行）なら、
             // 明細の１列目（C1、要素３ が 1）に同じ名前の定数の項目を重ねる
             return Regex.IsMatch(print, "DataKind\\.Constant\\b") && print.Contains("要素３")
@@ -549,8 +545,14 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
                             given ? "\tcond=" + cond.Groups[1].Value : ""));
                 }
             }
-            sb_.AppendLine(string.Format("F\tPRINT_PageNo\tEachPage\t文字列\t{0}\t285\t{1}\t5\talign=C", Left, Width));
+            sb_.AppendLine(PageNumber("PRINT_PageNo"));
             return sb_.ToString();
+        }
+
+        /// <summary>頁番号の項目 name_ を用紙の下に描く行</summary>
+        static string PageNumber(string name_)
+        {
+            return string.Format("F\t{2}\tEachPage\t文字列\t{0}\t285\t{1}\t5\talign=C", Left, Width, name_);
         }
 
         /// <summary>
