@@ -499,13 +499,11 @@ def helper_rows(own, related, fid):
             names.setdefault(prefix, set()).add(int(eval(e, {}, env)))
     code = "\n".join(read(f) for f in related)
     calc = "\n".join(read(f) for f in related if os.path.basename(f).startswith("Calculate"))
-    loop = r'for\s*\(\s*int\s+(\w+)\s*=\s*(\d+)\s*;\s*\1\s*(<=?)\s*(\d+)\s*;'
     shown, written, past = "", "", []
     for prefix in names:
         use = r'[Ff]ormat\(\s*"%s\{0\}"\s*,\s*([^;\]]*?)\s*\)\s*\]\s*\.\s*' % prefix
-        for w in re.finditer(use, calc):   # over the calculation's loop (for (int i = 1; i <= 24; i++))
-            names[prefix] |= set(n for l in [l for l in re.finditer(loop, calc[:w.start()]) if l.group(1) == w.group(1)][-1:]
-                                 for n in range(int(l.group(2)), int(l.group(4)) + (l.group(3) == "<=")))
+        # over the calculation's loops (for (int i = 1; i <= 24; i++)): looped_names
+        names[prefix] |= set(int(f[len(prefix):]) for _, f, a, s in looped_names(calc) if re.fullmatch(re.escape(prefix) + r'\d+', f))
         text = re.search(use + r'(?:S|SS|SC|ESS)\b(?!\s*=(?!=))', code)
         shown += "".join('"%s%d"].%s x;\n' % (prefix, n, "S" if text else "C") for n in sorted(names[prefix]))
         written += "".join('"%s%d"].C = x;\n' % (prefix, n) for n in sorted(names[prefix]) if re.search(use + r'(?:C|S|SS)\s*=(?!=)', calc))
