@@ -393,6 +393,11 @@ namespace Hand.Fendevio.Hojin32 {
       return this.dgvKey.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["VIEWIDX"].Value.ToString() == row["VIEWIDX"].ToString());
     }
 
+    // The list's row of the record shown: its current row, or, where the list has none, the record's own (GridRowOf)
+    private int RecordRowIndex() {
+      return this.dgvKey.CurrentRow != null ? this.dgvKey.CurrentRow.Index : this.GridRowOf(this._rowList.meisai.DataRows[0]).Index;
+    }
+
     #endregion
 
 
@@ -527,7 +532,7 @@ namespace Hand.Fendevio.Hojin32 {
 
     private int DeleteRow() {
       //更新前のRowIndexを返す
-      int rowIndex = this.dgvKey.CurrentRow != null ? this.dgvKey.CurrentRow.Index : this.GridRowOf(this._rowList.meisai.DataRows[0]).Index;
+      int rowIndex = this.RecordRowIndex();
 
       if(this._rowList.meisai.DataRows.Length > 0) {
         this.D.DBRowEdit(this._rowList.meisai.DataRows[0] , DBEditType.DeleteRow);
@@ -545,7 +550,7 @@ namespace Hand.Fendevio.Hojin32 {
     }
 
     private int MoveRow(MoveDirection direction) {
-      int rowIndex = this.dgvKey.CurrentRow != null ? this.dgvKey.CurrentRow.Index : this.GridRowOf(this._rowList.meisai.DataRows[0]).Index;
+      int rowIndex = this.RecordRowIndex();
 
       // The index shifts only when a data row was actually moved. Otherwise the selection stays
       // put.
