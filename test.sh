@@ -21,7 +21,14 @@ export MONO_IOMAP=all
 export XDG_CONFIG_HOME=$(mktemp -d)
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 rm -f tests/bin/results.xml
-xvfb-run -a mono "$runner" tests/bin/Debug/Tests.dll -noshadow -parallel none -xml tests/bin/results.xml "$@"
+# Mono may crash in libgdiplus's finalizers while it exits, after the results are written, and then hang:
+# the runner gets a minute to end once its results file is there, and is stopped with its Xvfb after that.
+timeout -k 10 3600 xvfb-run -a mono "$runner" tests/bin/Debug/Tests.dll -noshadow -parallel none -xml tests/bin/results.xml "$@" &
+run=$!
+while kill -0 $run 2>/dev/null && [ ! -s tests/bin/results.xml ]; do sleep 2; done
+for i in $(seq 30); do kill -0 $run 2>/dev/null || break; sleep 2; done
+kill $run 2>/dev/null
+wait $run
 python3 - <<'PY'
 import sys, xml.etree.ElementTree as ET
 try:
