@@ -629,6 +629,27 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>A field that a calculation of another name always writes (EnterpriseTaxCalculator for 第十号様式) has its cell on
+        /// the form's screen, and the cell refuses typing: 従業者数's unit label, once an office is typed on 事業所情報.</summary>
+        [Fact]
+        public void AFieldThatACalculationOfAnotherNameWritesHasItsComputedCell()
+        {
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                Enter(main.Open("CJIGYO", "TIHOU", "CJIGYO"), "CJIGYO_D_1_C3", "13");
+                main.Click("再計算");
+                FormMDIBase form = main.Open("C10000", "TIHOU", "C10000");
+                Assert.Single(Descendants(form).OfType<Row>().SelectMany(r => r.Cells), c => c.FieldName == "C10000_T_1_3_1");
+                form.MoveFieldNo("C10000_T_1_3_1", 0);
+                Assert.True(((laTextBox)form.Row.Editor).ReadOnly);
+                Assert.Contains("従業者数", form.Row.Editor.Text);
+                main.Data.Modified = false;
+            }
+        }
+
         /// <summary>A return saved as an earlier build wrote it: it holds the table with one number column in its one row.</summary>
         private static string SaveReturnHolding(string root, string number, string name, string table, string column, decimal value)
         {

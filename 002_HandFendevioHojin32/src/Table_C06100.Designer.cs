@@ -62,7 +62,7 @@ namespace Hand.Fendevio.Hojin32
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 13F);
             this.ClientSize = new System.Drawing.Size(660, 580);
             this.Controls.Add(this.row1);
-            this.DefaultFieldNo = "C06100_T_3_1_1";
+            this.DefaultFieldNo = "C06100_T_3_1_101";
             this.Name = "Table_C06100";
             this.Controls.SetChildIndex(this.DummyScrollControl, 0);
             this.Controls.SetChildIndex(this.row1, 0);

@@ -62,7 +62,6 @@ namespace Hand.Fendevio.Hojin32
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 13F);
             this.ClientSize = new System.Drawing.Size(660, 760);
             this.Controls.Add(this.row1);
-            this.DefaultFieldNo = "C06110_T_1_1_1";
             this.Name = "Table_C06110";
             this.Controls.SetChildIndex(this.DummyScrollControl, 0);
             this.Controls.SetChildIndex(this.row1, 0);

@@ -271,6 +271,11 @@ def read(path):
         return f.read()
 
 
+def calculating(f):
+    """A calculation's file: Calculate<ID>, or a calculation of another name (EnterpriseTaxCalculator : ICalculate for C10000)."""
+    return os.path.basename(f).startswith("Calculate") or re.search(r'\bclass\s+\w+\s*:[^{]*\bICalculate\b', read(f)) is not None
+
+
 def schema_tables(path):
     """{table: {column number: xs type}} of the blank return's schema."""
     tables = {}
@@ -462,7 +467,7 @@ def looped_fields(related, files, all_files, fid):
                        if f.startswith(fid + "_") and wanted(f, a, s) and not any(o.match(f) for o in own))
     kept = set(f for f in all_files if not os.path.basename(f).startswith(("Convert", "FormDebug")))
     written = set(f for p in kept for _, f, a, s in looped_names(read(p)) if s)
-    calc_files = set(f for f in related if os.path.basename(f).startswith("Calculate")) | calc
+    calc_files = set(f for f in related if calculating(f)) | calc
     return literal(set(related) - calc_files), literal(calc_files) + literal(kept - set(related) - calc, lambda f, a, s: not s and f not in written)
 
 
@@ -472,8 +477,8 @@ def built_fields(related, all_files, screen, fid):
     load = "".join(read(f) for f in all_files if os.path.basename(f) == "PrintHojin.cs")
     printer = re.search(r'case "%s":\s*(?:case "\w+":\s*)*return new (\w+)\(' % screen, load)
     printing = set(f for f in all_files if printer and os.path.basename(f) == printer.group(1) + ".cs")
-    shown = "".join(built_names(read(f), fid) for f in set(related) | printing if not os.path.basename(f).startswith("Calculate"))
-    return shown, "".join(built_names(read(f), fid) for f in related if os.path.basename(f).startswith("Calculate"))
+    shown = "".join(built_names(read(f), fid) for f in set(related) | printing if not calculating(f))
+    return shown, "".join(built_names(read(f), fid) for f in related if calculating(f))
 
 
 def helper_rows(own, related, fid):
@@ -498,7 +503,7 @@ def helper_rows(own, related, fid):
         for prefix, e in re.findall(r'[Ff]ormat\(\s*"(%s_T_\d+_\d+_)\{0\}"\s*,\s*([^()]*)\)' % fid, body):
             names.setdefault(prefix, set()).add(int(eval(e, {}, env)))
     code = "\n".join(read(f) for f in related)
-    calc = "\n".join(read(f) for f in related if os.path.basename(f).startswith("Calculate"))
+    calc = "\n".join(read(f) for f in related if calculating(f))
     shown, written, past = "", "", []
     for prefix in names:
         use = r'[Ff]ormat\(\s*"%s\{0\}"\s*,\s*([^;\]]*?)\s*\)\s*\]\s*\.\s*' % prefix
@@ -647,7 +652,7 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
     single = r'"(%s_T_\d+(?:_[A-Z]?\d+)*)"' % fid
     # fields of the form's own code and its Print class first; the Calculate class's own
     # working fields only as far as cells remain
-    shown = "\n".join(read(f) for f in related if not os.path.basename(f).startswith("Calculate")) + built_shown
+    shown = "\n".join(read(f) for f in related if not calculating(f)) + built_shown
     # the rows of the screen's own helper (helper_rows); the names of its columns past its last row take no cell
     rows_shown, rows_calc, past = helper_rows(own, related, fid)
     code, shown, built_calc = re.sub(past, '""', code) + rows_shown + rows_calc, re.sub(past, '""', shown) + rows_shown, built_calc + rows_calc
@@ -670,8 +675,11 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
     code += looped_shown + looped_calc
     secondary += sorted(set(re.findall(single, looped_shown + looped_calc)) - primary - set(secondary),
                         key=lambda f: (re.search(WRITE_FIELD % f, code) is not None, num_key(f)))
+    # then the fields of the form's calculations of other names (EnterpriseTaxCalculator for C10000), in the cells that remain
+    other_calcs = calculators(fid, all_files)
+    secondary += sorted(set(re.findall(single, other_calcs)) - primary - set(secondary), key=num_key)
     singles = sorted(primary | set(secondary[:room]), key=num_key) + header
-    calc_code = "\n".join(read(f) for f in related if os.path.basename(f).startswith("Calculate")) + handed + built_calc + looped_calc
+    calc_code = "\n".join(read(f) for f in related if calculating(f)) + handed + built_calc + looped_calc + other_calcs
     calculated = set(re.findall(r'"(%s_T_[\d_]+)"\s*\]\s*\.\s*(?:C|S|I|D|B|SS|ESS|SC)\s*=(?!=)' % fid, calc_code))
     # but typed where the calculation opens it as an input (UNENT1, Nomal: 還付金の振込先's refund account),
     # unless it hands it back to the screen's own state (LCOK2: 別表一's T_1_1_19 ..., computed then)
@@ -749,7 +757,7 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
             field = r'"%s_D_%d_C(\d+)"' % (tid, n)
             column_types = schema.get("%s%d" % (tid, n))
             sources = [(os.path.basename(f), read(f)) for f in related_files(named_by)]
-            calc = "\n".join(t for name, t in sources if name.startswith("Calculate"))
+            calc = "\n".join(read(f) for f in related_files(named_by) if calculating(f))
             others = "\n".join(t for name, t in sources if not name.startswith("Print"))   # the form's code and calculation
             cols = sorted(set(int(k) for k in re.findall(field, others)))
             written = set(int(k) for k in re.findall(r'\[\s*"C(\d{1,3})"\s*\]\s*=(?!=)', others))

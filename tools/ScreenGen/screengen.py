@@ -160,7 +160,7 @@ def generate(repo, sid, opt, code, schema, generated):
     # single fields
     found = {}
     for path, text in code.items():
-        is_calc = os.path.basename(path).startswith("Calculate")
+        is_calc = resxgen.calculating(path)
         for name, acc, assigned in fields_in(text, fid):
             f = found.setdefault(name, {"text": 0, "number": 0, "calc": False, "list": False})
             if acc in ("S", "SS", "SC", "ESS"):
@@ -173,7 +173,7 @@ def generate(repo, sid, opt, code, schema, generated):
     # H05020_T_1_3_1 / T_1_3_5 outside an interim return) or opens as an input (UNENT1, Nomal: 別表一's refund account) is typed,
     # but not one it also hands back to the screen's own state (LCOK2: 別表一's T_1_1_19 ..., computed then)
     for path, text in code.items():
-        if os.path.basename(path).startswith("Calculate"):
+        if resxgen.calculating(path):
             back = set(re.findall(r'"(%s_T_\d+_\d+_\d+)"\]\.A\s*=(?!=)[^;]*\bFieldAttribute\.LCOK2\b' % fid, text))
             for name in set(re.findall(r'"(%s_T_\d+_\d+_\d+)"\]\.A\s*=(?!=)[^;]*\bFieldAttribute\.(?:Enable|UNENT1|Nomal)\b' % fid, text)) - back:
                 found[name]["calc"] = False
