@@ -19,11 +19,15 @@ dotnet build Hojin.slnx -nologo -v q -clp:ErrorsOnly || exit 1
 export MONO_IOMAP=all
 # a fresh settings folder each run: the program saves its settings on closing, and tests change them
 export XDG_CONFIG_HOME=$(mktemp -d)
-runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+# Mono may crash in libgdiplus's finalizers (fonts) when objects are finalized in bulk, and then hang (seen as the test
+# AppDomain was unloaded, before the results were written). So the runner, copied to the tests' folder with their
+# configuration, runs them in its own domain (-noappdomain); it gets a minute to end once its results file is there,
+# and is stopped with its Xvfb after that.
+runner=$(dirname "$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)")
+cp "$runner"/xunit.console.exe "$runner"/xunit.runner.*.dll tests/bin/Debug/ || exit 1
+cp tests/bin/Debug/Tests.dll.config tests/bin/Debug/xunit.console.exe.config || exit 1
 rm -f tests/bin/results.xml
-# Mono may crash in libgdiplus's finalizers while it exits, after the results are written, and then hang:
-# the runner gets a minute to end once its results file is there, and is stopped with its Xvfb after that.
-timeout -k 10 3600 xvfb-run -a mono "$runner" tests/bin/Debug/Tests.dll -noshadow -parallel none -xml tests/bin/results.xml "$@" &
+timeout -k 10 3600 xvfb-run -a mono tests/bin/Debug/xunit.console.exe tests/bin/Debug/Tests.dll -noshadow -noappdomain -parallel none -xml tests/bin/results.xml "$@" &
 run=$!
 while kill -0 $run 2>/dev/null && [ ! -s tests/bin/results.xml ]; do sleep 2; done
 for i in $(seq 30); do kill -0 $run 2>/dev/null || break; sleep 2; done
