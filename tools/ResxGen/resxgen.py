@@ -186,9 +186,9 @@ def figured_columns(calc, table):
     return {k: "上書計算" if k in kept else "計算" for k in written & kept | always}
 
 
-def calculators(form_id, all_files):
-    """The calculation classes of a form that no file name tells (FormName "C20000": CorporateForm20000Calculator)."""
-    return "\n".join(read(f) for f in all_files if re.search(r'FormName\s*\{\s*get\s*\{\s*return\s*"%s"' % form_id, read(f)))
+def calculators(form_id, all_files, besides=()):
+    """The calculation classes of a form that no file name tells (FormName "C20000": CorporateForm20000Calculator), but those besides."""
+    return "\n".join(read(f) for f in all_files if f not in besides and re.search(r'FormName\s*\{\s*get\s*\{\s*return\s*"%s"' % form_id, read(f)))
 
 
 def cleared(fid, all_files):
@@ -676,7 +676,7 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
     secondary += sorted(set(re.findall(single, looped_shown + looped_calc)) - primary - set(secondary),
                         key=lambda f: (re.search(WRITE_FIELD % f, code) is not None, num_key(f)))
     # then the fields of the form's calculations of other names (EnterpriseTaxCalculator for C10000), in the cells that remain
-    other_calcs = calculators(fid, all_files)
+    other_calcs = calculators(fid, all_files, related)
     secondary += sorted(set(re.findall(single, other_calcs)) - primary - set(secondary), key=num_key)
     singles = sorted(primary | set(secondary[:room]), key=num_key) + header
     calc_code = "\n".join(read(f) for f in related if calculating(f)) + handed + built_calc + looped_calc + other_calcs
@@ -756,8 +756,9 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
             # the form's own table that its Calculate class reads and no code of the form writes (its inputs)
             field = r'"%s_D_%d_C(\d+)"' % (tid, n)
             column_types = schema.get("%s%d" % (tid, n))
-            sources = [(os.path.basename(f), read(f)) for f in related_files(named_by)]
-            calc = "\n".join(read(f) for f in related_files(named_by) if calculating(f))
+            named_files = related_files(named_by)
+            sources = [(os.path.basename(f), read(f)) for f in named_files]
+            calc = "\n".join(read(f) for f in named_files if calculating(f))
             others = "\n".join(t for name, t in sources if not name.startswith("Print"))   # the form's code and calculation
             cols = sorted(set(int(k) for k in re.findall(field, others)))
             written = set(int(k) for k in re.findall(r'\[\s*"C(\d{1,3})"\s*\]\s*=(?!=)', others))
