@@ -331,18 +331,18 @@ namespace Hand.Fendevio.Tests
                 main.Show();
                 main.Click("新規作成");
                 FormMDIBase offices = main.Open("CJIGYO", "TIHOU");
-                MainWindowScreenTests.Enter(offices, "CJIGYO_D_1_C3", "13");
-                MainWindowScreenTests.Enter(offices, "CJIGYO_D_1_C5", "千代田区");
+                MainWindowScreenTests.Enter(offices, "CJIGYO_D_1_C3", "49");
+                MainWindowScreenTests.Enter(offices, "CJIGYO_D_1_C5", "八王子市");
                 main.Click("再計算");
                 FormMDIBase form = main.Open("DORGNZ", "DENSHI");
 
                 MainWindowScreenTests.Enter(form, "C06000_D_1_C401", "13000-001-000-20050101");
-                MainWindowScreenTests.Enter(form, "C20000_D_1_C401", "13101");   // the city's code, as the master has it
+                MainWindowScreenTests.Enter(form, "C20000_D_1_C401", "13201");   // the city's code, as the master has it
                 MainWindowScreenTests.Enter(form, "C20000_D_1_C402", "27100-001-000-20050101");
                 form.MoveFieldNo("C20000_D_1_C403", 0);
-                Assert.Equal("千代田区", form.Row.Editor.Text);   // its name, shown beside it
+                Assert.Equal("八王子市", form.Row.Editor.Text);   // its name, shown beside it
                 form.MoveFieldNo("C20000_D_1_C401", 0);
-                Assert.Equal("13101", form.Row.Editor.Text);
+                Assert.Equal("13201", form.Row.Editor.Text);
 
                 Assert.Equal("東京都主税局", main.Data.T.Tables["C060001"].Select("", "VIEWIDX")[0]["C402"]);
                 Assert.Equal("大阪市役所", main.Data.T.Tables["C200001"].Select("", "VIEWIDX")[0]["C404"]);

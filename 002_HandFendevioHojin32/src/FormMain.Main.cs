@@ -61,17 +61,25 @@ namespace Hand.Fendevio.Hojin32
             {
                 MasterFileLibrary.MasterFileDataSet.ReadXml(master);
             }
-            // 一覧の値（LV）：項目ごとの一覧。事業所の都道府県（CJIGYO_D_1_C21、コード 1～47）はマスターの都道府県から。
+            // 一覧の値（LV）：項目ごとの一覧。事業所の都道府県（CJIGYO_D_1_C21、コード 1～47、東京都は 48・49）はマスターの都道府県から。
             // 事業所の地方公共団体コード（CJIGYO_D_1_C22）は電子申告の一覧：その行の都道府県（C4）の市区町村の「コード：名前」（マスター）
             this._dataManager.getListNameProc = delegate (DataManager owner_, string fieldName_, DataRow row_, ref bool isDenshi_) { isDenshi_ = fieldName_ == "CJIGYO_D_1_C22"; return fieldName_; };
             this._dataManager.getDenshiListProc = delegate (DataManager owner_, string fieldName_, DataRow row_) { return new MasterFileLibrary().GetCityCodeList(row_["C4"].ToString()) ?? new string[0, 2]; };
             string[,] prefectures = new MasterFileLibrary().GetPrefectureList() ?? new string[0, 2];
-            string[,] list = new string[prefectures.GetLength(0), 2];
-            for (int i = 0; i < list.GetLength(0); i++)
+            string[,] list = new string[prefectures.GetLength(0) + prefectures.Cast<string>().Count(c => c == "13000"), 2];
+            for (int i = 0, j = 0; i < prefectures.GetLength(0); i++, j++)
             {
                 int code;
-                list[i, 0] = int.TryParse(prefectures[i, 1], out code) ? (code / 1000).ToString() : "";
-                list[i, 1] = prefectures[i, 0];
+                list[j, 0] = int.TryParse(prefectures[i, 1], out code) ? (code / 1000).ToString() : "";
+                list[j, 1] = prefectures[i, 0];
+                if (code == 13000)
+                {
+                    // 東京都の事業所は 48（特別区）と 49（市町村）：名前は地方公共団体コードの一覧（GetCityCodeList）の鍵
+                    list[j, 0] = CalculateCJIGYO.TOKYO_TOKU.ToString();
+                    list[j++, 1] = "東京特";
+                    list[j, 0] = CalculateCJIGYO.TOKYO_GAI.ToString();
+                    list[j, 1] = "東京外";
+                }
             }
             ListManager.SetList(this._dataManager, "CJIGYO_D_1_C21", "CJIGYO_D_1_C21", list);
             // 別表五（一）の科目（H05010_D_1_C2）：別表四から転記した科目を CalculateH04TEN が先頭の行に書く

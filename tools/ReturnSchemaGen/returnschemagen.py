@@ -11,7 +11,8 @@ the cell). A column is bound to its table through the variable holding the table
 before the use); in a method naming one table only, every column is that table's; a row handed in with the form and
 column entered (PreProcedure) is of the table of that form's cell, the column entered text where it is handed on as
 text (row_[columnName_].ToString(): a code the master looks up); a row handed to a form's dialog (Dialog_<ID>(D, row)) is
-of <ID>1. Type: a cast (int) / (decimal)
+of <ID>1; a row handed to a method (ProcessTokyo(D, rowPref), TranscribeFromPref(D, rowPref)) is of the table of the row
+its caller hands it, a caller naming tables of its own too. Type: a cast (int) / (decimal)
 / (byte) / (string) gives it (the form's own code counting double); a text cell of a layout, a string put into
 it (a literal, string.Empty, x.ToString(), a call of a method returning string, a string variable), a text
 comparison in a filter (C2 = '..', LIKE), a copy from a text cell or a value the code reads as text (row["C<k>"].ToString()
@@ -384,11 +385,18 @@ def main():
                 if made:
                     outs[(header.group(1), i)] = tables_in(made.group(1)) or (tables_in(held.group(1)) if held else
                                                  params.index(lead.group(1)) if lead and lead.group(1) in params else set())
+        def handed(part):
+            """The rows (or tables) a method is handed by the calls read so far: its DataRow / DataTable parameters."""
+            header = METHOD.match(part.strip())
+            params = header.group(2).split(",") if header else []
+            return defaultdict(list, {p.split()[-1]: [(-1, rows[(header.group(1), i)])] for i, p in enumerate(params)
+                                      if p.split()[:1] in (["DataRow"], ["DataTable"]) and rows[(header.group(1), i)]})
+
         for part in pieces:
             local_ids = dict(re.findall(r'\bstring\s+(\w+)\s*=\s*"([A-Z][A-Z0-9]{5}\d?)"\s*;', part))
             named = tables_in(part) | set(a + b for a, b in TABLE.findall(part) if a in known)
             if named or any(k[0] in part for k in outs):
-                scan(part, named, defaultdict(list), [])
+                scan(part, named, handed(part), [])   # ProcessTokyo(D, rowPref) naming C200001 hands rowPref on
         # fixed-width records written field by field: CheckConv(row["C<k>"], defs[j++], ..) takes the next entry of
         # RecordDef[] defs (one per line, j = 0 starts over); a 'C' (text) field is given text, in a method naming one table
         for part in pieces:
@@ -414,10 +422,7 @@ def main():
 
         # a method that reads the row (or table) it is handed (AddMainRow(DataManager D, DataRow rowPref)), naming no table itself
         for part in pieces:
-            header = METHOD.match(part.strip())
-            params = header.group(2).split(",") if header and not tables_in(part) else []
-            binds = defaultdict(list, {p.split()[-1]: [(-1, rows[(header.group(1), i)])] for i, p in enumerate(params)
-                                      if p.split()[:1] in (["DataRow"], ["DataTable"]) and rows[(header.group(1), i)]})
+            binds = handed(part) if not tables_in(part) else None
             if binds:
                 scan(part, set(), binds, [])
 
