@@ -73,7 +73,7 @@ namespace Hand.Fendevio.Hojin32
                     decimal kazei = new decimal(0);
                     decimal jigyou = new decimal(0);
 
-                    // When both flags are 1, rows with C7 = 1 are left out of the C3 total only,
+                    // When both flags are 1, rows whose C7 is 1 are left out of the C3 total only,
                     // in the same way as in C20320.
                     foreach (DataRow row in D.T.Tables["C204001"].Rows)
                     {
