@@ -116,7 +116,7 @@ namespace Hand.Fendevio.Tests
         static void TypeTwoOffices(MainWindow main_)
         {
             FormMDIBase offices = main_.Open("CJIGYO", "TIHOU", "CJIGYO");
-            string[][] typed = { new[] { "13", "千代田区", "10" }, new[] { "27", "大阪市", "5" } };
+            string[][] typed = { new[] { "49", "八王子市", "10" }, new[] { "27", "大阪市", "5" } };
             for (int row = 0; row < typed.Length; row++)
             {
                 Enter(offices, "CJIGYO_D_1_C3", typed[row][0], row);
@@ -173,9 +173,9 @@ namespace Hand.Fendevio.Tests
 
                 // an office with its prefecture and city, typed into the office screen
                 FormMDIBase offices = main.Open("CJIGYO", "TIHOU", "CJIGYO");
-                Enter(offices, "CJIGYO_D_1_C3", "13");
-                Enter(offices, "CJIGYO_D_1_C5", "千代田区");
-                Assert.Equal("千代田区", main.Data.T.Tables["CJIGYO1"].Select("", "VIEWIDX")[0]["C5"]);
+                Enter(offices, "CJIGYO_D_1_C3", "49");
+                Enter(offices, "CJIGYO_D_1_C5", "八王子市");
+                Assert.Equal("八王子市", main.Data.T.Tables["CJIGYO1"].Select("", "VIEWIDX")[0]["C5"]);
                 shown.Clear();
                 FormMDIBase form = main.Open("C20000", "TIHOU", "C20000");
                 Assert.IsType<Table_C20000>(form);
@@ -197,9 +197,9 @@ namespace Hand.Fendevio.Tests
                 // 第二十号様式's calculation finds a city's row by the prefecture code and city (C3, C1) it fills from the offices
                 FormMDIBase cities = main.Open("C20000", "TIHOU", "C20000");
                 Enter(cities, "C20000_D_1_C29", "6");
-                Enter(cities, "C20000_D_1_C1", "千代田");
+                Enter(cities, "C20000_D_1_C1", "八王子");
                 main.Click("再計算");
-                Assert.Equal(6m, Convert.ToDecimal(main.Data.T.Tables["C200001"].Select("C1 = '千代田区'").Single()["C29"]));
+                Assert.Equal(6m, Convert.ToDecimal(main.Data.T.Tables["C200001"].Select("C1 = '八王子市'").Single()["C29"]));
                 main.Data.Modified = false;
             }
         }
@@ -214,7 +214,7 @@ namespace Hand.Fendevio.Tests
                 main.NewReturn();
                 // two offices in two prefectures, with their employees (the 分割基準), typed into the office screen
                 FormMDIBase offices = main.Open("CJIGYO", "TIHOU", "CJIGYO");
-                string[][] typed = { new[] { "13", "千代田区", "10" }, new[] { "27", "大阪市", "5" } };
+                string[][] typed = { new[] { "49", "八王子市", "10" }, new[] { "27", "大阪市", "5" } };
                 for (int row = 0; row < typed.Length; row++)
                 {
                     Enter(offices, "CJIGYO_D_1_C3", typed[row][0], row);
@@ -364,7 +364,7 @@ namespace Hand.Fendevio.Tests
                 Enter(common, "NKYOTU_T_1_1_5", "5");
                 Enter(common, "NKYOTU_T_1_1_6", "31");
                 Enter(common, "NKYOTU_T_2_1_4", "ﾃｽﾄｼｮｳｼﾞ");
-                Enter(main.Open("NSICHO", "NOFU", "市町村民税納付書"), "C20000_D_1_C303", "131016", 0);
+                Enter(main.Open("NSICHO", "NOFU", "市町村民税納付書"), "C20000_D_1_C303", "132012", 0);
                 ConfigManager.GetInstance().Setting.OutputDirectory = folder;
                 PrintTests.WhenShown<Dialog_NoufushoDenso>(d => d.Close(), () => PrintTests.WhenShown<Form>(f => f.AcceptButton.PerformClick(), () => main.Click("納付書伝送ファイル作成")));
                 main.Data.Modified = false;
@@ -547,7 +547,7 @@ namespace Hand.Fendevio.Tests
                 main.Show();
                 main.NewReturn();
                 main.Data.CreateInitDBRows("CJIGYO1", 1);   // an office in a prefecture, without which C07200 does not open
-                main.Data.T.Tables["CJIGYO1"].Rows[0]["C3"] = "13";
+                main.Data.T.Tables["CJIGYO1"].Rows[0]["C3"] = "48";
                 Enter(main.Open(id_, "TIHOU", title_), fno_, text_);
                 main.Click("再計算");
                 Assert.Equal(new object[] { text_, expected_ }, new object[] { main.Data[fno_].S, main.Data[figure_].I });
@@ -612,7 +612,7 @@ namespace Hand.Fendevio.Tests
         [Theory]
         [InlineData("H06040", "HOJIN", "H06040_D_1_C20", "1000", "H06040_D_1_C24")]
         [InlineData("H14040", "HOJIN", "H14040_D_1_C8", "1000", "H14040_D_1_C7")]
-        [InlineData("C06002", "TIHOU", "CJIGYO_D_1_C3", "13", "C06000_D_1_C4")]
+        [InlineData("C06002", "TIHOU", "CJIGYO_D_1_C3", "48", "C06000_D_1_C4")]
         public void AListColumnThatTheCalculationAlwaysWritesRefusesTyping(string id, string kubun, string typed, string value, string computed)
         {
             using (CloseMessages(new List<string>()))
@@ -639,7 +639,7 @@ namespace Hand.Fendevio.Tests
             {
                 main.Show();
                 main.NewReturn();
-                Enter(main.Open("CJIGYO", "TIHOU", "CJIGYO"), "CJIGYO_D_1_C3", "13");
+                Enter(main.Open("CJIGYO", "TIHOU", "CJIGYO"), "CJIGYO_D_1_C3", "48");
                 main.Click("再計算");
                 FormMDIBase form = main.Open("C10000", "TIHOU", "C10000");
                 Assert.Single(Descendants(form).OfType<Row>().SelectMany(r => r.Cells), c => c.FieldName == "C10000_T_1_3_1");
@@ -746,8 +746,8 @@ namespace Hand.Fendevio.Tests
 
                 // a schedule whose table has no rows (寄附金税額控除適用額の明細書, of an office with a city)
                 main.Data.CreateInitDBRows("CJIGYO1", 1);
-                main.Data.T.Tables["CJIGYO1"].Rows[0]["C3"] = "13";
-                main.Data.T.Tables["CJIGYO1"].Rows[0]["C5"] = "千代田区";
+                main.Data.T.Tables["CJIGYO1"].Rows[0]["C3"] = "49";
+                main.Data.T.Tables["CJIGYO1"].Rows[0]["C5"] = "八王子市";
                 main.Open("C20400", "TIHOU", "C20400");
                 Assert.Empty(main.Data.T.Tables["C204001"].Rows);
                 main.RowMenu("行の挿入");
@@ -871,18 +871,18 @@ namespace Hand.Fendevio.Tests
                 Enter(main.Open("H04000", "HOJIN", "別表四"), "H04000_T_1_1_1", "10000000");
                 Enter(main.Open("C20000", "TIHOU", "C20000"), "C20000_D_1_C29", "6");
                 main.Click("再計算");
-                // 千代田区's slip: its 法人税割額 (C307) and the local-government code typed there
+                // 八王子市's slip: its 法人税割額 (C307) and the local-government code typed there
                 FormMDIBase slip = main.Open("NSICHO", "NOFU", "市町村民税納付書");
                 slip.MoveFieldNo("C20000_D_1_C307", 0);
                 Assert.Equal("92,700", ((laTextBox)slip.Row.Editor).Text);
-                Enter(slip, "C20000_D_1_C303", "131016", 0);
+                Enter(slip, "C20000_D_1_C303", "132012", 0);
                 ConfigManager.GetInstance().Setting.OutputDirectory = folder;
                 PrintTests.WhenShown<Dialog_NoufushoDenso>(d => d.Close(), () => PrintTests.WhenShown<Form>(f => f.AcceptButton.PerformClick(), () => main.Click("納付書伝送ファイル作成")));
                 main.Data.Modified = false;
             }
             string sicho = System.IO.File.ReadAllText(System.IO.Path.Combine(folder, "ZSICHO.Txt"), System.Text.Encoding.GetEncoding(932));
             System.IO.Directory.Delete(folder, true);
-            Assert.Matches("2131016 {9}00000092700", sicho);
+            Assert.Matches("2132012 {9}00000092700", sicho);
         }
 
         [Fact]
@@ -895,7 +895,7 @@ namespace Hand.Fendevio.Tests
                 TypeTwoOffices(main);
                 Enter(main.Open("H04000", "HOJIN", "別表四"), "H04000_T_1_1_1", "10000000");
                 main.Click("再計算");
-                // 市町村民税一覧表 holds a city's 24 cells on one line: 千代田区's 法人税額 (C503) fits its cell
+                // 市町村民税一覧表 holds a city's 24 cells on one line: 八王子市's 法人税額 (C503) fits its cell
                 FormMDIBase list = main.Open("LSICHO", "ITIRAN", "市町村民税一覧表");
                 list.MoveFieldNo("C20000_D_1_C503", 0);
                 Control amount = list.Row.Editor;
@@ -917,7 +917,7 @@ namespace Hand.Fendevio.Tests
                 Assert.Null(main.Open("C20430", "TIHOU", "C20430"));
                 Assert.Null(main.Open("C06140", "TIHOU", "C06140"));
 
-                // 使用区分 of 千代田区 on 第二十号様式: 使用する, the first button of its radio group
+                // 使用区分 of 八王子市 on 第二十号様式: 使用する, the first button of its radio group
                 FormMDIBase cities = main.Open("C20000", "TIHOU", "C20000");
                 cities.MoveFieldNo("C20000_D_1_C700", 0);
                 Assert.IsType<laRadioGroup>(cities.Row.Editor).RadioButton[0].PerformClick();
@@ -940,14 +940,14 @@ namespace Hand.Fendevio.Tests
                 main.NewReturn();
                 Enter(main.Open("K01000", "KIHON", "基本情報"), "K01000_T_1_1_40", "1");   // eLTAXを利用: the city is read-only
                 FormMDIBase offices = main.Open("CJIGYO", "TIHOU", "事業所情報");
-                Enter(offices, "CJIGYO_D_1_C3", "13");
-                Choose(offices, "CJIGYO_D_1_C22", "13101：千代田区");   // of 東京都's cities
+                Enter(offices, "CJIGYO_D_1_C3", "49");
+                Choose(offices, "CJIGYO_D_1_C22", "13201：八王子市");   // of 東京都's cities (東京外: not the special wards)
                 offices.MoveFieldNo("CJIGYO_D_1_C5", 0);
-                Assert.Equal("千代田区", ((laTextBox)offices.Row.Editor).Text);
+                Assert.Equal("八王子市", ((laTextBox)offices.Row.Editor).Text);
                 main.Click("再計算");
                 FormMDIBase cities = main.Open("C20000", "TIHOU", "C20000");
                 cities.MoveFieldNo("C20000_D_1_C1", 0);
-                Assert.Equal("千代田区", ((laTextBox)cities.Row.Editor).Text);
+                Assert.Equal("八王子市", ((laTextBox)cities.Row.Editor).Text);
                 main.Data.Modified = false;
             }
         }
@@ -962,7 +962,7 @@ namespace Hand.Fendevio.Tests
                 main.NewReturn();
                 Enter(main.Open("K01000", "KIHON", "基本情報"), "K01000_T_1_1_40", "1");   // eLTAXを利用
                 FormMDIBase offices = main.Open("CJIGYO", "TIHOU", "事業所情報");
-                Enter(offices, "CJIGYO_D_1_C3", "13");
+                Enter(offices, "CJIGYO_D_1_C3", "48");   // 東京特: the special wards
                 Choose(offices, "CJIGYO_D_1_C22", "13101：千代田区");
                 laComboBox list = (laComboBox)offices.Row.Editor;
                 // Alt+↓ opens the list; under Mono the Alt, pressed and let go, turns on the keys of the main window's menu
@@ -974,12 +974,62 @@ namespace Hand.Fendevio.Tests
                 Assert.False(list.DroppedDown);
                 Assert.Equal("新宿区", main.Data.T.Tables["CJIGYO1"].Select("", "VIEWIDX")[0]["C5"]);
                 // ↓ then Tab chooses as Enter does and moves on to the next cell
+                Choose(offices, "CJIGYO_D_1_C22", "13101：千代田区");
+                list = (laComboBox)offices.Row.Editor;
                 list.DroppedDown = true;
                 Press(list, Keys.Down);
                 Press(list, Keys.Tab);
-                Assert.Equal("八王子市", main.Data.T.Tables["CJIGYO1"].Select("", "VIEWIDX")[0]["C5"]);
+                Assert.Equal("新宿区", main.Data.T.Tables["CJIGYO1"].Select("", "VIEWIDX")[0]["C5"]);
                 Assert.Equal("CJIGYO_D_1_C32", offices.GetActiveFldNo());
                 Assert.True(offices.Row.Editor.Focused);
+                main.Data.Modified = false;
+            }
+        }
+
+        /// <summary>Offices typed on 事業所情報 as 48 (東京特, the special wards) and 49 (東京外, Tokyo's other municipalities): 再計算
+        /// makes the return 都内分割法人 (CKKISO_T_1_1_10), and 第七号の二様式（その２）付表, which a return without them refuses, opens.</summary>
+        [Fact]
+        public void OfficesInTokyosWardsAndCitiesMakeTheReturnSplitInTokyoAndOpenFormSevenTwosAppendix()
+        {
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                FormMDIBase offices = main.Open("CJIGYO", "TIHOU", "CJIGYO");
+                Enter(offices, "CJIGYO_D_1_C3", "48");
+                Enter(offices, "CJIGYO_D_1_C3", "49", 1);
+                Assert.Equal(new object[] { "東京特", "東京外" }, main.Data.T.Tables["CJIGYO1"].Select("", "VIEWIDX").Take(2).Select(r => r["C4"]));
+                main.Click("再計算");
+                Assert.Equal("都内分割法人", main.Data["CKKISO_T_1_1_10"].S);
+                Assert.IsType<Table_C07201>(main.Open("C07201", "TIHOU", "C07201"));
+                main.Data.Modified = false;
+            }
+        }
+
+        /// <summary>別表六（三）付表一's データ受入 with the main office in the special wards (48) and one in a Tokyo city (49): its first line
+        /// the main office (C060001's C875, from 事業所情報), the second the city's office (C887).</summary>
+        [Fact]
+        public void DataAcceptanceOfScheduleSixThreeAppendixOneGivesTheMainOfficeInTheSpecialWardsItsLine()
+        {
+            using (MainWindowTests.AnswerMessages(new List<string>(), "HOJINOK"))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                FormMDIBase offices = main.Open("CJIGYO", "TIHOU", "CJIGYO");
+                string[][] typed = { new[] { "本社", "48", "千代田区" }, new[] { "支店", "49", "八王子市" } };
+                for (int row = 0; row < typed.Length; row++)
+                {
+                    Enter(offices, "CJIGYO_D_1_C1", typed[row][0], row);
+                    Enter(offices, "CJIGYO_D_1_C3", typed[row][1], row);
+                    Enter(offices, "CJIGYO_D_1_C5", typed[row][2], row);
+                }
+                main.Click("再計算");
+                Enter(main.Open("CKYOTU", "TIHOU", "地方税共通情報"), "CKYOTU_T_12_1_2", "0");
+                FormMDIBase form = main.Open("H06031", "HOJIN", "別表六（三）付表一");
+                Descendants(form).OfType<Button>().Single(b => b.Text == "データ受入").PerformClick();
+                Assert.Equal(new object[] { "本社", "支店" }, main.Data.T.Tables["H060311"].Select("", "VIEWIDX").Take(2).Select(r => r["C1"]));
                 main.Data.Modified = false;
             }
         }

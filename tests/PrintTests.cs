@@ -662,7 +662,7 @@ namespace Hand.Fendevio.Tests
                 main.Show();
                 main.Tool("新規作成");
                 // an office in a prefecture, which 第七号の三様式 needs to open
-                main.Data.T.Tables["CJIGYO1"].Rows.Add(1, "本社", "", "13", "", "", "", 10);
+                main.Data.T.Tables["CJIGYO1"].Rows.Add(1, "本社", "", "48", "", "", "", 10);
                 main.Tool("再計算");
                 main.Open("C07300", "TIHOU");
                 DataRow[] rows = main.Data.T.Tables["C073001"].Select("", "VIEWIDX");
@@ -690,7 +690,7 @@ namespace Hand.Fendevio.Tests
                 main.Show();
                 main.Tool("新規作成");
                 // two offices in two prefectures with employees; the calculation makes their prefecture rows
-                main.Data.T.Tables["CJIGYO1"].Rows.Add(1, "本社", "", "13", "", "", "", 10);
+                main.Data.T.Tables["CJIGYO1"].Rows.Add(1, "本社", "", "48", "", "", "", 10);
                 main.Data.T.Tables["CJIGYO1"].Rows.Add(2, "支店", "", "27", "", "", "", 5);
                 main.Tool("再計算");
                 main.Open("C06003", "TIHOU");
@@ -710,7 +710,7 @@ namespace Hand.Fendevio.Tests
         /// DrawC07300 (C073001 in DataRows[0], the 第六号様式 row of C060001 in DataRows[1]), DrawH17203 (H172013 in DataRows[0]).
         /// </summary>
         [Theory]
-        [InlineData("C07300", "TIHOU", "C073001.C8=300000 C060001.C9=4321", "C07300_D_1_C8=300,000 C06000_D_2_C1=13 C06000_D_2_C9=4,321")]
+        [InlineData("C07300", "TIHOU", "C073001.C8=300000 C060001.C9=4321", "C07300_D_1_C8=300,000 C06000_D_2_C1=48 C06000_D_2_C9=4,321")]
         [InlineData("H17203", "HOJIN", "H172013.C1=1111 H172013.C3=株式会社Ａ", "H17201_D_1_C1=1,111 H17201_D_1_C3=株式会社Ａ")]
         public void AListInADataSetOfAnotherNumberPrintsFromThatDataSetOnce(string id_, string kubun_, string typed_, string printed_)
         {
@@ -719,7 +719,7 @@ namespace Hand.Fendevio.Tests
                 main.Show();
                 main.Tool("新規作成");
                 // an office in 東京都 gives 第六号様式 its row
-                main.Data.T.Tables["CJIGYO1"].Rows.Add(1, "本社", "", "13", "", "", "", 10);
+                main.Data.T.Tables["CJIGYO1"].Rows.Add(1, "本社", "", "48", "", "", "", 10);
                 main.Tool("再計算");
                 main.Open(id_, kubun_);
                 foreach (string[] t in typed_.Split(' ').Select(s => s.Split('.', '=')))
@@ -771,7 +771,7 @@ namespace Hand.Fendevio.Tests
             main_.Show();
             main_.Tool("新規作成");
             main_.Data["H04000_T_1_1_1"].SS = "7200000";
-            main_.Data.T.Tables["CJIGYO1"].Rows.Add(1, "本社", "", "13", "", "千代田区", "", 10);
+            main_.Data.T.Tables["CJIGYO1"].Rows.Add(1, "本社", "", "49", "", "八王子市", "", 10);
             main_.Data.T.Tables["CJIGYO1"].Rows.Add(2, "支店", "", "27", "", "大阪市", "", 5);
             main_.Tool("再計算");
             foreach (DataRow row in main_.Data.T.Tables["C200001"].Rows)
@@ -849,8 +849,8 @@ namespace Hand.Fendevio.Tests
                 main.Show();
                 main.Tool("新規作成");
                 FormMDIBase offices = main.Open("CJIGYO", "TIHOU");
-                MainWindowScreenTests.Enter(offices, "CJIGYO_D_1_C3", "13");
-                MainWindowScreenTests.Enter(offices, "CJIGYO_D_1_C5", "千代田区");
+                MainWindowScreenTests.Enter(offices, "CJIGYO_D_1_C3", "49");
+                MainWindowScreenTests.Enter(offices, "CJIGYO_D_1_C5", "八王子市");
                 main.Tool("再計算");
                 FormMDIBase prefecture = main.Open("C06002", "TIHOU");
                 MainWindowScreenTests.Enter(prefecture, "C06000_D_1_C322", "100");
@@ -859,7 +859,7 @@ namespace Hand.Fendevio.Tests
                 FormMDIBase city = main.Open("C20000", "TIHOU");
                 MainWindowScreenTests.Enter(city, "C20000_D_1_C314", "102");
                 MainWindowScreenTests.Enter(city, "C20000_D_1_C315", "8688");
-                MainWindowScreenTests.Enter(city, "C20000_D_1_C316", "千代田区役所");
+                MainWindowScreenTests.Enter(city, "C20000_D_1_C316", "八王子市役所");
                 string printedKen = null, printedShi = null;
                 WhenShown<PrintAtenaDialog>(d => printedKen = PrintToFile(d), () => main.Tool("あて名印刷"));
                 WhenShown<PrintAtenaDialog>(d => { Descendants(d).OfType<RadioButton>().Single(b => b.Text == "市町村").Checked = true; printedShi = PrintToFile(d); },
@@ -869,7 +869,7 @@ namespace Hand.Fendevio.Tests
                 Assert.Contains("〒100－0001", printedKen);
                 Assert.Contains("千代田都税事務所", printedKen);
                 Assert.Contains("〒102－8688", printedShi);
-                Assert.Contains("千代田区役所", printedShi);
+                Assert.Contains("八王子市役所", printedShi);
             }
         }
 

@@ -197,7 +197,7 @@ namespace Hand.Fendevio.Tests
                 main.Click("新規作成");
                 MainWindowScreenTests.Enter(main.Open("K01000", "KIHON"), "K01000_T_1_1_40", "1");   // e-Tax linkage (its question answered OK)
                 FormMDIBase offices = main.Open("CJIGYO", "TIHOU");
-                string[][] typed = { new[] { "13", "13101：千代田区" }, new[] { "27", "27100：大阪市" } };
+                string[][] typed = { new[] { "49", "13201：八王子市" }, new[] { "27", "27100：大阪市" } };
                 for (int row = 0; row < typed.Length; row++)
                 {
                     MainWindowScreenTests.Enter(offices, "CJIGYO_D_1_C3", typed[row][0], row);
@@ -206,7 +206,7 @@ namespace Hand.Fendevio.Tests
                 main.Click("再計算");
                 FormMDIBase form = main.Open("DORGNZ", "DENSHI");
                 MainWindowScreenTests.Enter(form, "C06000_D_1_C401", "13000-001-000-20050101");   // 東京都; 大阪府's row left empty
-                MainWindowScreenTests.Enter(form, "C20000_D_1_C402", "13000-001-000-20050101");   // 千代田区; 大阪市's row left empty
+                MainWindowScreenTests.Enter(form, "C20000_D_1_C402", "13000-001-000-20050101");   // 八王子市; 大阪市's row left empty
 
                 // each error: its row's 都道府県名 and 市町村名 (a prefecture's as on 第六号様式, a city's as on 第二十号様式), the screen, cell and row it opens
                 foreach (string[] error in new[] { new[] { "C06000_D_1_C401", "大阪府 " }, new[] { "C20000_D_1_C402", "大阪府 27大阪市" } })

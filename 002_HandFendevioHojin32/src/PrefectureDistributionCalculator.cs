@@ -343,6 +343,15 @@ namespace Hand.Fendevio.Hojin32
 						// The loop reused dugr for each site, so the group's first code is
 						// restored before the key columns are built.
 						dugr = dugr1;
+						// 主たる事務所（最初の事業所）の区分 C851（1 その都道府県・特別区、2 東京都の市町村）と名称 C875・所在地 C876・
+						// 従業者数 C877、東京都の他方（市町村・特別区）の最初の事業所 C887-C889：第七号の二・三様式と付表が読む
+						dr["C851"] = dugr == "49" ? 2 : 1;
+						dr["C875"] = dr["C191"];
+						dr["C876"] = dr["C5"];
+						dr["C877"] = dugr == "49" ? dr["C12"] : dr["C11"];
+						dr["C887"] = dr["C192"];
+						dr["C888"] = dr["C193"];
+						dr["C889"] = dugr == "49" ? dr["C11"] : dr["C12"];
 						#endregion
 						#region EDITNO EDITEDANEN
 						if (dugr == "1" || dugr == "2" || dugr == "3" || dugr == "4" || dugr == "5" || dugr == "6" ||
