@@ -5,7 +5,8 @@ objects through a ComponentResourceManager), in its plainest working form.
 Every key the designer asks for is written. A Cell gets a field name of DataManager taken from the
 fields that the form's own code, its Calculate class and its Print class use (<ID>_T_.. in order for
 the rows and the header/footer of the lists, <ID>_D_<n>_C<k> for the detail of table <ID><n>, the table
-the form's code shows in the list); <ID> is the screen's own ID where its code names it, else the form of its
+the form's code shows in the list); <ID> is the screen's own ID where its code names it (a field, or the table
+it shows: 第七号の三様式's C071001, whose DefaultFieldNo is C07101's), else the form of its
 name whose calculation writes the rows it shows where its code names only their fields (a payment slip or list
 of another form's rows: NFUKE1 of NFUKEN, LSICHO), else the ID its code names most. A list's fields that only
 the Print class names come after the addressee of the address labels (ADDRESSEE), the excess-rate flags
@@ -623,7 +624,7 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
     forms = [m.group(1) for f in all_files if named <= set(t[0] for t in tables.values()) and os.path.basename(f).startswith("Calculate")
              for m in [re.search(r'FormName\s*\{\s*get\s*\{\s*return\s*"(%s\w)"' % screen[:5], read(f))]
              if m and any('Tables["%s%d"]' % t in read(f) for t in tables.values())]
-    fid = screen[:6] if screen[:6] in ids else forms[0] if forms else max(set(ids), key=ids.count)
+    fid = screen[:6] if screen[:6] in ids + [t[0] for t in tables.values()] else forms[0] if forms else max(set(ids), key=ids.count)
     # a record screen (FormMDIWithDgv): _rowList and every _subRowList show the rows of the table its code names (_tableName)
     record = re.search(r'_tableName\s*=\s*"([A-Z][A-Z0-9]{5})(\d)"', own)
     subs = "".join(re.findall(r'_subRowList\s*=\s*new\s+RowList\[\]\s*\{([^}]*)\}', own))
