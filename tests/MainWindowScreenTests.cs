@@ -185,6 +185,37 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>Offices in Tokyo's special wards (48), in a Tokyo city (49) and in 大阪市, of 10, 5 and 5 employees: 第七号の三様式 and
+        /// 第二十号の四様式 tallied by office (the switch typed 1 on their screen) list the 48 offices under 東京都特別区計 and total each
+        /// office's employees once, their subtotal rows left out.</summary>
+        [Theory]
+        [InlineData("C07100", "C07100_T_3_1_1", "C07100_T_2_1_1")]
+        [InlineData("C20400", "C20400_T_4_1_1", "C20400_T_3_1_1")]
+        public void ATokyoFormTalliedByOfficeTotalsTheEmployeesOfTheOfficesInAndOutsideTokyo(string id_, string byOffice_, string total_)
+        {
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                FormMDIBase offices = main.Open("CJIGYO", "TIHOU", "CJIGYO");
+                string[][] typed = { new[] { "48", "千代田区", "10" }, new[] { "49", "八王子市", "5" }, new[] { "27", "大阪市", "5" } };
+                for (int row = 0; row < typed.Length; row++)
+                {
+                    Enter(offices, "CJIGYO_D_1_C3", typed[row][0], row);
+                    Enter(offices, "CJIGYO_D_1_C5", typed[row][1], row);
+                    Enter(offices, "CJIGYO_D_1_C7", typed[row][2], row);
+                }
+                main.Click("再計算");
+                Enter(main.Open(id_, "TIHOU", id_), byOffice_, "1");
+                main.Click("再計算");
+
+                Assert.Equal(20m, main.Data[total_].C);
+                Assert.Contains("東京都特別区計", main.Data.T.Tables[id_ + "1"].Rows.Cast<DataRow>().Select(r => r["C1"]));
+                main.Data.Modified = false;
+            }
+        }
+
         [Fact]
         public void TheCityListsKeyCellsAreNotTypedSoTheRateTypedForACityStays()
         {
