@@ -682,6 +682,32 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>第七号の三様式 of six rows typed without dates: its first sheet labels the carried total of its 5th line 次葉合計 and prints no 0 in the dates.</summary>
+        [Fact]
+        public void FormSevenThreeOfSixRowsLabelsItsCarriedTotalAndPrintsNoZeroForADateLeftEmpty()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.Tool("新規作成");
+                main.Data.T.Tables["CJIGYO1"].Rows.Add(1, "本社", "", "13", "", "", "", 10);
+                main.Tool("再計算");
+                main.Open("C07300", "TIHOU");
+                DataRow[] rows = main.Data.T.Tables["C073001"].Select("", "VIEWIDX");
+                for (int i = 0; i < 6; i++)
+                    rows[i]["C6"] = "寄附先" + (i + 1);
+                PrintClass pc = Load("C07300", main.Data);
+                pc.SetSelectedItems(1);
+                int pages;
+                string[] drawn = ((DrawClass)Preview(pc, out pages).DrawClassList[0]).DrawnItems.ToArray();
+
+                Assert.Contains("=次葉合計", drawn);
+                Assert.Contains("C07300_D_1_C6=寄附先4", drawn);
+                Assert.DoesNotContain(drawn, s => s.EndsWith("=0"));
+                main.Data.Modified = false;
+            }
+        }
+
         [Fact]
         public void FormSixPrintsTheAmountsOfBothPrefecturesWhole()
         {

@@ -168,7 +168,7 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
                 int end = BlockEnd(text_, text_.LastIndexOf('(', f.Item1.Groups[1].Index) + 1, '(', ')');
                 built.Add(Tuple.Create(f.Item2, Regex.Split(text_.Substring(f.Item1.Index + f.Item1.Length, end - 1 - f.Item1.Index - f.Item1.Length), ",(?![^()]*\\))"), f.Item1.Groups[1].Index, end, f.Item1.Index));
             }
-            foreach (Match m in Regex.Matches(text_, "\"([A-Z][A-Z0-9]{5}_T_[\\d_]*_)\"\\s*\\+\\s*(?:(?:System\\.)?Convert\\.ToString)?(\\([\\w\\s+*-]+\\)(?:\\.ToString\\(\\))?|\\w+)(?:\\s*\\+\\s*\"([\\d_]+)\")?"))
+            foreach (Match m in Regex.Matches(text_, "\"([A-Z][A-Z0-9]{5}_T_[\\d_]*_)\"\\s*\\+\\s*(?:(?:System\\.)?Convert\\.ToString)?(\\([\\w\\s+*-]+\\)(?:\\.ToString\\(\\))?|\\w+(?:\\.ToString\\(\\))?)(?:\\s*\\+\\s*\"([\\d_]+)\")?"))
                 built.Add(Tuple.Create(m.Groups[1].Value + "{0}" + m.Groups[3].Value, new[] { Regex.Replace(m.Groups[2].Value, "\\.ToString\\(\\)$", "") }, m.Groups[1].Index, m.Index + m.Length, m.Index));
             foreach (var b in built)
             {
@@ -224,11 +224,15 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
             return text;
         }
 
-        static string ClassCode(string class_, string layoutId_, HashSet<string> seen_)
+        static string ClassCode(string class_, string layoutId_, HashSet<string> seen_, string file_ = null)
         {
             Tuple<string, int> at;
+            // 基底クラス・中で作るクラスは、同じファイルにその名の宣言があればそれ（PrintCorporateForm と PrintForm20400 の DrawFormBase）
+            Match own = file_ == null ? Match.Empty : new Regex(Declaration + class_ + "\\b", RegexOptions.Multiline).Match(code[file_]);
             if (!seen_.Add(class_) || !declared.TryGetValue(class_, out at))
                 return string.Empty;
+            if (own.Success)
+                at = Tuple.Create(file_, own.Index);
             string text = code[at.Item1];
             {
                 Match m = new Regex(Declaration + class_ + "\\b(?:\\s*:\\s*(?:\\w+\\.)*(\\w+))?[^{;]*\\{", RegexOptions.Multiline).Match(text, at.Item2);
@@ -238,13 +242,13 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
                     block = block.Remove(inner.Index, BlockEnd(block, inner.Index + inner.Length) - inner.Index);
                 StringBuilder sb = new StringBuilder(block);
                 if (m.Groups[1].Success)
-                    sb.Append(ClassCode(m.Groups[1].Value, layoutId_, seen_));
+                    sb.Append(ClassCode(m.Groups[1].Value, layoutId_, seen_, at.Item1));
                 foreach (Match n in Regex.Matches(block, "\\bnew\\s+(\\w+)\\s*\\(\\s*([^,)]*)|\\btypeof\\s*\\((\\w+)\\)"))
                 {
                     Match id = Regex.Match(n.Groups[2].Value.Trim(), "^(?:(?:this\\.|base\\.)?(?:id_|ID)(?:\\s*\\+\\s*\"(_\\d)\")?|\"(\\w+)\")$");
                     if (!id.Success || (id.Groups[2].Success ? id.Groups[2].Value == layoutId_
                         : (id.Groups[1].Success ? id.Groups[1].Value : string.Empty) == layoutId_.Substring(6)))
-                        sb.Append(ClassCode(n.Groups[1].Success ? n.Groups[1].Value : n.Groups[3].Value, layoutId_, seen_));
+                        sb.Append(ClassCode(n.Groups[1].Success ? n.Groups[1].Value : n.Groups[3].Value, layoutId_, seen_, at.Item1));
                 }
                 return sb.ToString();
             }
@@ -386,7 +390,10 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
                 .OrderBy(p => p.Key != form).Select(p => p.Value).FirstOrDefault();
             if (target != null)
                 sb.AppendLine("TARGET\t" + target);
-            Func<string, string> format = name => "\tfmt=" + (options_.FirstOrDefault(o => o.StartsWith(name + "=")) ?? name + "={0:#,0.##}").Substring(name.Length + 1);
+            // Draw クラスが印字を条件で決め、０の判定が名指さない明細の数値は、０を印字しない書式
+            List<string> draws = DrawCodes(layoutId_, print);
+            HashSet<string> decided = new HashSet<string>(Decided(draws)), zeroless = new HashSet<string>(decided.Where(n => n.Contains("_D_")).Except(ZeroRuled(draws)));
+            Func<string, string> format = name => "\tfmt=" + (options_.FirstOrDefault(o => o.StartsWith(name + "=")) ?? name + (zeroless.Contains(name) ? "={0:#,0.##;#,0.##;''}" : "={0:#,0.##}")).Substring(name.Length + 1);
             sb.AppendLine(string.Format("F\tTITLE\t定数\t文字列\t{0}\t10\t{1}\t8\tfont=5\talign=C\ttext={2}", Left, Width, layoutId_));
             if (sheet != null)
                 return SheetLayout(sb, sheet, sheetOwn, print, format);
@@ -469,8 +476,56 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
             sb.Insert(second > 0 ? second : sb.Length, PageNumber(drawn.Contains("PRINT_PageCount") ? "PRINT_PageCount" : "PRINT_PageNo") + Environment.NewLine);
             // 印刷クラスが明細の定数の項目に見出しを書く（DataKind.Constant の 要素３：PrintH04000 の合計行）なら、
             // 明細の１列目（C1、要素３ が 1）に同じ名前の定数の項目を重ねる
-            return Regex.IsMatch(print, "DataKind\\.Constant\\b") && print.Contains("要素３")
-                ? Regex.Replace(sb.ToString(), "^(F\t\\w+_D_\\d+_C1\t)Data(\t.*)$", "$0\n$1定数$2", RegexOptions.Multiline) : sb.ToString();
+            return Label(Regex.IsMatch(print, "DataKind\\.Constant\\b") && print.Contains("要素３")
+                ? Regex.Replace(sb.ToString(), "^(F\t\\w+_D_\\d+_C1\t)Data(\t.*)$", "$0\n$1定数$2", RegexOptions.Multiline) : sb.ToString(), continuation, table_, decided, draws);
+        }
+
+        /// <summary>
+        /// レイアウト layoutId_ の用紙に印刷クラスのコード print_ が作る Draw クラス（作る引数が ID、$"{id}"、"ＩＤ"、継続頁・別様式は
+        /// ID + "_n"、$"{id}_n"、string.Format("{0}_n", ID)）ごとの、基底クラスまでのコード（注釈を除く）
+        /// </summary>
+        static List<string> DrawCodes(string layoutId_, string print_)
+        {
+            string id = "(?:this\\.|base\\.)?(?:id_?|ID)", n = layoutId_.Substring(6);
+            string arg = "\\$\"\\{" + id + "\\}" + n + "\"|\"" + layoutId_ + "\"|" + (n.Length == 0 ? id
+                : "string\\.Format\\(\\s*\"\\{0\\}" + n + "\"\\s*,\\s*" + id + "\\s*\\)|" + id + "\\s*\\+\\s*\"" + n + "\"");
+            return Regex.Matches(print_, "\\bnew\\s+(\\w+)\\s*\\(\\s*(?:" + arg + ")\\s*,").Cast<Match>().Select(m => m.Groups[1].Value).Distinct()
+                .Select(c => Regex.Replace(ClassCode(c, layoutId_, new HashSet<string>()), "//[^\\n]*", "")).ToList();
+        }
+
+        /// <summary>Draw クラスのコード codes_ が case で名指し、印字するかを条件で決める（IsPrint = 条件、false でない）項目</summary>
+        static IEnumerable<string> Decided(IEnumerable<string> codes_)
+        {
+            return codes_.SelectMany(c => Regex.Matches(c, "((?:case\\s+\"\\w+\"\\s*:\\s*)+)((?:(?!\\bcase\\s|\\bbreak\\s*;).)*)", RegexOptions.Singleline).Cast<Match>())
+                .Where(m => Regex.IsMatch(m.Groups[2].Value, "\\.IsPrint\\s*=(?!\\s*false\\b)"))
+                .SelectMany(m => Regex.Matches(m.Groups[1].Value, "\"(\\w+)\"").Cast<Match>().Select(f => f.Groups[1].Value));
+        }
+
+        /// <summary>Draw クラスのコード codes_ の０の判定（onJyokenZero に足すメソッド）が case で名指す項目</summary>
+        static IEnumerable<string> ZeroRuled(IEnumerable<string> codes_)
+        {
+            foreach (string c in codes_)
+                foreach (Match z in Regex.Matches(c, "onJyokenZero\\s*\\+=\\s*(?:new\\s+[\\w.]+\\s*\\(\\s*)?(?:this\\.|base\\.)?(\\w+)"))
+                    foreach (Match m in Regex.Matches(c, "\\bbool\\s+" + z.Groups[1].Value + "\\s*\\([^)]*\\)\\s*\\{"))
+                        foreach (Match f in Regex.Matches(c.Substring(m.Index, BlockEnd(c, m.Index + m.Length) - m.Index), "case\\s+\"(\\w+)\""))
+                            yield return f.Groups[1].Value;
+        }
+
+        /// <summary>
+        /// 繰り越す行の見出し：用紙の Draw クラスのどれもが見出しの項目（項目名 ""）の個別判定要素として名指す語（== "語"、switch の case "語"）が
+        /// 用紙の１枚目は次葉合計（続く用紙の行の計を書く最後の行）、継続頁は小計（最後の頁の最後の行）なら、その見出しを明細の最後の行の、
+        /// Draw クラスが印字を決める列（なければ明細の１列目）の枠に、その語を個別判定要素にして描く
+        /// </summary>
+        static string Label(string laid_, bool continuation_, List<string> columns_, HashSet<string> decided_, List<string> draws_)
+        {
+            string word = continuation_ ? "小計" : "次葉合計", column = columns_.SelectMany(n => n.Split('|')).OrderBy(n => !decided_.Contains(n)).FirstOrDefault();
+            if (column == null || draws_.Count == 0 || !draws_.All(c => Regex.IsMatch(c, "個別判定要素\\s*(?:==\\s*\"" + word + "\"|\\)\\s*\\{[^}]*?case\\s+\"" + word + "\")")))
+                return laid_;
+            // 列の枠（用紙ごとの行）のうち、明細の最後の行のあるもの
+            Match last = Regex.Matches(laid_, "^F\t" + column + "\tData\t\\w+\t([\\d.]+)\t([\\d.]+)\t([\\d.]+)\t([\\d.]+)\tfont=([\\d.]+)\trows=(\\d+)\tpitch=([\\d.]+)\tfirst=(\\d+).*$", RegexOptions.Multiline)
+                .Cast<Match>().OrderBy(m => int.Parse(m.Groups[8].Value) + int.Parse(m.Groups[6].Value)).Last();
+            return laid_.Insert(last.Index + last.Length, string.Format("\nF\t\t定数\t文字列\t{0}\t{1}\t{2}\t{3}\tfont={4}\ttext={5}\tcond={5}", last.Groups[1].Value,
+                float.Parse(last.Groups[2].Value) + (int.Parse(last.Groups[6].Value) - 1) * float.Parse(last.Groups[7].Value), last.Groups[3].Value, last.Groups[4].Value, last.Groups[5].Value, word));
         }
 
         /// <summary>
