@@ -1250,5 +1250,55 @@ namespace Hand.Fendevio.Tests
                 main.Data.Modified = false;
             }
         }
+
+        /// <summary>地方税共通情報's 外形・所得区分 (CKYOTU_T_10_1_1), which CalculateCKYOTU leaves open (DisplayOnly) while
+        /// 課税標準の特例 is 0, typed 1 stays after 再計算: （都）予定申告納付額の計算書 opens, 第六号様式別表五 refuses.</summary>
+        [Fact]
+        public void AKindTypedIntoTheLocalTaxCommonInformationStaysAndOpensTheTokyoProvisionalPayment()
+        {
+            List<string> answered = new List<string>();
+            using (MainWindowTests.AnswerMessages(answered, "HOJINOK"))
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                TypeTwoOffices(main);
+                Enter(main.Open("CKYOTU", "TIHOU", "地方税共通情報"), "CKYOTU_T_10_1_1", "1");
+                main.Click("再計算");
+                Assert.Equal(1, main.Data["CKYOTU_T_10_1_1"].I);
+                Assert.NotNull(main.Open("C06600", "TIHOU", "予定申告納付額の計算書（様式第十三号）"));
+                Assert.Null(main.Open("C06500", "TIHOU", "第六号様式別表五"));
+                main.Data.Modified = false;
+            }
+        }
+
+        /// <summary>第七号の二様式添付書類 (C07220), opened for offices in two prefectures with 課税標準の分割 0: a figure typed into
+        /// its row takes (C072201's C3 a number), and 再計算 makes its rows from the prefecture list (C060001 C854-C859: the
+        /// name text, C855 the number CalculateC07220 sums) and their totals (T_1_1_2 / T_1_1_3).</summary>
+        [Fact]
+        public void FormSevenTwoAttachmentTakesAFigureAndTotalsTheRowsOfThePrefectureList()
+        {
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                TypeTwoOffices(main);
+                Enter(main.Open("CKYOTU", "TIHOU", "地方税共通情報"), "CKYOTU_T_12_1_1", "0");
+                main.Click("再計算");
+                FormMDIBase form = main.Open("C07220", "TIHOU", "第七号の二様式添付書類");
+                Enter(form, "C07220_D_1_C3", "100000");
+                DataRow osaka = main.Data.T.Tables["C060001"].Select("C1 = '27'").Single();
+                osaka["C854"] = "大阪府";
+                osaka["C855"] = 3000m;
+                osaka["C856"] = 100000m;
+                main.Click("再計算");
+                DataRow row = main.Data.T.Tables["C072201"].Select("C1 = '大阪府'").Single();
+                Assert.Equal(new object[] { 3000m, 100000m }, new[] { row["C2"], row["C3"] });
+                Assert.Equal(new[] { 3000m, 100000m }, new[] { main.Data["C07220_T_1_1_2"].C, main.Data["C07220_T_1_1_3"].C });
+                main.Data.Modified = false;
+            }
+        }
     }
 }

@@ -7,12 +7,13 @@ namespace Hand.Fendevio.Lambda
     /// </summary>
     public enum FieldAttribute : byte
     {
-        /// <summary>未指定: no state set, the screen's own attribute applies.</summary>
+        /// <summary>未指定: no state set, the screen's own attribute applies (DisplayOnly: CalculateCKYOTU's open
+        /// counterpart of Protect, its settings typed, its figures computed as the screen shows them).</summary>
         未指定 = 0,
         NULL = 未指定, Null = 未指定, None = 未指定, NONE = 未指定, NON = 未指定, Undefined = 未指定,
         Normal = 未指定, Valid = 未指定, Enable = 未指定, ENABLED = 未指定, 計算可 = 未指定,
         LCOK2 = 未指定, Navy = 未指定, APPLY_STYLE = 未指定, AngoshoTsujo = 未指定, Output = 未指定,
-        NOCHANGE = 未指定, NoCheck = 未指定,
+        NOCHANGE = 未指定, NoCheck = 未指定, DisplayOnly = 未指定,
 
         /// <summary>計算: set by the calculation, not editable.</summary>
         計算 = 1,
@@ -47,7 +48,7 @@ namespace Hand.Fendevio.Lambda
 
         /// <summary>表示のみ: shown, not editable.</summary>
         表示のみ = 6,
-        DisplayOnly = 表示のみ, OUTPUT = 表示のみ, ReadOnlyLightYellow = 表示のみ,
+        OUTPUT = 表示のみ, ReadOnlyLightYellow = 表示のみ,
 
         /// <summary>追加: a row added by a transfer from another schedule.</summary>
         追加 = 7,

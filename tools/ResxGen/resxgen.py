@@ -74,7 +74,9 @@ FILLED = {"C20000_D_1_C403": "C20000_D_1_C401"}
 # 上書入力's names (FieldAttribute.cs), the attribute a figure typed over a 上書計算 cell takes
 TYPED_OVER = r"(?:上書入力|SetExplicitly|Header1|Lot|Total|Lock|Skip|SUBJECT2|REQUIRED_NEED_RECALC|EditAvailable|Unko|Always)"
 # 未指定's names: a calculation that writes a column only while its attribute is one of them keeps a typed figure too (H06040's C22)
-UNSET = r"(?:未指定|NULL|Null|None|NONE|NON|Undefined|Normal|Valid|Enable|ENABLED|計算可|LCOK2|Navy|APPLY_STYLE|AngoshoTsujo|Output|NOCHANGE|NoCheck)"
+UNSET = r"(?:未指定|NULL|Null|None|NONE|NON|Undefined|Normal|Valid|Enable|ENABLED|計算可|LCOK2|Navy|APPLY_STYLE|AngoshoTsujo|Output|NOCHANGE|NoCheck|DisplayOnly)"
+# 計算's names: the state a calculation locks a field in
+LOCKED = r"(?:計算|Calculate|CALCULATED|System|SYSTEM|Protect|WriteProtect|ReadOnly|読取専用|NotModifiable|NonEdit|Locked|Kotei|FIXED|Hard|Header|Primary|SUBJECT|Never|New|Enforced|EnableStrictedCompare|tanitiken_kotei|kesu_unedit)"
 
 
 def kept_by(calc, fid):
@@ -82,7 +84,29 @@ def kept_by(calc, fid):
     DataFieldInputCheck about (D, "H06200_T_3_4_1") or whose attribute it compares with 上書入力's names
     (D["C06110_T_3_2_1"].A != FieldAttribute.Lock) or writes only while it is 未指定 (UNSET): 上書計算 cells."""
     return set(re.findall(r'DataFieldInputCheck\(\s*D\s*,\s*"(%s_T_[\d_]+)"' % fid, calc)) | set(re.findall(
-        r'"(%s_T_[\d_]+)"\s*\]\s*\.\s*A\s*(?:!=\s*[\w.]*FieldAttribute\.%s|==\s*[\w.]*FieldAttribute\.%s)\b' % (fid, TYPED_OVER, UNSET), calc))
+        r'"(%s_T_[\d_]+)"\s*\]\s*\.\s*A\s*==\s*[\w.]*FieldAttribute\.%s\b' % (fid, UNSET), calc)) | set(re.findall(
+        r'"(%s_T_[\d_]+)"\s*\]\s*\.\s*A\s*!=\s*[\w.]*FieldAttribute\.%s\b' % (fid, TYPED_OVER), calc)) - set(
+        # but not one it hands back to the screen's own state unasked (CKYOTU_T_2_1_1 = DisplayOnly; its figure written then)
+        f for guard, f in re.findall(r'((?:if\s*\([^;{]*?\.\s*A\s*!=[^;{]*?\)\s*\{?\s*)?)D\s*\[\s*"(%s_T_[\d_]+)"\s*\]\s*\.\s*A\s*=(?!=)\s*[\w.]*FieldAttribute\.%s\s*;' % (fid, UNSET), calc) if not guard)
+
+
+def locked_only(calc, fid):
+    """The single fields that a calculation hands back to the screen's own state (DisplayOnly) and writes only where it
+    locks them (.A = FieldAttribute.Protect, in the same block: CKYOTU_T_13_1_1 = 1 unless 基本情報 leaves it open): typed."""
+    out = set()
+    for f in set(re.findall(r'"(%s_T_[\d_]+)"\s*\]\s*\.\s*A\s*=(?!=)\s*[\w.]*FieldAttribute\.%s\s*;' % (fid, UNSET), calc)):
+        blocks = []
+        for m in re.finditer(r'"%s"\s*\]\s*\.\s*(?:C|S|I|D|B|SS|ESS|SC)\s*=(?!=)' % f, calc):
+            depth, i = 0, m.start()
+            while i > 0 and (depth or calc[i] != "{"):
+                depth += {"}": 1, "{": -1}.get(calc[i], 0)
+                i -= 1
+            blocks.append(calc[i + 1:closing(calc, i) - 1])
+            while re.search(r"\{[^{}]*\}", blocks[-1]):   # its own statements, not those of a block inside it
+                blocks[-1] = re.sub(r"\{[^{}]*\}", "", blocks[-1])
+        if blocks and all(re.search(r'"%s"\s*\]\s*\.\s*A\s*=(?!=)\s*[\w.]*FieldAttribute\.%s\s*;' % (f, LOCKED), b) for b in blocks):
+            out.add(f)
+    return out
 
 
 def table_of(part, var, pos):
@@ -685,6 +709,8 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
     # unless it hands it back to the screen's own state (LCOK2: 別表一's T_1_1_19 ..., computed then)
     calculated -= set(re.findall(r'"(%s_T_[\d_]+)"\s*\]\s*\.\s*A\s*=(?!=)[^;]*\bFieldAttribute\.(?:UNENT1|Nomal)\b' % fid, calc_code)) - set(
         re.findall(r'"(%s_T_[\d_]+)"\s*\]\s*\.\s*A\s*=(?!=)[^;]*\bFieldAttribute\.LCOK2\b' % fid, calc_code))
+    # and where it writes it only where it locks it, handing it back to the screen elsewhere (locked_only)
+    calculated -= locked_only(calc_code, fid)
     # and where it puts back its own value, cut (申請書's T_2_1_6 = RoundDown(T_2_1_6, 2): an amount typed, cut to hundreds)
     calculated -= set(re.findall(r'"(%s_T_[\d_]+)"\s*\]\s*\.\s*SS\s*=[^;]*"\1"\]' % fid, calc_code))
     calculated |= page_computed

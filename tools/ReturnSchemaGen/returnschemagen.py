@@ -17,7 +17,9 @@ it (a literal, string.Empty, x.ToString(), a call of a method returning string, 
 comparison in a filter (C2 = '..', LIKE), a copy from a text cell or a value the code reads as text (row["C<k>"].ToString()
 compared with a text literal or a string a method returns, switched on with text cases, handed to a string parameter of
 a method of the repo: Utility.GengoNo, ConvertPresence ..) makes it text, unless filters compare it with numbers or a copy
-puts it into a cell cast to a number more (C150 = 1, H060311.C3 = C060001.C855: a text column would throw); else decimal (as resxgen).
+puts it into a cell cast to a number more (C150 = 1, H060311.C3 = C060001.C855: a text column would throw) or code casts
+it to a number (C072201.C2); a print's zero condition testing it for text (PrintC07220: C1.ToString() != "") makes it text too;
+else decimal (as resxgen).
 Defaults 0 / "" (CreateInitDBRows makes new rows of the defaults; the calculations cast without DBNull checks).
 Other tables: MainMenu (MenuData.xml; PARENT_ID/PARENT_KUBUN, which TyohyoOpen reads), TENKI (TenkiTable.xml), XBRLBS/PL/SC/SE/NT (DB.cs's XBRLSE),
 XBRLMATCHING (the columns UserControlXBRL5 / FormXBRLMatching use).
@@ -441,6 +443,13 @@ def main():
                     if re.search(r'\b%s\s*\[\s*%s\s*\]\s*\.\s*ToString\(\)' % (header.group(3), header.group(2)), body):
                         for t in set(t for t, j in cells if t[:6] == branch[1:7] and j == k):
                             votes[(t, int(k))]["string"] += 2
+        # a print's zero condition: a row's amounts print 0 only where its name holds text (PrintC07220's Zero:
+        # DataRows[0][recno]["C1"].ToString() != ""), the rows of <ID>1
+        for zero in re.findall(r"JyokenZero\(\s*(\w+)\s*\)", text) if own_id else []:
+            for m in re.finditer(r"\bbool\s+%s\s*\([^)]*\)\s*\{" % zero, text):
+                body = text[m.end():closing(text.replace("{", "(").replace("}", ")"), m.end() - 1)]
+                for k in re.findall(r'DataRows\[\s*0\s*\]\s*\[\s*\w+\s*\]\s*\[\s*"C(\d+)"\s*\]\s*\.\s*ToString\(\)\s*!=\s*""', body):
+                    votes[(own_id + "1", int(k))]["string"] += 2
 
     # rows edited through a helper: EditRows(D, "<table>", row => { LockColumns(row, 15, Range(301, 305)); SetColumns(row, 0, 22) })
     for text in code.values():
@@ -490,8 +499,9 @@ def main():
             v = dict(votes.get((t, k), {}))
             number = v.pop("number", 0)
             typ = max(v, key=v.get) if v else "decimal"
-            if typ == "string" and number > v["string"]:
-                typ = "decimal"
+            casts = dict((x, w) for x, w in v.items() if x in ("int", "decimal", "byte"))
+            if typ == "string" and (number > v["string"] or casts):   # a cast of a text column throws
+                typ = max(casts, key=casts.get) if casts else "decimal"
             cols.append(("C%d" % k, typ, "" if typ == "string" else "0"))
         cols += [("A_C%d" % k, "byte", "0") for k in ks]
         tables.append((t, cols, None))

@@ -13,7 +13,8 @@ return (Resources/ReturnSchema.xsd) and the code give it, unless another screen 
 Cells are placed plainly in lines; captions (FixedCells) that no file holds are left out. A field that
 a Calculate class assigns is a calculated cell (overwritable where it keeps a typed figure, as resxgen finds it, and so
 a list column), unless one hands it back to the user (.A = FieldAttribute.Enable)
-or opens it as an input (UNENT1, Nomal) and never hands it back to the screen's own state (LCOK2);
+or opens it as an input (UNENT1, Nomal) and never hands it back to the screen's own state (LCOK2), or writes it
+only where it locks it (resxgen.locked_only);
 one the code reads or writes as text (.S, .SS) a text cell.
 
 usage: screengen.py REPO_DIR [ID ...]     (no ID: every line of screens.txt)
@@ -176,6 +177,8 @@ def generate(repo, sid, opt, code, schema, generated):
         if resxgen.calculating(path):
             back = set(re.findall(r'"(%s_T_\d+_\d+_\d+)"\]\.A\s*=(?!=)[^;]*\bFieldAttribute\.LCOK2\b' % fid, text))
             for name in set(re.findall(r'"(%s_T_\d+_\d+_\d+)"\]\.A\s*=(?!=)[^;]*\bFieldAttribute\.(?:Enable|UNENT1|Nomal)\b' % fid, text)) - back:
+                found[name]["calc"] = False
+            for name in resxgen.locked_only(text, fid):   # written only where it locks it (CKYOTU_T_13_1_1)
                 found[name]["calc"] = False
     if "like" in opt:   # a form of the same field layout and numbering: the fields its screen shows
         like = opt["like"]
