@@ -631,6 +631,36 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>A date typed whole whose fields only the conversions and the era calculation beside them name is kept after saving
+        /// and prints: 別表十二（十）'s first period 令和 2 4 1 - 令和 3 3 31 (T_1_1_2-5, 7-10), 還付金の振込先's 6 5 31 (T_1_1_2-4) with its era number.</summary>
+        [Theory]
+        [InlineData("H12100", "HIREN", "H12100_T_1_1_2=令和,H12100_T_1_1_3=2,H12100_T_1_1_4=4,H12100_T_1_1_5=1,H12100_T_1_1_7=令和,H12100_T_1_1_8=3,H12100_T_1_1_9=3,H12100_T_1_1_10=31", "")]
+        [InlineData("HKANPU", "HOJIN", "HKANPU_T_1_1_2=6,HKANPU_T_1_1_3=5,HKANPU_T_1_1_4=31", "HKANPU_T_1_1_1=5")]
+        public void ADateTypedWholeIsKeptAndPrinted(string id_, string kubun_, string typed_, string computed_)
+        {
+            string file = Path.Combine(Path.GetTempPath(), "PrintTests_" + Guid.NewGuid().ToString("N") + LambdaMainProperty.Extention);
+            string[] typed = typed_.Split(',');
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.Tool("新規作成");
+                FormMDIBase form = main.Open(id_, kubun_);
+                foreach (string t in typed)
+                    MainWindowScreenTests.Enter(form, t.Split('=')[0], t.Split('=')[1]);
+                main.Tool("再計算");
+                string[] drawn = null;
+                WhenShown<HandPreviewDialog>(d => { drawn = Drawn(d.Document); d.Close(); }, () => main.Tool("印刷プレビュー"));
+                Assert.Empty(typed.Concat(computed_.Split(',')).Where(t => t.Length > 0).Except(drawn));
+                main.Data.Save(file);
+                main.Data.Modified = false;
+            }
+            DataManager saved = new DataManager();
+            saved.Open(file, false);
+            Assert.Equal(typed, typed.Select(t => t.Split('=')[0] + "=" + saved[t.Split('=')[0]].S));
+            saved.Close();
+            File.Delete(file);
+        }
+
         [Fact]
         public void ScheduleFifteenOfTwelveRowsPrintsTheNextSheetsTotalOnTheMainSheetsEleventhLine()
         {

@@ -37,7 +37,7 @@ namespace Hand.Fendevio.Hojin32
             // 
             this.row1.BackColor = System.Drawing.Color.LightGray;
             this.row1.CalcColor = Hand.Fendevio.Lambda.Controls.LaColorIndex.Calc;
-            for (int i = 0; i < 156; i++)
+            for (int i = 0; i < 204; i++)
             {
                 this.row1.Cells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells" + (i == 0 ? "" : i.ToString())))));
             }
@@ -52,7 +52,7 @@ namespace Hand.Fendevio.Hojin32
             this.row1.MDI = null;
             this.row1.MinusCancelFNoList = ((System.Collections.ArrayList)(resources.GetObject("row1.MinusCancelFNoList")));
             this.row1.Name = "row1";
-            this.row1.Size = new System.Drawing.Size(608, 1146);
+            this.row1.Size = new System.Drawing.Size(608, 1498);
             this.row1.TabIndex = 1;
             this.row1.TabStop = false;
             this.row1.Text = "row1";

@@ -198,6 +198,59 @@ def cleared(fid, all_files):
         r'DeleteValue\((?:string\.Format\()?\$?"%s\{\w+\}(_T_\d+(?:_\d+)*)"' % fid[:5], read(f))) if fid[5].isdigit() else set()
 
 
+@functools.lru_cache(maxsize=None)
+def converted(fid, all_files):
+    """What the conversions (ConvertKurikoshi*, ConvertChukan*, ConvertSyusei, ConvertYotei, ConvertOpen) do with the form's single
+    fields: (those they carry, read or lock: D["<field>"].SS = .., .S, .A = .., LockFields(D, "<fid>_T_a_b_", Range(1, 16)), over their
+    loops too; those they only clear: D.DeleteValue, DeleteValues(D, "<fid>_T_a_b_", n ..); the text ones: a date's era, the field
+    before the year they fill from the return's (D["H12100_T_1_1_93"].SS = D["X_JIGYONENDOFROMyy"].S: T_1_1_92), and the fields they
+    carry from a text one (T_1_1_82 from T_1_1_92 ...)). A field they drop (D.DeleteField: an earlier edition's) is none of them."""
+    name, carried, clear, carries, text, filled, dropped = r'"(%s_T_\d+_\d+_\d+)"' % fid, set(), set(), [], set(), set(), set()
+    for f in all_files:
+        if not os.path.basename(f).startswith("Convert") or '"%s_T_' % fid not in read(f):
+            continue
+        t = read(f)
+        rest = re.sub(r'\bDelete(?:Value|Field)\(\s*"[^"]*"\s*\)', "", t)
+        carried |= set(re.findall(name, re.sub(r'\bDeleteValues\([^;]*\)\s*;', "", rest)))
+        clear |= set(re.findall(r'\bDeleteValue\(\s*%s\s*\)' % name, t))
+        dropped |= set(re.findall(r'\bDeleteField\(\s*%s\s*\)' % name, t))
+        for call, prefix, nums in re.findall(r'\b(LockFields|DeleteValues)\(\s*\w+\s*,\s*"(%s_T_\d+_\d+_)"\s*,([^;]*)\)\s*;' % fid, t):
+            ks = [k for a, b in re.findall(r'Range\(\s*(\d+)\s*,\s*(\d+)\s*\)', nums) for k in range(int(a), int(b) + 1)]
+            (carried if call == "LockFields" else clear).update(prefix + str(k) for k in ks + re.findall(r'\b\d+\b', re.sub(r'Range\([^)]*\)', "", nums)))
+        looped = looped_names(t)
+        carried |= set(n for _, n, _, _ in looped if n.startswith(fid + "_"))
+        at = sorted(set(p for p, _, _, _ in looped))
+        for p, q in zip(at, at[1:]):   # D[Format(..)].SS = D[Format(..)].S over a loop: (field, the field it is carried from)
+            dest, src = [n for x, n, a, s in looped if x == p and a == "SS" and s], [n for x, n, a, s in looped if x == q and a == "S" and not s]
+            if dest and len(dest) == len(src) and ";" not in t[p:q]:
+                carries += zip(dest, src)
+        carries += re.findall(r'%s\s*\]\s*\.\s*SS\s*=\s*\w+\s*\[\s*(?:\(object\)\s*)?%s\s*\]\s*\.\s*S\s*;' % (name, name), t)
+        text |= set("%s_%d" % (m.group(1).rsplit("_", 1)[0], int(m.group(1).rsplit("_", 1)[1]) - 1) for m in re.finditer(
+            r'%s\s*\]\s*\.\s*SS\s*=\s*\w+\s*\[\s*(?:\(object\)\s*)?"X_\w+yy"\s*\]\s*\.\s*S\b' % name, t))
+        filled |= set(re.findall(r'%s\s*\]\s*\.\s*SS\s*=\s*\w+\s*\[\s*(?:\(object\)\s*)?"X_' % name, t))
+    text = text & carried - filled   # a field they name, not itself filled from the return's (K01000_T_2_1_3, the day before T_2_1_4)
+    while set(d for d, s in carries if s in text) - text:
+        text |= set(d for d, s in carries if s in text)
+    return carried - dropped, clear - carried - dropped, text
+
+
+def era_dates(calc, fid):
+    """The year, month and day of the dates whose era number the form's calculation works out: the three fields after the era
+    number but its era text (K01000_T_1_1_26 = GengoNo(T_1_1_65): 27-29, H17205_T_5_1_{1 + 5 * pY} = GengoNo(T_5_1_{2 + 5 * pY}):
+    3-5 and 8-10), or from it where it is 令和 (5) once the year is typed (HKANPU_T_1_1_1 = T_1_1_2 != 0 ? 5 : 0: 2-4)."""
+    looped = looped_names(calc)
+    name = r'"(%s_T_\d+_\d+_\d+)"|(?:[Ss]tring\.)?[Ff]ormat\(\s*"(%s_T_[\d_]*\{0\})"[^\]]*' % (fid, fid)
+    def fields(m, g):   # the names of the literal or the format at group g
+        return [m.group(g)] if m.group(g) else [n for p, n, _, _ in looped if p == m.start(g + 1)]
+    dates = set()
+    for m in re.finditer(r'\[\s*(?:%s)\s*\]\s*\.\s*[CI]\s*=\s*(?:[\w.]*GengoNo\(\s*\w+\s*\[\s*(?:%s)\s*\]\s*\.\s*S\s*\)|\(?\s*\w+\s*\['
+                         r'\s*(?:%s)\s*\]\s*\.\s*I\s*!=\s*0\s*\)?\s*\?\s*5\s*:\s*0\s*;)' % (name, name, name), calc):
+        for era, given in zip(fields(m, 1), fields(m, 3) if m.group(3) or m.group(4) else [None] * len(fields(m, 1))):
+            group, n = era.rsplit("_", 1)
+            dates |= set("%s_%d" % (group, k) for k in [k for k in range(int(n) + 1, int(n) + 5) if "%s_%d" % (group, k) != given][:3])
+    return dates
+
+
 READ = set()   # the fields some file reads (D["<field>"].C ... not followed by an assignment)
 READ_FIELD = r'"(%s)"\s*\]\s*\.\s*(?:C|I|D|S|SS|SC|ESS)\b(?!\s*=(?!=))'
 
@@ -267,8 +320,9 @@ def unroll(text):
 
 @functools.lru_cache(maxsize=None)   # the sources are read again by every screen
 def read(path):
+    """The source, a name given through a format of no argument (string.Format("C06230_T_1_9_101")) written as the literal."""
     with open(path, encoding="utf-8-sig", errors="replace") as f:
-        return f.read()
+        return re.sub(r'\b(?:[Ss]tring\.)?Format\(\s*("[A-Z][A-Z0-9]{5}_[TD]_[\dC_]+")\s*\)', r'\1', f.read())
 
 
 def calculating(f):
@@ -424,9 +478,13 @@ def looped_names(text):
     over their literal bounds: string.Format("C06120_T_1_{0}_{1}", 3 + i * 3, 1 + j) (CalculateC06120's 区分 words), a format
     held in a variable (string prefix_34 = "C07200_T_2_1_{0}"; string.Format(prefix_34, 13 + 10 * i): CalculateC07200's dates),
     "H06250_T_2_1_" + (101 + 4 * i).ToString(), and a name held in a variable (fieldname = string.Format(..); D[fieldname].C = ..);
-    a name whose values are no numbers of the loops around it (or constants: string.Format("C06230_T_1_2_{0}", 11)) is left out."""
+    a name whose values are no numbers of the loops around it (or constants: string.Format("C06230_T_1_2_{0}", 11)) is left out,
+    and so are the values its loop skips before it (switch (j - ((j / 10) * 10)) { case 1: case 6: continue; }: ConvertKurikoshiHIREN's
+    別表十二（十） periods leave T_1_1_6 + 10k out)."""
     loops = [(m.group(1), range(int(m.group(2)), int(m.group(4)) + (m.group(3) == "<=")), m.start(), loop_end(text, m.end()))
              for m in re.finditer(r'\bfor\s*\(\s*int\s+(\w+)\s*=\s*(\d+)\s*;\s*\1\s*(<=?)\s*(\d+)\s*;[^;)]*\)', text)]
+    skips = [(m.start(), m.group(1).replace("/", "//"), set(int(k) for k in re.findall(r'\d+', m.group(2)))) for m in re.finditer(
+        r'\bswitch\s*\(([\w\s+*/()-]+)\)\s*\{((?:\s*case\s+\d+\s*:)+)\s*continue\s*;\s*\}', text)]
     built = [(m.start(1), m.group(1), re.split(r'\{\d\}', m.group(1)), m.end() - 1) for m in re.finditer(
         r'Format\(\s*"([A-Z][A-Z0-9]{5}_T_[\d_]*\{[\d{}_]*)"\s*,', text)] + [(m.start(1), m.group(1), [m.group(1), m.group(3) or ""], m.end(2)) for m in re.finditer(
         r'"([A-Z][A-Z0-9]{5}_T_[\d_]*_)"\s*\+\s*(?:(?:System\.)?Convert\.ToString)?(\([\w\s+*-]+\)(?:\.ToString\(\))?|\w+)(?:\s*\+\s*"([\d_]+)")?', text)] + [(m.start(1), f, re.split(r'\{\d\}', f), m.end() - 1) for v, f in re.findall(   # a format held in a variable (prefix_34)
@@ -449,7 +507,8 @@ def looped_names(text):
         values = [{}]
         for v, r in around:
             values = [dict(o, **{v: k}) for o in values for k in r]
-        for o in values:
+        skip = [(e, ks) for p, e, ks in skips if max(a for v, r, a, b in loops if a < pos < b) < p < pos and not set(re.findall(r'[A-Za-z_]\w*', e)) - set(bound)]
+        for o in [o for o in values if not any(eval(e, {}, o) in ks for e, ks in skip)]:
             field = parts[0] + "".join(str(eval(e, {}, o)) + p for e, p in zip(exprs, parts[1:]))
             out += [(pos, field, u.group(1), bool(u.group(2))) for u in uses]
     return out
@@ -656,7 +715,13 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
     # the rows of the screen's own helper (helper_rows); the names of its columns past its last row take no cell
     rows_shown, rows_calc, past = helper_rows(own, related, fid)
     code, shown, built_calc = re.sub(past, '""', code) + rows_shown + rows_calc, re.sub(past, '""', shown) + rows_shown, built_calc + rows_calc
-    typed = cleared(fid, all_files) - set(re.findall(single, code))   # typed fields that no code of the form names
+    # typed fields that no code of the form names: those a conversion clears (of a family), and those the conversions name (carry, read,
+    # lock or clear) on a form that no calculation works (別表十二（十）, （十三）) or in a date whose era number the calculation works out (era_dates)
+    other_calcs = calculators(fid, all_files, related)
+    carried, clear, era_text = converted(fid, tuple(all_files))
+    own_calc = "\n".join(read(f) for f in related if calculating(f)) + handed + other_calcs
+    typed = (cleared(fid, all_files) | set(f for f in carried | clear if f in era_dates(own_calc, fid) or '"%s_T_' % fid not in own_calc)
+             ) - set(re.findall(single, code + other_calcs + "".join(looped_fields(related, files, all_files, fid))))
     primary = set(re.findall(single, shown)) | typed
     # the inputs of the screen's own form (read, written by no code; read by another form's code too: NKYOTU_T_1_1_4)
     given = set(f for f in input_fields(all_files) if re.fullmatch(single[1:-1], f) and not re.search(WRITE_FIELD % f, code)
@@ -676,7 +741,6 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
     secondary += sorted(set(re.findall(single, looped_shown + looped_calc)) - primary - set(secondary),
                         key=lambda f: (re.search(WRITE_FIELD % f, code) is not None, num_key(f)))
     # then the fields of the form's calculations of other names (EnterpriseTaxCalculator for C10000), in the cells that remain
-    other_calcs = calculators(fid, all_files, related)
     secondary += sorted(set(re.findall(single, other_calcs)) - primary - set(secondary), key=num_key)
     singles = sorted(primary | set(secondary[:room]), key=num_key) + header
     calc_code = "\n".join(read(f) for f in related if calculating(f)) + handed + built_calc + looped_calc + other_calcs
@@ -699,9 +763,9 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
     # figured: the computed fields and list columns that a typed figure can stand for (their attribute)
     figured = dict((f, "上書計算") for f in calculated & kept_by(calc_code, fid) | set(f for f in page_computed if figured_columns("".join(
         read(a) for a in all_files if os.path.basename(a) == "Calculate%s.cs" % f[:6]), f[:6] + f.split("_")[2]).get(int(f.rsplit("C", 1)[1])) == "上書計算"))
-    numeric = set(re.findall(r'"(%s_[TD]_[\d_C]+)"\s*\]\s*\.\s*(?:C|I|D)\b' % fid, code))
-    textual = (set(re.findall(r'"(%s_(?:T_[\d_]+|D_[\d_C]+))"\s*\]\s*\.\s*(?:S|SS|SC|ESS)\b' % fid, code)) |
-               set(f for f in read_as_text(all_files) if f.startswith(fid + "_T_"))) - numeric
+    numeric = set(re.findall(r'"(%s_[TD]_[\d_C]+)"\s*\]\s*\.\s*(?:C|I|D)\b' % fid, code + other_calcs))
+    textual = (set(re.findall(r'"(%s_(?:T_[\d_]+|D_[\d_C]+))"\s*\]\s*\.\s*(?:S|SS|SC|ESS)\b' % fid, code + other_calcs)) |
+               set(f for f in read_as_text(all_files) if f.startswith(fid + "_T_")) | era_text) - numeric
     # a header field is text unless some code reads it as a number
     textual |= set(f for f in header if f.startswith("X_") and not any(
         re.search(r'"%s"\s*\]\s*\.\s*(?:C|I|D)\b' % f, read(a)) for a in all_files))

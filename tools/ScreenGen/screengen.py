@@ -7,7 +7,7 @@ written part of a screen, kept as it is once it exists).
 
 The fields are those the code of 002 and 005 names for the screen's form ID (screens.txt: fid=, default
 the screen ID): "<fid>_T_a_b_c" literals, and names built in the code -- "<fid>_T_a_b_" + expr,
-string.Format("<fid>_T_a_b_{0}", expr) and LockFields(D, "<fid>_T_a_b_", n, Range(x, y)) -- over the
+string.Format("<fid>_T_a_b_{0}", expr), $"<fid>_T_a_b_{i}" and LockFields(D, "<fid>_T_a_b_", n, Range(x, y)) -- over the
 literal bounds of the loops around them. A detail table <fid><n> is shown with the columns the blank
 return (Resources/ReturnSchema.xsd) and the code give it, unless another screen already shows it.
 Cells are placed plainly in lines; captions (FixedCells) that no file holds are left out. A field that
@@ -119,6 +119,8 @@ def fields_in(text, fid):
             expr, j = expression(part, m.end())
             a, s = accessor(part, j + 1)
             out += [(m.group(1) + str(v), a, s) for v in values(expr, loops(m.start()))]
+        for m in re.finditer(r'\$"(%s_T_\d+_\d+_)\{(\w+)\}"' % fid, part):   # $"H06581_T_1_1_{i}" (ConvertChukan's clearing)
+            out += [(m.group(1) + str(v), None, False) for v in values(m.group(2), loops(m.start()))]
         # and those built in nested loops or with the number inside the name ("C06120_T_1_{0}_{1}", "H16080_T_1_{0}_18")
         out += [(f, a, s) for p, f, a, s in resxgen.looped_names(part) if f.startswith(fid + "_")
                 and not re.match(r'%s_T_\d+_\d+_(?:\{0\}"|"\s*\+)' % fid, part[p:])]
