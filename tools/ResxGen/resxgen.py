@@ -391,12 +391,13 @@ def with_text_inputs(cols, n, table, column_types, all_files, code):
 
 
 def geometry(text, ctrl):
+    """A control's location, size and its other sizes (value), written in decimal or hex (0x3c0: Table_H12100)."""
     def grab(prop, default):
-        m = re.search(r"this\.%s\.%s = new (?:System\.Drawing\.)?(?:Size|Point)\((\d+), (\d+)\)" % (ctrl, prop), text)
-        return (int(m.group(1)), int(m.group(2))) if m else default
+        m = re.search(r"this\.%s\.%s = new (?:System\.Drawing\.)?(?:Size|Point)\((0x[\da-fA-F]+|\d+), (0x[\da-fA-F]+|\d+)\)" % (ctrl, prop), text)
+        return (int(m.group(1), 0), int(m.group(2), 0)) if m else default
     def value(prop, default):
-        m = re.search(r"this\.%s\.%s = (\d+);" % (ctrl, prop), text)
-        return int(m.group(1)) if m else default
+        m = re.search(r"this\.%s\.%s = (0x[\da-fA-F]+|\d+);" % (ctrl, prop), text)
+        return int(m.group(1), 0) if m else default
     return grab("Location", (0, 0)), grab("Size", (700, 300)), value
 
 
@@ -786,8 +787,8 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
     def place(item):
         (ctrl, prop) = item
         (x, y), (w, h), value = geometry(text, ctrl)
-        if prop.startswith("Footer"):
-            y += h - value("FooterHeight", 0)
+        if prop.startswith("Footer"):   # below the records, or right of them (別表十二（十）: as tall as the list)
+            y, x = y + h - value("FooterHeight", 0), x + w - value("FooterWidth", w)
         elif prop.startswith("Meisai"):
             y += value("HeaderHeight", 0)
         return (y, x)
