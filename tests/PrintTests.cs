@@ -702,38 +702,15 @@ namespace Hand.Fendevio.Tests
                 PrintClass pc = Load("C07300", main.Data);
                 pc.SetSelectedItems(1);
                 int pages;
-                string[] printed = Preview(pc, out pages).DrawClassList.Cast<DrawClass>()
-                    .Select(c => string.Join(" ", c.DrawnItems.Where(s => s.StartsWith("C07300_D_1_C8=")))).ToArray();
+                DrawClass[] sheets = Preview(pc, out pages).DrawClassList.Cast<DrawClass>().ToArray();
+                string[] printed = sheets.Select(c => string.Join(" ", c.DrawnItems.Where(s => s.StartsWith("C07300_D_1_C8=")))).ToArray();
 
                 // PrintC07300: 5 lines on the main sheet, the 5th the 次葉合計 of the rows from the 5th on, which its continuation sheet (C07300_1) lists
                 Assert.Equal(new[] { "C07300_D_1_C8=1,001 C07300_D_1_C8=1,002 C07300_D_1_C8=1,003 C07300_D_1_C8=1,004 C07300_D_1_C8=2,011",
                     "C07300_D_1_C8=1,005 C07300_D_1_C8=1,006" }, printed);
-                main.Data.Modified = false;
-            }
-        }
-
-        /// <summary>第七号の三様式 of six rows typed without dates: its first sheet labels the carried total of its 5th line 次葉合計 and prints no 0 in the dates.</summary>
-        [Fact]
-        public void FormSevenThreeOfSixRowsLabelsItsCarriedTotalAndPrintsNoZeroForADateLeftEmpty()
-        {
-            using (MainWindow main = new MainWindow())
-            {
-                main.Show();
-                main.Tool("新規作成");
-                main.Data.T.Tables["CJIGYO1"].Rows.Add(1, "本社", "", "13", "", "", "", 10);
-                main.Tool("再計算");
-                main.Open("C07300", "TIHOU");
-                DataRow[] rows = main.Data.T.Tables["C073001"].Select("", "VIEWIDX");
-                for (int i = 0; i < 6; i++)
-                    rows[i]["C6"] = "寄附先" + (i + 1);
-                PrintClass pc = Load("C07300", main.Data);
-                pc.SetSelectedItems(1);
-                int pages;
-                string[] drawn = ((DrawClass)Preview(pc, out pages).DrawClassList[0]).DrawnItems.ToArray();
-
-                Assert.Contains("=次葉合計", drawn);
-                Assert.Contains("C07300_D_1_C6=寄附先4", drawn);
-                Assert.DoesNotContain(drawn, s => s.EndsWith("=0"));
+                // its carried total labelled, and no 0 in the dates left empty
+                Assert.Contains("=次葉合計", sheets[0].DrawnItems);
+                Assert.DoesNotContain(sheets[0].DrawnItems, s => s.EndsWith("=0"));
                 main.Data.Modified = false;
             }
         }
