@@ -1038,6 +1038,30 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>A taxable base typed into 第六号様式（一覧入力）'s cell of C883 (which nothing writes) on the special wards' row (48)
+        /// reaches 第七号の三様式付表's 課税標準額 (C07101_T_2_7_2) after 再計算.</summary>
+        [Fact]
+        public void ATaxableBaseTypedOnFormSixsListForTheSpecialWardsReachesFormSevenThreesAppendix()
+        {
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                FormMDIBase offices = main.Open("CJIGYO", "TIHOU", "CJIGYO");
+                Enter(offices, "CJIGYO_D_1_C3", "48");
+                Enter(offices, "CJIGYO_D_1_C7", "10");
+                Enter(offices, "CJIGYO_D_1_C3", "27", 1);
+                Enter(offices, "CJIGYO_D_1_C7", "5", 1);
+                main.Click("再計算");
+                int row = main.Data.T.Tables["C060001"].Select("", "VIEWIDX").ToList().FindIndex(r => r["C1"].ToString() == "48");
+                Enter(main.Open("C06002", "TIHOU", "C06002"), "C06000_D_1_C883", "1234000", row);
+                main.Click("再計算");
+                Assert.Equal(1234000m, main.Data["C07101_T_2_7_2"].C);
+                main.Data.Modified = false;
+            }
+        }
+
         /// <summary>別表六（三）付表一's データ受入 with the main office in the special wards (48) and one in a Tokyo city (49): its first line
         /// the main office (C060001's C875, from 事業所情報), the second the city's office (C887).</summary>
         [Fact]

@@ -404,6 +404,24 @@ def text_inputs(all_files):
     return {c: derived.get(c, set()) for c in read_text if c not in written and (c[0][:6] + "*", c[1]) not in written}, written, used
 
 
+@functools.lru_cache(maxsize=None)
+def handed_reads(all_files, table):
+    """The columns read from the table's rows that a loop over it (foreach (DataRow rowPref in Tables["C060001"]..., or in an
+    array of its rows) hands on to a method taking the row under the loop's name (TranscribeFromPref(D, DataRow rowPref))."""
+    cols = set()
+    for f in all_files:
+        text = read(f)
+        bound = re.findall(r'(\w+)\s*=\s*[^;]*?Tables\[\s*"([A-Z][A-Z0-9]{5}\d)"\s*\]', text)
+        took = set(v for v, t in bound if t == table) - set(v for v, t in bound if t != table)
+        loops = set(v for v, a, e in re.findall(r'foreach\s*\(\s*DataRow\s+(\w+)\s+in\s+(\w+)([^\n]*)', text)
+                    if a in took or '"%s"' % table in e)
+        for part in chunks(text):
+            for v in loops:
+                if re.match(r'[^{;]*\(\s*[^{;]*\bDataRow\s+%s\s*[,)]' % v, part):
+                    cols |= set(int(k) for k in re.findall(r'\b%s\s*\[\s*"C(\d{1,4})"\s*\](?!\s*=[^=])' % v, part))
+    return cols
+
+
 def with_text_inputs(cols, n, table, column_types, all_files, code):
     """A list of n cells whose columns (cols, in the order they take cells) miss a text input of its table that its form's
     code reads (xs:string, read as text, never written: 別表六（一）'s era H060103.C10, CalculateH06010) takes it in place
@@ -892,6 +910,19 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
                     break
                 if k not in cols:
                     cols.append(k)
+            # the columns that a loop over the table's rows hands on to other forms' code and no code writes (C060001 C854-C902,
+            # the Tokyo forms' transcriptions) take in turn the cells of the columns filled in order that no code names, on a list
+            # where those cells hold them all (第六号様式（一覧入力） / （その２）（一覧入力）)
+            _, wrote, named = text_inputs(tuple(all_files))
+            table = "%s%d" % (tid, n)
+            named = set(k for t, k in named if t in (table, tid + "*", screen + "*")) | set(int(k) for f in all_files for k in re.findall(
+                field, read(f))) | set(ADDRESSEE.get(cls, []) + EXCESS_RATE.get(cls, []) + read_cols + inputs + printed) | handed_reads(
+                tuple(all_files), table)
+            spare = [k for k in cols[:len(items)] if k not in named]
+            handed = [k for k in sorted(handed_reads(tuple(all_files), table)) if k in (column_types or {}) and k not in cols
+                      and not {(table, k), (tid + "*", k)} & wrote]
+            for k, c in zip(handed, spare if len(spare) >= len(handed) else []):
+                cols[cols.index(c)] = k
             cols = with_text_inputs(cols, len(items), "%s%d" % (tid, n), column_types and {
                 k: t for k, t in column_types.items() if ours([k])}, all_files, code)
             cols = pages.get(ctrl, cols)   # a record screen's list of another form's table: its page's columns (record_pages)
