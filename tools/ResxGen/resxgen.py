@@ -913,15 +913,12 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
             # the columns that a loop over the table's rows hands on to other forms' code and no code writes (C060001 C854-C902,
             # the Tokyo forms' transcriptions) take in turn the cells of the columns filled in order that no code names, on a list
             # where those cells hold them all (第六号様式（一覧入力） / （その２）（一覧入力）)
-            _, wrote, named = text_inputs(tuple(all_files))
-            table = "%s%d" % (tid, n)
-            named = set(k for t, k in named if t in (table, tid + "*", screen + "*")) | set(int(k) for f in all_files for k in re.findall(
-                field, read(f))) | set(ADDRESSEE.get(cls, []) + EXCESS_RATE.get(cls, []) + read_cols + inputs + printed) | handed_reads(
-                tuple(all_files), table)
-            spare = [k for k in cols[:len(items)] if k not in named]
-            handed = [k for k in sorted(handed_reads(tuple(all_files), table)) if k in (column_types or {}) and k not in cols
-                      and not {(table, k), (tid + "*", k)} & wrote]
-            for k, c in zip(handed, spare if len(spare) >= len(handed) else []):
+            passed_on = handed_reads(tuple(all_files), "%s%d" % (tid, n))
+            in_use = rows[1] | set(k for t, k in text_inputs(tuple(all_files))[2] if t == screen + "*") | set(int(k) for f in all_files
+                for k in re.findall(field, read(f))) | set(ADDRESSEE.get(cls, []) + EXCESS_RATE.get(cls, []) + read_cols + inputs + printed) | passed_on
+            spare = [k for k in cols[:len(items)] if k not in in_use]
+            unwritten = [k for k in sorted(passed_on) if k in (column_types or {}) and k not in cols and k not in rows[0]]
+            for k, c in zip(unwritten, spare if len(spare) >= len(unwritten) else []):
                 cols[cols.index(c)] = k
             cols = with_text_inputs(cols, len(items), "%s%d" % (tid, n), column_types and {
                 k: t for k, t in column_types.items() if ours([k])}, all_files, code)
