@@ -19,7 +19,7 @@ namespace Hand.Fendevio.Tests
     public class MainWindowScreenTests
     {
         /// <summary>The main window, with its new-return tool and MakeMdiChild reachable from the test.</summary>
-        class MainWindow : FormMain
+        internal class MainWindow : FormMain
         {
             public DataManager Data { get { return _dataManager; } }
 
@@ -1369,9 +1369,12 @@ namespace Hand.Fendevio.Tests
                 main.Show();
                 main.NewReturn();
                 TypeTwoOffices(main);
-                Enter(main.Open("CKYOTU", "TIHOU", "地方税共通情報"), "CKYOTU_T_10_1_1", "1");
+                FormMDIBase common = main.Open("CKYOTU", "TIHOU", "地方税共通情報");
+                Enter(common, "CKYOTU_T_10_1_1", "1");
                 main.Click("再計算");
                 Assert.Equal(1, main.Data["CKYOTU_T_10_1_1"].I);
+                // the question a change to 2 asks (HOJIN095) has its text
+                Assert.NotEmpty(MessageText(common, "HOJIN095"));
                 Assert.NotNull(main.Open("C06600", "TIHOU", "予定申告納付額の計算書（様式第十三号）"));
                 Assert.Null(main.Open("C06500", "TIHOU", "第六号様式別表五"));
                 main.Data.Modified = false;

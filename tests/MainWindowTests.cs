@@ -84,6 +84,53 @@ namespace Hand.Fendevio.Tests
         }
 
         [Fact]
+        public void RestoreListsNoReturnOfTheWorkFolderAndNeverCopiesOneOntoItself()
+        {
+            string work = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "MainWindowTests_" + Guid.NewGuid().ToString("N"))).FullName;
+            ConfigSerializeClass setting = ConfigManager.GetInstance().Setting;
+            string workBack = setting.WorkDirectory;
+            setting.WorkDirectory = work;
+            string file = SaveReturn(work, "0008", "リストアの会社", "0");
+            long length = new FileInfo(file).Length;
+            List<string> listed = null;
+            List<string> asked = new List<string>();
+            Timer act = new Timer { Interval = 200 };
+            act.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    FormBackup restore = f as FormBackup;
+                    if (restore == null) { asked.Add(f.Text); f.Close(); continue; }
+                    if (listed != null) { continue; }
+                    listed = restore.GetDataListControl().Datas.ToList();
+                    // The work folder itself chosen as the backup folder (バックアップ先...), its return picked, OK.
+                    restore.BackupDirectory = work;
+                    restore.WorkDirectoryReset();
+                    restore.GetDataListControl().SelectDatas = new List<string> { file };
+                    restore.BeginInvoke((Action)FindButton(restore, "OK").PerformClick);
+                }
+            };
+            try
+            {
+                using (act)
+                using (MainWindowScreenTests.MainWindow main = new MainWindowScreenTests.MainWindow())
+                {
+                    main.Show();
+                    act.Start();
+                    main.Click("リストア");
+                }
+                Assert.Empty(listed);
+                Assert.Empty(asked);
+                Assert.Equal(length, new FileInfo(file).Length);
+            }
+            finally
+            {
+                setting.WorkDirectory = workBack;
+                Directory.Delete(work, true);
+            }
+        }
+
+        [Fact]
         public void TheBackupHistoryShowsItsColumnCaptions()
         {
             string backup = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "MainWindowTests_" + Guid.NewGuid().ToString("N"))).FullName;

@@ -8,7 +8,7 @@ namespace Hand.Fendevio.Lambda
 {
     /// <summary>
     /// バックアップ／リストア：バックアップは作業用ディレクトリから選んだデータをバックアップ先のフォルダーへ、
-    /// リストアはバックアップ先から選んだデータを作業用ディレクトリへ写し（同じ名前のファイルは上書きを確かめる）、
+    /// リストアはバックアップ先から選んだデータを作業用ディレクトリへ写し（同じ名前のファイルは上書きを確かめ、同じファイルへは写さない）、
     /// バックアップ先の履歴（BackupDB）に残す。下の一覧は写す先のフォルダーの中身、履歴は履歴の表に出す。
     /// </summary>
     public class FormBackupBase : FormOpenBase
@@ -30,7 +30,9 @@ namespace Hand.Fendevio.Lambda
             userControlDataList1.BringToFront();
             buttonOK.Parent.Controls.Add(buttonFolder);
             buttonOK.Parent.Controls.Add(buttonLog);
-            buttonFolder.Click += delegate { if (ChooseFolder()) { WorkDirectoryReset(); userControlFolderTree.WorkDirectory = WorkDirectory; } };
+            buttonFolder.Click += delegate { ChooseFolder(); };
+            // リストアの一覧はバックアップ先だけ：先が未指定の OK は先を選ばせて一覧する
+            buttonOK.Click += delegate { if (!isBackup && BackupDirectory == null) { ChooseFolder(); } };
             buttonLog.Click += delegate { ShowLog(); };
             WorkDirectoryReset();
         }
@@ -51,7 +53,7 @@ namespace Hand.Fendevio.Lambda
         public void WorkDirectoryReset()
         {
             string work = ConfigManager.GetInstance().Setting.WorkDirectory;
-            WorkDirectory = isBackup ? work : (BackupDirectory ?? work);
+            WorkDirectory = isBackup ? work : BackupDirectory;
             userControlDataListStep3.CurrentDirectory = isBackup ? BackupDirectory : work;
         }
 
@@ -62,6 +64,8 @@ namespace Hand.Fendevio.Lambda
                 dialog.SelectedPath = BackupDirectory ?? "";
                 if (dialog.ShowDialog(this) != DialogResult.OK) { return false; }
                 BackupDirectory = dialog.SelectedPath;
+                WorkDirectoryReset();
+                if (!isBackup) { userControlFolderTree.WorkDirectory = WorkDirectory; }
                 return true;
             }
         }
@@ -74,6 +78,7 @@ namespace Hand.Fendevio.Lambda
             foreach (string fileName in SelectDatas)
             {
                 string dest = Path.Combine(to, Path.GetFileName(fileName));
+                if (Path.GetFullPath(dest) == Path.GetFullPath(fileName)) { continue; }
                 if (File.Exists(dest) && MessageBox.Show(this, Path.GetFileName(dest) + " を上書きしますか？", Text, MessageBoxButtons.YesNo) != DialogResult.Yes)
                 {
                     continue;
