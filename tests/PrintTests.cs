@@ -697,7 +697,12 @@ namespace Hand.Fendevio.Tests
                 main.Open("C07300", "TIHOU");
                 DataRow[] rows = main.Data.T.Tables["C073001"].Select("", "VIEWIDX");
                 for (int i = 0; i < 6; i++)
+                {
+                    rows[i]["C2"] = "令和";
                     rows[i]["C8"] = 1001m + i;
+                }
+                // the calculation works out each row's era code (C1) from its era
+                main.Tool("再計算");
                 // as PrintHojin.Preview prints it, for 第六号様式's row of VIEWIDX 1
                 PrintClass pc = Load("C07300", main.Data);
                 pc.SetSelectedItems(1);
@@ -708,9 +713,33 @@ namespace Hand.Fendevio.Tests
                 // PrintC07300: 5 lines on the main sheet, the 5th the 次葉合計 of the rows from the 5th on, which its continuation sheet (C07300_1) lists
                 Assert.Equal(new[] { "C07300_D_1_C8=1,001 C07300_D_1_C8=1,002 C07300_D_1_C8=1,003 C07300_D_1_C8=1,004 C07300_D_1_C8=2,011",
                     "C07300_D_1_C8=1,005 C07300_D_1_C8=1,006" }, printed);
-                // its carried total labelled, and no 0 in the dates left empty
+                // its carried total labelled, with no era code beside the label (nor anywhere: the form prints the era), and no 0 in the dates left empty
                 Assert.Contains("=次葉合計", sheets[0].DrawnItems);
-                Assert.DoesNotContain(sheets[0].DrawnItems, s => s.EndsWith("=0"));
+                Assert.Equal(5m, rows[4]["C1"]);
+                Assert.DoesNotContain(sheets[0].DrawnItems, s => s.EndsWith("=0") || s.StartsWith("C07300_D_1_C1="));
+                main.Data.Modified = false;
+            }
+        }
+
+        /// <summary>第七号の三様式 / 第二十号の四様式 tallied by office print their subtotal rows' names, not the subtotal flag (C7) that
+        /// their Draw classes read only to decide which zeros print.</summary>
+        [Theory]
+        [InlineData("C07100", "C07100_T_3_1_1")]
+        [InlineData("C20400", "C20400_T_4_1_1")]
+        public void ATokyoFormTalliedByOfficePrintsNoSubtotalFlag(string id_, string byOffice_)
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.Tool("新規作成");
+                main.Data.T.Tables["CJIGYO1"].Rows.Add(1, "本社", "", "48", "", "", "", 10);
+                main.Data.T.Tables["CJIGYO1"].Rows.Add(2, "支店", "", "27", "", "", "", 5);
+                main.Data[byOffice_].C = 1m;
+                main.Tool("再計算");
+                int pages;
+                string[] drawn = Drawn(Preview(id_, main.Data, out pages));
+                Assert.Contains(id_ + "_D_1_C1=東京都特別区計", drawn);
+                Assert.DoesNotContain(drawn, s => s.StartsWith(id_ + "_D_1_C7="));
                 main.Data.Modified = false;
             }
         }

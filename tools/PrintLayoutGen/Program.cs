@@ -372,6 +372,14 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
                         details.Add(table.Substring(0, 6) + "_D_1_" + m.Groups[1].Value);
                 }
             }
+            // 印刷クラスが整数の印としてだけ読み（(int)行["C7"] == 1）、項目として名指さず、画面も示さない列（C07100 の小計の印 C7）は描かない。(decimal) で値の有無を見る列は描く
+            details.RemoveWhere(d =>
+            {
+                string column = "\\[\"" + d.Split('_').Last() + "\"\\]";
+                int reads = Regex.Matches(print, column).Count;
+                return reads > 0 && reads == Regex.Matches(print, "\\((?:int|short|byte)\\)\\s*[\\w.]+(?:\\[[^\\[\\]]*\\])*" + column + "\\)*\\s*(?:[!=]=|[<>])").Count
+                    && !Regex.IsMatch(print, "\"\\w+_D_\\d+_" + d.Split('_').Last() + "\"") && !screen.Contains("\"" + d + "\"");
+            });
             // screen の帳票（別表六（二）付表一・二・三：一つの表 H060231 の C1～・C201～・C401～ を付表ごとの画面に示す）は、画面の明細の列だけ
             if (options_.Contains("screen"))
                 details.RemoveWhere(d => !screen.Contains("\"" + d + "\""));
@@ -400,6 +408,9 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
             List<string> cells = continuation ? OwnSingles(layoutId_, print).OrderBy(Key).ToList() : singles.Concat(rows_[0] == 0 ? details.Concat(listed) : Enumerable.Empty<string>()).ToList();
             string[] only = (options_.FirstOrDefault(o => o.StartsWith("tables=")) ?? "tables=").Substring(7).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
             List<string> table_ = rows_[0] == 0 ? new List<string>() : details.Concat(listed).Where(n => only.Length == 0 || !n.Contains("_D_") || only.Contains(n.Split('_')[2]) || only.Contains(FormOf(n) + n.Split('_')[2])).ToList();
+            // 繰り越す行の見出しのある用紙のその行は見出しと額だけ：見出しの表の列のうち、印刷クラスのファイルが名指さない列（C07300 の元号の番号 C1）は描かない
+            string labelled = LabelWord(continuation, draws) == null ? string.Empty : Regex.Match(table_.SelectMany(n => n.Split('|')).OrderBy(n => !decided.Contains(n)).FirstOrDefault() ?? string.Empty, "^\\w+_D_\\d+_").Value;
+            table_ = table_.Where(n => labelled.Length == 0 || !n.StartsWith(labelled) || code[declared[cls].Item1].Contains("\"" + n + "\"")).ToList();
             // 単一項目は２列（多ければ３列）、頁に収まる行送りで並べる
             bool wrap = table_.Count > 0 && Width / table_.Count < Number;
             float tableHeight = table_.Count > 0 && !wrap ? (rows_.Max() + 1) * Pitch : 0f;
@@ -518,14 +529,21 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
         /// </summary>
         static string Label(string laid_, bool continuation_, List<string> columns_, HashSet<string> decided_, List<string> draws_)
         {
-            string word = continuation_ ? "小計" : "次葉合計", column = columns_.SelectMany(n => n.Split('|')).OrderBy(n => !decided_.Contains(n)).FirstOrDefault();
-            if (column == null || draws_.Count == 0 || !draws_.All(c => Regex.IsMatch(c, "個別判定要素\\s*(?:==\\s*\"" + word + "\"|\\)\\s*\\{[^}]*?case\\s+\"" + word + "\")")))
+            string word = LabelWord(continuation_, draws_), column = columns_.SelectMany(n => n.Split('|')).OrderBy(n => !decided_.Contains(n)).FirstOrDefault();
+            if (column == null || word == null)
                 return laid_;
             // 列の枠（用紙ごとの行）のうち、明細の最後の行のあるもの
             Match last = Regex.Matches(laid_, "^F\t" + column + "\tData\t\\w+\t([\\d.]+)\t([\\d.]+)\t([\\d.]+)\t([\\d.]+)\tfont=([\\d.]+)\trows=(\\d+)\tpitch=([\\d.]+)\tfirst=(\\d+).*$", RegexOptions.Multiline)
                 .Cast<Match>().OrderBy(m => int.Parse(m.Groups[8].Value) + int.Parse(m.Groups[6].Value)).Last();
             return laid_.Insert(last.Index + last.Length, string.Format("\nF\t\t定数\t文字列\t{0}\t{1}\t{2}\t{3}\tfont={4}\ttext={5}\tcond={5}", last.Groups[1].Value,
                 float.Parse(last.Groups[2].Value) + (int.Parse(last.Groups[6].Value) - 1) * float.Parse(last.Groups[7].Value), last.Groups[3].Value, last.Groups[4].Value, last.Groups[5].Value, word));
+        }
+
+        /// <summary>用紙の Draw クラス draws_ のどれもが見出しの項目の個別判定要素として名指すなら、その見出しの語（continuation_ なら小計、でなければ次葉合計）</summary>
+        static string LabelWord(bool continuation_, List<string> draws_)
+        {
+            string word = continuation_ ? "小計" : "次葉合計";
+            return draws_.Count > 0 && draws_.All(c => Regex.IsMatch(c, "個別判定要素\\s*(?:==\\s*\"" + word + "\"|\\)\\s*\\{[^}]*?case\\s+\"" + word + "\")")) ? word : null;
         }
 
         /// <summary>
