@@ -126,6 +126,16 @@ namespace Hand.Fendevio.Tests
             main_.Click("再計算");
         }
 
+        /// <summary>Two offices typed into 事業所情報, with their employees: the special wards (48) 10, Osaka (27) 5.</summary>
+        static void TypeOfficesInTheWardsAndOsaka(MainWindow main_)
+        {
+            FormMDIBase offices = main_.Open("CJIGYO", "TIHOU", "CJIGYO");
+            Enter(offices, "CJIGYO_D_1_C3", "48");
+            Enter(offices, "CJIGYO_D_1_C7", "10");
+            Enter(offices, "CJIGYO_D_1_C3", "27", 1);
+            Enter(offices, "CJIGYO_D_1_C7", "5", 1);
+        }
+
         static string MessageText(FormMDIBase form_, string id_)
         {
             return form_.MessageMan.MessageSettings.Single(s => s.ID == id_).MessageMain;
@@ -1048,16 +1058,34 @@ namespace Hand.Fendevio.Tests
             {
                 main.Show();
                 main.NewReturn();
-                FormMDIBase offices = main.Open("CJIGYO", "TIHOU", "CJIGYO");
-                Enter(offices, "CJIGYO_D_1_C3", "48");
-                Enter(offices, "CJIGYO_D_1_C7", "10");
-                Enter(offices, "CJIGYO_D_1_C3", "27", 1);
-                Enter(offices, "CJIGYO_D_1_C7", "5", 1);
+                TypeOfficesInTheWardsAndOsaka(main);
                 main.Click("再計算");
                 int row = main.Data.T.Tables["C060001"].Select("", "VIEWIDX").ToList().FindIndex(r => r["C1"].ToString() == "48");
                 Enter(main.Open("C06002", "TIHOU", "C06002"), "C06000_D_1_C883", "1234000", row);
                 main.Click("再計算");
                 Assert.Equal(1234000m, main.Data["C07101_T_2_7_2"].C);
+                main.Data.Modified = false;
+            }
+        }
+
+        /// <summary>第七号の三様式付表 with offices in the special wards (48) and Osaka (27), its tax typed: after 再計算 the total of
+        /// its fourth line (T_2_4_3) is that of its columns, as CalculateC07101Transcription runs before CalculateC07101.</summary>
+        [Fact]
+        public void FormSevenThreesAppendixTotalsItsColumnsAfterItsTranscription()
+        {
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                TypeOfficesInTheWardsAndOsaka(main);
+                FormMDIBase form = main.Open("C07101", "TIHOU", "C07101");
+                Enter(form, "C07101_T_1_1_2", "500000");
+                Enter(form, "C07101_T_1_1_3", "100000");
+                Enter(form, "C07101_T_1_1_4", "50000");
+                main.Click("再計算");
+                Assert.NotEqual(0m, main.Data["C07101_T_2_4_2"].C);
+                Assert.Equal(main.Data["C07101_T_2_4_1"].C + main.Data["C07101_T_2_4_2"].C, main.Data["C07101_T_2_4_3"].C);
                 main.Data.Modified = false;
             }
         }

@@ -489,7 +489,8 @@ namespace Hand.Fendevio.Lambda
             }
         }
 
-        /// <summary>The ICalculate classes of the loaded assemblies, one instance each, by FormName.</summary>
+        /// <summary>The ICalculate classes of the loaded assemblies, one instance each, by FormName; a form's transcriptions
+        /// (CalculateC07101Transcription) before its other calculations, which read the rows and fields they write.</summary>
         Dictionary<string, List<ICalculate>> GetCalculators()
         {
             if (calculatorTypes == null)
@@ -499,7 +500,7 @@ namespace Hand.Fendevio.Lambda
             if (calculators != null && calculatorsTypes == calculatorTypes) { return calculators; }
             calculatorsTypes = calculatorTypes;
             calculators = new Dictionary<string, List<ICalculate>>();
-            foreach (Type type in calculatorsTypes)
+            foreach (Type type in calculatorsTypes.OrderBy(t => !t.Name.EndsWith("Transcription")))
             {
                 ICalculate calc = (ICalculate)Activator.CreateInstance(type);
                 string name = calc.FormName ?? "";
