@@ -1069,9 +1069,10 @@ namespace Hand.Fendevio.Tests
         }
 
         /// <summary>第七号の三様式付表 with offices in the special wards (48) and Osaka (27), its tax typed: after 再計算 the total of
-        /// its fourth line (T_2_4_3) is that of its columns, as CalculateC07101Transcription runs before CalculateC07101.</summary>
+        /// its fourth line (T_2_4_3) is that of its columns, as CalculateC07101Transcription runs before CalculateC07101; and the rows
+        /// that CalculateC07220Transcription rebuilds at every calculation refuse typing on 第七号の二様式添付書類.</summary>
         [Fact]
-        public void FormSevenThreesAppendixTotalsItsColumnsAfterItsTranscription()
+        public void TheTokyoFormsTranscriptionsRunBeforeTheirCalculationsAndTheRowsTheyRebuildRefuseTyping()
         {
             using (CloseMessages(new List<string>()))
             using (MainWindow main = new MainWindow())
@@ -1083,9 +1084,13 @@ namespace Hand.Fendevio.Tests
                 Enter(form, "C07101_T_1_1_2", "500000");
                 Enter(form, "C07101_T_1_1_3", "100000");
                 Enter(form, "C07101_T_1_1_4", "50000");
+                main.Data["CKYOTU_T_12_1_1"].SS = "0";   // 政令第9条の7第7項の適用 有, as Dialog_CKYOTU sets it: C07220 opens
                 main.Click("再計算");
                 Assert.NotEqual(0m, main.Data["C07101_T_2_4_2"].C);
                 Assert.Equal(main.Data["C07101_T_2_4_1"].C + main.Data["C07101_T_2_4_2"].C, main.Data["C07101_T_2_4_3"].C);
+                FormMDIBase rebuilt = main.Open("C07220", "TIHOU", "C07220");
+                rebuilt.MoveFieldNo("C07220_D_1_C3", 0);
+                Assert.True(((laTextBox)rebuilt.Row.Editor).ReadOnly);
                 main.Data.Modified = false;
             }
         }
