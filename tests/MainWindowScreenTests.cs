@@ -1062,6 +1062,72 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>eLTAXを利用 (基本情報) with offices in 東京都 (48) and 大阪府 (27): 再計算 gives 第十号様式 and （その二）
+        /// (C100021 / C100051) each prefecture's ＜県小計＞ row with the sums of its offices' lines (C6 分割基準, C13 従業者数,
+        /// C15), and the forms' totals are those rows' sums.</summary>
+        [Fact]
+        public void InTheELTAXModeFormTensPrefectureSubtotalsSumTheirOfficesAndMakeTheTotals()
+        {
+            using (MainWindowTests.AnswerMessages(new List<string>(), "HOJIN015OK"))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                Enter(main.Open("K01000", "KIHON", "基本情報"), "K01000_T_1_1_40", "1");
+                FormMDIBase offices = main.Open("CJIGYO", "TIHOU", "事業所情報");
+                string[][] typed = { new[] { "48", "13101：千代田区", "10" }, new[] { "27", "27100：大阪市", "5" } };
+                for (int row = 0; row < typed.Length; row++)
+                {
+                    Enter(offices, "CJIGYO_D_1_C3", typed[row][0], row);
+                    Choose(offices, "CJIGYO_D_1_C22", typed[row][1], row);
+                    Enter(offices, "CJIGYO_D_1_C7", typed[row][2], row);
+                }
+                main.Click("再計算");
+                foreach (string id in new[] { "C10002", "C10005" })
+                {
+                    DataRow[] subtotals = main.Data.T.Tables[id + "1"].Select("C1 LIKE '%999999999'", "C1");
+                    Assert.Equal(new object[] { "＜東京都小計＞", "＜大阪府小計＞" }, subtotals.Select(r => r["C5"]));
+                    Assert.Equal(new[] { 10m, 5m }, subtotals.Select(r => Convert.ToDecimal(r["C6"])));
+                    Assert.Equal(subtotals.Sum(r => Convert.ToDecimal(r["C6"])), main.Data[id + "_T_2_1_1"].C);
+                    Assert.Equal(subtotals.Sum(r => Convert.ToDecimal(r["C15"])), main.Data[id + "_T_2_1_2"].C);
+                }
+                Assert.Equal(new[] { 10m, 5m }, main.Data.T.Tables["C100021"].Select("C1 LIKE '%999999999'", "C1").Select(r => Convert.ToDecimal(r["C13"])));
+                Assert.Equal(15m, main.Data["C10002_T_2_8_1"].C);
+                main.Data.Modified = false;
+            }
+        }
+
+        /// <summary>An office in the special wards (48) and one in 大阪市 (27), Tokyo's rate typed on 第六号様式（一覧入力） (C863):
+        /// 再計算 gives 第二十号の四様式別表 (C204201) Tokyo's line after the city's, named, with the wards' employees and the
+        /// 資本割 base of that rate (as a city's C151-C156), which joins 第二十号様式's denominator CGKISO_T_1_1_4.</summary>
+        [Fact]
+        public void FormTwentyFoursTableGivesTokyoItsLineFromTheSpecialWardsOffices()
+        {
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                FormMDIBase offices = main.Open("CJIGYO", "TIHOU", "CJIGYO");
+                Enter(offices, "CJIGYO_D_1_C3", "48");
+                Enter(offices, "CJIGYO_D_1_C7", "10");
+                Enter(offices, "CJIGYO_D_1_C3", "27", 1);
+                Enter(offices, "CJIGYO_D_1_C5", "大阪市", 1);
+                Enter(offices, "CJIGYO_D_1_C7", "5", 1);
+                main.Click("再計算");
+                // 政令第48条の13第8項ただし書の規定の適用: 有 (0), so that 第二十号の四様式別表 lists the cities and Tokyo
+                Enter(main.Open("CKYOTU", "TIHOU", "地方税共通情報"), "CKYOTU_T_12_1_2", "0");
+                int row = main.Data.T.Tables["C060001"].Select("", "VIEWIDX").ToList().FindIndex(r => r["C1"].ToString() == "48");
+                Enter(main.Open("C06002", "TIHOU", "C06002"), "C06000_D_1_C863", "6", row);
+                main.Click("再計算");
+                DataRow[] lines = main.Data.T.Tables["C204201"].Select("", "VIEWIDX");
+                Assert.Equal(new object[] { "大阪市", "東京都" }, lines.Select(r => r["C1"]));
+                Assert.Equal(new[] { 10m, 6m, 6m }, new[] { "C2", "C4", "C6" }.Select(c => Convert.ToDecimal(lines[1][c])));
+                Assert.Equal(6m, main.Data["CGKISO_T_1_1_4"].C);
+                main.Data.Modified = false;
+            }
+        }
+
         /// <summary>別表六（三）付表一's データ受入 with the main office in the special wards (48) and one in a Tokyo city (49): its first line
         /// the main office (C060001's C875, from 事業所情報), the second the city's office (C887).</summary>
         [Fact]

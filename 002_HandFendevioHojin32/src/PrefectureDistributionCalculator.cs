@@ -352,6 +352,21 @@ namespace Hand.Fendevio.Hojin32
 						dr["C887"] = dr["C192"];
 						dr["C888"] = dr["C193"];
 						dr["C889"] = dugr == "49" ? dr["C11"] : dr["C12"];
+						// 第十号様式・（その二）（eLTAX）の＜県小計＞行 C605-C630：その県の事業所の行（OfficeTaxCalculation / CitySubtotalCalculator）の計。
+						// 事業所の行の (6) は C13、(13) は従業者数 C11 + C12、(15) は C14 と同じ列の計で、ほかの列は 0（既定値のまま）
+						dr["C605"] = dr["C13"];
+						dr["C612"] = (decimal)dr["C11"] + (decimal)dr["C12"];
+						dr["C614"] = dr["C14"];
+						// 東京都の行の第二十号の四様式別表の行 C860-C865：市町村の C151-C156（CorporateForm20000Calculator）と同じく、
+						// 特別区（48）の事業所の従業者数 C11 と、第六号様式（一覧入力）で入れる税率 C863 から
+						if (dugr == "48" || dugr == "49")
+						{
+							dr["C860"] = dr["C2"];
+							dr["C861"] = dr["C11"];
+							dr["C862"] = Utility.RoundDown(D["CGKISO_T_1_1_2"].C * (decimal)dr["C861"], 0);
+							dr["C864"] = Utility.RoundDown((decimal)dr["C862"] * (decimal)dr["C863"] / 100, 0);
+							dr["C865"] = Utility.RoundDown((decimal)dr["C863"] / (D["K01000_T_2_1_9"].I == 0 ? 9.7m : 6.0m) * (decimal)dr["C861"], 0);
+						}
 						#endregion
 						#region EDITNO EDITEDANEN
 						if (dugr == "1" || dugr == "2" || dugr == "3" || dugr == "4" || dugr == "5" || dugr == "6" ||
