@@ -526,6 +526,31 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>付加価値額及び雇用安定賃金額の計算明細書's rows take names (C1, text where CalculateC06531 tests it with "".Equals); with two of its
+        /// fifteen rows typed, 再計算 leaves the flag of a filled row past the tenth (C06531_T_5_1_1) unset.</summary>
+        [Fact]
+        public void NamesTypedIntoTwoRowsOfFormC06531StayAndLeaveItsEleventhRowFlagUnset()
+        {
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                Enter(main.Open("H05010", "HOJIN", "別表五（一）"), "H05010_T_3_2_1", "200000000");   // capital over 1億: 外形標準課税法人
+                main.Click("再計算");
+                FormMDIBase form = main.Open("C06531", "TIHOU", "C06531");
+                foreach (int row in new[] { 0, 1 })
+                {
+                    Enter(form, "C06531_D_1_C1", "本社" + row, row);
+                    Enter(form, "C06531_D_1_C4", "1000", row);
+                }
+                main.Click("再計算");
+                Assert.Equal(new object[] { "本社0", "本社1" }, main.Data.T.Tables["C065311"].Select("", "VIEWIDX").Take(2).Select(r => r["C1"]));
+                Assert.Equal("", main.Data["C06531_T_5_1_1"].S);
+                main.Data.Modified = false;
+            }
+        }
+
         /// <summary>別表六（一）'s rows of kind 配 and 投 (C1, read as text by CalculateH06010) are summed into their own totals.</summary>
         [Fact]
         public void RowsOfKindsTypedIntoScheduleSixOneAreSummedIntoTheirOwnTotals()

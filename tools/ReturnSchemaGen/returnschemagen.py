@@ -17,7 +17,7 @@ its caller hands it, a caller naming tables of its own too. Type: a cast (int) /
 it (a literal, string.Empty, x.ToString(), a call of a method returning string, a string variable), a text
 comparison in a filter (C2 = '..', LIKE), a copy from a text cell or a value the code reads as text (row["C<k>"].ToString()
 compared with a text literal or a string a method returns, switched on with text cases, handed to a string parameter of
-a method of the repo: Utility.GengoNo, ConvertPresence ..) makes it text, unless filters compare it with numbers or a copy
+a method of the repo: Utility.GengoNo, ConvertPresence ..; row["C<k>"] handed to a literal's Equals: "".Equals(row["C1"])) makes it text, unless filters compare it with numbers or a copy
 puts it into a cell cast to a number more (C150 = 1, H060311.C3 = C060001.C855: a text column would throw) or code casts
 it to a number (C072201.C2); a print's zero condition testing it for text (PrintC07220: C1.ToString() != "") makes it text too;
 else decimal (as resxgen).
@@ -55,6 +55,8 @@ DERIVED = re.compile(r'\bint\s+(\w+)\s*=\s*([\w\s+*\-()]+);')
 STRING_FUNC = re.compile(r'\b(?:public|private|protected|internal|static)\s+(?:static\s+)?string\s+(\w+)\s*\(')
 TEXT_CALLS = {"ToString", "Substring", "Trim", "TrimEnd", "TrimStart", "Replace", "Format", "PadLeft", "PadRight", "Join", "Concat", "ToUpper", "ToLower"}
 TEXT_FILTER = re.compile(r"\bC(\d{1,4})\s*(?:(?:=|<>)\s*'|LIKE\b)")
+# a value handed to a literal's Equals ("".Equals(row["C1"])): string.Equals(object) holds for text only
+EQUALS_TEXT = re.compile(r'"[^"\n]*"\s*\.\s*Equals\(\s*' + ROWREF + r'\[\s*"C(?P<k>\d{1,4})"\s*\]\s*\)')
 # a value that may be read as text (read_as_text), and a text literal: not "" nor digits, which a number gives too
 READ_TEXT = re.compile(ROWREF + r'\[\s*"C(?P<k>\d{1,4})"\s*\]\s*\.\s*ToString\(\s*\)(?:\s*\.\s*Trim\w*\(\s*\))*')
 TEXT_LITERAL = r'"(?=[^"\n]*[^\d"\n])[^"\n]*"'
@@ -250,6 +252,8 @@ def main():
             for m in READ_TEXT.finditer(part):
                 if read_as_text(part, m.start(), m.end()):
                     add(m, m.group("k"), "string", 2)
+            for m in EQUALS_TEXT.finditer(part):
+                add(m, m.group("k"), "string", 2)
             for m in PUT.finditer(part):
                 rhs = m.group("rhs")
                 if is_text(rhs, part):
