@@ -1062,6 +1062,31 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>Figures typed into 第六号様式（一覧入力）'s cells of columns that calculations read and nothing writes, on the row of the
+        /// prefecture it shows first, reach their readers after 再計算: C1002-C1004 第十号様式（その二）'s prefecture 計 row in thousands
+        /// (CorporateForm10003Calculator), the fourth 事業税 component C806 一覧表's C574 (CalculateLFUKEN).</summary>
+        [Theory]
+        [InlineData("C1002 C1003 C1004", "C100031", "C1 = '《{0}  計》'", "C13 C14 C15", "1000 2000 3000")]
+        [InlineData("C806", "C060001", "C1 = '{1}'", "C574", "1000000")]
+        public void FiguresTypedOnFormSixsListThatNothingWritesReachTheirReaders(string typed_, string table_, string row_, string read_, string expected_)
+        {
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                TypeTwoOffices(main);
+                FormMDIBase form = main.Open("C06002", "TIHOU", "C06002");
+                string[] typed = typed_.Split(' ');
+                for (int i = 0; i < typed.Length; i++) { Enter(form, "C06000_D_1_" + typed[i], (1000000 * (i + 1)).ToString()); }
+                main.Click("再計算");
+                DataRow shown = main.Data.T.Tables["C060001"].Select("", "VIEWIDX")[0];
+                DataRow read = main.Data.T.Tables[table_].Select(string.Format(row_, shown["C2"], shown["C1"])).Single();
+                Assert.Equal(expected_, string.Join(" ", read_.Split(' ').Select(c => ((decimal)read[c]).ToString("0"))));
+                main.Data.Modified = false;
+            }
+        }
+
         /// <summary>別表六（三）付表一's データ受入 with the main office in the special wards (48) and one in a Tokyo city (49): its first line
         /// the main office (C060001's C875, from 事業所情報), the second the city's office (C887).</summary>
         [Fact]

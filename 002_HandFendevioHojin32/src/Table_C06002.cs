@@ -233,6 +233,10 @@ namespace Hand.Fendevio.Hojin32
             this.rowList1.MeisaiCells.Add((Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells126")));
             this.rowList1.MeisaiCells.Add((Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells127")));
             this.rowList1.MeisaiCells.Add((Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells128")));
+            for (int i = 129; i < 177; i++)
+            {
+                this.rowList1.MeisaiCells.Add((Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells" + i)));
+            }
             this.rowList1.MeisaiFixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells")));
             this.rowList1.MeisaiFixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells1")));
             this.rowList1.MeisaiFixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells2")));

@@ -256,6 +256,10 @@ namespace Hand.Fendevio.Hojin32
 			this.rowList1.MeisaiCells.Add((Cell)resources.GetObject("rowList1.MeisaiCells170"));
 			this.rowList1.MeisaiCells.Add((Cell)resources.GetObject("rowList1.MeisaiCells171"));
 			this.rowList1.MeisaiCells.Add((Cell)resources.GetObject("rowList1.MeisaiCells172"));
+			for (int i = 173; i < 221; i++)
+			{
+				this.rowList1.MeisaiCells.Add((Cell)resources.GetObject("rowList1.MeisaiCells" + i));
+			}
 			this.rowList1.MeisaiFixedCells.Add((FixedCell)resources.GetObject("rowList1.MeisaiFixedCells"));
 			this.rowList1.MeisaiFixedCells.Add((FixedCell)resources.GetObject("rowList1.MeisaiFixedCells1"));
 			this.rowList1.MeisaiFixedCells.Add((FixedCell)resources.GetObject("rowList1.MeisaiFixedCells2"));

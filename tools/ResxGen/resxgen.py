@@ -65,6 +65,12 @@ ADDRESSEE = {"Table_C06002": [322, 323, 324], "Table_C20000": [314, 315, 316]}
 # the prefecture's excess rates (所得割・収入割の超過税率: 1 where it applies) by which 第十九号様式 (Table_C06140,
 # PrintC06140) picks its prefectures, cells of the list where the user types that prefecture's figures
 EXCESS_RATE = {"Table_C06002": [150, 808, 1068]}
+# the prefecture's figures of C060001 beside those typed on 第六号様式（一覧入力） / （その２）, of which those that some code reads
+# from the rows and none writes are typed there too, before the columns filled in order: 申告区分 27's C213 / C215 (CalculateC07000
+# [73]), the fourth 事業税 component C802-C818 and the C10xx lines (第十号様式（その二）'s 計 row C1002-C1022, those added where
+# CKYOTU_T_13_1_1 is 0)
+FIGURES = [213, 215] + list(range(802, 819)) + list(range(1002, 1054))
+TYPED_FIGURES = {"Table_C06002": FIGURES, "Table_C06004": FIGURES}
 # the columns by which a calculation makes a list's rows from the offices (事業所情報) and finds them again: prefecture
 # code and name (C060001, PrefectureDistributionCalculator), city, its key, prefecture code and name (C200001,
 # CalculateC20000_1); calculated (shown, not typed) on every list of those rows, as a figure typed there renames the row
@@ -905,7 +911,8 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
                     cols.insert(cols.index(int(c.rsplit("C", 1)[1])) + 1, int(f.rsplit("C", 1)[1]))
             cols = ours(cols)
             for k in ADDRESSEE.get(cls, []) + EXCESS_RATE.get(cls, []) + ours(read_cols + inputs + printed + (sorted(set(
-                    int(k) for k in re.findall(r'\[\s*"C(\d{1,3})"\s*\]', calc))) if blocked else []) + list(range(1, 1000))):
+                    int(k) for k in re.findall(r'\[\s*"C(\d{1,3})"\s*\]', calc))) if blocked else []) + [
+                    k for k in TYPED_FIGURES.get(cls, []) if k in rows[1] - rows[0]] + list(range(1, 1000))):
                 if len(cols) >= len(items):
                     break
                 if k not in cols:
