@@ -409,7 +409,7 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
             string[] only = (options_.FirstOrDefault(o => o.StartsWith("tables=")) ?? "tables=").Substring(7).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
             List<string> table_ = rows_[0] == 0 ? new List<string>() : details.Concat(listed).Where(n => only.Length == 0 || !n.Contains("_D_") || only.Contains(n.Split('_')[2]) || only.Contains(FormOf(n) + n.Split('_')[2])).ToList();
             // 繰り越す行の見出しのある用紙のその行は見出しと額だけ：見出しの表の列のうち、印刷クラスのファイルが名指さない列（C07300 の元号の番号 C1）は描かない
-            string labelled = LabelWord(continuation, draws) == null ? string.Empty : Regex.Match(table_.SelectMany(n => n.Split('|')).OrderBy(n => !decided.Contains(n)).FirstOrDefault() ?? string.Empty, "^\\w+_D_\\d+_").Value;
+            string labelled = LabelWord(continuation, draws) == null ? string.Empty : Regex.Match(LabelColumn(table_, decided) ?? string.Empty, "^\\w+_D_\\d+_").Value;
             table_ = table_.Where(n => labelled.Length == 0 || !n.StartsWith(labelled) || code[declared[cls].Item1].Contains("\"" + n + "\"")).ToList();
             // 単一項目は２列（多ければ３列）、頁に収まる行送りで並べる
             bool wrap = table_.Count > 0 && Width / table_.Count < Number;
@@ -529,7 +529,7 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
         /// </summary>
         static string Label(string laid_, bool continuation_, List<string> columns_, HashSet<string> decided_, List<string> draws_)
         {
-            string word = LabelWord(continuation_, draws_), column = columns_.SelectMany(n => n.Split('|')).OrderBy(n => !decided_.Contains(n)).FirstOrDefault();
+            string word = LabelWord(continuation_, draws_), column = LabelColumn(columns_, decided_);
             if (column == null || word == null)
                 return laid_;
             // 列の枠（用紙ごとの行）のうち、明細の最後の行のあるもの
@@ -537,6 +537,12 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
                 .Cast<Match>().OrderBy(m => int.Parse(m.Groups[8].Value) + int.Parse(m.Groups[6].Value)).Last();
             return laid_.Insert(last.Index + last.Length, string.Format("\nF\t\t定数\t文字列\t{0}\t{1}\t{2}\t{3}\tfont={4}\ttext={5}\tcond={5}", last.Groups[1].Value,
                 float.Parse(last.Groups[2].Value) + (int.Parse(last.Groups[6].Value) - 1) * float.Parse(last.Groups[7].Value), last.Groups[3].Value, last.Groups[4].Value, last.Groups[5].Value, word));
+        }
+
+        /// <summary>見出しを置く列：明細の列 columns_ のうち、Draw クラスが描くかを決める（decided_）最初の列（なければ最初の列）</summary>
+        static string LabelColumn(List<string> columns_, HashSet<string> decided_)
+        {
+            return columns_.SelectMany(n => n.Split('|')).OrderBy(n => !decided_.Contains(n)).FirstOrDefault();
         }
 
         /// <summary>用紙の Draw クラス draws_ のどれもが見出しの項目の個別判定要素として名指すなら、その見出しの語（continuation_ なら小計、でなければ次葉合計）</summary>
