@@ -52,8 +52,8 @@ namespace Hand.Fendevio.Tests
             }
         }
 
-        /// <summary>A return of edition nendo_ (版・年度版) and version_ with an office row, saved by the program's DataManager.</summary>
-        string SaveReturn(string nendo_, string version_, string number_, string kubun_)
+        /// <summary>A return of edition nendo_ (版・年度版) and version_ with an office row (and what more_ adds), saved by the program's DataManager.</summary>
+        string SaveReturn(string nendo_, string version_, string number_, string kubun_, Action<DataManager> more_ = null)
         {
             DataManager d = new DataManager { Ban = nendo_, Version = version_, Edition = int.Parse(nendo_) };
             ReturnSchema.SetTables(d);
@@ -67,6 +67,7 @@ namespace Hand.Fendevio.Tests
             d["CKYOTU_T_6_1_3"].SS = "否";
             d.CreateInitDBRows("CJIGYO1", 1);
             d.T.Tables["CJIGYO1"].Rows[0]["C7"] = 12;
+            more_?.Invoke(d);
             string path = Path.Combine(work, number_ + LambdaMainProperty.Extention);
             d.Save(path);
             d.Close();
@@ -142,6 +143,31 @@ namespace Hand.Fendevio.Tests
                 Assert.NotEmpty(main.Data.T.Tables["MainMenu"].Rows);
                 // 平成31年度版 2.0 未満の変換（共通の初期化フラグ）を通った
                 Assert.Equal("1", main.Data["CKYOTU_T_11_1_1"].S);
+                main.Data.Close();
+            }
+        }
+
+        [Fact]
+        public void AnInterimReturnWithACityRowCarriedForwardBecomesTheFinalReturnWithItsCityRowAndUnits()
+        {
+            string chukan = SaveReturn("32", "2.1", "0035", "2", d =>
+            {
+                d["K01000_T_1_1_2"].SS = "1";   // 申告区分 中間, which the calculation makes X_SHINKOKUKBNkubunCD 2
+                d.T.Tables["CJIGYO1"].Rows[0]["C3"] = "27";   // the office in 大阪市, whose row it makes
+                d.T.Tables["CJIGYO1"].Rows[0]["C5"] = "大阪市";
+                CalculateMain.AllExecute(d, EventArgs.Empty);
+                d.T.Tables["C200001"].Rows[0]["C797"] = 24000m;   // 第二十号様式別表四の三's first unit: its amount and 3 months
+                d.T.Tables["C200001"].Rows[0]["C749"] = 3;
+            });
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                Run(main, "データ繰越B", chukan, "kakutei0035", null);
+                Assert.Equal(new[] { "データ繰越：「データ繰越」が終わりました。" }, messages);
+                Assert.Equal(1, main.Data["X_SHINKOKUKBNkubunCD"].I);
+                DataRow city = main.Data.T.Tables["C200001"].Rows.Cast<DataRow>().Single();
+                // the unit's months take the other six; an empty unit's stay 0
+                Assert.Equal(new object[] { 9, 0 }, new[] { city["C749"], city["C750"] });
                 main.Data.Close();
             }
         }

@@ -136,6 +136,14 @@ namespace Hand.Fendevio.Tests
             Enter(offices, "CJIGYO_D_1_C7", "5", 1);
         }
 
+        /// <summary>使用区分 of the first city (八王子市) on 第二十号様式: 使用する, the first button of its radio group.</summary>
+        static void UseScheduleFourThreeOfFormTwenty(MainWindow main_)
+        {
+            FormMDIBase cities = main_.Open("C20000", "TIHOU", "C20000");
+            cities.MoveFieldNo("C20000_D_1_C700", 0);
+            Assert.IsType<laRadioGroup>(cities.Row.Editor).RadioButton[0].PerformClick();
+        }
+
         static string MessageText(FormMDIBase form_, string id_)
         {
             return form_.MessageMan.MessageSettings.Single(s => s.ID == id_).MessageMain;
@@ -983,15 +991,35 @@ namespace Hand.Fendevio.Tests
                 Assert.Null(main.Open("C20430", "TIHOU", "C20430"));
                 Assert.Null(main.Open("C06140", "TIHOU", "C06140"));
 
-                // 使用区分 of 八王子市 on 第二十号様式: 使用する, the first button of its radio group
-                FormMDIBase cities = main.Open("C20000", "TIHOU", "C20000");
-                cities.MoveFieldNo("C20000_D_1_C700", 0);
-                Assert.IsType<laRadioGroup>(cities.Row.Editor).RadioButton[0].PerformClick();
+                UseScheduleFourThreeOfFormTwenty(main);
                 Assert.IsType<Table_C20430>(main.Open("C20430", "TIHOU", "C20430"));
 
                 // 所得割の超過税率 of 東京都, typed on 第六号様式（一覧入力）
                 Enter(main.Open("C06002", "TIHOU", "C06002"), "C06000_D_1_C150", "1");
                 Assert.IsType<Table_C06140>(main.Open("C06140", "TIHOU", "C06140"));
+                main.Data.Modified = false;
+            }
+        }
+
+        [Fact]
+        public void AUnitTypedOnScheduleFourThreeOfFormTwentyReachesFormTwentysC40AndMovesWithItsFigures()
+        {
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                TypeTwoOffices(main);
+                UseScheduleFourThreeOfFormTwenty(main);
+                FormMDIBase units = main.Open("C20430", "TIHOU", "C20430");
+                Enter(units, "C20000_D_1_C797", "24000");
+                Enter(units, "C20000_D_1_C749", "3");
+                main.Click("再計算");
+                DataRow row = main.Data.T.Tables["C200001"].Select("C700 = 0")[0];
+                Assert.Equal(new object[] { 6000m, 6000m, 6000m }, new[] { row["C821"], row["C845"], row["C40"] });
+                units.MoveFieldNo("C20000_D_1_C797", 0);
+                main.RowMenu("行を下へ移動");
+                Assert.Equal(new object[] { 0m, 24000m, 3, 6000m }, new[] { row["C797"], row["C798"], row["C750"], row["C822"] });
                 main.Data.Modified = false;
             }
         }

@@ -19,7 +19,9 @@ reads as text and no code writes (xs:string: an era, 別表六（一）'s H06010
 it (the era number C3), else of its last. A detail cell is text where its column is xs:string in
 Resources/ReturnSchema.xsd, a radio group's (Radio) where the screen's code asks its radio group for the
 field (GetFldNo() == "<field>"), a combo box's (List) where the screen has one and the program takes the field's list
-from the master (isDenshi_ = fieldName_ == "<field>": CJIGYO_D_1_C22). A Cell for which no file names a field
+from the master (isDenshi_ = fieldName_ == "<field>": CJIGYO_D_1_C22). A list whose rows move in units of columns (a string[,]
+of their names: Table_C20430) shows the columns its code selects the rows by, then the units in their order, computed where
+its calculations write them by names they build. A Cell for which no file names a field
 stays unbound. Cells are placed plainly, in order, in lines; FixedCells (captions) stay blank, placed only
 where the form's code looks for them. Lists (MinusCancelFNoList) are empty.
 
@@ -943,7 +945,12 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
             cols = with_text_inputs(cols, len(items), "%s%d" % (tid, n), column_types and {
                 k: t for k, t in column_types.items() if ours([k])}, all_files, code)
             cols = pages.get(ctrl, cols)   # a record screen's list of another form's table: its page's columns (record_pages)
-            names = ["%s_D_%d_C%d" % (tid, n, c) for c in sorted(cols[:len(items)])] + [""] * (
+            # a list (not a record screen's) whose rows move in units of columns (the screen's string[,] of their names, Table_C20430's
+            # _targetUnits): the columns its code selects the rows by (C700 = 0), then the units in their order
+            units = [int(k) for body in re.findall(r'new\s+string\s*\[\s*,\s*\]\s*\{((?:[^{};]|\{[^{};]*\})*)\}', own)[:1]
+                     for k in re.findall(r'"C(\d+)"', body)] if not record else []
+            cols = sorted(set(int(k) for k in re.findall(r'Select\(\s*"C(\d+)\s*=', own))) + units if units else cols
+            names = ["%s_D_%d_C%d" % (tid, n, c) for c in (list if units else sorted)(cols[:len(items)])] + [""] * (
                 0 if ctrl in pages else len(items) - len(cols))   # a block's rest unbound
             # of a block, the columns the calculation writes are computed; of another list, those its form's calculation or the
             # table's form's writes whichever way it goes (a constant too), or writes a figure into and keeps when typed over
@@ -953,6 +960,8 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
             if not blocked:
                 figured.update(("%s_D_%d_C%d" % (tid, n, k), a) for k, a in figured_columns(calc + "\n" + calculators(named_by, all_files) + (
                     "\n" + calculators(tid, all_files) if tid != named_by else ""), "%s%d" % (tid, n)).items())
+            # and of the units, those its calculations write by names they build (C821-C844 = C797-C820 x C749-C772 / 12)
+            figured.update(("%s_D_%d_C%d" % (tid, n, k), "計算") for k in built_columns(calc + "\n" + calculators(named_by, all_files))[1] if k in units)
             for f in [f for f in FILLED if f in names and FILLED[f] in names]:
                 names.insert(names.index(FILLED[f]) + 1, names.pop(names.index(f)))
             # a list whose header stands beside the records (it fills the list's height, header and footer leave

@@ -6,7 +6,8 @@ Detail tables <ID><n>: every table the code of 002 and 005 names -- the fields <
 screens' layouts), T.Tables["<ID><n>"], "<ID><n>" literals of a form ID the code knows, and Tables[x + "<n>"] in a
 file of form <ID> (Print<ID>, Calculate<ID> ...). Columns: VIEWIDX (int), each C<k> the code or a layout uses on
 the table -- named by a literal, in a Select/Compute expression, or by an expression over literal loop bounds
-("C" + (a + b * i), string.Format("C{0}", ..), a dictionary's keys) -- and A_C<k> (byte, the FieldAttribute of
+("C" + (a + b * i), string.Format("C{0}", ..), $"C{a + i}", a dictionary's keys), or held in a string array of a file naming
+one table (Table_C20430's units) -- and A_C<k> (byte, the FieldAttribute of
 the cell). A column is bound to its table through the variable holding the table or row (its last assignment
 before the use); in a method naming one table only, every column is that table's; a row handed in with the form and
 column entered (PreProcedure) is of the table of that form's cell, the column entered text where it is handed on as
@@ -19,7 +20,8 @@ comparison in a filter (C2 = '..', LIKE), a copy from a text cell or a value the
 compared with a text literal or a string a method returns, switched on with text cases, handed to a string parameter of
 a method of the repo: Utility.GengoNo, ConvertPresence ..; row["C<k>"] handed to a literal's Equals: "".Equals(row["C1"])) makes it text, unless filters compare it with numbers or a copy
 puts it into a cell cast to a number more (C150 = 1, H060311.C3 = C060001.C855: a text column would throw) or code casts
-it to a number (C072201.C2); a print's zero condition testing it for text (PrintC07220: C1.ToString() != "") makes it text too;
+it to a number (C072201.C2); a print's zero condition testing it for text (PrintC07220: C1.ToString() != "") makes it text too, and so does
+a condition testing a column built in a loop for "" beside the row's other cells cast to numbers (ConvertChukan's C701-C724);
 else decimal (as resxgen).
 Defaults 0 / "" (CreateInitDBRows makes new rows of the defaults; the calculations cast without DBNull checks).
 Other tables: MainMenu (MenuData.xml; PARENT_ID/PARENT_KUBUN, which TyohyoOpen reads), TENKI (TenkiTable.xml), XBRLBS/PL/SC/SE/NT (DB.cs's XBRLSE),
@@ -48,8 +50,8 @@ EXPR_COLUMN = re.compile(r"\bC(\d{1,4})\b")
 CAST = re.compile(r'\(\s*(int|decimal|byte|string|Int32|Decimal|Byte|String)\s*\)\s*\(?\s*' + ROWREF + r'\[\s*"C(?P<k>\d{1,4})"\s*\]')
 PUT = re.compile(ROWREF + r'\[\s*"C(?P<k>\d{1,4})"\s*\]\s*=(?!=)\s*(?P<rhs>[^;]*);')
 COPY = re.compile(r'^\(?\s*' + ROWREF.replace("?P<v>", "?P<w>") + r'\[\s*"C(?P<j>\d{1,4})"\s*\]\s*\)?$')
-# a column named by an expression of loop variables: "C" + (a + b * i), string.Format("C{0}", ..), "C" + Convert.ToString(..)
-DYN_COLUMN = re.compile(r'"(?:A_)?C"\s*\+\s*(?:Convert\.ToString\()?|[Ss]tring\.Format\(\s*"(?:A_)?C\{0\}"\s*,')
+# a column named by an expression of loop variables: "C" + (a + b * i), string.Format("C{0}", ..), "C" + Convert.ToString(..), $"C{a + i}"
+DYN_COLUMN = re.compile(r'"(?:A_)?C"\s*\+\s*(?:Convert\.ToString\()?|[Ss]tring\.Format\(\s*"(?:A_)?C\{0\}"\s*,|\$"(?:A_)?C\{')
 LOOP = re.compile(r'for\s*\(\s*(?:int\s+)?(\w+)\s*=\s*(\d+)\s*;\s*\1\s*(<=?)\s*(\w+)\s*;')
 DERIVED = re.compile(r'\bint\s+(\w+)\s*=\s*([\w\s+*\-()]+);')
 STRING_FUNC = re.compile(r'\b(?:public|private|protected|internal|static)\s+(?:static\s+)?string\s+(\w+)\s*\(')
@@ -302,7 +304,7 @@ def main():
                 e, depth, i = "", 0, m.end()
                 while i < len(text) and i < m.end() + 80:
                     depth += {"(": 1, ")": -1}.get(text[i], 0)
-                    if depth < 0 or (depth == 0 and text[i] in "],;"):
+                    if depth < 0 or (depth == 0 and text[i] in "],;" + "}" * (m.group(0)[0] == "$")):
                         break
                     e += text[i]
                     i += 1
@@ -335,6 +337,7 @@ def main():
                 if not col:
                     continue
                 names, combos, values, end = col
+                end += 2 * (m.group(0)[0] == "$")   # past its }"
                 var = re.search(r"(\w+)\s*\[\s*\(?\s*$", part[:m.start()])
                 colvar = re.search(r"\b(\w+)\s*=\s*\(?\s*$", part[:m.start()])
                 if colvar:
@@ -344,6 +347,12 @@ def main():
                     columns[t].update(k for k in values if 0 < k < 10000)
                 if set(names) & column_only:
                     continue
+                # its text tested for "" where the condition casts the row's other cells to numbers (ConvertChukan: R[$"C{700+i-48}"]
+                # .ToString() != "" || (int)R[j] != 0 ..): text, as a number would be cast like them
+                if re.match(r'[^\]]*\]\s*\.\s*ToString\(\s*\)\s*!=\s*""\s*(?:\|\||&&)[^;{]*\(\s*(?:int|decimal)\s*\)\s*\w+\s*\[', part[end:]):
+                    for t in targets:
+                        for k in values:
+                            votes[(t, k)]["string"] += 2
                 cast = re.search(r"\(\s*(int|decimal|byte|string|Int32|Decimal|Byte|String)\s*\)\s*\(?\s*\w+\s*\[\s*\(?\s*$", part[:m.start()])
                 for t in (targets if cast else ()):
                     for k in values:
@@ -377,6 +386,11 @@ def main():
                                     copies.append(((t, int(m.group("k"))), (u, int(c.group("j")))))
 
         local_ids = {}               # string text = "H16020"; (or a table, "H160201") in the method being read
+        # the column names of a string array (new string[,] { {"C701", "C725", ..} ..}: Table_C20430's units, which its rows move),
+        # of the one table its file names
+        for body in re.findall(r'new\s+string\s*\[[\s,]*\]\s*\{((?:[^{};]|\{[^{};]*\})*)\}', text) if len(tables_in(text)) == 1 else []:
+            for k in re.findall(r'[{,]\s*"C(\d{1,4})"\s*(?=[,}])', body):
+                columns[next(iter(tables_in(text)))].add(int(k))
         rows = defaultdict(set)      # (method, argument index) -> tables of the rows handed to it
         calls = defaultdict(list)    # method -> [(tables of its DataRow argument, values of its int argument)]
         pieces = chunks(text)
