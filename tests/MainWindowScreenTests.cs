@@ -1093,6 +1093,29 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>One office, in 大阪市 (27), so the return is not split (CKKISO_T_1_1_4 非該当): C180 typed beside C29 on 第六号様式
+        /// （一覧入力）'s row (which only a conversion writes besides) lowers 第七号の三様式's base C07100_T_1_2_3 after 再計算.</summary>
+        [Fact]
+        public void C180TypedOnFormSixsListLowersFormSevenThreesBase()
+        {
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                FormMDIBase offices = main.Open("CJIGYO", "TIHOU", "CJIGYO");
+                Enter(offices, "CJIGYO_D_1_C3", "27");
+                Enter(offices, "CJIGYO_D_1_C7", "5");
+                main.Click("再計算");
+                FormMDIBase form = main.Open("C06002", "TIHOU", "C06002");
+                Enter(form, "C06000_D_1_C29", "500000");
+                Enter(form, "C06000_D_1_C180", "200000");
+                main.Click("再計算");
+                Assert.Equal(300000m, main.Data["C07100_T_1_2_3"].C);
+                main.Data.Modified = false;
+            }
+        }
+
         /// <summary>第七号の三様式付表 with offices in the special wards (48) and Osaka (27), its tax typed: after 再計算 the total of
         /// its fourth line (T_2_4_3) is that of its columns, as CalculateC07101Transcription runs before CalculateC07101; and the rows
         /// that CalculateC07220Transcription rebuilds at every calculation refuse typing on 第七号の二様式添付書類.</summary>
@@ -1184,10 +1207,12 @@ namespace Hand.Fendevio.Tests
 
         /// <summary>Figures typed into 第六号様式（一覧入力）'s cells of columns that calculations read and nothing writes, on the row of the
         /// prefecture it shows first, reach their readers after 再計算: C1002-C1004 第十号様式（その二）'s prefecture 計 row in thousands
-        /// (CorporateForm10003Calculator), the fourth 事業税 component C806 一覧表's C574 (CalculateLFUKEN).</summary>
+        /// (CorporateForm10003Calculator), the fourth 事業税 component C806 一覧表's C574, the amount already paid C810 (which only
+        /// a conversion writes besides) its C576 (CalculateLFUKEN).</summary>
         [Theory]
         [InlineData("C1002 C1003 C1004", "C100031", "C1 = '《{0}  計》'", "C13 C14 C15", "1000 2000 3000")]
         [InlineData("C806", "C060001", "C1 = '{1}'", "C574", "1000000")]
+        [InlineData("C810", "C060001", "C1 = '{1}'", "C576", "1000000")]
         public void FiguresTypedOnFormSixsListThatNothingWritesReachTheirReaders(string typed_, string table_, string row_, string read_, string expected_)
         {
             using (CloseMessages(new List<string>()))

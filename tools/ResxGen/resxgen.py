@@ -66,10 +66,11 @@ ADDRESSEE = {"Table_C06002": [322, 323, 324], "Table_C20000": [314, 315, 316]}
 # PrintC06140) picks its prefectures, cells of the list where the user types that prefecture's figures
 EXCESS_RATE = {"Table_C06002": [150, 808, 1068]}
 # the prefecture's figures of C060001 beside those typed on 第六号様式（一覧入力） / （その２）, of which those that some code reads
-# from the rows and none writes are typed there too, before the columns filled in order: 申告区分 27's C213 / C215 (CalculateC07000
-# [73]), the fourth 事業税 component C802-C818 and the C10xx lines (第十号様式（その二）'s 計 row C1002-C1022, those added where
-# CKYOTU_T_13_1_1 is 0)
-FIGURES = [213, 215] + list(range(802, 819)) + list(range(1002, 1054))
+# from the rows and none writes but a conversion or their own rounding are typed there too, before the columns filled in order:
+# the 所得割's 計 C179 (the exemption dialogs' A4), C180 (the Tokyo forms' base), 申告区分 27's C181, C203, C213 / C215 (CalculateC07000
+# [73]), C225, C251, C252, C265, C266, C268, the fourth 事業税 component C802-C818 and the C10xx lines (第十号様式（その二）'s 計 row
+# C1002-C1022, those added where CKYOTU_T_13_1_1 is 0)
+FIGURES = [179, 180, 181, 203, 213, 215, 225, 251, 252, 265, 266, 268] + list(range(802, 819)) + list(range(1002, 1054))
 TYPED_FIGURES = {"Table_C06002": FIGURES, "Table_C06004": FIGURES}
 # the columns by which a calculation makes a list's rows from the offices (事業所情報) and finds them again: prefecture
 # code and name (C060001, PrefectureDistributionCalculator), city, its key, prefecture code and name (C200001,
@@ -389,11 +390,12 @@ def num_key(field):   # a dialog's fields A1, B1, C1 (DC6000_T_0_0_A1): a line o
 @functools.lru_cache(maxsize=None)
 def text_inputs(all_files):
     """{(table, column): the columns written from it} of the columns the code reads as text (row["Ck"].ToString(),
-    (string)row["Ck"]) and no code writes, then the (table, column) written and those named: a row is of the table its
+    (string)row["Ck"]) and no code writes, then the (table, column) written, those named and those written by code other than a
+    conversion or the column's own rounding (row["C203"] = Utility.RoundDown((decimal)row["C203"], 2)): a row is of the table its
     variable last took (row = Tables["H060103"].Rows[i]), else of the one table its method names; a write to a row of no
     table found counts for the tables of its file's form."""
     cell = r'(\w+)\s*(?:\[[^\]"\[]*\]\s*)*\[\s*"C(\d{1,4})"\s*\]'
-    written, read_text, derived, used = set(), set(), {}, set()
+    written, read_text, derived, used, computed = set(), set(), {}, set(), set()
     for f in all_files:
         own = re.match(r"(?:Calculate|Print|Table_|Dialog_|Convert)([A-Z][A-Z0-9]{5})", os.path.basename(f))
         for part in chunks(read(f)):
@@ -417,10 +419,13 @@ def text_inputs(all_files):
             for m in re.finditer(cell + r'\s*=(?!=)\s*([^;]*);', part):
                 ts = owner(m.group(1), m.start(), True) or ({own.group(1) + "*"} if own else set())
                 written |= set((t, int(m.group(2))) for t in ts)
+                if not os.path.basename(f).startswith("Convert") and not (
+                        re.match(r'\s*[\w.]*Round\w*\(', m.group(3)) and set(re.findall(cell, m.group(3))) == {m.group(1, 2)}):
+                    computed |= set((t, int(m.group(2))) for t in ts)
                 for r in re.finditer(cell, m.group(3)):
                     for t in ts & owner(r.group(1), m.start()):
                         derived.setdefault((t, int(r.group(2))), set()).add(int(m.group(2)))
-    return {c: derived.get(c, set()) for c in read_text if c not in written and (c[0][:6] + "*", c[1]) not in written}, written, used
+    return {c: derived.get(c, set()) for c in read_text if c not in written and (c[0][:6] + "*", c[1]) not in written}, written, used, computed
 
 
 @functools.lru_cache(maxsize=None)
@@ -925,7 +930,7 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
             cols = ours(cols)
             for k in ADDRESSEE.get(cls, []) + EXCESS_RATE.get(cls, []) + ours(read_cols + inputs + printed + (sorted(set(
                     int(k) for k in re.findall(r'\[\s*"C(\d{1,3})"\s*\]', calc))) if blocked else []) + [
-                    k for k in TYPED_FIGURES.get(cls, []) if k in rows[1] - rows[0]] + list(range(1, 1000))):
+                    k for k in TYPED_FIGURES.get(cls, []) if k in rows[1] - rows[2]] + list(range(1, 1000))):
                 if len(cols) >= len(items):
                     break
                 if k not in cols:
