@@ -233,7 +233,7 @@ namespace Hand.Fendevio.Hojin32
             this.rowList1.MeisaiCells.Add((Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells126")));
             this.rowList1.MeisaiCells.Add((Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells127")));
             this.rowList1.MeisaiCells.Add((Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells128")));
-            for (int i = 129; i < 196; i++)
+            for (int i = 129; i < 192; i++)
             {
                 this.rowList1.MeisaiCells.Add((Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells" + i)));
             }

@@ -256,7 +256,7 @@ namespace Hand.Fendevio.Hojin32
 			this.rowList1.MeisaiCells.Add((Cell)resources.GetObject("rowList1.MeisaiCells170"));
 			this.rowList1.MeisaiCells.Add((Cell)resources.GetObject("rowList1.MeisaiCells171"));
 			this.rowList1.MeisaiCells.Add((Cell)resources.GetObject("rowList1.MeisaiCells172"));
-			for (int i = 173; i < 240; i++)
+			for (int i = 173; i < 236; i++)
 			{
 				this.rowList1.MeisaiCells.Add((Cell)resources.GetObject("rowList1.MeisaiCells" + i));
 			}

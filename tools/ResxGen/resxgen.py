@@ -69,8 +69,10 @@ EXCESS_RATE = {"Table_C06002": [150, 808, 1068]}
 # from the rows and none writes but a conversion or their own rounding are typed there too, before the columns filled in order:
 # the 所得割's 計 C179 (the exemption dialogs' A4), C180 (the Tokyo forms' base), 申告区分 27's C181, C203, C213 / C215 (CalculateC07000
 # [73]), C225, C251, C252, C265, C266, C268, the fourth 事業税 component C802-C818 and the C10xx lines (第十号様式（その二）'s 計 row
-# C1002-C1022, those added where CKYOTU_T_13_1_1 is 0)
-FIGURES = [179, 180, 181, 203, 213, 215, 225, 251, 252, 265, 266, 268] + list(range(802, 819)) + list(range(1002, 1054))
+# C1002-C1022, those added where CKYOTU_T_13_1_1 is 0), but the B amounts that the exemption dialog of （その２） takes (C1005, C1011,
+# C1017, C1023: Dialog_C06004ForEnteringExemptionAmount)
+FIGURES = [179, 180, 181, 203, 213, 215, 225, 251, 252, 265, 266, 268] + list(range(802, 819)) + [
+    k for k in range(1002, 1054) if k not in (1005, 1011, 1017, 1023)]
 TYPED_FIGURES = {"Table_C06002": FIGURES, "Table_C06004": FIGURES}
 # the columns by which a calculation makes a list's rows from the offices (事業所情報) and finds them again: prefecture
 # code and name (C060001, PrefectureDistributionCalculator), city, its key, prefecture code and name (C200001,
