@@ -674,11 +674,13 @@ namespace Hand.Fendevio.Tests
         }
 
         /// <summary>A list column that its calculation always writes refuses typing: 別表六（四）'s C24, a figure, 別表十四（四）'s C7,
-        /// 0 or 1 from the date, and on 第六号様式（一覧入力） C060001's C4, 1 for a prefecture with an office (typed on 事業所情報).</summary>
+        /// 0 or 1 from the date, and on 第六号様式（一覧入力） C060001's C4, 1 for a prefecture with an office (typed on 事業所情報); so does
+        /// a field it writes under a name it builds and holds in a variable: 第七号の二・第二十号の四様式別表一's C07210_T_2_3_2.</summary>
         [Theory]
         [InlineData("H06040", "HOJIN", "H06040_D_1_C20", "1000", "H06040_D_1_C24")]
         [InlineData("H14040", "HOJIN", "H14040_D_1_C8", "1000", "H14040_D_1_C7")]
         [InlineData("C06002", "TIHOU", "CJIGYO_D_1_C3", "48", "C06000_D_1_C4")]
+        [InlineData("C07210", "TIHOU", "CJIGYO_D_1_C3", "48", "C07210_T_2_3_2")]
         public void AListColumnThatTheCalculationAlwaysWritesRefusesTyping(string id, string kubun, string typed, string value, string computed)
         {
             using (CloseMessages(new List<string>()))
@@ -1095,7 +1097,8 @@ namespace Hand.Fendevio.Tests
 
         /// <summary>第七号の三様式付表 with offices in the special wards (48) and Osaka (27), its tax typed: after 再計算 the total of
         /// its fourth line (T_2_4_3) is that of its columns, as CalculateC07101Transcription runs before CalculateC07101; and the rows
-        /// that CalculateC07220Transcription rebuilds at every calculation refuse typing on 第七号の二様式添付書類.</summary>
+        /// that the transcriptions rebuild at every calculation refuse typing, on 第七号の二様式添付書類 and in the first column (C0) of the
+        /// appendix's own rows.</summary>
         [Fact]
         public void TheTokyoFormsTranscriptionsRunBeforeTheirCalculationsAndTheRowsTheyRebuildRefuseTyping()
         {
@@ -1113,6 +1116,8 @@ namespace Hand.Fendevio.Tests
                 main.Click("再計算");
                 Assert.NotEqual(0m, main.Data["C07101_T_2_4_2"].C);
                 Assert.Equal(main.Data["C07101_T_2_4_1"].C + main.Data["C07101_T_2_4_2"].C, main.Data["C07101_T_2_4_3"].C);
+                form.MoveFieldNo("C07101_D_1_C0", 0);
+                Assert.True(((laTextBox)form.Row.Editor).ReadOnly);
                 FormMDIBase rebuilt = main.Open("C07220", "TIHOU", "C07220");
                 rebuilt.MoveFieldNo("C07220_D_1_C3", 0);
                 Assert.True(((laTextBox)rebuilt.Row.Editor).ReadOnly);

@@ -215,8 +215,9 @@ def figured_columns(calc, table):
                     k, got = statement(part, k, var)
                     always |= got
     # a table it clears on every path (Tables["C072201"].Clear() in Calculate, or in a method Calculate calls whichever way it goes:
-    # Clear(D)) and fills again with the rows a method adds (AddNewRow(D, out row): NewRow): every column it writes into those rows,
-    # as a figure typed there is gone at the next calculation (the transcriptions' rows: CalculateC07220Transcription's C1-C6)
+    # Clear(D)) and fills again with the rows a method adds (AddNewRow(D, out row): NewRow): every column of those rows, those it writes
+    # and those it leaves at their default (C071001's C0), as a figure typed there is gone at the next calculation (the transcriptions'
+    # rows: CalculateC07220Transcription's C1-C6)
     parts, clear = chunks(calc), r'[\w.]*Tables\[\s*"%s"\s*\]\s*\.\s*Clear\(\s*\)' % table
     name = lambda p: re.match(r'[^(]*?(\w+)\s*\(', p).group(1)
     clears = "|".join(name(p) for p in parts[1:] if re.search(clear, p))
@@ -225,8 +226,7 @@ def figured_columns(calc, table):
               for p in parts if clears and adders]:
         body = re.match(r'[^;{(]*\bCalculate\s*\([^;{]*\{', p)
         if body and statement(p, body.end() - 1, "rebuilt")[1]:
-            rows = "|".join(v for q in parts for v in re.findall(r'\b(?:%s)\s*\([^;]*\bout\s+(\w+)\s*\)' % adders, q)) or "$^"
-            always |= set(int(k) for q in parts for k in re.findall(r'\b(?:%s)\s*\[\s*"C(\d{1,4})"\s*\]\s*=(?!=)' % rows, q))
+            always |= set(range(10000))   # C0-C9999
     return {k: "上書計算" if k in kept else "計算" for k in written & kept | always}
 
 

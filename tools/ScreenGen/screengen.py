@@ -122,9 +122,10 @@ def fields_in(text, fid):
             out += [(m.group(1) + str(v), a, s) for v in values(expr, loops(m.start()))]
         for m in re.finditer(r'\$"(%s_T_\d+_\d+_)\{(\w+)\}"' % fid, part):   # $"H06581_T_1_1_{i}" (ConvertChukan's clearing)
             out += [(m.group(1) + str(v), None, False) for v in values(m.group(2), loops(m.start()))]
-        # and those built in nested loops or with the number inside the name ("C06120_T_1_{0}_{1}", "H16080_T_1_{0}_18")
+        # and those built in nested loops or with the number inside the name ("C06120_T_1_{0}_{1}", "H16080_T_1_{0}_18"), or held in a
+        # variable (str = string.Format("C07210_T_2_3_{0}", 1 + i); D[str].C = ..: CalculateC07210's 控除の切り分け)
         out += [(f, a, s) for p, f, a, s in resxgen.looped_names(part) if f.startswith(fid + "_")
-                and not re.match(r'%s_T_\d+_\d+_(?:\{0\}"|"\s*\+)' % fid, part[p:])]
+                and not (re.match(r'%s_T_\d+_\d+_(?:\{0\}"|"\s*\+)' % fid, part[p:]) and (f, a, s) in out)]
         for m in re.finditer(r'LockFields\(\s*\w+\s*,\s*"(%s_T_\d+_\d+_)"\s*,([^;]*)\)\s*;' % fid, part):
             nums = []
             for a, b in re.findall(r"Range\(\s*(\d+)\s*,\s*(\d+)\s*\)", m.group(2)):
