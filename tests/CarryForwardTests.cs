@@ -147,7 +147,7 @@ namespace Hand.Fendevio.Tests
         }
 
         [Fact]
-        public void AProvisionalReturnIsMadeFromAListedReturnWithoutPriorSeriesAndOpensWithItsOwnMenu()
+        public void AProvisionalReturnIsMadeFromAListedReturnWithoutPriorSeriesAndKeepsItsKindAndMenuAfterRecalculation()
         {
             string kakutei = SaveReturn("32", "2.1", "0032", "1");
             SaveReturn("32", "2.1", "0033", "3");
@@ -159,6 +159,7 @@ namespace Hand.Fendevio.Tests
                 // 一覧は確定（1）と中間（2）だけ、前年度シリーズの無いデータには HOJIN022 を聞く
                 Assert.Equal(new[] { "0032.xml", "0034.xml" }, listed.OrderBy(x => x));
                 Assert.Equal(new[] { "予定申告データの作成：この法人データは予定申告の必要はありません", "予定申告データ作成：「予定申告データ作成」が終わりました。" }, messages);
+                main.Tool("再計算");
                 Assert.Equal(27, main.Data["X_SHINKOKUKBNkubunCD"].I);
                 Assert.Equal(new[] { "H18000_HOJIN" }, main.Menu.Nodes["HOJIN"].Nodes.Cast<TreeNode>().Select(n => n.Name));
                 Assert.Empty(main.Menu.Nodes["HIREN"].Nodes);

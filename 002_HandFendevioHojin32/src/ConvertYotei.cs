@@ -8,10 +8,11 @@ namespace Hand.Fendevio.Hojin32
     public static class ConvertYotei
     {
         /// <summary>
-        /// 最新エディション用の変換：申告区分を予定申告（27）にする。
+        /// 最新エディション用の変換：申告区分を予定申告（27、基本情報の申告区分 3）にする。
         /// </summary>
         public static void Execute(DataManager D)
         {
+            D["K01000_T_1_1_2"].SS = "3";
             D["X_SHINKOKUKBNkubunCD"].SS = System.Convert.ToString(27);
         }
 

@@ -40,6 +40,8 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
         static Dictionary<string, Tuple<string, int>> declared = new Dictionary<string, Tuple<string, int>>();
         static Dictionary<string, string> formCode = new Dictionary<string, string>(), classCode = new Dictionary<string, string>();
         static HashSet<string> layouts, numeric, numericColumns;
+        /// <summary>画面が計算の枠（Attribute=計算）として示す項目</summary>
+        static HashSet<string> calculated = new HashSet<string>();
         /// <summary>明細の項目名（データ行配列の番号で名指すもの）→ その表（DataSets）</summary>
         static Dictionary<string, string> dataSetTables = new Dictionary<string, string>();
         /// <summary>帳票ＩＤ → 控え（印刷ダイアログが控えの選択を隠す帳票は提出用だけ、入力用を隠す帳票は提出用と控用）</summary>
@@ -62,7 +64,10 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
             }
             // 画面のレイアウト（.resx）の項目も帳票のコードとして読む
             foreach (string file in Directory.GetFiles(src, "*.resx"))
+            {
                 code[Path.GetFileName(file)] = string.Concat(Regex.Matches(File.ReadAllText(file), "FieldName=(\\w+)").Cast<Match>().Select(m => "\"" + m.Groups[1].Value + "\" "));
+                calculated.UnionWith(Regex.Matches(File.ReadAllText(file), "FieldName=(\\w+);[^<]*Attribute=計算[;<]").Cast<Match>().Select(m => m.Groups[1].Value));
+            }
             // 帳票のコードが帳票ＩＤを渡す共通のクラス（CalculateHSINS1 の _calculateHSINSX = new CalculateHSINSX()、
             // _calculateHSINSX.Calculate(D, FormName)）の項目（formID + "_T_.."）も、その帳票のコードとして読む
             foreach (var p in code.ToList())
@@ -372,13 +377,15 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
                         details.Add(table.Substring(0, 6) + "_D_1_" + m.Groups[1].Value);
                 }
             }
-            // 印刷クラスが整数の印としてだけ読み（(int)行["C7"] == 1）、項目として名指さず、画面も示さない列（C07100 の小計の印 C7）は描かない。(decimal) で値の有無を見る列は描く
+            // 印刷クラスが整数の印としてだけ読み（(int)行["C7"] == 1、行["C4"].Equals(2)、印を置く 行["C4"] = -1）、項目として名指さず、画面も示さない
+            // （示しても計算の枠でだけの）列（C07100 の小計の印 C7、C10002 の集計の段 C4）は描かない。(decimal) で値の有無を見る列は描く
             details.RemoveWhere(d =>
             {
                 string column = "\\[\"" + d.Split('_').Last() + "\"\\]";
                 int reads = Regex.Matches(print, column).Count;
-                return reads > 0 && reads == Regex.Matches(print, "\\((?:int|short|byte)\\)\\s*[\\w.]+(?:\\[[^\\[\\]]*\\])*" + column + "\\)*\\s*(?:[!=]=|[<>])").Count
-                    && !Regex.IsMatch(print, "\"\\w+_D_\\d+_" + d.Split('_').Last() + "\"") && !screen.Contains("\"" + d + "\"");
+                return reads > 0 && reads == Regex.Matches(print, "\\((?:int|short|byte)\\)\\s*[\\w.]+(?:\\[[^\\[\\]]*\\])*" + column + "\\)*\\s*(?:[!=]=|[<>])|"
+                    + column + "\\s*(?:\\.\\s*Equals\\(\\s*-?\\d+\\s*\\)|=\\s*-?\\d+\\s*;)").Count
+                    && !Regex.IsMatch(print, "\"\\w+_D_\\d+_" + d.Split('_').Last() + "\"") && (!screen.Contains("\"" + d + "\"") || calculated.Contains(d));
             });
             // screen の帳票（別表六（二）付表一・二・三：一つの表 H060231 の C1～・C201～・C401～ を付表ごとの画面に示す）は、画面の明細の列だけ
             if (options_.Contains("screen"))
@@ -524,7 +531,7 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
 
         /// <summary>
         /// 繰り越す行の見出し：用紙の Draw クラスのどれもが見出しの項目（項目名 ""）の個別判定要素として名指す語（== "語"、switch の case "語"）が
-        /// 用紙の１枚目は次葉合計（続く用紙の行の計を書く最後の行）、継続頁は小計（最後の頁の最後の行）なら、その見出しを明細の最後の行の、
+        /// 用紙の１枚目は次葉合計（続く用紙の行の計を書く最後の行）、継続頁は小計（なければ頁計：最後の頁の最後の行）なら、その見出しを明細の最後の行の、
         /// Draw クラスが印字を決める列（なければ明細の１列目）の枠に、その語を個別判定要素にして描く
         /// </summary>
         static string Label(string laid_, bool continuation_, List<string> columns_, HashSet<string> decided_, List<string> draws_)
@@ -545,11 +552,11 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
             return columns_.SelectMany(n => n.Split('|')).OrderBy(n => !decided_.Contains(n)).FirstOrDefault();
         }
 
-        /// <summary>用紙の Draw クラス draws_ のどれもが見出しの項目の個別判定要素として名指すなら、その見出しの語（continuation_ なら小計、でなければ次葉合計）</summary>
+        /// <summary>用紙の Draw クラス draws_ のどれもが見出しの項目の個別判定要素として名指すなら、その見出しの語（continuation_ なら小計、なければ頁計（DrawH06170_1）、でなければ次葉合計）</summary>
         static string LabelWord(bool continuation_, List<string> draws_)
         {
-            string word = continuation_ ? "小計" : "次葉合計";
-            return draws_.Count > 0 && draws_.All(c => Regex.IsMatch(c, "個別判定要素\\s*(?:==\\s*\"" + word + "\"|\\)\\s*\\{[^}]*?case\\s+\"" + word + "\")")) ? word : null;
+            return (continuation_ ? new[] { "小計", "頁計" } : new[] { "次葉合計" }).FirstOrDefault(word => draws_.Count > 0
+                && draws_.All(c => Regex.IsMatch(c, "個別判定要素\\s*(?:==\\s*\"" + word + "\"|\\)\\s*\\{[^}]*?case\\s+\"" + word + "\")")));
         }
 
         /// <summary>

@@ -19,7 +19,8 @@ comparison in a filter (C2 = '..', LIKE), a copy from a text cell or a value the
 compared with a text literal or a string a method returns, switched on with text cases, handed to a string parameter of
 a method of the repo: Utility.GengoNo, ConvertPresence ..; row["C<k>"] handed to a literal's Equals: "".Equals(row["C1"])) makes it text, unless filters compare it with numbers or a copy
 puts it into a cell cast to a number more (C150 = 1, H060311.C3 = C060001.C855: a text column would throw) or code casts
-it to a number (C072201.C2); a print's zero condition testing it for text (PrintC07220: C1.ToString() != "") makes it text too;
+it to a number (C072201.C2); a print's zero condition testing it for text (PrintC07220: C1.ToString() != "") makes it text too,
+comparing it through Equals with a whole number (PrintC10002: C4.Equals(-1)) an int, naming it as a case (C14) a number;
 else decimal (as resxgen).
 Defaults 0 / "" (CreateInitDBRows makes new rows of the defaults; the calculations cast without DBNull checks).
 Other tables: MainMenu (MenuData.xml; PARENT_ID/PARENT_KUBUN, which TyohyoOpen reads), TENKI (TenkiTable.xml), XBRLBS/PL/SC/SE/NT (DB.cs's XBRLSE),
@@ -453,12 +454,24 @@ def main():
                         for t in set(t for t, j in cells if t[:6] == branch[1:7] and j == k):
                             votes[(t, int(k))]["string"] += 2
         # a print's zero condition: a row's amounts print 0 only where its name holds text (PrintC07220's Zero:
-        # DataRows[0][recno]["C1"].ToString() != ""), the rows of <ID>1
+        # DataRows[0][recno]["C1"].ToString() != ""), text; a column it compares through Equals with a whole number
+        # (PrintC10002's C4.Equals(-1): object.Equals holds for an int only), int; a column it decides (case "C14":, asked
+        # for a number's 0 only), decimal; the rows of the table the file puts into DataRows[0] (AttachmentDetailPrint's
+        # C100051), else of <ID>1
+        rows0 = set()
+        for part in pieces:
+            local_ids = dict(re.findall(r'\bstring\s+(\w+)\s*=\s*"([A-Z][A-Z0-9]{5}\d?)"\s*;', part))
+            rows0 |= set(t for rhs in re.findall(r"DataRows\s*\[\s*0\s*\]\s*=([^;]*);", part) for t in tables_in(rhs))
+        rows0 = rows0.pop() if len(rows0) == 1 else own_id and own_id + "1"
         for zero in re.findall(r"JyokenZero\(\s*(\w+)\s*\)", text) if own_id else []:
             for m in re.finditer(r"\bbool\s+%s\s*\([^)]*\)\s*\{" % zero, text):
                 body = text[m.end():closing(text.replace("{", "(").replace("}", ")"), m.end() - 1)]
                 for k in re.findall(r'DataRows\[\s*0\s*\]\s*\[\s*\w+\s*\]\s*\[\s*"C(\d+)"\s*\]\s*\.\s*ToString\(\)\s*!=\s*""', body):
-                    votes[(own_id + "1", int(k))]["string"] += 2
+                    votes[(rows0, int(k))]["string"] += 2
+                for k in re.findall(r'DataRows\[\s*0\s*\]\s*\[\s*\w+\s*\]\s*\[\s*"C(\d+)"\s*\]\s*\.\s*Equals\(\s*-?\d+\s*\)', body):
+                    votes[(rows0, int(k))]["int"] += 4
+                for k in re.findall(r'case\s+"C(\d+)"\s*:', body):
+                    votes[(rows0, int(k))]["decimal"] += 4
 
     # rows edited through a helper: EditRows(D, "<table>", row => { LockColumns(row, 15, Range(301, 305)); SetColumns(row, 0, 22) })
     for text in code.values():
