@@ -1207,6 +1207,27 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>In a return of 申告区分 27 (基本情報's 申告区分 3), a 均等割 line's months (C234) and amount (C250) typed on
+        /// 第二十号様式別表一 give its C258, the amount for the months (DeductionCalculator), after 再計算.</summary>
+        [Fact]
+        public void APerCapitaLinesMonthsAndAmountTypedOnFormTwentysScheduleOneGiveItsAmountForTheMonths()
+        {
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                TypeTwoOffices(main);
+                Enter(main.Open("K01000", "KIHON", "基本情報"), "K01000_T_1_1_2", "3");
+                FormMDIBase form = main.Open("C20300", "TIHOU", "C20300");
+                Enter(form, "C20000_D_1_C234", "6");
+                Enter(form, "C20000_D_1_C250", "120000");
+                main.Click("再計算");
+                Assert.Equal(60000m, Convert.ToDecimal(main.Data.T.Tables["C200001"].Select("", "VIEWIDX")[0]["C258"]));
+                main.Data.Modified = false;
+            }
+        }
+
         /// <summary>別表六（三）付表一's データ受入 with the main office in the special wards (48) and one in a Tokyo city (49): its first line
         /// the main office (C060001's C875, from 事業所情報), the second the city's office (C887).</summary>
         [Fact]

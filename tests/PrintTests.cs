@@ -880,6 +880,23 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>第二十号様式別表一, which its print class draws on the layout C20301, prints the months of a 均等割 line typed on its screen.</summary>
+        [Fact]
+        public void FormTwentysScheduleOnePrintsThePerCapitaLinesOfItsScreen()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                TwoCitiesReturn(main);
+                main.Data.T.Tables["C200001"].Select("", "VIEWIDX")[0]["C234"] = 6m;
+                main.Open("C20300", "TIHOU");
+                string[] drawn = null;
+                WhenShown<HandPreviewDialog>(d => { drawn = Drawn(d.Document); d.Close(); }, () => main.Tool("印刷プレビュー"));
+
+                Assert.Contains("C20000_D_1_C234=6", drawn);
+                main.Data.Modified = false;
+            }
+        }
+
         [Fact]
         public void OcrPrintPrintsTheReturnsFigures()
         {

@@ -309,7 +309,8 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
             {
                 List<string> others = named.Select(FormOf).Where(f => f.Length > 0 && f != form).Distinct().ToList();
                 List<string> data_ = others.Where(f => !layouts.Contains(f)).ToList();
-                forms.AddRange(data_.Count > 0 ? data_ : others.Where(f => layouts.Contains(f) && ClassOf(f) == cls));
+                // 同じクラスが印刷する帳票は、項目を名指す帳票と PrintHojin.Load がそのクラスで印刷する帳票（C20301 の C20300：PrintC20300 は ID を C20301 に代える）
+                forms.AddRange(data_.Count > 0 ? data_ : others.Concat(printClass.Keys).Distinct().Where(f => f != form && layouts.Contains(f) && ClassOf(f) == cls));
             }
             return forms;
         }

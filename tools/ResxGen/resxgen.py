@@ -662,7 +662,7 @@ def built_columns(text):
         params.setdefault(m.start(), {})[m.group(2)] = sorted(set().union(*[over(c.start(), c.group(1)) for c in re.finditer(
             r'\b%s\s*\([^;()]*,\s*([\w\s+*]+)\)\s*;' % m.group(1), text)] or [set()]))
     read_, written = set(), set()
-    for m in re.finditer(r'(?:"C"\s*\+\s*\(|[Ff]ormat\(\s*"C\{0\}"\s*,)\s*((?:[\w\s+*\-]|\([\w\s+*\-]*\))+?)\)\s*(\]\s*=(?!=)|;)?', text):
+    for m in re.finditer(r'(?:"C"\s*\+\s*(?:Convert\.ToString)?\(|[Ff]ormat\(\s*"C\{0\}"\s*,)\s*((?:[\w\s+*\-]|\([\w\s+*\-]*\))+?)\)\s*(\]\s*=(?!=)|;)?', text):
         ks = over(m.start(), m.group(1), dict(*[v for p, v in sorted(params.items()) if p < m.start()][-1:]))
         var = re.search(r'\b(\w+)\s*=\s*[\w.]*$', text[:m.start()]) if m.group(2) == ";" else None
         put = m.group(2) and m.group(2) != ";" or var and re.search(r'\[\s*%s\s*\]\s*=(?!=)' % var.group(1), text[m.end():])
@@ -886,11 +886,16 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
             field = r'"%s_D_%d_C(\d+)"' % (tid, n)
             column_types = schema.get("%s%d" % (tid, n))
             named_files = related_files(named_by)
-            sources = [(os.path.basename(f), read(f)) for f in named_files]
-            calc = "\n".join(read(f) for f in named_files if calculating(f))
+            # and, where another form names the list's columns, the screen's own calculation of another name (DeductionCalculator,
+            # FormName "C20300", of 第二十号様式別表一's C200001), with the columns it builds ("C" + Convert.ToString(234 + kCount))
+            own_calc = calculators(screen, all_files, named_files) if named_by != screen else ""
+            own_read, own_built = built_columns(own_calc)
+            sources = [(os.path.basename(f), read(f)) for f in named_files] + [("", own_calc)]
+            calc = "\n".join(read(f) for f in named_files if calculating(f)) + own_calc
             others = "\n".join(t for name, t in sources if not name.startswith("Print"))   # the form's code and calculation
             cols = sorted(set(int(k) for k in re.findall(field, others)))
-            written = set(int(k) for k in re.findall(r'\[\s*"C(\d{1,3})"\s*\]\s*=(?!=)', others))
+            # (not one that puts back its own value, cut: DeductionCalculator's C203 = RoundDown(C203, 2), a typed figure)
+            written = set(int(k) for k, v in re.findall(r'\[\s*"C(\d{1,3})"\s*\]\s*=(?!=)([^;]*)', others) if set(re.findall(r'\[\s*"C(\d+)"', v)) != {k}) | own_built
             # a table that other forms' screens show too, each naming in its code and print class the columns of hundreds of
             # its own (別表六（二）付表一 / 二 / 三: H060231 C1-, C201-, C401-), is cut into those blocks; a list of it shows its
             # block (付表三: C401-C481), its inputs first, then what the print and the calculation name
@@ -904,8 +909,8 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
             ours = lambda ks: [k for k in ks if not blocked or k in blocked]
             # (also a figure read from this table's rows and written into another table's only: CalculateH06052's C3 of H060521, H060523)
             rows = [set(k for t, k in c if t in ("%s%d" % (tid, n), tid + "*")) for c in text_inputs(tuple(all_files))[1:]]
-            reads = set(int(k) for k in re.findall(r'\[\s*"C(\d{1,3})"\s*\]', calc))
-            inputs = sorted(reads - written | set(k for k in reads & rows[1] - rows[0] if (column_types or {}).get(k) != "string")) if tid == screen[:6] or blocked else []
+            reads = set(int(k) for k in re.findall(r'\[\s*"C(\d{1,3})"\s*\]', calc)) | own_read
+            inputs = sorted(reads - written | set(k for k in reads & rows[1] - rows[0] if (column_types or {}).get(k) != "string")) if tid == screen[:6] or blocked or own_calc else []
             inputs = [k for k in inputs if not column_types or k in column_types]   # of this table (not another's rows)
             printed = sorted(set(int(k) for k in re.findall(field, "\n".join(t for name, t in sources if name.startswith("Print")))))
             # then the text columns the screens' code reads from the rows (row["C5"]): the screens of its
@@ -923,7 +928,7 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
                 if c.startswith("%s_D_%d_" % (tid, n)) and int(c.rsplit("C", 1)[1]) in cols:
                     cols.insert(cols.index(int(c.rsplit("C", 1)[1])) + 1, int(f.rsplit("C", 1)[1]))
             cols = ours(cols)
-            for k in ADDRESSEE.get(cls, []) + EXCESS_RATE.get(cls, []) + ours(read_cols + inputs + printed + (sorted(set(
+            for k in ADDRESSEE.get(cls, []) + EXCESS_RATE.get(cls, []) + ours(read_cols + inputs + sorted(own_built) + printed + (sorted(set(
                     int(k) for k in re.findall(r'\[\s*"C(\d{1,3})"\s*\]', calc))) if blocked else []) + [
                     k for k in TYPED_FIGURES.get(cls, []) if k in rows[1] - rows[0]] + list(range(1, 1000))):
                 if len(cols) >= len(items):
@@ -949,7 +954,7 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
             # table's form's writes whichever way it goes (a constant too), or writes a figure into and keeps when typed over
             # (上書計算) (figured_columns): C060001 C3-C20 on every screen of it (PrefectureDistributionCalculator), not only 第六号様式's
             kept = set(int(k) for k in re.findall(r'DataFieldInputCheck\(\s*\w+\s*,\s*"C(\d+)"', calc))
-            figured.update(("%s_D_%d_C%d" % (tid, n, k), "上書計算" if k in kept else "計算") for k in written & set(blocked))
+            figured.update(("%s_D_%d_C%d" % (tid, n, k), "上書計算" if k in kept else "計算") for k in written & set(blocked) | own_built)
             if not blocked:
                 figured.update(("%s_D_%d_C%d" % (tid, n, k), a) for k, a in figured_columns(calc + "\n" + calculators(named_by, all_files) + (
                     "\n" + calculators(tid, all_files) if tid != named_by else ""), "%s%d" % (tid, n)).items())
