@@ -65,8 +65,9 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
             // 画面のレイアウト（.resx）の項目も帳票のコードとして読む
             foreach (string file in Directory.GetFiles(src, "*.resx"))
             {
-                code[Path.GetFileName(file)] = string.Concat(Regex.Matches(File.ReadAllText(file), "FieldName=(\\w+)").Cast<Match>().Select(m => "\"" + m.Groups[1].Value + "\" "));
-                calculated.UnionWith(Regex.Matches(File.ReadAllText(file), "FieldName=(\\w+);[^<]*Attribute=計算[;<]").Cast<Match>().Select(m => m.Groups[1].Value));
+                string resx = File.ReadAllText(file);
+                code[Path.GetFileName(file)] = string.Concat(Regex.Matches(resx, "FieldName=(\\w+)").Cast<Match>().Select(m => "\"" + m.Groups[1].Value + "\" "));
+                calculated.UnionWith(Regex.Matches(resx, "FieldName=(\\w+);[^<]*Attribute=計算[;<]").Cast<Match>().Select(m => m.Groups[1].Value));
             }
             // 帳票のコードが帳票ＩＤを渡す共通のクラス（CalculateHSINS1 の _calculateHSINSX = new CalculateHSINSX()、
             // _calculateHSINSX.Calculate(D, FormName)）の項目（formID + "_T_.."）も、その帳票のコードとして読む

@@ -391,6 +391,12 @@ def num_key(field):   # a dialog's fields A1, B1, C1 (DC6000_T_0_0_A1): a line o
     return [int(x) for x in re.findall(r"\d+", field.split("_", 1)[1])], field
 
 
+def own_rounding(k, rhs):
+    """Whether a write of column k puts back only its own value, rounded (row["C203"] = Utility.RoundDown((decimal)row["C203"], 2)):
+    no writer of a typed figure."""
+    return bool(re.match(r'\s*[\w.]*Round\w*\(', rhs)) and set(re.findall(r'\[\s*"C(\d{1,4})"\s*\]', rhs)) == {k}
+
+
 @functools.lru_cache(maxsize=None)
 def text_inputs(all_files):
     """{(table, column): the columns written from it} of the columns the code reads as text (row["Ck"].ToString(),
@@ -423,8 +429,7 @@ def text_inputs(all_files):
             for m in re.finditer(cell + r'\s*=(?!=)\s*([^;]*);', part):
                 ts = owner(m.group(1), m.start(), True) or ({own.group(1) + "*"} if own else set())
                 written |= set((t, int(m.group(2))) for t in ts)
-                if not os.path.basename(f).startswith("Convert") and not (
-                        re.match(r'\s*[\w.]*Round\w*\(', m.group(3)) and set(re.findall(cell, m.group(3))) == {m.group(1, 2)}):
+                if not os.path.basename(f).startswith("Convert") and not own_rounding(m.group(2), m.group(3)):
                     computed |= set((t, int(m.group(2))) for t in ts)
                 for r in re.finditer(cell, m.group(3)):
                     for t in ts & owner(r.group(1), m.start()):
@@ -903,8 +908,8 @@ def generate(src, cls, files, all_files, schema, out_dir=None):
             calc = "\n".join(read(f) for f in named_files if calculating(f)) + own_calc
             others = "\n".join(t for name, t in sources if not name.startswith("Print"))   # the form's code and calculation
             cols = sorted(set(int(k) for k in re.findall(field, others)))
-            # (not one that puts back its own value, cut: DeductionCalculator's C203 = RoundDown(C203, 2), a typed figure)
-            written = set(int(k) for k, v in re.findall(r'\[\s*"C(\d{1,3})"\s*\]\s*=(?!=)([^;]*)', others) if set(re.findall(r'\[\s*"C(\d+)"', v)) != {k}) | own_built
+            # (not its own rounding: DeductionCalculator's C203 = RoundDown(C203, 2), a typed figure)
+            written = set(int(k) for k, v in re.findall(r'\[\s*"C(\d{1,3})"\s*\]\s*=(?!=)([^;]*)', others) if not own_rounding(k, v)) | own_built
             # a table that other forms' screens show too, each naming in its code and print class the columns of hundreds of
             # its own (別表六（二）付表一 / 二 / 三: H060231 C1-, C201-, C401-), is cut into those blocks; a list of it shows its
             # block (付表三: C401-C481), its inputs first, then what the print and the calculation name
