@@ -893,6 +893,8 @@ namespace Hand.Fendevio.Tests
                 WhenShown<HandPreviewDialog>(d => { drawn = Drawn(d.Document); d.Close(); }, () => main.Tool("印刷プレビュー"));
 
                 Assert.Contains("C20000_D_1_C234=6", drawn);
+                // the empty lines (and the other city's page) print no 0
+                Assert.DoesNotContain("C20000_D_1_C243=0", drawn);
                 main.Data.Modified = false;
             }
         }

@@ -484,6 +484,12 @@ def main():
                     votes[(rows0, int(k))]["string"] += 2
                 for k in re.findall(r'DataRows\[\s*0\s*\]\s*\[\s*\w+\s*\]\s*\[\s*"C(\d+)"\s*\]\s*\.\s*Equals\(\s*-?\d+\s*\)', body):
                     votes[(rows0, int(k))]["int"] += 4
+                # (a column named from the field's number, string.Format("C{0}", (Convert.ToInt32(fieldname_.要素３) - 8)), is each
+                # case label's column less that, of the label's table: PrintC20300's C234-C242 under "C20000_D_1_C242" .. "_C250")
+                for labels, d in re.findall(r'((?:case\s+"[A-Z][A-Z0-9]{5}_D_\d+_C\d+"\s*:\s*)+)(?://[^\n]*\s*)*return\s+DataRows\[\s*0\s*\]\s*\[\s*\w+\s*\]\s*'
+                                            r'\[\s*string\.Format\(\s*"C\{0\}"\s*,\s*\(?\s*Convert\.ToInt32\(\s*\w+\s*\.\s*要素３\s*\)\s*-\s*(\d+)\s*\)?\s*\)\s*\]\s*\.\s*Equals\(\s*-?\d+\s*\)', body):
+                    for t, n, k in FIELD.findall(labels):
+                        votes[(t + n, int(k) - int(d))]["int"] += 4
                 for k in re.findall(r'case\s+"C(\d+)"\s*:', body):
                     votes[(rows0, int(k))]["decimal"] += 4
 
