@@ -897,6 +897,32 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>第二十号様式別表四の三 prints its city's units typed on its screen and none of 第二十号様式's figures of that city.</summary>
+        [Fact]
+        public void FormTwentysScheduleFourThreePrintsItsUnitsAndNoFigureOfFormTwenty()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                TwoCitiesReturn(main);
+                FormMDIBase cities = main.Open("C20000", "TIHOU");
+                cities.MoveFieldNo("C20000_D_1_C700", 0);
+                ((Hand.Fendevio.Lambda.Controls.laRadioGroup)cities.Row.Editor).RadioButton[0].PerformClick();
+                FormMDIBase units = main.Open("C20430", "TIHOU");
+                MainWindowScreenTests.Enter(units, "C20000_D_1_C701", "本店");
+                MainWindowScreenTests.Enter(units, "C20000_D_1_C749", "3");
+                MainWindowScreenTests.Enter(units, "C20000_D_1_C797", "24000");
+                main.Tool("再計算");
+                string[] drawn = null;
+                WhenShown<HandPreviewDialog>(d => { drawn = Drawn(d.Document); d.Close(); }, () => main.Tool("印刷プレビュー"));
+
+                Assert.NotEqual(0m, (decimal)main.Data.T.Tables["C200001"].Select("C700 = 0")[0]["C26"]);
+                Assert.Contains("C20000_D_1_C701=本店", drawn);
+                Assert.Contains("C20000_D_1_C797=24,000", drawn);
+                Assert.DoesNotContain(drawn, d => d.StartsWith("C20000_D_1_C26="));
+                main.Data.Modified = false;
+            }
+        }
+
         [Fact]
         public void OcrPrintPrintsTheReturnsFigures()
         {

@@ -19,6 +19,7 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
     ///     （H01010、NHOJIN ...）。
     ///   ・明細：これらのコードが読む明細の表（"帳票ＩＤ + 番号"）の列（"ＩＤ_D_n_Cm" と、表を読むコードの ["Cm"]）と
     ///     columns= の列。帳票のコードが行に書く別の帳票の表（一覧表の計算が書く表）は、その書く列。
+    ///     頁ごとにその１行を描き列を名指さない別の帳票の表（C20430 の C200001）は、帳票のコードと画面の列。
     /// 単一項目は列に並べ、明細は rows 行の表にする（rows=0 は１頁に１行：明細の列も単一項目のように並べる）。
     /// 明細の列が横に収まらない（１列が数値の幅 Number より狭い）ときは、明細の１行を数行に折り返し（数値は１枠、
     /// 文字は２枠）、頁に収まらない行は次の用紙（PAGE）に描く。列の型は ReturnSchema.xsd の表の列から。数値の列は
@@ -374,7 +375,10 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
                     string written = forms.Contains(table.Substring(0, 6)) ? string.Empty
                         : string.Concat(Regex.Matches(own, "DataRow\\s+(\\w+)\\s*=[^;]*Tables\\[\"" + table + "\"\\]\\.Rows\\[").Cast<Match>()
                             .SelectMany(r => Regex.Matches(own, "\\b" + r.Groups[1].Value + "(\\[\"C\\d{1,4}\"\\])(?=\\s*=[^=])").Cast<Match>()).Select(m => m.Groups[1].Value));
-                    foreach (Match m in Regex.Matches((written.Length > 0 ? written : FormCode(table.Substring(0, 6))) + print, "(?<!Tables)\\[\"(C\\d{1,4})\"\\]"))
+                    // 頁ごとに別の帳票の表の１行を描き、その列を名指さない印刷クラス（PrintForm20430 の C200001）なら、その表の帳票のコードでなく
+                    // 表を読む帳票のコードと画面の列（市町村名 C2 と単位）
+                    bool viewed = rows_[0] == 0 && !forms.Contains(table.Substring(0, 6)) && own.Contains("Tables[\"" + table + "\"]") && !Regex.IsMatch(print, "(?<!Tables)\\[\"C\\d{1,4}\"\\]");
+                    foreach (Match m in Regex.Matches((written.Length > 0 ? written : viewed ? own : FormCode(table.Substring(0, 6))) + print, "(?<!Tables)\\[\"(C\\d{1,4})\"\\]"))
                         details.Add(table.Substring(0, 6) + "_D_1_" + m.Groups[1].Value);
                 }
             }
