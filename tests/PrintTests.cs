@@ -897,6 +897,31 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>A provisional return (基本情報's 申告区分 3) with offices in the special wards and a city prints its kind, 予定,
+        /// in the heading of 第六号様式別表四 (C06430) and 第二十号様式 (C20003).</summary>
+        [Fact]
+        public void AProvisionalReturnsSheetsPrintItsKind()
+        {
+            using (MainWindowTests.AnswerMessages(new System.Collections.Generic.List<string>(), "HOJINOK"))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.Tool("新規作成");
+                main.Data.T.Tables["CJIGYO1"].Rows.Add(1, "本社", "", "48", "", "千代田区", "", 10);
+                main.Data.T.Tables["CJIGYO1"].Rows.Add(2, "支店", "", "27", "", "大阪市", "", 5);
+                MainWindowScreenTests.Enter(main.Open("K01000", "KIHON"), "K01000_T_1_1_2", "3");
+                main.Tool("再計算");
+                foreach (string id in new[] { "C06430", "C20000" })
+                {
+                    main.Open(id, "TIHOU");
+                    string[] drawn = null;
+                    WhenShown<HandPreviewDialog>(d => { drawn = Drawn(d.Document); d.Close(); }, () => main.Tool("印刷プレビュー"));
+                    Assert.Contains("K01000_T_1_1_2=予定", drawn);
+                }
+                main.Data.Modified = false;
+            }
+        }
+
         [Fact]
         public void OcrPrintPrintsTheReturnsFigures()
         {

@@ -408,6 +408,9 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
                 sb.AppendLine("TARGET\t" + target);
             // Draw クラスが印字を条件で決め、０の判定が名指さない明細の数値は、０を印字しない書式
             List<string> draws = DrawCodes(layoutId_, print);
+            // Draw クラスが DataKind.Corp の case で名指す項目（HojinDrawClass の申告区分 K01000_T_1_1_2：確定・中間・修正・予定）は Corp の文字
+            HashSet<string> corps = new HashSet<string>(Regex.Matches(print, "case\\s+DataKind\\.Corp\\s*:((?:(?!case\\s+DataKind\\.).)*)", RegexOptions.Singleline).Cast<Match>()
+                .SelectMany(m => Regex.Matches(m.Groups[1].Value, "case\\s+\"(" + FieldPattern + ")\"").Cast<Match>()).Select(m => m.Groups[1].Value));
             HashSet<string> decided = new HashSet<string>(Decided(draws)), zeroless = new HashSet<string>(decided.Where(n => n.Contains("_D_")).Except(ZeroRuled(draws)));
             Func<string, string> format = name => "\tfmt=" + (options_.FirstOrDefault(o => o.StartsWith(name + "=")) ?? name + (zeroless.Contains(name) ? "={0:#,0.##;#,0.##;''}" : "={0:#,0.##}")).Substring(name.Length + 1);
             sb.AppendLine(string.Format("F\tTITLE\t定数\t文字列\t{0}\t10\t{1}\t8\tfont=5\talign=C\ttext={2}", Left, Width, layoutId_));
@@ -432,10 +435,10 @@ namespace Hand.Fendevio.Tools.PrintLayoutGen
                 bool detail = name.Contains("_D_") || name == "PRINT_RecordNo";
                 // 印刷クラスが描く時に決める項目（PRINT_ID：帳票のＩＤ、印字するかは印刷クラスが決める）は頁単位情報
                 bool page = Regex.IsMatch(name, "^PRINT_(?!T_)") && !detail;
-                bool number = !detail && numeric.Contains(name);
+                bool corp = !detail && corps.Contains(name), number = !detail && !corp && numeric.Contains(name);
                 float x = Left + (i % cols) * Width / cols;
                 sb.AppendLine(string.Format("F\t{0}\t{1}\t{2}\t{3}\t{4}\t{5}\t{6}\tfont={7}{8}",
-                    name, detail ? "Data" : page ? "EachPage" : number ? "Number" : "Text", number ? "数値" : "文字列", x, y + (i / cols) * pitch, Width / cols - 2, pitch - 1, Math.Min(3f, pitch * 0.6f),
+                    name, detail ? "Data" : page ? "EachPage" : corp ? "Corp" : number ? "Number" : "Text", number ? "数値" : "文字列", x, y + (i / cols) * pitch, Width / cols - 2, pitch - 1, Math.Min(3f, pitch * 0.6f),
                     number ? format(name) + "\talign=R" : page ? "\ttext=" + layoutId_ : ""));
             }
             y += lines * pitch + Pitch;
