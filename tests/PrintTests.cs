@@ -68,6 +68,14 @@ namespace Hand.Fendevio.Tests
             return doc_.DrawClassList.Cast<DrawClass>().SelectMany(d => d.DrawnItems).ToArray();
         }
 
+        /// <summary>What the main window's 印刷プレビュー draws for its active screen.</summary>
+        static string[] Previewed(MainWindow main_)
+        {
+            string[] drawn = null;
+            WhenShown<HandPreviewDialog>(d => { drawn = Drawn(d.Document); d.Close(); }, () => main_.Tool("印刷プレビュー"));
+            return drawn;
+        }
+
         [Fact]
         public void PreviewDrawsEnteredAndCalculatedFigures()
         {
@@ -271,8 +279,7 @@ namespace Hand.Fendevio.Tests
                 main.Data["H04000_T_1_1_1"].SS = "5000000";
                 main.Tool("再計算");
                 main.Open("H01011", "HOJIN");
-                string[] drawn = null;
-                WhenShown<HandPreviewDialog>(d => { drawn = Drawn(d.Document); d.Close(); }, () => main.Tool("印刷プレビュー"));
+                string[] drawn = Previewed(main);
 
                 Assert.Contains("H01010_T_1_1_1=5,000,000", drawn);
                 // 別表四 prints its second sheet (the detail rows) only when a row holds something
@@ -294,7 +301,7 @@ namespace Hand.Fendevio.Tests
                 {
                     // a ※ amount of 別表四 (H04000_T_6_3_10) chooses the standard layout
                     main.Data["H04000_T_6_3_10"].SS = standard;
-                    WhenShown<HandPreviewDialog>(d => { drawn = Drawn(d.Document); d.Close(); }, () => main.Tool("印刷プレビュー"));
+                    drawn = Previewed(main);
                     Assert.Contains(standard == "1" ? "TITLE=H04000" : "TITLE=H04000_1", drawn);
                     for (int i = 1; i <= 8; i++)
                     {
@@ -563,8 +570,7 @@ namespace Hand.Fendevio.Tests
                 FormMDIBase form = main.Open("H06013", "HOJIN");
                 MainWindowScreenTests.Enter(form, "H06010_D_2_C1", "投");
                 MainWindowScreenTests.Enter(form, "H06010_D_2_C3", "1234");
-                string[] drawn = null;
-                WhenShown<HandPreviewDialog>(d => { drawn = Drawn(d.Document); d.Close(); }, () => main.Tool("印刷プレビュー"));
+                string[] drawn = Previewed(main);
                 Assert.Contains("H06010_D_2_C1=投", drawn);
                 Assert.Contains("H06010_D_2_C3=1,234", drawn);
                 main.Data.Modified = false;
@@ -622,8 +628,7 @@ namespace Hand.Fendevio.Tests
                 main.Tool("新規作成");
                 MainWindowScreenTests.Enter(main.Open("H06200", "HOJIN"), "H06200_T_3_1_101", "令");
                 main.Tool("再計算");
-                string[] drawn = null;
-                WhenShown<HandPreviewDialog>(d => { drawn = Drawn(d.Document); d.Close(); }, () => main.Tool("印刷プレビュー"));
+                string[] drawn = Previewed(main);
 
                 Assert.Contains("H06200_T_3_1_1=5", drawn);
                 Assert.DoesNotContain(drawn, s => s.EndsWith("=0"));
@@ -648,8 +653,7 @@ namespace Hand.Fendevio.Tests
                 foreach (string t in typed)
                     MainWindowScreenTests.Enter(form, t.Split('=')[0], t.Split('=')[1]);
                 main.Tool("再計算");
-                string[] drawn = null;
-                WhenShown<HandPreviewDialog>(d => { drawn = Drawn(d.Document); d.Close(); }, () => main.Tool("印刷プレビュー"));
+                string[] drawn = Previewed(main);
                 Assert.Empty(typed.Concat(computed_.Split(',')).Where(t => t.Length > 0).Except(drawn));
                 main.Data.Save(file);
                 main.Data.Modified = false;
@@ -889,8 +893,7 @@ namespace Hand.Fendevio.Tests
                 TwoCitiesReturn(main);
                 main.Data.T.Tables["C200001"].Select("", "VIEWIDX")[0]["C234"] = 6m;
                 main.Open("C20300", "TIHOU");
-                string[] drawn = null;
-                WhenShown<HandPreviewDialog>(d => { drawn = Drawn(d.Document); d.Close(); }, () => main.Tool("印刷プレビュー"));
+                string[] drawn = Previewed(main);
 
                 Assert.Contains("C20000_D_1_C234=6", drawn);
                 // the empty lines (and the other city's page) print no 0
@@ -914,8 +917,7 @@ namespace Hand.Fendevio.Tests
                 MainWindowScreenTests.Enter(units, "C20000_D_1_C749", "3");
                 MainWindowScreenTests.Enter(units, "C20000_D_1_C797", "24000");
                 main.Tool("再計算");
-                string[] drawn = null;
-                WhenShown<HandPreviewDialog>(d => { drawn = Drawn(d.Document); d.Close(); }, () => main.Tool("印刷プレビュー"));
+                string[] drawn = Previewed(main);
 
                 Assert.NotEqual(0m, (decimal)main.Data.T.Tables["C200001"].Select("C700 = 0")[0]["C26"]);
                 Assert.Contains("C20000_D_1_C701=本店", drawn);
@@ -942,8 +944,7 @@ namespace Hand.Fendevio.Tests
                 foreach (string id in new[] { "C06430", "C20000" })
                 {
                     main.Open(id, "TIHOU");
-                    string[] drawn = null;
-                    WhenShown<HandPreviewDialog>(d => { drawn = Drawn(d.Document); d.Close(); }, () => main.Tool("印刷プレビュー"));
+                    string[] drawn = Previewed(main);
                     Assert.Contains("K01000_T_1_1_2=予定", drawn);
                 }
                 main.Data.Modified = false;
