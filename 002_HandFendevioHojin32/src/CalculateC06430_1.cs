@@ -23,6 +23,7 @@ namespace Hand.Fendevio.Hojin32
 				D["C06430_T_1_2_3"].SS = "";
 				D["C06430_T_1_2_4"].C = 0;
 				D["C06430_T_1_2_5"].SS = "";
+				D["C06430_T_1_2_6"].C = 0;
 
 				// 年間の売上
 				var rows1 = D.T.Tables["CJIGYO1"].Select("(C3 = '48') or (C3 = '49')", "VIEWIDX");
