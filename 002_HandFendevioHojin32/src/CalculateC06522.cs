@@ -28,7 +28,7 @@ namespace Hand.Fendevio.Hojin32
 				D["C06522_T_1_1_1"].C = D["CKYOTU_T_10_1_1"].I != 1 ? D["C06530_T_3_1_3"].C : 0;
 				D["C06522_T_1_1_2"].C = D["CKYOTU_T_10_1_1"].I != 1 ? D["C06540_T_2_1_2"].C : 0;
 				D["C06522_T_1_1_3"].C = D["CKYOTU_T_10_1_1"].I != 1 ? D["C06550_T_2_1_2"].C : 0;
-				D["C06522_T_1_2_1"].C = (externalStandardTaxRateDivision || D["CKYOTU_T_10_1_1"].I != 1) ? D["C06500_T_1_1_16"].C : 0;
+				D["C06522_T_1_2_1"].C = (externalStandardTaxRateDivision && D["CKYOTU_T_10_1_1"].I != 1) ? D["C06500_T_1_1_16"].C : 0;
 				// Negative amounts in columns 2 and 3 are floored at zero before summing, but
 				// column 1 and line 1_2_1 may stay negative.
 				D["C06522_T_1_2_2"].C = D["C06522_T_1_1_1"].C + Utility.NegativeToZero(D["C06522_T_1_1_2"].C) + Utility.NegativeToZero(D["C06522_T_1_1_3"].C) + D["C06522_T_1_2_1"].C;
