@@ -227,10 +227,10 @@ namespace Hand.Fendevio.Hojin32
 									month = 0;
 								}
 
-								// The count is capped by C7: it is kept while it is at most C7 +
-								// 1, otherwise C7 is used. For example, C7 = 12 and month = 13
-								// keeps 13, while month = 14 gives 12.
-								row["C205"] = (decimal)row["C7"] + 1 >= month ? month : (decimal)row["C7"];
+								// The count is capped by C7: it is kept while it is at most C7,
+								// otherwise C7 is used. For example, C7 = 12 and month = 12
+								// keeps 12, while month = 13 gives 12.
+								row["C205"] = (decimal)row["C7"] >= month ? month : (decimal)row["C7"];
 							}
 						}
 					}
