@@ -167,16 +167,16 @@ namespace Hand.Fendevio.Hojin32
                 newRow["C1"] = row["C1"];
                 //事務所(事業所)
                 newRow["C2"] = HojinUtility.TrimCRLF(row["C6"].ToString());
-                //先行/その他
-                newRow["C3"] = D["CKYOTU_T_12_1_2"].I == 0 ? 0 : (int)row["C7"];
                 //収入金額
-                newRow["C4"] = 0;
+                newRow["C3"] = 0;
                 //課税標準額
-                newRow["C5"] = 0;
+                newRow["C4"] = 0;
                 //事業税額
-                newRow["C6"] = 0;
+                newRow["C5"] = 0;
                 //内　所得割額
-                newRow["C7"] = 0;
+                newRow["C6"] = 0;
+                //先行/その他
+                newRow["C7"] = D["CKYOTU_T_12_1_2"].I == 0 ? 0 : (int)row["C7"];
 
                 newRow.EndEdit();
             }
@@ -224,16 +224,16 @@ namespace Hand.Fendevio.Hojin32
                 newRow["C1"] = row["C1"];
                 //事務所(センター事務所)
                 newRow["C2"] = HojinUtility.TrimCRLF(row["C6"].ToString());
-                //先行/その他
-                newRow["C3"] = D["CKYOTU_T_12_1_2"].I == 0 ? 0 : (int)row["C7"];
                 //収入金額
-                newRow["C4"] = 0;
+                newRow["C3"] = 0;
                 //課税標準額
-                newRow["C5"] = 0;
+                newRow["C4"] = 0;
                 //事業税額
-                newRow["C6"] = 0;
+                newRow["C5"] = 0;
                 //内　所得割額
-                newRow["C7"] = 0;
+                newRow["C6"] = 0;
+                //先行/その他
+                newRow["C7"] = D["CKYOTU_T_12_1_2"].I == 0 ? 0 : (int)row["C7"];
 
                 newRow.EndEdit();
             }
