@@ -46,6 +46,8 @@ namespace Hand.Fendevio.Hojin32
                     }
                     else
                     {
+                        row["A_C1"] = Lambda.FieldAttribute.Normal;
+                        row["A_C2"] = Lambda.FieldAttribute.Normal;
                         if((byte)row["C1"] == 1)
                         {
                             row["A_C4"] = Lambda.FieldAttribute.DisableColor;
