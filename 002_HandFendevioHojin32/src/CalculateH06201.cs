@@ -117,9 +117,9 @@ namespace Hand.Fendevio.Hojin32
 				// then avoids division by zero.
 				D["H06201_T_1_1_2"].C= ( D["H06201_T_1_1_4"].C + D["H06201_T_1_3_8"].C != 0 ? D["H06260_T_1_2_1"].C : 0 );
 
-				// The ratio is rounded down to a whole number before multiplying, so a ratio under
-				// 1 makes line 9 equal 0.
-				D["H06201_T_1_3_9"].C= ( D["H06201_T_1_1_2"].C != 0 ? Utility.RoundDown( D["H06201_T_1_1_1"].C / D["H06201_T_1_1_2"].C, 0 ) * D["H06201_T_1_3_8"].C : 0 );
+				// Line 8 is multiplied by line 1_1 before dividing by line 1_2, and the result
+				// is rounded down to a whole number.
+				D["H06201_T_1_3_9"].C= ( D["H06201_T_1_1_2"].C != 0 ? Utility.RoundDown( D["H06201_T_1_3_8"].C * D["H06201_T_1_1_1"].C / D["H06201_T_1_1_2"].C, 0 ) : 0 );
 
 				// The rate is 30 percent when H06260_T_4_1_11 is 1 and 20 percent otherwise.
 				D["H06201_T_1_3_11"].C= ( D["H06260_T_4_1_11"].I == 1 ? 30 : 20 );
