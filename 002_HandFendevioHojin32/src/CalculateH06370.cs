@@ -100,9 +100,9 @@ namespace Hand.Fendevio.Hojin32
 
                 if (isGensen)
                 {
-                    // The conditional binds before the +, so a ratio above 8% gives a flat 0.35
-                    // and the add-on share is added only to 0.25.
-                    D["H06320_T_1_1_17"].C = (D["H06320_T_1_1_23"].C > 8.0M / 100M) ? 0.35M : 0.25M + D["H06320_T_1_1_27"].C;
+                    // A ratio above 8% gives 0.35, otherwise 0.25, and the add-on share is added
+                    // to either.
+                    D["H06320_T_1_1_17"].C = ((D["H06320_T_1_1_23"].C > 8.0M / 100M) ? 0.35M : 0.25M) + D["H06320_T_1_1_27"].C;
                 }
                 else
                 {
