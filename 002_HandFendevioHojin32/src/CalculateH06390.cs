@@ -91,9 +91,9 @@ namespace Hand.Fendevio.Hojin32
                 if (D["H06090_T_1_1_13"].C != 0)
                 {
                     // The carry-forward cap is whatever is left of the 20% cap after this credit
-                    // and the current-year credits of H06490 and H06520. The result is not clamped
-                    // and can be negative.
-                    D["H06090_T_1_1_12"].C = D["H06090_T_1_1_4"].C - D["H06090_T_1_1_16"].C - D["H06490_T_1_1_5"].C - D["H06520_T_1_1_6"].C;
+                    // and the current-year credits of H06490 and H06520. A negative result is
+                    // clamped to zero.
+                    D["H06090_T_1_1_12"].C = Utility.NegativeToZero(D["H06090_T_1_1_4"].C - D["H06090_T_1_1_16"].C - D["H06490_T_1_1_5"].C - D["H06520_T_1_1_6"].C);
                 }
                 else
                 {
