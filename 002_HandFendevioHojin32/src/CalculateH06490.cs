@@ -69,9 +69,9 @@ namespace Hand.Fendevio.Hojin32
                 D["H06490_T_1_1_7"].C = Utility.NegativeToZero(D["H06490_T_1_1_5"].C - D["H06490_T_1_1_6"].C);
 
                 D["H06490_T_1_1_9"].C = D["H06490_T_2_2_3"].C;
-                // Not clamped, so a negative carry-forward cap can pass into the Min below and
-                // give a negative credit.
-                D["H06490_T_1_1_8"].C = (D["H06490_T_1_1_9"].C != 0) ? D["H06490_T_1_1_4"].C - D["H06490_T_1_1_5"].C - D["H06090_T_1_1_18"].C - D["H06520_T_1_1_6"].C : 0;
+                // Clamped at zero, so the carry-forward cap never passes a negative into the Min
+                // below.
+                D["H06490_T_1_1_8"].C = (D["H06490_T_1_1_9"].C != 0) ? Utility.NegativeToZero(D["H06490_T_1_1_4"].C - D["H06490_T_1_1_5"].C - D["H06090_T_1_1_18"].C - D["H06520_T_1_1_6"].C) : 0;
 
                 D["H06490_T_1_1_10"].C = (D["K01000_T_1_1_1"].I == 0) ? Math.Min(D["H06490_T_1_1_8"].C, D["H06490_T_1_1_9"].C) : 0;
                 D["H06490_T_1_1_11"].C = D["H06580_T_2_2_19"].C;
