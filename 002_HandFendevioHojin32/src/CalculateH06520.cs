@@ -49,9 +49,9 @@ namespace Hand.Fendevio.Hojin32
                 D["H06520_T_1_1_2"].C = (D["H06520_T_4_1_1"].I == 1) ? D["H06520_T_1_1_1"].C : 0;
                 D["H06520_T_1_1_3"].C = Utility.RoundDown((D["H06520_T_1_1_1"].C - D["H06520_T_1_1_2"].C) * 7.0M / 100M, 0) +
                                         Utility.RoundDown(D["H06520_T_1_1_2"].C * 0.1M, 0);
-                // Reads T_2_2_3 before it is recalculated further down, so this check sees the
-                // value left from the previous run.
-                if (!(D["H06520_T_1_1_1"].C == 0 && D["H06520_T_2_2_3"].C == 0))
+                // Uses the current carry-forward balances, since T_2_2_3 is recalculated further
+                // down.
+                if (!(D["H06520_T_1_1_1"].C == 0 && D["H06520_T_2_2_1"].C + D["H06520_T_2_2_2"].C == 0))
                 {
                     D["H06520_T_1_1_4"].C = D["H01010_T_1_1_2"].C;
                 }
@@ -68,7 +68,7 @@ namespace Hand.Fendevio.Hojin32
 
                 D["H06520_T_2_2_3"].C = D["H06520_T_2_2_1"].C + D["H06520_T_2_2_2"].C;
                 D["H06520_T_1_1_10"].C = D["H06520_T_2_2_3"].C;
-                // Unlike H06090 and H06490, the carry-forward cap here is clamped at zero.
+                // As in H06090 and H06490, the carry-forward cap is clamped at zero.
                 D["H06520_T_1_1_9"].C = (D["H06520_T_1_1_10"].C != 0) ? Utility.NegativeToZero(D["H06520_T_1_1_5"].C - D["H06520_T_1_1_6"].C - D["H06090_T_1_1_18"].C - D["H06490_T_1_1_10"].C) : 0;
 
                 D["H06520_T_1_1_11"].C = (D["K01000_T_1_1_1"].I == 0) ? Math.Min(D["H06520_T_1_1_9"].C, D["H06520_T_1_1_10"].C) : 0;
