@@ -279,7 +279,7 @@ namespace Hand.Fendevio.Hojin32
 					else
 					{
 	                    // 株式等保有割合30%未満の特定同族会社
-						D["H11012_T_1_1_8"].C = Utility.NegativeToZero(D["H11012_T_1_1_1"].C - D["H11012_T_1_1_6"].C);
+						D["H11012_T_1_1_8"].C = Utility.NegativeToZero(D["H11012_T_1_1_1"].C - D["H11012_T_1_1_7"].C);
 					}
 
                     dr2.EndEdit();
