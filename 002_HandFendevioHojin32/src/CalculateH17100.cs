@@ -100,7 +100,7 @@ namespace Hand.Fendevio.Hojin32
 
                 // Only the larger excess produces carry amounts: the direct pair (9, 10) or the
                 // indirect pair (11, 12), and the other pair is always zeroed.
-                if (D["H17100_T_5_1_6"].C <= D["H17100_T_5_1_7"].C)
+                if (D["H17100_T_5_1_6"].C >= D["H17100_T_5_1_7"].C)
                 {
                     if (D["H17100_T_1_1_4"].C - D["H17100_T_1_1_3"].C <= D["H17100_T_2_1_7"].C * D["H17100_T_5_1_8"].S.ConvDeci()) // 繰越限度額の計算 控除限度超過額における比例按分計算
                     {
