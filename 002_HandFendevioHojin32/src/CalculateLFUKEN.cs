@@ -404,7 +404,7 @@ namespace Hand.Fendevio.Hojin32
                         dr["C575"] = (decimal)dr["C272"] + (decimal)dr["C1204"];
                         dr["C567"] = (decimal)dr["C258"];
                         dr["C515"] = (decimal)dr["C512"] + (decimal)dr["C513"] + (decimal)dr["C514"] + (decimal)dr["C575"] + (decimal)dr["C567"];
-                        dr["C516"] = (decimal)dr["C202"];
+                        dr["C516"] = (decimal)dr["C204"];
                         dr["C517"] = (decimal)dr["C207"];
                         dr["C519"] = (decimal)dr["C516"] + (decimal)dr["C517"];
                         dr["C520"] = (decimal)dr["C515"] + (decimal)dr["C519"];
