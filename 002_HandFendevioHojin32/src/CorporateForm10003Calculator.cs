@@ -438,6 +438,7 @@ namespace Hand.Fendevio.Hojin32
                 else
                 {
                     D["C10003_T_2_1_1"].C = CSyunousoueki3;
+                    D["C10003_T_2_1_2"].C = 0;
                     D["C10003_T_2_1_21"].C = CSyunousoueki4;
 
                     // All rows are summed here. Detail rows hold 0 in C9 to C30, so the result
