@@ -181,7 +181,7 @@ namespace Hand.Fendevio.Hojin32
             }
             catch (Exception)
             {
-
+                throw;
             }
             finally
             {
