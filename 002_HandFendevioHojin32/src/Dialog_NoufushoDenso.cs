@@ -1290,7 +1290,7 @@ namespace Hand.Fendevio.Hojin32
 			if(recordDef_.Length < retS.Length)
 			{
 				ListViewItemAdd(kenName_, recordDef_.ColName, E05, tableID_);
-				retS = retS[0] + retS.Remove(('-' == retS[0]) ? 1 : 0, retS.Length - recordDef_.Length);
+				retS = retS.Remove(('-' == retS[0]) ? 1 : 0, retS.Length - recordDef_.Length);
 			}
 			return retS;
 		}
