@@ -813,6 +813,7 @@ public class FormGenkaImport : FormBase
 		{
 			if (!GenkaDataOpenProc())
 			{
+				dataManager.Modified = true;
 				return result;
 			}
 			result = true;
