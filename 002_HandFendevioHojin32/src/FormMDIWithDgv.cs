@@ -242,7 +242,7 @@ namespace Hand.Fendevio.Hojin32 {
 
 
       //リンクしているフォームの選択Index変更
-      if(this is IMdiFormLinkage) {
+      if(this is IMdiFormLinkage && dgvKey.CurrentRow != null) {
         string index = dgvKey.CurrentRow.Cells["VIEWIDX"].Value.ToString();
         // Linked FormMDIWithDgv windows receive VIEWIDX as is, and every other linked form
         // receives it minus one. For example, VIEWIDX "3" is sent as "2" to non-grid forms.
@@ -274,7 +274,7 @@ namespace Hand.Fendevio.Hojin32 {
               ((IInputCompo)this.Row.Editor).LeaveCell();
             }
 
-            row.Cells[columnName].Selected = true;
+            this.dgvKey.CurrentCell = row.Cells[columnName];
 
             this.DBReDraw();
             this.EnabledButtons();
@@ -431,10 +431,11 @@ namespace Hand.Fendevio.Hojin32 {
       this.buttonNew.Enabled = true; //新規追加、常に選択可能
       // Delete needs at least two rows, so one record always remains.
       this.buttonDel.Enabled = this.dgvKey.Rows.Count > 1; //削除、表示行が2つ以上存在する場合は選択可能
-      // Read-only and hidden-panel cases return earlier. These two lines expect a current row to
-      // exist.
-      this.buttonUp.Enabled = this.dgvKey.CurrentRow.Index > 0; //移動、カレントがOrigin以外
-      this.buttonDown.Enabled = this.dgvKey.CurrentRow.Index < (this.dgvKey.Rows.Count - 1); //移動、カレントが最後以外
+      // Read-only and hidden-panel cases return earlier. With no current row both move buttons
+      // are disabled.
+      int currentIndex = this.GetCurrentGridRowIndex();
+      this.buttonUp.Enabled = currentIndex > 0; //移動、カレントがOrigin以外
+      this.buttonDown.Enabled = currentIndex >= 0 && currentIndex < (this.dgvKey.Rows.Count - 1); //移動、カレントが最後以外
     }
 
     private void buttonNew_Click(object sender, EventArgs e) {
