@@ -441,7 +441,8 @@ namespace Hand.Fendevio.Hojin32
                     // built on FormMDIWithDgv receive the index plus one, and the editing sheet
                     // itself is skipped when it is grid-based.
                     var activeRowIndex = mdi_.GetActiveRowIndex();
-                    List<Form> linkageForms = new List<Form>(MdiChildren).FindAll(MatchLinkageForm);
+                    List<Form> linkageForms = new List<Form>(MdiChildren).FindAll(
+                        form => form is IMdiFormLinkage && ((IMdiFormLinkage)form).LinkageFormTypes.Contains(mdi_.GetType()));
                     foreach (var form in linkageForms)
                     {
                         ((IMdiFormLinkage)form).EditRowLinkage (activeRowIndex + (form is FormMDIWithDgv ? 1 : 0));
@@ -456,17 +457,6 @@ namespace Hand.Fendevio.Hojin32
                     ((Table_H17310)mdi_).CloseFormIfNoName();
                 }
             }
-        }
-
-        /// <summary>
-        /// 指定フォームを連携フォームに持つかを返します。
-        /// </summary>
-        /// <param name="form"></param>
-        /// <returns></returns>
-        private bool MatchLinkageForm(Form form)
-        {
-            return form is IMdiFormLinkage 
-                && ((IMdiFormLinkage)form).LinkageFormTypes.Contains(form.GetType());
         }
 
 
