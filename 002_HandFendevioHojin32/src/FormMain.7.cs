@@ -241,8 +241,9 @@ namespace Hand.Fendevio.Hojin32
                 case "C06002":
                 case "C06004":
                     if (!(f is Table_C06002Base)) return;
-                    // This only checks the upper bound. viewidx_ is 1-based, so 0 passes the check
-                    // and Rows[-1] then throws.
+                    // viewidx_ is 1-based. Zero skips the row move, and a row past the end
+                    // cancels the move.
+                    if (viewidx_ < 1) break;
                     if ((f as Table_C06002Base).dataGridView1.Rows.Count < viewidx_) return;
 
                     (f as Table_C06002Base).dataGridView1.CurrentCell = (f as Table_C06002Base).dataGridView1.Rows[viewidx_ - 1].Cells["KenMei"];
@@ -258,6 +259,7 @@ namespace Hand.Fendevio.Hojin32
                     break;
                 case "C20000":
                     if (!(f is Table_C20000)) return;
+                    if (viewidx_ < 1) break;
                     if ((f as Table_C20000).dataGridView1.Rows.Count < viewidx_) return;
 
                     (f as Table_C20000).dataGridView1.CurrentCell = (f as Table_C20000).dataGridView1.Rows[viewidx_ - 1].Cells["KenMei"];
@@ -291,6 +293,7 @@ namespace Hand.Fendevio.Hojin32
                 case "C07001":
                 case "C07002":
                     if (!(f is Table_C07001Base)) return;
+                    if (viewidx_ < 1) break;
                     if ((f as Table_C07001Base).dataGridView1.Rows.Count < viewidx_) return;
 
                     (f as Table_C07001Base).dataGridView1.CurrentCell = (f as Table_C07001Base).dataGridView1.Rows[viewidx_ - 1].Cells["KenMei"];
@@ -298,6 +301,7 @@ namespace Hand.Fendevio.Hojin32
                     break;
                 case "C20300":
                     if (!(f is Table_C20300)) return;
+                    if (viewidx_ < 1) break;
                     if ((f as Table_C20300).dataGridView1.Rows.Count < viewidx_) return;
 
                     (f as Table_C20300).dataGridView1.CurrentCell = (f as Table_C20300).dataGridView1.Rows[viewidx_ - 1].Cells["KenMei"];
