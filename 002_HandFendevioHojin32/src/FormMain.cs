@@ -575,6 +575,10 @@ namespace Hand.Fendevio.Hojin32
                                                     {
                                                         Cell cell = formChild.GetCell(movePrev);
                                                         movePrev = cell.MovePrev;
+                                                        if (movePrev == string.Empty)
+                                                        {
+                                                            break;
+                                                        }
                                                         parts = movePrev.Split('_');
                                                         attr = (FieldAttribute) rwOnActiveRow_atena[string.Format("A_{0}", parts[3])];
                                                     } while (movePrev != string.Empty && attr == FieldAttribute.Reject);
