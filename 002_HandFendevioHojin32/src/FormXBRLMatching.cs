@@ -165,10 +165,12 @@ namespace Hand.Fendevio.Hojin32 {
                 }
             } catch {
             }
+            bool saved = false;
             try {
                 // The stored table is replaced wholesale by the grid contents. It is not merged,
                 // so rows deleted in the grid disappear from the saved list.
-                this.D.T.Tables["XBRLMATCHING"].Rows.Clear();
+                DataTable table = this.D.T.Tables["XBRLMATCHING"];
+                List<DataRow> newRows = new List<DataRow>();
                 foreach (UltraGridRow row2 in this.ultraGrid1.Rows) {
                     str3 = row2.Cells["CYOHYO"].Value.ToString();
                     str4 = row2.Cells["KAMOKU"].Value.ToString().Trim();
@@ -178,20 +180,26 @@ namespace Hand.Fendevio.Hojin32 {
                     // untouched new row, with all three empty, is silently dropped. The label name
                     // may be empty.
                     if ((str3 != string.Empty) && (str4 != string.Empty) && (str5 != string.Empty)) {
-                        DataRow row3 = this.D.T.Tables["XBRLMATCHING"].NewRow();
+                        DataRow row3 = table.NewRow();
                         row3["Cyohyo"] = str3;
                         row3["Kamoku"] = str4;
                         row3["ConvertKamoku"] = str5;
                         row3["ConvertLabelName"] = str6;
-                        this.D.T.Tables["XBRLMATCHING"].Rows.Add(row3);
+                        newRows.Add(row3);
                     }
                 }
+                table.Rows.Clear();
+                foreach (DataRow newRow in newRows) {
+                    table.Rows.Add(newRow);
+                }
                 this.D.Modified = true;
-            } catch {
+                saved = true;
+            } catch (Exception ex) {
+                MessageBox.Show(this, ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             } finally {
-                // This is reached only after the duplicate check passed, and it closes the dialog
-                // as OK.
-                base.DialogResult = DialogResult.OK;
+                // This is reached only after the duplicate check passed. It closes the dialog as
+                // OK when the rows were saved, and otherwise keeps it open.
+                base.DialogResult = saved ? DialogResult.OK : DialogResult.None;
             }
         }
 
