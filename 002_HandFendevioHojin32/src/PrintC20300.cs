@@ -226,10 +226,9 @@ namespace Hand.Fendevio.Hojin32
                                 break;
 
                             case 2:                   //個別（本社で印字）
-                                // Unlike the other fields, this compares with 0 instead of
-                                // HONSHANO, so page 0 is suppressed even when no page is the head
-                                // office.
-                                outrec_.IsPrint = recno_ > 0;   //本店以外なら印字
+                                // Like the other fields, this compares with HONSHANO, so only the
+                                // head-office page is suppressed.
+                                outrec_.IsPrint = recno_ > HONSHANO;   //本店以外なら印字
                                 break;
 
                             default: break;
