@@ -97,9 +97,9 @@ namespace Hand.Fendevio.Hojin32
                     case "H01010_T_9_2_1":
                     case "H01010_T_9_2_2":
                         {
-                            // Cuts the text at the first ".0", e.g. "12.05" becomes "12" and "3.0"
-                            // becomes "3"; text without ".0" is left as is.
-                            if (outrec_.Text[0].IndexOf(".0") != -1)
+                            // Cuts a fractional part made only of zeros, e.g. "3.0" becomes "3";
+                            // "12.05" and text without ".0" are left as is.
+                            if (outrec_.Text[0].IndexOf(".0") != -1 && outrec_.Text[0].Substring(outrec_.Text[0].IndexOf(".0") + 1).Trim('0').Length == 0)
                             {
                                 outrec_.Text[0] = outrec_.Text[0].Substring(0, outrec_.Text[0].IndexOf(".0"));
                             }
