@@ -48,7 +48,7 @@ namespace Hand.Fendevio.Hojin32
             {
                 DataRows = new DataRow[1][];
                 // Rows are sorted by VIEWIDX so the print order matches the entry order.
-                base.DataRows[0] = dm_.T.Tables[id_+"1"].Select(string.Empty, "VIEWIDX");
+                base.DataRows[0] = (dm_ == null) ? new DataRow[0] : dm_.T.Tables[id_+"1"].Select(string.Empty, "VIEWIDX");
 
                 onJyokenZero += new JyokenZero(Zero);
                 onJudgeJyoken += new judgeJyoken(JokenPrint);
