@@ -182,7 +182,9 @@ namespace Hand.Fendevio.Hojin32
                                         // An empty selection makes Compute return DBNull, which is
                                         // treated as 0.
                                         decimal Kingaku = wk1 != DBNull.Value ? (decimal)wk1 : 0;
-                                        // The magnitude is printed without its sign.
+                                        // The sign goes to IsMinus, because only the absolute
+                                        // value is formatted.
+                                        outrec_.IsMinus = Kingaku < 0;
                                         outrec_.Text[0] = string.Format(outrec_.OutFormat.FormatString, Math.Abs(Kingaku));
                                         if (Kingaku == 0)
                                         {
