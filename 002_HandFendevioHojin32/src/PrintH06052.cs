@@ -201,8 +201,9 @@ namespace Hand.Fendevio.Hojin32
                                         // An empty selection yields DBNull, which is printed as 0.
                                         zei = sum != DBNull.Value ? (decimal)sum : 0;
 
-                                        // Only the magnitude is printed. IsMinus is not set here,
-                                        // unlike on the table-3 sheet.
+                                        // Only the magnitude is printed. The sign is passed
+                                        // through IsMinus, as on the table-3 sheet.
+                                        outrec_.IsMinus = zei < 0;
                                         outrec_.Text[0] = string.Format(outrec_.OutFormat.FormatString, Math.Abs(zei));
                                     }
                                     else
