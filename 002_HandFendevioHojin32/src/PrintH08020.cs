@@ -29,8 +29,8 @@ namespace Hand.Fendevio.Hojin32
                     this.MaxPageNo = (recCount + (_row1 - 1)) / _row1;
 
                 this.DataRows = new DataRow[1][];
-                // Unlike the count above, this table name uses the whole id_ plus '1'.
-                this.DataRows[0] = dm_.T.Tables[id_ + '1'].Select(string.Empty, "VIEWIDX");
+                // Like the count above, this table name uses the first six characters of id_ plus '1'.
+                this.DataRows[0] = dm_.T.Tables[id_.Substring(0, 6) + '1'].Select(string.Empty, "VIEWIDX");
                 this.onJyokenZero += Zero;
             }
 
