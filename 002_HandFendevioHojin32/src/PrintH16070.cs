@@ -28,26 +28,12 @@ namespace Hand.Fendevio.Hojin32
         onJudgeJyoken += new DrawClass.judgeJyoken(JyokenPrint);
       }
 
-      public override void OnDataManager(ref OutRecClass outrec_, int recno_)
-      {
-        if (outrec_.FieldName._データ種類.Equals(DataKind.PAGE)) {
-          // For PAGE fields, adds 10 rows to the record index for each page after the first before
-          // the base lookup.
-          recno_ += (CurPageNo - 1) * 10;
-        }
-        base.OnDataManager(ref outrec_, recno_);
-      }
-
       private void JyokenPrint(ref OutRecClass outrec_, DataManager dm_, int recno_)
       {
         switch (outrec_.FieldName.ToString())
         {
           case "H16070_D_1_C1":
-            if (outrec_.FieldName._データ種類.Equals(DataKind.PAGE)) {
-              // Uses the same page offset as OnDataManager so the type text comes from the same
-              // data row.
-              recno_ += (CurPageNo - 1) * 10;
-            }
+            // recno_ already counts the rows of the pages before (the layout's step).
             H16SyuruiStringAdjust(ref outrec_, DataRows[0][recno_]["C1"].ToString());
             break;
         }
