@@ -293,7 +293,7 @@ namespace Hand.Fendevio.Hojin32
                         }
                         else
                         {
-                            ResetRadioGroupValue(formMDI, e, oldValue);
+                            ResetRadioGroupValue(formMDI, e, D[e.FNo].I);
                         }
                         break;
                 }
@@ -501,7 +501,7 @@ namespace Hand.Fendevio.Hojin32
                 }
 
                 // ６表の７表の第１号関連明細は閉じる
-                if (oldValue.ToString() != newValue)
+                if (!e.Handled && oldValue.ToString() != newValue)
                 {
                     // Reached only when the option field itself changed or was reset above. A
                     // change from 0 or 1 to 2 closes nothing here.
