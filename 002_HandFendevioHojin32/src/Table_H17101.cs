@@ -66,21 +66,21 @@ namespace Hand.Fendevio.Hojin32
 					{
 						case "H17100_D_1_C201":
 							this.MoveFieldNo(this.rowList1,"H17100_D_1_C83",true);
-							break;
+							return;
 						case "H17100_D_1_C401":
 							// The tab page is selected before MoveFieldNo so the target grid is on
 							// the visible page when the cursor lands in it.
 							this.tabControl1.SelectedIndex = 0;
 							this.MoveFieldNo(this.rowList2,"H17100_D_1_C320",true);
-							break;
+							return;
 						case "H17100_D_1_C601":
 							this.tabControl1.SelectedIndex = 1;
 							this.MoveFieldNo(this.rowList3,"H17100_D_1_C520",true);
-							break;
+							return;
 						case "H17100_D_1_C801":
 							this.tabControl1.SelectedIndex = 2;
 							this.MoveFieldNo(this.rowList4,"H17100_D_1_C720",true);
-							break;
+							return;
 					}
 				}
 				else
@@ -93,26 +93,26 @@ namespace Hand.Fendevio.Hojin32
 						case "H17100_D_1_C83":
 							this.tabControl1.SelectedIndex = 0;
 							this.MoveFieldNo(this.rowList2,"H17100_D_1_C201",true);
-							break;
+							return;
 						case "H17100_D_1_C320":
 							this.tabControl1.SelectedIndex = 1;
 							this.MoveFieldNo(this.rowList3,"H17100_D_1_C401",true);
-							break;
+							return;
 						case "H17100_D_1_C520":
 							this.tabControl1.SelectedIndex = 2;
 							this.MoveFieldNo(this.rowList4,"H17100_D_1_C601",true);
-							break;
+							return;
 						case "H17100_D_1_C720":
 							this.tabControl1.SelectedIndex = 3;
 							this.MoveFieldNo(this.rowList5,"H17100_D_1_C801",true);
-							break;
+							return;
 					}
 				}
 			}
 
 
-			// The base handler runs for every key, including after a jump above, so the standard
-			// movement still applies.
+			// The base handler runs for every key except after a jump above, so the standard
+			// movement still applies elsewhere.
 			base.FormMDIBase_MovingCell(e_);
 		}
 		#endregion
