@@ -220,7 +220,7 @@ namespace Hand.Fendevio.Hojin32
                 e.FNo == "NKYOTU_T_3_1_4" ||
                 e.FNo == "NKYOTU_T_3_1_5")
             {
-                // This check does not return, so the replacement below still runs on a value
+                // This check returns, so the replacement below does not run on a value
                 // already rejected here.
                 if (Utility.IsExistZenkaku(e.Value))
                 {
@@ -228,6 +228,7 @@ namespace Hand.Fendevio.Hojin32
                     base.MessageMan.MessageShow("HOJIN014");
                     e.Handled = true;
                     this.ReDraw();
+                    return;
                 }
                 if (e.FNo == "NKYOTU_T_2_1_4" ||
                     e.FNo == "NKYOTU_T_2_1_5" ||
