@@ -21,9 +21,10 @@ namespace Hand.Fendevio.Lambda
         public void Initialize(int afCmd)
         {
             int instanceIdRet = 0;
-            // The callback delegate lives only in this local, so nothing here keeps it alive after
-            // Initialize returns. Native DDEML still holds the pointer.
-            Ddeml.DdeCallback dde_call_back = new Ddeml.DdeCallback(_dde_call_back);
+            // The callback delegate is held in a field so it stays alive after Initialize returns,
+            // while native DDEML still holds the pointer.
+            _dde_call_back_delegate = new Ddeml.DdeCallback(_dde_call_back);
+            Ddeml.DdeCallback dde_call_back = _dde_call_back_delegate;
             Ddeml.DdeInitialize(ref instanceIdRet, dde_call_back, afCmd, 0);
             // DDEML leaves the instance id at zero on failure, so zero is treated as an
             // initialization error.
@@ -158,6 +159,7 @@ namespace Hand.Fendevio.Lambda
         private bool _connected = false; // DDE サーバに接続済みフラグ
         private int _instance_id = 0; // このライブラリ内部での DDE サーバの ID
         private IntPtr _conversation_handle = IntPtr.Zero; // DDE サーバへの接続を指すポインタ
+        private Ddeml.DdeCallback _dde_call_back_delegate = null; // DDEML に渡したコールバック
         private IntPtr _dde_call_back(int uType, int uFmt, IntPtr hConv, IntPtr hsz1, IntPtr hsz2, IntPtr hData, IntPtr dwData1, IntPtr dwData2)
         {
             return IntPtr.Zero;
