@@ -545,10 +545,9 @@ namespace Hand.Fendevio.Lambda
                                 _dataManager.ListNotExistMynumber.Clear();
                                 _menuType = menuType.PRINT;
                                 // Re-enters the print check with cleared lists now that the user
-                                // is signed in; its own result is discarded and an empty reason is
-                                // returned, so the caller treats this as proceeding normally.
-                                MessageShowCautionPrint(id_, tyohyoN_, rangeItems_, rangeItemsTeisei_);
-                                returnReason = "";
+                                // is signed in; its result is returned as the reason, so a
+                                // blocking answer from that check still stops printing.
+                                returnReason = MessageShowCautionPrint(id_, tyohyoN_, rangeItems_, rangeItemsTeisei_);
                             }
                             break;
 
