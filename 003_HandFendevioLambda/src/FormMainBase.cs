@@ -274,10 +274,10 @@ namespace Hand.Fendevio.Lambda {
       } catch (Exception ex) {
         // Matches the two database error codes that the per-file handler rethrows. Each code has
         // its own message, and everything else falls back to M40.
-        if (ex is LambdaException && ((ex as LambdaException).InnerException.Message == "DBError:2")){
+        if (ex is LambdaException && (ex as LambdaException).InnerException != null && ((ex as LambdaException).InnerException.Message == "DBError:2")){
           messageManagerLambda.MessageShow("M71", 
             new string[] { ProcessCaption_, new LambdaException("", ex).GetExceptionDetailString() });
-        } else if (ex is LambdaException && ((ex as LambdaException).InnerException.Message == "DBError:3")){
+        } else if (ex is LambdaException && (ex as LambdaException).InnerException != null && ((ex as LambdaException).InnerException.Message == "DBError:3")){
           messageManagerLambda.MessageShow("M72", 
             new string[] { ProcessCaption_, new LambdaException("", ex).GetExceptionDetailString() });
         } else {
@@ -584,6 +584,7 @@ namespace Hand.Fendevio.Lambda {
         _dataManager.IsSaveSameDirectory = CurrentDirecotryConfirmType.一回だけ確認する;
         _dataManager.RefleshFileName();
         retCount = SaveProc();
+        ret = retCount == 0;
         if (retCount == 0) {
           _dataManager.TemporaryFileDelete(oldTempFilePath);
         }
@@ -603,7 +604,7 @@ namespace Hand.Fendevio.Lambda {
         _dataManager.InvokeEvent = invokeEventBack;
         _dataManager.MyNumberBeforeDataDelete();
       }
-      return true;
+      return ret;
     }
 
     private void DataReOpen(string FilePathBack_, bool ShowDialog_, bool Modified_) {
