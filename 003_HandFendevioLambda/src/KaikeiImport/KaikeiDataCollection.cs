@@ -205,6 +205,10 @@ namespace Hand.Fendevio.Lambda.KaikeiImport
                 System.IO.SearchOption searchOption = isSearchSubDirectory ? System.IO.SearchOption.AllDirectories : System.IO.SearchOption.TopDirectoryOnly;
                 string[] files = System.IO.Directory.GetFiles(CurrentDirectory, "*" + this.fileExtention, searchOption);
                 //リストアップの準備
+                if (this.selectDatas == null)
+                {
+                    this.selectDatas = new List<string>();
+                }
                 this.selectDatas.Clear();
                 //見つかったファイルをリストアップする
                 foreach (string s in files)
