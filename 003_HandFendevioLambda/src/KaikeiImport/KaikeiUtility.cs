@@ -94,10 +94,10 @@ namespace Hand.Fendevio.Lambda.KaikeiImport
                         // 置換/変換がある場合
                         matchString = kd_.ItItem(data[0]);
                         string[] replData = data[1].Split(',');
+                        bool isExact = false;
 
                         foreach (string str in replData)
                         {
-                            val = "";
                             if (str.Split(':')[0] == matchString)
                             {
                                 matchString = str.Split(':')[1];
@@ -106,9 +106,13 @@ namespace Hand.Fendevio.Lambda.KaikeiImport
                                 matchString = matchString.Replace("}", ">");
                                 // 置換
                                 val = Regex.Replace(val, m.Value, matchString);
+                                isExact = true;
                                 break;
                             }
                         }
+
+                        // When no pair matches the item's value, the whole result becomes empty.
+                        if (!isExact) val = "";
 
                     }
                     else
