@@ -245,6 +245,18 @@ namespace Hand.Fendevio.Lambda.MyNumberAPI
                                     //適正確認
                                     if (!formMainBase_.MyNumberLink(modeType.setteiRead, "", "", null, -1, null))
                                     {
+                                        //失敗
+                                        try
+                                        {
+                                            if (!System.IO.File.Exists(filepath))
+                                            {
+                                                System.IO.File.Move(backupFilePath, filepath);
+                                            }
+                                        }
+                                        catch (Exception e03)
+                                        {
+                                            messageManager_.MessageShow("M00", e03.Message, new LambdaException("", e03).GetExceptionDetailString());
+                                        }
                                         return;
                                     }
 
