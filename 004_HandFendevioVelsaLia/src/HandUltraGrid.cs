@@ -201,7 +201,12 @@ namespace Hand.Fendevio.VelsaLia
         {
             // Scale against 96 DPI, read from the process main window on every call. 144 DPI gives
             // 1.5; 96 DPI gives 1 and leaves every size as it is.
-            float scaledpx = (float)System.Drawing.Graphics.FromHwnd(System.Diagnostics.Process.GetCurrentProcess().MainWindowHandle).DpiX / 96;
+            float scaledpx;
+            using (System.Diagnostics.Process currentProcess = System.Diagnostics.Process.GetCurrentProcess())
+            using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromHwnd(currentProcess.MainWindowHandle))
+            {
+                scaledpx = (float)graphics.DpiX / 96;
+            }
 
             if (parent is CheckEditorCheckBoxUIElement)
             {
@@ -252,8 +257,8 @@ namespace Hand.Fendevio.VelsaLia
                     // Gain over the 96 DPI width: (int)(17 * 1.5) - 17 = 25 - 17 = 8. The gain is
                     // zero at 96 DPI.
                     int minusWidth = (int)(DROPDOWNBUTTON_WIDTH * scaledpx) - DROPDOWNBUTTON_WIDTH;
-                    // The button keeps its X and grows to the right by the gain.
-                    editorWithComboDropDownButtonUIElement.Rect = new Rectangle(editorWithComboDropDownButtonUIElement.Rect.X, editorWithComboDropDownButtonUIElement.Rect.Y, DROPDOWNBUTTON_WIDTH + minusWidth, editorWithComboDropDownButtonUIElement.Rect.Height);
+                    // The button shifts left by the gain and grows by it, so its right edge stays in place.
+                    editorWithComboDropDownButtonUIElement.Rect = new Rectangle(editorWithComboDropDownButtonUIElement.Rect.X - minusWidth, editorWithComboDropDownButtonUIElement.Rect.Y, DROPDOWNBUTTON_WIDTH + minusWidth, editorWithComboDropDownButtonUIElement.Rect.Height);
                     editorWithTextUIElement.Rect = new Rectangle(editorWithTextUIElement.Rect.X, editorWithTextUIElement.Rect.Y, editorWithTextUIElement.Rect.Width - minusWidth, editorWithTextUIElement.Rect.Height);
                 }
             }
