@@ -18,7 +18,12 @@ namespace Hand.Fendevio.VelsaLia
         /// </summary>
         private void HandUltraTree_Layout(object sender, LayoutEventArgs e)
         {
-            float scaleFactor = Graphics.FromHwnd(System.Diagnostics.Process.GetCurrentProcess().MainWindowHandle).DpiX / 96;
+            float scaleFactor;
+            using (System.Diagnostics.Process process = System.Diagnostics.Process.GetCurrentProcess())
+            using (Graphics graphics = Graphics.FromHwnd(process.MainWindowHandle))
+            {
+                scaleFactor = graphics.DpiX / 96;
+            }
             int s = (int)(9.0 * scaleFactor);
             this.ExpansionIndicatorSize = new Size(s, s);
         }
