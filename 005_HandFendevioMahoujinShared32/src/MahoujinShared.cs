@@ -2956,10 +2956,10 @@ namespace Hand.Fendevio.MahoujinShared32
                             type.Equals(typeof(System.Int32)) ||
                             type.Equals(typeof(System.Int64)))
                         {
-                            // The boxed cell is compared with a boxed Int32 zero through Equals,
-                            // so the cell's runtime type takes part in the comparison along with
-                            // its value.
-                            flag = !drs[recordCount - 1][dc.ColumnName].Equals(0);
+                            // The boxed cell is compared through Equals with a boxed zero of the
+                            // column's own type, so the cell's runtime type takes part in the
+                            // comparison along with its value.
+                            flag = !drs[recordCount - 1][dc.ColumnName].Equals(System.Convert.ChangeType(0, type));
                         }
                         else if (type.Equals(typeof(System.Decimal)))
                         {
