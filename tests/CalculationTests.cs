@@ -136,6 +136,35 @@ namespace Hand.Fendevio.Tests
             Assert.Equal(50m, D["H05010_T_2_4_13"].C);
         }
 
+        /// <summary>
+        /// 第二十号様式の別表 (C20320) を事務所ごとに作る（課税標準額あり、先行/その他あり）：事務所の行の先行/その他 (C7) は
+        /// 事業所情報の C7、収入金額 (C3) は 0。
+        /// </summary>
+        [Fact]
+        public void OfficeRowOfFormTwentyThreeTwoHasItsFlagInTheFlagColumn()
+        {
+            DataManager D = new DataManager();
+            ReturnSchema.SetTables(D);
+            D.InvokeEvent = false;
+            D["CKKISO_T_1_1_7"].SS = "該当";
+            D["C20320_T_3_1_1"].SS = "1";
+            D["CKYOTU_T_12_1_2"].SS = "1";
+            D.CreateInitDBRows("C200001", 1);
+            DataRow city = D.T.Tables["C200001"].Rows[0];
+            city["C1"] = "大阪市";
+            city["C3"] = "27";
+            D.CreateInitDBRows("CJIGYO1", 1);
+            DataRow office = D.T.Tables["CJIGYO1"].Rows[0];
+            office["C3"] = "27";
+            office["C5"] = "大阪市";
+            office["C7"] = 1;
+
+            D.ForcedInvokeCalculate("C20320");
+
+            DataRow row = D.T.Tables["C203201"].Select("", "VIEWIDX")[0];
+            Assert.Equal(new object[] { 0m, 1 }, new[] { row["C3"], row["C7"] });
+        }
+
         [Fact]
         public void BasicInformationSetsTheReturnKind()
         {
