@@ -165,6 +165,26 @@ namespace Hand.Fendevio.Tests
             Assert.Equal(new object[] { 0m, 1 }, new[] { row["C3"], row["C7"] });
         }
 
+        /// <summary>事業概況報告 (C06430)：事業所の行を消して計算し直すと、最初の事業の額 (T_1_2_6) も 0 に戻る。</summary>
+        [Fact]
+        public void FirstBusinessAmountOfTheBusinessOverviewGoesWithItsOffice()
+        {
+            DataManager D = new DataManager();
+            ReturnSchema.SetTables(D);
+            D.InvokeEvent = false;
+            D.CreateInitDBRows("CJIGYO1", 1);
+            DataRow office = D.T.Tables["CJIGYO1"].Rows[0];
+            office["C3"] = "48";
+            office["C26"] = 12m;
+            D.ForcedInvokeCalculate("C06430");
+            Assert.Equal(12m, D["C06430_T_1_2_6"].C);
+
+            office.Delete();
+            D.ForcedInvokeCalculate("C06430");
+
+            Assert.Equal(0m, D["C06430_T_1_2_6"].C);
+        }
+
         [Fact]
         public void BasicInformationSetsTheReturnKind()
         {
