@@ -399,6 +399,47 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>別表六（二十四）付表's line 9 is line 8 times 1_1_1 / 1_1_2, rounded down after multiplying: a share under 1 does not make it 0.</summary>
+        [Fact]
+        public void LineNineOfTheCreditScheduleIsLineEightTimesTheShare()
+        {
+            DataManager D = NewReturn();
+            D.InvokeEvent = false;
+            D["H06260_T_5_2_12"].SS = "1";
+            D["H06260_T_5_2_5"].SS = "1000000";
+            D["H06260_T_3_1_5"].SS = "1";
+            D["H06260_T_5_2_21"].SS = "600000";
+            D["H06200_T_1_2_1"].SS = "300";
+            D["H06260_T_1_2_1"].SS = "1000";
+
+            D.ForcedInvokeCalculate("H06201");
+
+            Assert.Equal(600000m, D["H06201_T_1_3_8"].C);
+            Assert.Equal(180000m, D["H06201_T_1_3_9"].C);
+            Assert.Equal(36000m, D["H06201_T_1_3_10"].C);
+        }
+
+        /// <summary>別表六（九）'s cap rate: a growth ratio over 8% gives 35%, to which the add-on share (here 10%) is added too.</summary>
+        [Fact]
+        public void TheAddOnShareRaisesTheHigherCapRateToo()
+        {
+            DataManager D = NewReturn();
+            D.InvokeEvent = false;
+            D["X_JIGYONENDOFROMera"].SS = "5";
+            D["X_JIGYONENDOFROMyy"].SS = "2";
+            D["X_JIGYONENDOFROMmm"].SS = "4";
+            D["H06320_T_1_1_1"].SS = "20000000";
+            D["H06340_T_2_4_8"].SS = "10000000";
+            D["H06340_T_1_4_9"].SS = "100000000";
+            D["H01010_T_1_1_2"].SS = "10000000";
+
+            D.ForcedInvokeCalculate("H06320");
+
+            Assert.Equal(0.1m, D["H06320_T_1_1_27"].C);
+            Assert.Equal(0.45m, D["H06320_T_1_1_17"].C);
+            Assert.Equal(4500000m, D["H06320_T_1_1_4"].C);
+        }
+
         [Fact]
         public void MenuEntryOfSchedule2FollowsTheBasicInformation()
         {
