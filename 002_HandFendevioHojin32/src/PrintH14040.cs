@@ -171,7 +171,7 @@ namespace Hand.Fendevio.Hojin32
                         {
                             if (dc.DataType.Equals(typeof(short)) || dc.DataType.Equals(typeof(int)) || dc.DataType.Equals(typeof(long)))
                             {
-                                flg = !rows[i - 1][dc.ColumnName].Equals(0);
+                                flg = !rows[i - 1][dc.ColumnName].Equals(Convert.ChangeType(0, dc.DataType));
                             }
                             else if (dc.DataType.Equals(typeof(decimal)))
                             {
