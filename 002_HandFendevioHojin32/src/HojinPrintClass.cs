@@ -344,7 +344,7 @@ namespace Hand.Fendevio.Hojin32
                                 // For integer, decimal and byte columns, a row counts as filled
                                 // when the value differs from zero. For string columns, it counts
                                 // when the text is not empty.
-                                isRead = !drArray[ii - 1][dc.ColumnName].Equals(0);
+                                isRead = !drArray[ii - 1][dc.ColumnName].Equals(Convert.ChangeType(0, dc.DataType));
                             }
                             else if (dc.DataType.Equals(typeof(decimal)))
                             {
