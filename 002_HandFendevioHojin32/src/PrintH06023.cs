@@ -75,7 +75,7 @@ namespace Hand.Fendevio.Hojin32
                             if (Convert.ToInt32(dc.ColumnName.Remove(0, 1)) < 200)
                             {
                                 if (dc.DataType.Equals(typeof(short)) || dc.DataType.Equals(typeof(int)) || dc.DataType.Equals(typeof(long)))
-                                    bFlg = !roe[i - 1][dc.ColumnName].Equals(0);
+                                    bFlg = !roe[i - 1][dc.ColumnName].Equals(Convert.ChangeType(0, dc.DataType));
                                 else if (dc.DataType.Equals(typeof(decimal)))
                                     bFlg = !roe[i - 1][dc.ColumnName].Equals(0M);
                                 else if (dc.DataType.Equals(typeof(string)))
