@@ -531,10 +531,9 @@ namespace Hand.Fendevio.Hojin32
                                || col.DataType.Equals(typeof(Int32))
                                || col.DataType.Equals(typeof(Int64)))
                             {
-                                // Equals(0) compares against a boxed Int32, so an Int16 or Int64
-                                // zero never equals it and counts as filled; a DBNull value also
+                                // Compared with a zero of the column's own type; a DBNull value
                                 // counts as filled.
-                                notEmpty = (rows[ii1 - 1][col.ColumnName].Equals(0) == false);
+                                notEmpty = (rows[ii1 - 1][col.ColumnName].Equals(Convert.ChangeType(0, col.DataType)) == false);
                             }
                             else if (col.DataType.Equals(typeof(Decimal)))
                             {
