@@ -167,5 +167,29 @@ namespace Hand.Fendevio.Tests
                 Directory.Delete(dir, true);
             }
         }
+
+        [Fact]
+        public void AccountingDataListShowsTheTextAColumnFormatMapsTheItemsValueTo()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "LambdaLinkTests_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "a.kdx"), "<data><it><X_Number>0001</X_Number><X_HOJINKUBUN>1</X_HOJINKUBUN></it></data>");
+            try
+            {
+                using (UserControlDataListKaikei list = new UserControlDataListKaikei())
+                {
+                    list.dataListColumnSettings1.Items.Add(new ColumnSetting { Key = "区分", Format = "区分：<X_HOJINKUBUN=0:普通,1:公益>" });
+
+                    KaikeiDataCollection collection = new KaikeiDataCollection(list, dir) { FileExtention = ".kdx" };
+                    collection.ReDrawList();
+
+                    Assert.Equal(new[] { "区分：公益" }, list.dataListColumnSettings1.ColumnDataSource.Rows.Select(r => r["区分"] as string));
+                }
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
+        }
     }
 }
