@@ -508,6 +508,30 @@ namespace Hand.Fendevio.Tests
         }
 
         [Fact]
+        public void ScheduleSixteenSevensSecondPagePrintsTheRowsAfterTheFirstFifteenOnce()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.Tool("新規作成");
+                main.Open("H16070", "HOJIN");
+                // 17 rows typed, as the screen's row adding makes them
+                main.Data.CreateInitDBRows("H160701", 17);
+                DataRow[] rows = main.Data.T.Tables["H160701"].Select("", "VIEWIDX");
+                for (int i = 0; i < 17; i++)
+                    rows[i]["C2"] = 1001m + i;
+                int pages;
+                HandDocument doc = Preview("H16070", main.Data, out pages);
+
+                // PrintH16070: 15 rows a page
+                Assert.Equal(2, pages);
+                Assert.Equal(Enumerable.Range(1001, 17).Select(n => "H16070_D_1_C2=" + string.Format("{0:#,0}", n)),
+                    Drawn(doc).Where(s => s.StartsWith("H16070_D_1_C2=")));
+                main.Data.Modified = false;
+            }
+        }
+
+        [Fact]
         public void ScheduleFourteenTwosContinuationSheetsPrintNoZeroOnAnEmptyLine()
         {
             using (MainWindow main = new MainWindow())
