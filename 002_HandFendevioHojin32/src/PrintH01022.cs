@@ -80,8 +80,9 @@ namespace Hand.Fendevio.Hojin32
                     case "H01020_T_6_3_5":
                     case "H01020_T_8_2_1":
                         {
-                            // Cuts at the first ".0", e.g. "2.0" becomes "2"; other text is kept.
-                            if (outrec_.Text[0].IndexOf(".0") != -1)
+                            // Cuts a fractional part made only of zeros, e.g. "2.0" becomes "2";
+                            // "2.05" and other text are kept.
+                            if (outrec_.Text[0].IndexOf(".0") != -1 && outrec_.Text[0].Substring(outrec_.Text[0].IndexOf(".0") + 1).Trim('0').Length == 0)
                             {
                                 outrec_.Text[0] = outrec_.Text[0].Substring(0, outrec_.Text[0].IndexOf(".0"));
                             }
