@@ -88,14 +88,16 @@ namespace Hand.Fendevio.Hojin32
 						// Column 3 is read as long and other columns as decimal, so each column's
 						// sum must be of that type or the cast fails.
 						long iPageSum = oPageSum != DBNull.Value ? (long)oPageSum : 0;
+						outrec_.IsMinus = iPageSum < 0;
 						outrec_.Text[0] = string.Format(outrec_.OutFormat.FormatString, Math.Abs(iPageSum));
 						outrec_.IsPrint = iPageSum != 0;
 					}
 					else
 					{
 						decimal dPageSum = oPageSum != DBNull.Value ? (decimal)oPageSum : 0;
+						outrec_.IsMinus = dPageSum < 0;
 						outrec_.Text[0] = string.Format(outrec_.OutFormat.FormatString, Math.Abs(dPageSum));
-						// Prints the absolute value and hides the page total when it is zero.
+						// Prints the absolute value (its sign in IsMinus) and hides the page total when it is zero.
 						outrec_.IsPrint = dPageSum != 0;
 					}
 				} else if (outrec_.Jyoken.個別判定要素 == "合計") {
