@@ -532,6 +532,26 @@ namespace Hand.Fendevio.Tests
         }
 
         [Fact]
+        public void FormTwentyThreeWithNoHeadOfficePagePrintsTheAccountantsKanaBesideTheName()
+        {
+            DataManager D = WithOffice("C200001", "C48", "大阪市北区");
+            // the first office in 48: no page of 第二十号の三様式 is the head office's (PrintC20300's HONSHANO -1)
+            D.T.Tables["CJIGYO1"].Rows.Add(1, "本社", "", "48", "", "", "", 10);
+            D["X_KEIRSEKININSHA"].SS = "経理太郎";
+            D["X_KEIRSEKININSHAKN"].SS = "ケイリタロウ";
+            // 経理責任者 and its kana: 2, printed on the pages other than the head office's
+            D["C20000_T_1_1_2"].SS = "2";
+            D["C20000_T_1_1_10"].SS = "2";
+            PrintClass pc = Load("C20300", D);
+            pc.SetSelectedItems(1);
+            int pages;
+            string[] drawn = Drawn(Preview(pc, out pages));
+
+            Assert.Contains("X_KEIRSEKININSHA=経理太郎", drawn);
+            Assert.Contains("X_KEIRSEKININSHAKN=ケイリタロウ", drawn);
+        }
+
+        [Fact]
         public void ScheduleFourteenTwosContinuationSheetsPrintNoZeroOnAnEmptyLine()
         {
             using (MainWindow main = new MainWindow())
