@@ -440,6 +440,20 @@ namespace Hand.Fendevio.Tests
             Assert.Equal(4500000m, D["H06320_T_1_1_4"].C);
         }
 
+        /// <summary>別表１（３）'s 収入金額 total T_2_1_2, which only the 本表 layout fills, goes back to 0 once 付表 (CKYOTU_T_3_1_2 1) is chosen.</summary>
+        [Fact]
+        public void ScheduleOneThreesIncomeTotalIsClearedWhenTheAppendixLayoutIsChosen()
+        {
+            DataManager D = NewReturn();
+            D.InvokeEvent = false;
+            D["C10003_T_2_1_2"].SS = "500";   // the total of a run under the 本表 layout
+            D["CKYOTU_T_3_1_2"].SS = "1";
+
+            new CorporateForm10003Calculator().Calculate(D, EventArgs.Empty);
+
+            Assert.Equal(0m, D["C10003_T_2_1_2"].C);
+        }
+
         [Fact]
         public void MenuEntryOfSchedule2FollowsTheBasicInformation()
         {
