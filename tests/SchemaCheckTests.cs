@@ -222,6 +222,30 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>An error that names no row (ViewIdx 0) on 第二十号様式, opened as the error pane opens it, opens the schedule at its cell.</summary>
+        [Fact]
+        public void AnErrorWithNoRowOnFormTwentyOpensTheSchedule()
+        {
+            using (Answer())
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.Click("新規作成");
+                FormMDIBase offices = main.Open("CJIGYO", "TIHOU");
+                MainWindowScreenTests.Enter(offices, "CJIGYO_D_1_C3", "49");
+                MainWindowScreenTests.Enter(offices, "CJIGYO_D_1_C5", "八王子市");
+                main.Click("再計算");
+
+                // the handler of the pane's TyohyoOpen event, with what a double-click passes
+                typeof(Hojin32.FormMain).GetMethod("TyohyoOpen", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(main, new object[] { "C20000", "TIHOU", "C20000", "C20000_D_1_C700", 0 });
+                FormMDIBase opened = (FormMDIBase)main.ActiveMdiChild;
+                Assert.Equal("C20000_TIHOU", opened.Name);
+                Assert.Equal("C20000_D_1_C700", opened.GetActiveFldNo());
+                offices.D.Modified = false;
+            }
+        }
+
         [Fact]
         public void ErrorPaneListsErrorsInTheirTargetTab()
         {
