@@ -1514,6 +1514,30 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>A record chosen on 別表十七（三の九）'s list is the one its open 別表十七（三の十） shows (FormMDIWithDgv.SetSelectedIndex).</summary>
+        [Fact]
+        public void ARecordChosenOnScheduleSeventeenThreeNineIsShownOnScheduleSeventeenThreeTen()
+        {
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                FormMDIBase nine = main.Open("H17315", "HIREN", "別表十七（三の九）");
+                Descendants(nine).OfType<Button>().Single(b => b.Text == "新規").PerformClick();   // a second record
+                Application.DoEvents();
+                FormMDIBase ten = main.Open("H17316", "HIREN", "別表十七（三の十）");
+                Assert.Equal(2, Convert.ToInt32(ten.GetActiveRow()["VIEWIDX"]));
+
+                main.Open("H17315", "HIREN", "別表十七（三の九）");
+                DataGridView list = Descendants(nine).OfType<DataGridView>().Single();
+                list.CurrentCell = list.Rows[0].Cells["C9999"];
+                Application.DoEvents();
+                Assert.Equal(1, Convert.ToInt32(ten.GetActiveRow()["VIEWIDX"]));
+                main.Data.Modified = false;
+            }
+        }
+
         /// <summary>A figure typed on 別表十七（三の九） (H173151's C100) gives, after 再計算, C104 on its own screen: a computed cell beside its inputs.</summary>
         [Fact]
         public void AFigureTypedOnScheduleSeventeenThreeNineGivesItsComputedC104OnItsOwnScreen()
