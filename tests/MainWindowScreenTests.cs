@@ -423,6 +423,26 @@ namespace Hand.Fendevio.Tests
             Assert.Matches("030531.{14}ﾃｽﾄｼﾖｳｼﾞ {22}", sicho);
         }
 
+        /// <summary>納付書（共通情報）'s 法人名 refuses a name with a full-width character (HOJIN014) and keeps nothing of it, also when the
+        /// name holds a small kana that the screen would make large.</summary>
+        [Fact]
+        public void ANameWithAFullWidthCharacterTypedOnThePaymentSlipsCommonInformationIsRefusedAndNotKept()
+        {
+            List<string> shown = new List<string>();
+            using (CloseMessages(shown))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                FormMDIBase common = main.Open("NKYOTU", "NOFU", "納付書（共通情報）");
+                shown.Clear();
+                Enter(common, "NKYOTU_T_2_1_4", "ﾃｽﾄｼｮｳｼﾞ商事");
+                Assert.Contains(MessageText(common, "HOJIN014"), shown.Single());
+                Assert.Equal("", main.Data["NKYOTU_T_2_1_4"].S);
+                main.Data.Modified = false;
+            }
+        }
+
         /// <summary>財務諸表's 株主資本等変動計算書 and 注記表 of a new return list their rows and take a figure, a note of two lines, a date
         /// (Dialog_DZAIMUDate) and a number of shares (Dialog_DZAIMUShares), which stay after 再計算 and in the saved return.</summary>
         [Fact]
