@@ -1624,6 +1624,27 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        /// <summary>Enter on 別表十七（一）次葉's last field above the tabs (C83) lands on the first field of the first tab (C201), and
+        /// Enter there with Shift goes back to C83.</summary>
+        [Fact]
+        public void EnterFromTheLastFieldOfScheduleSeventeenOneNextSheetLandsOnTheFirstFieldOfTheFirstTab()
+        {
+            using (CloseMessages(new List<string>()))
+            using (MainWindow main = new MainWindow())
+            {
+                main.Show();
+                main.NewReturn();
+                FormMDIBase form = main.Open("H17101", "HIREN", "別表十七（一）次葉");
+                Enter(form, "H17100_D_1_C83", "A");
+                Assert.Equal("H17100_D_1_C201", form.GetActiveFldNo());
+                typeof(Control).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(form.Row.Editor, new object[] { new Message(), Keys.Return | Keys.Shift });
+                Application.DoEvents();
+                Assert.Equal("H17100_D_1_C83", form.GetActiveFldNo());
+                main.Data.Modified = false;
+            }
+        }
+
         /// <summary>地方税共通情報's 外形・所得区分 (CKYOTU_T_10_1_1), which CalculateCKYOTU leaves open (DisplayOnly) while
         /// 課税標準の特例 is 0, typed 1 stays after 再計算: （都）予定申告納付額の計算書 opens, 第六号様式別表五 refuses.</summary>
         [Fact]
