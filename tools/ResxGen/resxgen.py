@@ -492,13 +492,13 @@ def layout(n, width, height, one_line=False):
 
 
 def tab_pages(text, own, screen, fid, all_files):
-    """A tab screen's pages: ({Row on a page: page index}, {section: page index}), the sections as FormMain.7.cs's jump to
+    """A tab screen's pages: ({Row on a page: page index}, {section: page index}), the sections as FormMain.FieldJump.cs's jump to
     a field of the screen opens them (case "1": case "2": tab[0] = 0 ...), else as the screen's own page change moves
     (tabControl1_SelectedIndexChanged, case n: MoveFieldNo("<fid>_T_<section>_..."): page n holds its section up to the
     next page's); None where neither is there. A section of no page stays off the pages."""
     pages = re.findall(r'this\.tabControl\d*\.Controls\.Add\(this\.(\w+)\)', text)
     rows = {c: i for i, p in enumerate(pages) for c in re.findall(r'this\.%s\.Controls\.Add\(this\.(\w+)\)' % p, text)}
-    jump = "".join(read(f) for f in all_files if os.path.basename(f) == "FormMain.7.cs")
+    jump = "".join(read(f) for f in all_files if os.path.basename(f) == "FormMain.FieldJump.cs")
     m = re.search(r'case "%s":((?:(?!\bcase "[A-Z]).)*?Split\(\'_\'\)\[2\](?:(?!\bcase "[A-Z]).)*?)\.SelectedIndex\s*=' % screen, jump, re.S)
     sections = {int(s): int(n) for cases, n in re.findall(r'((?:case "\d+":\s*)+)\w+\[0\]\s*=\s*(\d+)', m.group(1))
                 for s in re.findall(r'"(\d+)"', cases)} if m else {}
