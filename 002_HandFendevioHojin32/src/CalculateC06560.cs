@@ -30,7 +30,7 @@ namespace Hand.Fendevio.Hojin32
                     D[string.Format("C06560_T_3_1_{0}", 1 + 4 * j)].I = Utility.GengoNo(D[string.Format("C06560_T_3_1_{0}", 101 + 4 * j)].S);
                 }
                 D["C06560_T_1_3_10"].I = 0;
-                switch ((string)D["C06560_T_1_3_1"].S)
+                switch (D["C06560_T_1_3_1"].S)
                 {
                     case "当該法人の額":
                         D["C06560_T_1_3_10"].I = 1;
@@ -44,7 +44,7 @@ namespace Hand.Fendevio.Hojin32
                 // text matches exactly.
                 D["C06560_T_1_4_1"].S = D["C06560_T_1_3_1"].S;
                 D["C06560_T_1_4_10"].I = 0;
-                switch ((string)D["C06560_T_1_4_1"].S)
+                switch (D["C06560_T_1_4_1"].S)
                 {
                     case "当該法人の額":
                         D["C06560_T_1_4_10"].I = 1;

@@ -65,7 +65,7 @@ namespace Hand.Fendevio.Hojin32
 				{
 					// The 41 total fields are locked (Protect) when T_3_1_2 is 0 and shown as
 					// NoInput otherwise.
-					D["H16040_T_2_1_" + i.ToString()].A = (D["H16040_T_3_1_2"].I == 0) ? (FieldAttribute)FieldAttribute.Protect : (FieldAttribute)FieldAttribute.NoInput;
+					D["H16040_T_2_1_" + i.ToString()].A = (D["H16040_T_3_1_2"].I == 0) ? FieldAttribute.Protect : FieldAttribute.NoInput;
 				}
 
                 // The totals are cleared here because the loop below only adds to them, and

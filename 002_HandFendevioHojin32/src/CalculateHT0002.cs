@@ -29,7 +29,7 @@ namespace Hand.Fendevio.Hojin32
 
                 // Per row: era codes are assigned, the amount is derived from the rate, and the
                 // labels are mapped to codes.
-                for (int i = 0; i <= (int)D.T.Tables["HT00021"].Rows.Count - 1; i++)
+                for (int i = 0; i <= D.T.Tables["HT00021"].Rows.Count - 1; i++)
                 {
                     DataRow row = D.T.Tables["HT00021"].Rows[i];
                     row.BeginEdit();

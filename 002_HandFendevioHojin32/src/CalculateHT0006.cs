@@ -26,7 +26,7 @@ namespace Hand.Fendevio.Hojin32
 			{
 				ClearFields(D);
 
-               for( int i=0 ; i <= (int)D.T.Tables["HT00061"].Rows.Count - 1 ; i++ )
+               for( int i=0 ; i <= D.T.Tables["HT00061"].Rows.Count - 1 ; i++ )
                {
                   DataRow row = D.T.Tables["HT00061"].Rows[i];
                   row.BeginEdit();

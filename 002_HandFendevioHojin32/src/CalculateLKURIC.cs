@@ -51,7 +51,7 @@ using Hand.Fendevio.Lambda;
         decimal w_A12_Amount;
         // Codes 1 and 2 take H11012 field 7 for the cost; every other code, including 0, takes
         // field 6.
-        switch ((int)D["K01000_T_1_1_19"].I)
+        switch (D["K01000_T_1_1_19"].I)
         {
         case 1:
         case 2:

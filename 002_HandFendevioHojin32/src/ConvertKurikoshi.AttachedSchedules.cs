@@ -57,7 +57,7 @@ namespace Hand.Fendevio.Hojin32
                     // Every loop in this method takes the same shape. It walks all rows of one
                     // schedule table and blanks only the columns it names. Columns it does not
                     // name keep last year's values and are carried into the new year.
-                    R = row as System.Data.DataRow;
+                    R = row;
                     // BeginEdit and EndEdit bracket each row, so the column changes are applied as
                     // one edit. Change events and constraint checks happen once at EndEdit rather
                     // than after every assignment.
@@ -111,7 +111,7 @@ namespace Hand.Fendevio.Hojin32
                     // Looking a table up by name in Tables returns null when the table is missing.
                     // The loop then fails with a null reference, which is reported as a conversion
                     // error. Every table named in this method must therefore exist in D.T.
-                    R = row as System.Data.DataRow;
+                    R = row;
                     R.BeginEdit();
 
                     // The value assigned to each column must match that column's DataType. Moving
@@ -149,7 +149,7 @@ namespace Hand.Fendevio.Hojin32
                 {
                     // An empty table simply skips its loop; that is not an error, and the method
                     // goes on to the next table.
-                    R = row as System.Data.DataRow;
+                    R = row;
                     R.BeginEdit();
 
                     R["C1"] = string.Empty;
@@ -189,7 +189,7 @@ namespace Hand.Fendevio.Hojin32
                 //繰越対象確認用  別表14（5）
                 foreach (System.Data.DataRow row in D.T.Tables["HT00381"].Rows)
                 {
-                    R = row as System.Data.DataRow;
+                    R = row;
                     R.BeginEdit();
 
 
@@ -233,7 +233,7 @@ namespace Hand.Fendevio.Hojin32
                 {
                     // The column set for this table includes C39 next to C1. The numbering of
                     // columns does not follow the order they are cleared in.
-                    R = row as System.Data.DataRow;
+                    R = row;
                     R.BeginEdit();
 
                     R["C1"] = string.Empty;
@@ -273,7 +273,7 @@ namespace Hand.Fendevio.Hojin32
                 //繰越対象確認用  別表16（19）–付表
                 foreach (System.Data.DataRow row in D.T.Tables["HT00491"].Rows)
                 {
-                    R = row as System.Data.DataRow;
+                    R = row;
                     R.BeginEdit();
 
                     R["C1"] = string.Empty;
@@ -314,7 +314,7 @@ namespace Hand.Fendevio.Hojin32
                 //繰越対象確認用  別表13（1）
                 foreach (System.Data.DataRow row in D.T.Tables["HT00431"].Rows)
                 {
-                    R = row as System.Data.DataRow;
+                    R = row;
                     R.BeginEdit();
 
                     R["C1"] = string.Empty;
@@ -344,7 +344,7 @@ namespace Hand.Fendevio.Hojin32
                 //繰越対象確認用  別表16（9）
                 foreach (System.Data.DataRow row in D.T.Tables["HT00511"].Rows)
                 {
-                    R = row as System.Data.DataRow;
+                    R = row;
                     R.BeginEdit();
 
                     R["C1"] = string.Empty;
@@ -386,7 +386,7 @@ namespace Hand.Fendevio.Hojin32
                 //繰越対象確認用  別表9
                 foreach (System.Data.DataRow row in D.T.Tables["HT00091"].Rows)
                 {
-                    R = row as System.Data.DataRow;
+                    R = row;
                     R.BeginEdit();
 
                     R["C1"] = "";
@@ -418,7 +418,7 @@ namespace Hand.Fendevio.Hojin32
                 //繰越対象確認用  別表18
                 foreach (System.Data.DataRow row in D.T.Tables["HT00561"].Rows)
                 {
-                    R = row as System.Data.DataRow;
+                    R = row;
                     R.BeginEdit();
 
                     R["C1"] = "";
@@ -452,7 +452,7 @@ namespace Hand.Fendevio.Hojin32
                 {
                     // C7 is not in this table's list, so it keeps its old value and is carried
                     // over.
-                    R = row as System.Data.DataRow;
+                    R = row;
                     R.BeginEdit();
 
                     R["C1"] = string.Empty;
@@ -486,7 +486,7 @@ namespace Hand.Fendevio.Hojin32
                 //繰越対象確認用 別表16（39）–付表
                 foreach (System.Data.DataRow row in D.T.Tables["HT00481"].Rows)
                 {
-                    R = row as System.Data.DataRow;
+                    R = row;
                     R.BeginEdit();
 
                     R["C1"] = string.Empty;
@@ -537,7 +537,7 @@ namespace Hand.Fendevio.Hojin32
                 //繰越対象確認用  別表15（9）
                 foreach (System.Data.DataRow row in D.T.Tables["HT00521"].Rows)
                 {
-                    R = row as System.Data.DataRow;
+                    R = row;
                     R.BeginEdit();
 
                     R["C1"] = string.Empty;
@@ -572,7 +572,7 @@ namespace Hand.Fendevio.Hojin32
                 //繰越対象確認用 別表9(1)
                 foreach (System.Data.DataRow row in D.T.Tables["HT00071"].Rows)
                 {
-                    R = row as System.Data.DataRow;
+                    R = row;
                     R.BeginEdit();
 
                     // In this table C32 is cleared before C1. The order has no effect here,
@@ -616,7 +616,7 @@ namespace Hand.Fendevio.Hojin32
                 //繰越対象確認用  別表16（29）-付表
                 foreach (System.Data.DataRow row in D.T.Tables["HT00591"].Rows)
                 {
-                    R = row as System.Data.DataRow;
+                    R = row;
                     R.BeginEdit();
 
                     // C4 is not in this table's list, so it keeps its old value and is carried
@@ -647,7 +647,7 @@ namespace Hand.Fendevio.Hojin32
                 //繰越対象確認用  別表15
                 foreach (System.Data.DataRow row in D.T.Tables["HT00151"].Rows)
                 {
-                    R = row as System.Data.DataRow;
+                    R = row;
                     R.BeginEdit();
 
                     // C2 and C5 are not in this table's list, so they keep their old values and
@@ -679,7 +679,7 @@ namespace Hand.Fendevio.Hojin32
                 //繰越対象確認用  別表16,16（19）
                 foreach (System.Data.DataRow row in D.T.Tables["HT00571"].Rows)
                 {
-                    R = row as System.Data.DataRow;
+                    R = row;
                     R.BeginEdit();
 
                     // In this loop, as in several others, the text columns are reset with "". The
@@ -711,7 +711,7 @@ namespace Hand.Fendevio.Hojin32
                 //繰越対象確認用  別表2（１）
                 foreach (System.Data.DataRow row in D.T.Tables["HT00181"].Rows)
                 {
-                    R = row as System.Data.DataRow;
+                    R = row;
                     R.BeginEdit();
 
                     R["C1"] = string.Empty;
@@ -754,7 +754,7 @@ namespace Hand.Fendevio.Hojin32
                 //繰越対象確認用  別表14（２）
                 foreach (System.Data.DataRow row in D.T.Tables["HT00451"].Rows)
                 {
-                    R = row as System.Data.DataRow;
+                    R = row;
                     R.BeginEdit();
 
                     // Only C20 is reset in this table, so the rest of each row is carried over
@@ -766,7 +766,7 @@ namespace Hand.Fendevio.Hojin32
                 //繰越対象確認用  別表17
                 foreach (System.Data.DataRow row in D.T.Tables["HT00191"].Rows)
                 {
-                    R = row as System.Data.DataRow;
+                    R = row;
                     R.BeginEdit();
 
                     R["C1"] = string.Empty;
@@ -810,7 +810,7 @@ namespace Hand.Fendevio.Hojin32
                 //繰越対象確認用  別表17(3)
                 foreach (System.Data.DataRow row in D.T.Tables["HT00241"].Rows)
                 {
-                    R = row as System.Data.DataRow;
+                    R = row;
                     R.BeginEdit();
 
                     // Only C19 is reset here, so the rest of each row carries over.
@@ -821,7 +821,7 @@ namespace Hand.Fendevio.Hojin32
                 //繰越対象確認用  別表34(2)
                 foreach (System.Data.DataRow row in D.T.Tables["HT00401"].Rows)
                 {
-                    R = row as System.Data.DataRow;
+                    R = row;
                     R.BeginEdit();
 
                     // Only C13 is reset here, so the rest of each row carries over.
@@ -832,7 +832,7 @@ namespace Hand.Fendevio.Hojin32
                 //繰越対象確認用  別表35
                 foreach (System.Data.DataRow row in D.T.Tables["HT00411"].Rows)
                 {
-                    R = row as System.Data.DataRow;
+                    R = row;
                     R.BeginEdit();
 
                     // Only C15 is reset here, so the rest of each row carries over.
@@ -843,7 +843,7 @@ namespace Hand.Fendevio.Hojin32
                 //繰越対象確認用  別表15(8)
                 foreach (System.Data.DataRow row in D.T.Tables["HT00541"].Rows)
                 {
-                    R = row as System.Data.DataRow;
+                    R = row;
                     R.BeginEdit();
 
                     // Only C14 is reset here, so the rest of each row carries over.
@@ -854,7 +854,7 @@ namespace Hand.Fendevio.Hojin32
                 //繰越対象確認用  別表16(10)
                 foreach (System.Data.DataRow row in D.T.Tables["HT00581"].Rows)
                 {
-                    R = row as System.Data.DataRow;
+                    R = row;
                     R.BeginEdit();
 
                     // Only C11 is reset here, so the rest of each row carries over.
@@ -865,7 +865,7 @@ namespace Hand.Fendevio.Hojin32
                 //繰越対象確認用  別表21（３）-１三
                 foreach (System.Data.DataRow row in D.T.Tables["HT00321"].Rows)
                 {
-                    R = row as System.Data.DataRow;
+                    R = row;
                     R.BeginEdit();
 
                     // Only C17 is reset here, so the rest of each row carries over.
@@ -876,7 +876,7 @@ namespace Hand.Fendevio.Hojin32
                 //繰越対象確認用  別表21（３）-１四
                 foreach (System.Data.DataRow row in D.T.Tables["HT00331"].Rows)
                 {
-                    R = row as System.Data.DataRow;
+                    R = row;
                     R.BeginEdit();
 
                     // Only C23 is reset here, so the rest of each row carries over.
@@ -890,7 +890,7 @@ namespace Hand.Fendevio.Hojin32
                 {
                     // This table gets the longest reset list of all, plus the extra attribute
                     // write at the end of its loop.
-                    R = row as System.Data.DataRow;
+                    R = row;
                     R.BeginEdit();
 
                     R["C1"] = string.Empty;

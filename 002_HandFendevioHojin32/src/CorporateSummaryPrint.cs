@@ -33,7 +33,7 @@ namespace Hand.Fendevio.Hojin32
         /// <param name="items_">出力帳票タイトル</param>
         public override void SetSelectedItems(bool[] items_)
         {
-            DataRow[] rows = (DataRow[])DataManager.T.Tables[_tableNameC20000].Select("", "VIEWIDX");
+            DataRow[] rows = DataManager.T.Tables[_tableNameC20000].Select("", "VIEWIDX");
             if (items_.Length > 0)
             {
                 int rowCountC07300 = PrintUtility.RecordCount(this.DataManager.T.Tables[_tableNameC07300], "");
@@ -100,8 +100,8 @@ namespace Hand.Fendevio.Hojin32
                 // Slot 0 holds every detail row in VIEWIDX order. Slot 1 holds only the header row
                 // of the chosen entry.
                 this.DataRows = new DataRow[2][];
-                this.DataRows[0] = (DataRow[])this.DataManager.T.Tables[_tableNameC07300].Select("", "VIEWIDX");
-                this.DataRows[1] = (DataRow[])this.DataManager.T.Tables[_tableNameC20000].Select(string.Format("VIEWIDX = {0}", index_));
+                this.DataRows[0] = this.DataManager.T.Tables[_tableNameC07300].Select("", "VIEWIDX");
+                this.DataRows[1] = this.DataManager.T.Tables[_tableNameC20000].Select(string.Format("VIEWIDX = {0}", index_));
             }
 
             #region  初期データを作成する
@@ -180,8 +180,8 @@ namespace Hand.Fendevio.Hojin32
                 // for its carried-forward line.
                 _startRecno = _rowFirstPage - 1;
                 this.DataRows = new DataRow[2][];
-                this.DataRows[0] = (DataRow[])dm_.T.Tables[_tableNameC07300].Select("", "VIEWIDX");
-                this.DataRows[1] = (DataRow[])this.DataManager.T.Tables[_tableNameC20000].Select(string.Format("VIEWIDX = {0}", index_));
+                this.DataRows[0] = dm_.T.Tables[_tableNameC07300].Select("", "VIEWIDX");
+                this.DataRows[1] = this.DataManager.T.Tables[_tableNameC20000].Select(string.Format("VIEWIDX = {0}", index_));
                 if (_rowsCount > (_startRecno + _rowJiyoPage))
                 {
                     // For example, 30 rows give (30 - 4 + 19) / 19 = 2 pages. This is set only for

@@ -81,7 +81,7 @@ namespace Hand.Fendevio.Hojin32
             // can find it.
             mdi_.Name = id_ + "_" + kubun_;
             mdi_.Text = text_;
-            ((FormMDIBase)mdi_).DialogFormMainBase = this;
+            mdi_.DialogFormMainBase = this;
             mdi_.MessageMan = this.messageManagerKobetu;
             mdi_.ChangeOverWriteState += new FormMDIBase.InvokeChangeState(ChangeOverWeiteState);
             mdi_.ChangeSelectComboBox += new FormMDIBase.InvokeChangeState(ChangeSelectComboBox);

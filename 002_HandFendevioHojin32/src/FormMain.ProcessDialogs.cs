@@ -145,7 +145,7 @@ namespace Hand.Fendevio.Hojin32
 			{
 				#region e-Tax連携
 				//e-Tax連携しない場合
-				if ((decimal)_dataManager["K01000_T_1_1_40"].C !=
+				if (_dataManager["K01000_T_1_1_40"].C !=
 					(decimal)eTaxCooperationKubun.Use)
 				{
 					// Without e-Tax linkage the local-tax e-filing flag is always switched off,
@@ -183,7 +183,7 @@ namespace Hand.Fendevio.Hojin32
 					#region 電子証明書「使用者の別」チェック
 					// The certificate-holder check runs only when linkage is on, the previous step
 					// did not stop the save, and the data can be edited.
-					if ((success) && !(bool)_dataManager.IsReadOnly)
+					if ((success) && !_dataManager.IsReadOnly)
 					{
 						//電子証明書対象者
 						DataRow[] cTargetRows = _dataManager.T.Tables[
@@ -251,7 +251,7 @@ namespace Hand.Fendevio.Hojin32
 
 				// Kubun code 27 is the agreement-exempt filing (see ShowKihonJohoTable), which
 				// skips the slip and certificate checks.
-				if ((success) && ((int)_dataManager["X_SHINKOKUKBNkubunCD"].I != 27))
+				if ((success) && (_dataManager["X_SHINKOKUKBNkubunCD"].I != 27))
 				{
 					#region 納付依頼書・領収証書または納税証明書が選択されていない場合
 					// This branch is taken when H06310 still reads "選択", or when one of the three
@@ -277,7 +277,7 @@ namespace Hand.Fendevio.Hojin32
 					#region  申告[課税方式(税務署)]=2次6月中間納税を申告した場合の定額特定同族会社メッセージチェック
 					// For second-stage filings, rows where C28 or C29 is above 8.4 trigger an
 					// informational message only.
-					if ((int)_dataManager["K01000_T_2_1_9"].I ==
+					if (_dataManager["K01000_T_2_1_9"].I ==
 						(int)makeSoziJyouhouKbn.ON)
 					{
 						//リスト内の別表二の特定同族会社判定フラグから要件を満たすものを算出
@@ -767,7 +767,7 @@ namespace Hand.Fendevio.Hojin32
 					if (processType_ == "処理選択")
 					{
 						//作成
-						if ((int)_dataManager["X_SHINKOKUKBNkubunCD"].I == 3)
+						if (_dataManager["X_SHINKOKUKBNkubunCD"].I == 3)
 						{
 							//外部ダイアログ
 							using (Dialog_C20000Syori dlog = new Dialog_C20000Syori(_dataManager, ID_))
@@ -780,7 +780,7 @@ namespace Hand.Fendevio.Hojin32
 							}
 						}
 						//2次申告データがあるかどうかチェック
-						else if ((int)_dataManager["K01000_T_2_1_9"].I ==    //2次申告あり
+						else if (_dataManager["K01000_T_2_1_9"].I ==    //2次申告あり
 														(int)makeSoziJyouhouKbn.ON)
 						{
 							//当期申告データがあるかどうか
@@ -1104,7 +1104,7 @@ namespace Hand.Fendevio.Hojin32
 		protected override void ShowKihonJohoTable()
 		{
 			//申告区分が協定外以外
-			if ((int)_dataManager["X_SHINKOKUKBNkubunCD"].I != 27)
+			if (_dataManager["X_SHINKOKUKBNkubunCD"].I != 27)
 			{
 				//法人申告
 				this.MakeMdiChild("K01000", "KIHON", "基本情報");

@@ -174,7 +174,7 @@ namespace Hand.Fendevio.Hojin32
                             bool biIsRealTimeCalc = ConfigManager.GetInstance().Setting.IsRealTimeCalc;
                             // This value is read before the carry-forward runs and is not used
                             // later in the shown code.
-                            int biKEIZOKU = (int)this._dataManager["X_SHINKOKUKBNkubunCD"].I;
+                            int biKEIZOKU = this._dataManager["X_SHINKOKUKBNkubunCD"].I;
 
                             // Real-time calculation is forced on and saved to the configuration so
                             // that pressing preview runs the update with calculation; the finally

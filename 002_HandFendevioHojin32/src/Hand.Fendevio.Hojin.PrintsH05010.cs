@@ -332,7 +332,7 @@ namespace Hand.Fendevio.Hojin32
                 // one-based set number.
                 int index = !int.TryParse(outrec_.FieldName.要素１, out index) ? 0 : index - 1;
 
-                if ((DataKind)outrec_.FieldName._データ種類 == DataKind.Data)
+                if (outrec_.FieldName._データ種類 == DataKind.Data)
                 {
                     // A negative VIEWIDX marks a total row. Only the name column (要素３ == 2) gets a
                     // label, and its amount columns print through the normal path.
@@ -536,7 +536,7 @@ namespace Hand.Fendevio.Hojin32
             /// </summary>
             private void JyokenPrint(ref OutRecClass outrec_, DataManager dm_, int recno_)
             {
-                if ((DataKind)outrec_.FieldName._データ種類 == DataKind.Data)
+                if (outrec_.FieldName._データ種類 == DataKind.Data)
                 {
                     int index = !int.TryParse(outrec_.FieldName.要素１, out index) ? 0 : index - 1;
                     if ((int)DataRows[index][recno_]["VIEWIDX"] < 0)

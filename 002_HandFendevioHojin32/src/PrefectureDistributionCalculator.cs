@@ -215,7 +215,7 @@ namespace Hand.Fendevio.Hojin32
 							}
 							// The premium type decides which site columns feed C13 and C14; an
 							// unlisted type adds nothing.
-							switch ((int)D["CKYOTU_T_3_1_2"].I)
+							switch (D["CKYOTU_T_3_1_2"].I)
 							{
 								case (int)PremiumCalcKbn.SoufuShare:
 									dr["C13"] = (decimal)dr["C13"] + (decimal)(int)drgr[k]["C9"];

@@ -47,7 +47,7 @@ namespace Hand.Fendevio.Hojin32
 
             void JokenPrint(ref OutRecClass outrec_, DataManager dm_, int recno_)
             {
-                switch(((FieldNameClass) outrec_.FieldName).ToString() )
+                switch(outrec_.FieldName.ToString() )
                 {
                     case "DATLST_Folder":
                         // The selected folder path is shortened to 100, then stretched by its

@@ -56,7 +56,7 @@ namespace Hand.Fendevio.Hojin32 {
                 // 要素１ is a 1-based line number turned into an index into DataRows; a value that is
                 // not a number falls back to line 0.
                 var line = 0; line = int.TryParse(fieldname_.要素１, out line) ? line - 1 : 0;
-                switch (((FieldNameClass)fieldname_).ToString() ) {
+                switch (fieldname_.ToString() ) {
                     case "H16090_D_1_C15":
                         return (Decimal) DataRows[line][recno_]["C11"] != 0;
                     case "H16090_D_1_C20":
@@ -64,11 +64,11 @@ namespace Hand.Fendevio.Hojin32 {
                     case "H16090_D_1_C38":
                         return (Decimal) DataRows[line][recno_]["C34"] != 0;
                     case "H16090_T_2_1_5":
-                        return (Decimal) dm_["H16090_T_2_1_1"].C != 0;
+                        return dm_["H16090_T_2_1_1"].C != 0;
                     case "H16090_T_2_1_10":
-                        return (Decimal) dm_["H16090_T_2_1_8"].C != 0;
+                        return dm_["H16090_T_2_1_8"].C != 0;
                     case "H16090_T_2_1_20":
-                        return (Decimal) dm_["H16090_T_2_1_16"].C != 0;
+                        return dm_["H16090_T_2_1_16"].C != 0;
                 }
                 return false;
             }

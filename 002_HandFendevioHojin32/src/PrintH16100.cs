@@ -31,22 +31,22 @@ namespace Hand.Fendevio.Hojin32
             /// prints when item 14 is non-zero. Item 5 of row 6 follows item 3.
             /// </summary>
             bool Zero(FieldNameClass fieldname_, DataManager dm_, int recno_) {
-                switch (((FieldNameClass) fieldname_).ToString() ) {
+                switch (fieldname_.ToString() ) {
                     case "H16100_T_1_1_13":
                     case "H16100_T_1_2_13":
                     case "H16100_T_1_3_13":
                     case "H16100_T_1_4_13":
                     case "H16100_T_1_5_13":
                         // 要素２ supplies the row number, so one format string covers all five cases.
-                        return (Decimal) dm_[string.Format("H16100_T_1_{0}_11",fieldname_.要素２)].C != 0;
+                        return dm_[string.Format("H16100_T_1_{0}_11",fieldname_.要素２)].C != 0;
                     case "H16100_T_1_6_5":
-                        return (Decimal) dm_[string.Format("H16100_T_1_{0}_3",fieldname_.要素２)].C != 0;
+                        return dm_[string.Format("H16100_T_1_{0}_3",fieldname_.要素２)].C != 0;
                     case "H16100_T_1_1_16":
                     case "H16100_T_1_2_16":
                     case "H16100_T_1_3_16":
                     case "H16100_T_1_4_16":
                     case "H16100_T_1_5_16":
-                        return (Decimal) dm_[string.Format("H16100_T_1_{0}_14",fieldname_.要素２)].C != 0;
+                        return dm_[string.Format("H16100_T_1_{0}_14",fieldname_.要素２)].C != 0;
                 }
                 return false;
             }

@@ -32,13 +32,13 @@ namespace Hand.Fendevio.Hojin32
 
             void JokenPrint(ref OutRecClass outrec_, DataManager dm_, int recno_)
             {
-                switch (((FieldNameClass)outrec_.FieldName).ToString())
+                switch (outrec_.FieldName.ToString())
                 {
                     case "K01000_T_1_1_65":
                     case "K01000_T_1_1_66":
                     case "H18000_T_1_1_108":
                         // Stored values are short era codes, which are printed as era names.
-                        outrec_.Text[0] = Utility.GengoFromShort(dm_[((FieldNameClass)outrec_.FieldName).ToString()].S);
+                        outrec_.Text[0] = Utility.GengoFromShort(dm_[outrec_.FieldName.ToString()].S);
                         break;
                     case "K01000_T_1_1_54":
                         {
@@ -58,7 +58,7 @@ namespace Hand.Fendevio.Hojin32
                     case "H18000_T_1_2_7":
                         {
                             // A zero amount hides the whole field, parenthesis included.
-                            if (dm_[((FieldNameClass)outrec_.FieldName).ToString()].C == 0)
+                            if (dm_[outrec_.FieldName.ToString()].C == 0)
                             {
                                 outrec_.IsPrint = false;
                                 break;
@@ -67,7 +67,7 @@ namespace Hand.Fendevio.Hojin32
                             {
                                 // Moves the left parenthesis 3.08 units left per digit beyond the
                                 // first, capped at 11, e.g. 12345 moves it 4 × 3.08 = 12.32 left.
-                                int digits = Math.Min(11, dm_[((FieldNameClass)outrec_.FieldName).ToString()].C.ToString().Length - 1);
+                                int digits = Math.Min(11, dm_[outrec_.FieldName.ToString()].C.ToString().Length - 1);
                                 outrec_.Range = new RectangleF(outrec_.Range.X - digits * 3.08f, outrec_.Range.Y, outrec_.Range.Width, outrec_.Range.Height);
                             }
                         }

@@ -41,7 +41,7 @@ namespace Hand.Fendevio.Hojin32
 
             void JyokenPrint(ref OutRecClass outrec_, DataManager dm_, int recno_)
             {
-                switch (((FieldNameClass) outrec_.FieldName).ToString() ) {
+                switch (outrec_.FieldName.ToString() ) {
                     case "HKANPU_T_1_1_22":
                     case "HKANPU_T_1_1_23":
                     case "HKANPU_T_1_1_24":
@@ -49,7 +49,7 @@ namespace Hand.Fendevio.Hojin32
                         {
                             // Items 22 to 25 hold short era codes, which are replaced by the era
                             // name from Utility.GengoFromShort.
-                            outrec_.Text[0] = Utility.GengoFromShort(dm_[((FieldNameClass) outrec_.FieldName).ToString()].S);
+                            outrec_.Text[0] = Utility.GengoFromShort(dm_[outrec_.FieldName.ToString()].S);
                         }
                         break;
                     case "K01000_T_1_1_54":

@@ -43,9 +43,9 @@ namespace Hand.Fendevio.Hojin32
             /// HSAIGA_T_1_2_3 prints even at zero when HSAIGA_T_1_2_1 is non-zero.
             /// </summary>
             bool Zero(FieldNameClass fieldname_, DataManager dm_, int recno_) {
-                switch (((FieldNameClass) fieldname_).ToString() ) {
+                switch (fieldname_.ToString() ) {
                     case "HSAIGA_T_1_2_3":
-                        return (Decimal) dm_["HSAIGA_T_1_2_1"].C != 0;
+                        return dm_["HSAIGA_T_1_2_1"].C != 0;
                 }
                 return false;
             }

@@ -32,7 +32,7 @@ namespace Hand.Fendevio.Hojin32
 
             void JyokenPrint(ref OutRecClass outrec_, DataManager dm_, int recno_)
             {
-                switch (((FieldNameClass)outrec_.FieldName).ToString().Replace(ID, "HSINSX"))
+                switch (outrec_.FieldName.ToString().Replace(ID, "HSINSX"))
                 {
                     case "HSINSX_T_1_1_22":
                     case "HSINSX_T_1_1_23":

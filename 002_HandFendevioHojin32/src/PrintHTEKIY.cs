@@ -101,7 +101,7 @@ namespace Hand.Fendevio.Hojin32
 
             private void ProcessDataEx(ref OutRecClass outrec_)
             {
-                switch (((FieldNameClass)outrec_.FieldName).ToString())
+                switch (outrec_.FieldName.ToString())
                 {
                     case "HTEKIY_T_1_1_1":
                         {
@@ -126,7 +126,7 @@ namespace Hand.Fendevio.Hojin32
 
             private bool Zero(FieldNameClass fieldname_, DataManager dm_, int recno_)
             {
-                switch (((FieldNameClass) fieldname_).ToString() ) {
+                switch (fieldname_.ToString() ) {
                     case "H04000_T_13_1_1":
                         // H04000_T_13_1_1 always prints, even when it is zero.
                         return true;

@@ -178,7 +178,7 @@ namespace Hand.Fendevio.Hojin32
 							// Backslash shows as a yen sign in Japanese fonts; left padding
 							// right-aligns it, e.g. "1200" at width 8 becomes "   \1200".
 							string temp = @"\" + outrec_.Text[0].TrimStart();
-							outrec_.Text[0] = temp.PadLeft((int)outrec_.OutFormat.固定桁数);
+							outrec_.Text[0] = temp.PadLeft(outrec_.OutFormat.固定桁数);
 						}
 						break;
 				}

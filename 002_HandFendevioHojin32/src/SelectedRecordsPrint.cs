@@ -189,7 +189,7 @@ namespace Hand.Fendevio.Hojin32
                         // The signatory switches below all follow one rule. Mode 0 prints the
                         // field on every record and mode 1 never prints it. Mode 2 prints only on
                         // records past HONSHANO. Any other value leaves IsPrint unchanged.
-                        switch (((DataManager)dm_)["C20000_T_1_1_6"].I)
+                        switch (dm_["C20000_T_1_1_6"].I)
                         {
                             // 全部連署
                             case 0:
@@ -206,7 +206,7 @@ namespace Hand.Fendevio.Hojin32
                         }
                         break;
                     case "X_DAIHYONM":
-                        switch (((DataManager)dm_)["C20000_T_1_1_1"].I)
+                        switch (dm_["C20000_T_1_1_1"].I)
                         {
                             // 全部連署
                             case 0:
@@ -223,7 +223,7 @@ namespace Hand.Fendevio.Hojin32
                         }
                         break;
                     case "X_KEIRSEKININSHAKN":
-                        switch (((DataManager)dm_)["C20000_T_1_1_10"].I)
+                        switch (dm_["C20000_T_1_1_10"].I)
                         {
                             // 全部連署
                             case 0:
@@ -240,7 +240,7 @@ namespace Hand.Fendevio.Hojin32
                         }
                         break;
                     case "X_KEIRSEKININSHA":
-                        switch (((DataManager)dm_)["C20000_T_1_1_2"].I)
+                        switch (dm_["C20000_T_1_1_2"].I)
                         {
                             // 全部連署
                             case 0:
@@ -257,7 +257,7 @@ namespace Hand.Fendevio.Hojin32
                         }
                         break;
                     case "X_ZEIRISHIJIMUSYONM":
-                        switch (((DataManager)dm_)["C20000_T_1_1_7"].I)
+                        switch (dm_["C20000_T_1_1_7"].I)
                         {
                             // 全部連署
                             case 0:
@@ -276,7 +276,7 @@ namespace Hand.Fendevio.Hojin32
                     case "X_ZEIRISHIKATAGAKI":
                     case "X_ZEIRISHINM":
                     case "X_ZEIRISHITYOKUSETUZYUNIN":
-                        switch (((DataManager)dm_)["C20000_T_1_1_3"].I)
+                        switch (dm_["C20000_T_1_1_3"].I)
                         {
                             // 全部連署
                             case 0:
@@ -293,7 +293,7 @@ namespace Hand.Fendevio.Hojin32
                         }
                         break;
                     case "X_ZEIRISHITELtel1":
-                        switch (((DataManager)dm_)["C20000_T_1_1_8"].I)
+                        switch (dm_["C20000_T_1_1_8"].I)
                         {
                             // 全部連署
                             case 0:
@@ -330,7 +330,7 @@ namespace Hand.Fendevio.Hojin32
                     case "K01000_T_1_1_63":
                         // This replaces the era-year text with the value from GengoFromShort, per
                         // the comment on year errors.
-                        outrec_.Text[0] = Utility.GengoFromShort(((DataManager)dm_)[outrec_.FieldName.ToString()].S);
+                        outrec_.Text[0] = Utility.GengoFromShort(dm_[outrec_.FieldName.ToString()].S);
                         break;
 
                     // ⑲ 申告の区分
@@ -339,20 +339,20 @@ namespace Hand.Fendevio.Hojin32
                     case "CKYOTU_T_5_1_4":
                         // The filing-type marks print only when K01000_T_1_1_2 is 2. Otherwise all
                         // of them are hidden.
-                        if (((DataManager)dm_)["K01000_T_1_1_2"].I.Equals(2))
+                        if (dm_["K01000_T_1_1_2"].I.Equals(2))
                         {
                             // 修正申告
                             if (outrec_.Jyoken.個別判定要素.Equals("修正"))
                             {
                                 // 修正申告
-                                outrec_.IsPrint = (((DataManager)dm_)["CKYOTU_T_5_1_6"].S == "修正申告") ? true : false;
+                                outrec_.IsPrint = (dm_["CKYOTU_T_5_1_6"].S == "修正申告") ? true : false;
                             }
                             // 当初申告
                             else
                             {
                                 // The original-return mark prints only for 更正, 決定 and 再更正. The 修正
                                 // mark prints only for 修正申告.
-                                switch (((DataManager)dm_)["CKYOTU_T_5_1_6"].S)
+                                switch (dm_["CKYOTU_T_5_1_6"].S)
                                 {
                                     case "更正":
                                     case "決定":
@@ -373,7 +373,7 @@ namespace Hand.Fendevio.Hojin32
 
                     // ㉑ 修正事由
                     case "CKYOTU_T_5_1_6":
-                        if (!((DataManager)dm_)["K01000_T_1_1_2"].I.Equals(2))
+                        if (!dm_["K01000_T_1_1_2"].I.Equals(2))
                         {
                             outrec_.IsPrint = false;
                         }
@@ -384,7 +384,7 @@ namespace Hand.Fendevio.Hojin32
                         // This applies to branch records when CKYOTU_T_11_1_1 is 0. The address
                         // comes from the record's C48 with line breaks removed, so it prints on
                         // one line.
-                        if (((DataManager)dm_)["CKYOTU_T_11_1_1"].I == 0 && recno_ > HONSHANO)
+                        if (dm_["CKYOTU_T_11_1_1"].I == 0 && recno_ > HONSHANO)
                         {
                             outrec_.Text = new string[] { base.DataRows[0][recno_]["C48"].ToString().Replace("\r", "").Replace("\n", "") };
                         }
@@ -398,7 +398,7 @@ namespace Hand.Fendevio.Hojin32
                         // In that same case, the 印字設定 variant of C48 prints the common address
                         // instead. Every other variant gets the record's own C48 with line breaks
                         // removed.
-                        if (outrec_.Jyoken.個別判定要素 == "印字設定" && ((DataManager)dm_)["CKYOTU_T_11_1_1"].I == 0 && recno_ > HONSHANO)
+                        if (outrec_.Jyoken.個別判定要素 == "印字設定" && dm_["CKYOTU_T_11_1_1"].I == 0 && recno_ > HONSHANO)
                         {
                             outrec_.Text = new string[] { dm_["X_NOZEISHAADR"].S };
                             outrec_.IsPrint = true;

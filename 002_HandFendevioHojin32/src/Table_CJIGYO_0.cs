@@ -139,7 +139,7 @@ namespace Hand.Fendevio.Hojin32
             CityNameCheck(D, (int)GetActiveRow()["VIEWIDX"], fno_, MessageMan);
 
             // 総括表の呼び出しを一旦閉じる処理はここに記述する
-            FormMainBase mainForm = (FormMainBase)MdiParentForm;
+            FormMainBase mainForm = MdiParentForm;
             // The cast throws if the MDI parent is some other form type; only a null parent skips
             // the close.
             if (null != mainForm)

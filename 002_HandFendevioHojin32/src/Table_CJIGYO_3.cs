@@ -29,7 +29,7 @@ namespace Hand.Fendevio.Hojin32
 				if (e_.FNo == "CJIGYO_D_1_C10" && e_.KeyEventArgs.KeyCode == System.Windows.Forms.Keys.Down)
 				{
 					//市コードへの移動
-					if (GetActiveRowIndex() < (int)rowList1.meisai.DataRows.Length - 1)
+					if (GetActiveRowIndex() < rowList1.meisai.DataRows.Length - 1)
 					{
 						MoveFieldNo("CJIGYO_D_1_C9", GetActiveRowIndex() + 1);
 						e_.Handled = true;

@@ -46,7 +46,7 @@ namespace Hand.Fendevio.Hojin32
             D.CreateInitDBRows( "HT00191", rowList1.DesignRowCount);
             // Runs only after CreateInitDBRows has built this instance's rows, so the select sees
             // them; rows are handed over sorted by VIEWIDX, not in table order.
-            rowList1.meisai.DataRows = (System.Data.DataRow[])D.T.Tables["HT00191"].Select("", "VIEWIDX");
+            rowList1.meisai.DataRows = D.T.Tables["HT00191"].Select("", "VIEWIDX");
         }
         #endregion
 

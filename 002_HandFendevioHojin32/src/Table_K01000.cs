@@ -354,14 +354,14 @@ namespace Hand.Fendevio.Hojin32
 
 		private void Table_K01000_Load(object sender, EventArgs e)
 		{
-			if (D["K01000_T_1_1_2"].I == (int)2)
+			if (D["K01000_T_1_1_2"].I == 2)
 			{
 				laRadioButton3.Enabled = (false);
 				laRadioButton4.Enabled = (false);
 				laRadioButton8.Enabled = (true);
 			}
 
-			if (D["K01000_T_1_1_2"].I == (int)0 || D["K01000_T_1_1_2"].I == (int)1)
+			if (D["K01000_T_1_1_2"].I == 0 || D["K01000_T_1_1_2"].I == 1)
 			{
 				// The second button is enabled only when K01000_T_1_1_19 is 0, the same rule
 				// BeforeCalculate applies when that field changes.

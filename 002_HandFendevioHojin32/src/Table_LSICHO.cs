@@ -33,7 +33,7 @@ namespace Hand.Fendevio.Hojin32 {
 			// Rows are sorted by VIEWIDX so the list shows them in stored display order, and each
 			// redraw swaps in a fresh array taken from table C200001 rather than editing the old
 			// one.
-			this.rowList1.meisai.DataRows = (DataRow[])D.T.Tables["C200001"].Select("","VIEWIDX");	
+			this.rowList1.meisai.DataRows = D.T.Tables["C200001"].Select("","VIEWIDX");	
 		}
 
 		protected override RowEditState ChangeRowEditStateEx() {

@@ -1447,13 +1447,13 @@ namespace Hand.Fendevio.Lambda
                             // kept in this era.
                             if (gengoYYN < (gengo_cnt + befEraCount))
                             {
-                                gengo = GengoString((int)ye);
+                                gengo = GengoString(ye);
                                 year = (gengoYYN - befEraCount).ToString("d2");
                                 break;
                             }
                             else if ((gengoYYN == (gengo_cnt + befEraCount)) && ((month + day).CompareTo(gengo_md) <= 0))
                             {
-                                gengo = GengoString((int)ye);
+                                gengo = GengoString(ye);
                                 year = (gengoYYN - befEraCount).ToString("d2");
                                 break;
                             }
