@@ -83,8 +83,8 @@ namespace Hand.Fendevio.Hojin32
           {
             dr["C515"] = (decimal)dr["C117"] + (decimal)dr["C217"] + (decimal)dr["C317"] + (decimal)dr["C417"];
           }
-          // The ratio (C512-C515)/C512 is truncated at -3, which keeps the thousands place and
-          // above. Any fraction of 1 or less becomes 0 this way.
+          // The ratio (C512-C515)/C512 is truncated at -3, which keeps three decimal places
+          // (a negative digit count works on decimal places).
           if (Utility.DataFieldInputCheck(dr, "C118"))
           {
             dr["C118"] = (decimal)dr["C512"] == 0 ? 0 :

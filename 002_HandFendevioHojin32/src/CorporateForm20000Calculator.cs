@@ -711,7 +711,7 @@ namespace Hand.Fendevio.Hojin32
             {
               if (D["X_SHINKOKUKBNkubunCD"].I == 3)
               {
-                // This applies only to the final filing (code 3). Each term is the smaller of the
+                // This applies only to an amended return (code 3). Each term is the smaller of the
                 // payable amount and the negated deduction, floored at 0. With C37 = 5,000 and
                 // C105 = -3,000 the first term is 3,000.
                 drY["C111"] = Utility.NegativeToZero(Math.Min((decimal)drY["C37"], (decimal)drY["C105"] * -1)) + Utility.NegativeToZero(Math.Min((decimal)drY["C42"], (decimal)drY["C108"] * -1));

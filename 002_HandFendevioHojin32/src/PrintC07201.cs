@@ -173,8 +173,8 @@ namespace Hand.Fendevio.Hojin32 {
                     case "C07201_D_1_C9":
                     case "C07201_D_1_C10":
                         // Only the last slot, at recno maxRows − 1, is replaced by the sum of
-                        // every row from VIEWIDX maxRows onward. This assumes VIEWIDX starts at 0
-                        // and follows the row order.
+                        // every row from VIEWIDX maxRows onward: VIEWIDX starts at 1 and follows the
+                        // row order, so that is the slot's own row and every row after it.
                         if ( !existsNextPage || recno + 1 != maxRows ) {
                             break;
                         }

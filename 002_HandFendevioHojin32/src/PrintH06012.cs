@@ -175,7 +175,7 @@ namespace Hand.Fendevio.Hojin32
                                     {
                                         string formula = string.Format("Sum(C{0})", int.Parse(outrec_.FieldName.要素３));
                                         // Rows with VIEWIDX at or above the row count (5) are
-                                        // summed; this assumes VIEWIDX starts at 0, so rows 0 to 3
+                                        // summed; VIEWIDX starts at 1, so rows 1 to 4
                                         // stay on the main sheet and the rest move to the
                                         // continuation sheet.
                                         object wk1 = dm_.T.Tables[outrec_.FieldName.タグ名 + outrec_.FieldName.要素１].Compute(formula, string.Format("VIEWIDX >= {0}", _row[tbl_no]));

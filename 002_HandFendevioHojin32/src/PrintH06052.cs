@@ -194,8 +194,8 @@ namespace Hand.Fendevio.Hojin32
                                         field = string.Format("Sum(C{0})", int.Parse(outrec_.FieldName.要素３));
                                         object sum;
                                         // Sums every row with VIEWIDX of _row[no] or more, which
-                                        // is all rows past the four shown above the marker. This
-                                        // assumes VIEWIDX starts at 0 with no gaps.
+                                        // is all rows past the four shown above the marker:
+                                        // VIEWIDX starts at 1 with no gaps.
                                         sum = dm_.T.Tables[outrec_.FieldName.タグ名 + outrec_.FieldName.要素１].Compute(field, string.Format("VIEWIDX >= {0}", _row[no]));
                                         decimal zei;
                                         // An empty selection yields DBNull, which is printed as 0.
