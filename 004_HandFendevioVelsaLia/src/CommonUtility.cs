@@ -206,6 +206,19 @@ namespace Hand.Fendevio.VelsaLia
         #region サイズ自動調整
 
         /// <summary>
+        /// The process main window's DPI against 96 (144 DPI gives 1.5). The process and its
+        /// graphics are released once read.
+        /// </summary>
+        internal static float MainWindowScale()
+        {
+            using (System.Diagnostics.Process process = System.Diagnostics.Process.GetCurrentProcess())
+            using (Graphics graphics = Graphics.FromHwnd(process.MainWindowHandle))
+            {
+                return graphics.DpiX / 96;
+            }
+        }
+
+        /// <summary>
         /// Formサイズ自動調整
         /// </summary>
         public static void FormSizeAdjust(Form form_)

@@ -57,12 +57,7 @@ namespace Hand.Fendevio.VelsaLia
                 Point[] highLight = GetHighLightPoints(isAscending, dpi);               
 
                 // 描画オフセットを算出
-                float scaleFactor;
-                using (System.Diagnostics.Process currentProcess = System.Diagnostics.Process.GetCurrentProcess())
-                using (Graphics mainGraphics = Graphics.FromHwnd(currentProcess.MainWindowHandle))
-                {
-                    scaleFactor = mainGraphics.DpiX / 96;
-                }
+                float scaleFactor = CommonUtility.MainWindowScale();
                 // Centring uses the main window's DpiX, not the value that chose the table.
                 // Example: at 144 DPI the box is 8 × 1.5 = 12 px, so in an indicator 20 px wide
                 // xOffset = Left + (20 − 12) / 2 = Left + 4. An indicator narrower than the box

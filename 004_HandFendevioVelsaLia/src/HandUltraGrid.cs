@@ -201,12 +201,7 @@ namespace Hand.Fendevio.VelsaLia
         {
             // Scale against 96 DPI, read from the process main window on every call. 144 DPI gives
             // 1.5; 96 DPI gives 1 and leaves every size as it is.
-            float scaledpx;
-            using (System.Diagnostics.Process currentProcess = System.Diagnostics.Process.GetCurrentProcess())
-            using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromHwnd(currentProcess.MainWindowHandle))
-            {
-                scaledpx = (float)graphics.DpiX / 96;
-            }
+            float scaledpx = CommonUtility.MainWindowScale();
 
             if (parent is CheckEditorCheckBoxUIElement)
             {

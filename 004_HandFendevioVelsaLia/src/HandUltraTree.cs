@@ -18,12 +18,7 @@ namespace Hand.Fendevio.VelsaLia
         /// </summary>
         private void HandUltraTree_Layout(object sender, LayoutEventArgs e)
         {
-            float scaleFactor;
-            using (System.Diagnostics.Process process = System.Diagnostics.Process.GetCurrentProcess())
-            using (Graphics graphics = Graphics.FromHwnd(process.MainWindowHandle))
-            {
-                scaleFactor = graphics.DpiX / 96;
-            }
+            float scaleFactor = CommonUtility.MainWindowScale();
             int s = (int)(9.0 * scaleFactor);
             this.ExpansionIndicatorSize = new Size(s, s);
         }
