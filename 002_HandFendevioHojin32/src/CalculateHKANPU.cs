@@ -89,7 +89,7 @@ namespace Hand.Fendevio.Hojin32
                 // onward, the limit is 100,000,000 together with an extra condition on
                 // K01000_T_1_1_48; before that, the limit is 1,000,000,000. When K01000_T_1_1_19
                 // is 1 or 2, the amount applies regardless of the threshold.
-                if ((D["X_JIGYONENDOTOera"].I == 5 && D["X_JIGYONENDOTOyy"].I > 5) ||
+                if ((D["X_JIGYONENDOTOera"].I == 5 && D["X_JIGYONENDOTOyy"].I > 4) ||
                     (D["X_JIGYONENDOTOera"].I == 5 && D["X_JIGYONENDOTOyy"].I == 4 && D["X_JIGYONENDOTOmm"].I >= 2))
                 {
                     if ((D["H05010_T_3_5_1"].C <= 100000000 && D["K01000_T_1_1_48"].I == 0 && D["K01000_T_1_1_21"].C == 0) ||
