@@ -74,15 +74,19 @@ namespace Hand.Fendevio.Hojin32
 
                     //初期化
                     dsTemple.Clear();
-                    var XMLStream1 = myAssembly.GetManifestResourceStream("Hand.Fendevio.Hojin32.MenuData.xml");
-                    StreamReader menuXML1 = new StreamReader(XMLStream1, System.Text.Encoding.GetEncoding("UTF-8"));
-                    dsTemple.ReadXml(menuXML1);
+                    using (var XMLStream1 = myAssembly.GetManifestResourceStream("Hand.Fendevio.Hojin32.MenuData.xml"))
+                    using (StreamReader menuXML1 = new StreamReader(XMLStream1, System.Text.Encoding.GetEncoding("UTF-8")))
+                    {
+                        dsTemple.ReadXml(menuXML1);
+                    }
 
                     //初期化
                     dsTemple_Yotei.Clear();
-                    XMLStream1 = myAssembly.GetManifestResourceStream("Hand.Fendevio.Hojin32.MenuData_Yotei.xml");
-                    menuXML1 = new StreamReader(XMLStream1, System.Text.Encoding.GetEncoding("UTF-8"));
-                    dsTemple_Yotei.ReadXml(menuXML1);
+                    using (var XMLStream1 = myAssembly.GetManifestResourceStream("Hand.Fendevio.Hojin32.MenuData_Yotei.xml"))
+                    using (StreamReader menuXML1 = new StreamReader(XMLStream1, System.Text.Encoding.GetEncoding("UTF-8")))
+                    {
+                        dsTemple_Yotei.ReadXml(menuXML1);
+                    }
 
                     bool isYotei = D["X_SHINKOKUKBNkubunCD"].I == 27;
 
