@@ -154,7 +154,7 @@ namespace Hand.Fendevio.Hojin32
                     case "C20000_D_2_C123":
                         // This strips trailing zeros after the point, then any bare point:
                         // "12.500" becomes "12.5", and "3.000" becomes "3".
-                        string text = Regex.Replace(outrec_.Text[0], @"(\.[1-9]*)0+$", "$1");
+                        string text = Regex.Replace(outrec_.Text[0], @"(\.[0-9]*?)0+$", "$1");
                         outrec_.Text[0] = text.TrimEnd('.'); 
                         break;
                 }
