@@ -119,6 +119,8 @@ namespace Hand.Fendevio.Hojin32
 			}
 			catch
 			{
+				label_KubunBangou.Text = "";
+				EnabledControl();
 			}
 		}
 
@@ -176,6 +178,7 @@ namespace Hand.Fendevio.Hojin32
 			// Turned back on after the catch, so it is restored even when the write throws.
 			dataManager.InvokeEvent = false; 
 
+			DataRow[] dr1 = null;
 			try
 			{
 				string tokubetusoti = comboBox_Tokubetusoti.Text;
@@ -184,7 +187,7 @@ namespace Hand.Fendevio.Hojin32
 				TekiyoGakuMeisai.SOTIHOURow[] dr = (TekiyoGakuMeisai.SOTIHOURow[])SotihouTable.Select("LIST = '" + tokubetusoti + "'" + " AND " + "JYOUKOU = '" + jyoukou + "'");
 				// The target row is found by VIEWIDX equal to this dialog's view index. Only the
 				// first match is written, and nothing is written unless both lookups return rows.
-				DataRow[] dr1 = dataManager.T.Tables["HTEKIY1"].Select("VIEWIDX = '" + ViewIndex.ToString() + "'");
+				dr1 = dataManager.T.Tables["HTEKIY1"].Select("VIEWIDX = '" + ViewIndex.ToString() + "'");
 				if(dr.Length > 0 && dr1.Length > 0)
 				{
 					dr1[0].BeginEdit();
@@ -205,7 +208,14 @@ namespace Hand.Fendevio.Hojin32
 					dr1[0].EndEdit();
 				}
 			}
-			catch (Exception){}
+			catch (Exception ex)
+			{
+				if (dr1 != null && dr1.Length > 0)
+				{
+					dr1[0].CancelEdit();
+				}
+				MessageBox.Show(this, ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
 
 			dataManager.InvokeEvent = true; 
 		}
