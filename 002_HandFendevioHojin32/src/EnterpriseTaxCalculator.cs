@@ -368,6 +368,7 @@ namespace Hand.Fendevio.Hojin32
 				else
 				{
 					D["C10000_T_2_1_1"].C = total3;
+					D["C10000_T_2_1_2"].C = 0m;
 					D["C10000_T_2_1_21"].C = total4;
 					// Here every row is summed; this works because detail rows in this layout have
 					// C9, C12, C15, C18, C21, C24, C30 and C26 set to zero, so only subtotals add
