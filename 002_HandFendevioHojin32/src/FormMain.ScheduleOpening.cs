@@ -33,6 +33,7 @@ namespace Hand.Fendevio.Hojin32
             {
                 //????_????を作成
                 frmMDIChild = GetMdiChildInstance(id_);
+                FormMDIBase createdChild = frmMDIChild;
 
                 #region 起動不可場合等の条件確認
                 //子画面を起動する条件を確認する。
@@ -643,6 +644,10 @@ namespace Hand.Fendevio.Hojin32
                     // frmMDIChild is registered under id_ and kubun_ with the possibly rewritten
                     // text_. This is the only place a new child window is set up.
                     SettingMdi(frmMDIChild, id_, kubun_, text_);
+                }
+                else if (createdChild != null)
+                {
+                    createdChild.Dispose();
                 }
             }
             else //既に子画面がある場合
