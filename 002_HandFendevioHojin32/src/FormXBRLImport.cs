@@ -35,8 +35,7 @@ namespace Hand.Fendevio.Hojin32
             xbrlManager.MessageManLambda = messageLambda_;      //フォーム非表示用
             xbrlManager.MessageManHojin = messageHojin_;        //フォーム非表示用
             // This makes the shared Hojin message manager show error details below the message. It
-            // is a different manager from the one the closing handler resets,
-            // dataManager.MessageManKobetu.
+            // is the same manager as dataManager.MessageManKobetu, which the closing handler resets.
             xbrlManager.MessageManHojin.IsDetailMessageDisp = true;//メッセージの下部のエラー詳細文を表示
             // Lets the manager enable or disable the page 4 buttons while the import runs.
             xbrlManager.RetryButtonEnabledState += new XBRLManager.InvokeRetryButtonState(RetryButtonEnabledChange);
