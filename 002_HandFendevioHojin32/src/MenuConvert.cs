@@ -29,8 +29,10 @@ namespace Hand.Fendevio.Hojin32
                 var dsSrc = new MainMenuDataSet();
                 var myAssembly = Assembly.GetExecutingAssembly();
                 var XMLStream = myAssembly.GetManifestResourceStream("Hand.Fendevio.Hojin32.MenuData_Yotei.xml");
-                StreamReader menuXML = new StreamReader(XMLStream, System.Text.Encoding.GetEncoding("UTF-8"));
-                dsSrc.ReadXml(menuXML);
+                using (StreamReader menuXML = new StreamReader(XMLStream, System.Text.Encoding.GetEncoding("UTF-8")))
+                {
+                    dsSrc.ReadXml(menuXML);
+                }
 
                 var dsBk = new DataSet();
                 // The current menu is copied out under a new name before MainMenu is replaced.
@@ -86,8 +88,10 @@ namespace Hand.Fendevio.Hojin32
                     var dsSrc = new MainMenuDataSet();
                     var myAssembly = Assembly.GetExecutingAssembly();
                     var XMLStream = myAssembly.GetManifestResourceStream("Hand.Fendevio.Hojin32.MenuData.xml");
-                    StreamReader menuXML = new StreamReader(XMLStream, System.Text.Encoding.GetEncoding("UTF-8"));
-                    dsSrc.ReadXml(menuXML);
+                    using (StreamReader menuXML = new StreamReader(XMLStream, System.Text.Encoding.GetEncoding("UTF-8")))
+                    {
+                        dsSrc.ReadXml(menuXML);
+                    }
 
                     // Sorting is run on MainMenuBK (isYotei true) before the rename. After line
                     // 279 it becomes MainMenu.
