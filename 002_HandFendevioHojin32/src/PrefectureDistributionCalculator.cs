@@ -95,7 +95,7 @@ namespace Hand.Fendevio.Hojin32
 							wk_sz = "48";
 						}
 
-						if (item == wk_sz)
+						if ((item == "49" ? "48" : item) == wk_sz)
 						{
 							add = true;
 							break;
