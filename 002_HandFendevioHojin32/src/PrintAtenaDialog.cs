@@ -160,8 +160,11 @@ namespace Hand.Fendevio.Hojin32
 
             // The designer padding assumes 96 dpi, so it is scaled to the screen DPI. For example,
             // at 144 dpi the height is multiplied by 1.5.
-            tabPrint.TabPadding = new Size(tabPrint.TabPadding.Width, (int)((float)tabPrint.TabPadding.Height 
-                * (float)System.Drawing.Graphics.FromHwnd(this.Handle).DpiX / 96));
+            using (Graphics g = System.Drawing.Graphics.FromHwnd(this.Handle))
+            {
+                tabPrint.TabPadding = new Size(tabPrint.TabPadding.Width, (int)((float)tabPrint.TabPadding.Height 
+                    * (float)g.DpiX / 96));
+            }
 
         }
 
