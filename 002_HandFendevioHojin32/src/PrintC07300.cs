@@ -215,7 +215,7 @@ namespace Hand.Fendevio.Hojin32
                         // This trims trailing zeros after the point: "12.500" becomes "12.5", and
                         // "3.000" becomes "3." and then "3". A value with no point is left as it
                         // is.
-                        string temp = Regex.Replace(outrec_.Text[0], @"(\.[1-9]*)0+$", "$1");
+                        string temp = Regex.Replace(outrec_.Text[0], @"(\.\d*?)0+$", "$1");
                         outrec_.Text[0] = temp.TrimEnd('.');
                         break;
                     default:
