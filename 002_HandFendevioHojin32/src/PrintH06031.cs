@@ -68,7 +68,7 @@ namespace Hand.Fendevio.Hojin32
 					if(c.Equals('0'))
 					{
 						int iDel = 1;
-						if(outrec_.Text[0][outrec_.Text[0].Length - 2].Equals('0'))
+						if(outrec_.Text[0][outrec_.Text[0].Length - 2].Equals('0') && (outrec_.Text[0].Length - outrec_.Text[0].IndexOf(".")) > 3)
 							iDel = 2;
 						outrec_.Text[0] = outrec_.Text[0].Substring(0, outrec_.Text[0].Length - iDel);
 					}
