@@ -34,7 +34,7 @@ namespace Hand.Fendevio.Hojin32
 			// NSICHO slips read rows from C200001; every other ID reads rows from C060001.
 			ek = this.ID.Equals("NSICHO") ? "C200001" : "C060001";
 
-			if (PrintUtility.RecordCount(this.DataManager.T.Tables[ek], "") < item_)
+			if (PrintUtility.RecordCount(this.DataManager.T.Tables[ek], "") >= item_)
 			{
 				dn.IsTotal = false;
 			}
