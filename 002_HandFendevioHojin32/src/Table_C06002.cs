@@ -52,7 +52,7 @@ namespace Hand.Fendevio.Hojin32
         {
             using (Dialog_C06000JIgyoZeiMenjyo f = new Dialog_C06000JIgyoZeiMenjyo(D, GetActiveRow()))
             {
-                // An exception at any step skips the remaining steps without a message.
+                // An exception at any step skips the remaining steps and is shown to the user.
                 try
                 {
                     (this.MdiParent as FormMain).SettingMdiDialog(f, "DIALOG", "TIHOU", this.Text);
@@ -64,12 +64,13 @@ namespace Hand.Fendevio.Hojin32
                     ReDraw();
                     (this.MdiParent as FormMain).RedrawMDIChildren();
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             // Runs after the dialog is disposed, on every path, including when a step above threw
-            // and the empty catch swallowed the error.
+            // and the catch reported the error.
             Dialog_C06000JIgyoZeiMenjyo.InitData(D);
 
         }
