@@ -32,7 +32,11 @@ namespace Hand.Fendevio.Hojin32
             // An empty filter selects every row, ordered by VIEWIDX.
             rowList1.meisai.DataRows = D.T.Tables["C060001"].Select("", "VIEWIDX");
 
-            float dpi = System.Drawing.Graphics.FromHwnd(this.Handle).DpiX;
+            float dpi;
+            using (System.Drawing.Graphics g = System.Drawing.Graphics.FromHwnd(this.Handle))
+            {
+                dpi = g.DpiX;
+            }
             if (dpi != 96)
             {
                 // Widens the detail area for non-96 DPI; at 120 DPI this adds 5*(1.25*4-5)+3 = 3,
@@ -58,10 +62,15 @@ namespace Hand.Fendevio.Hojin32
             base.DPISizeChange();
             try
             {
-                splitContainer1.Panel1.AutoScrollMinSize = new System.Drawing.Size((int)(System.Drawing.Graphics.FromHwnd(this.Handle).DpiX / 96 * 200), 0);
+                float dpiX;
+                using (System.Drawing.Graphics g = System.Drawing.Graphics.FromHwnd(this.Handle))
+                {
+                    dpiX = g.DpiX;
+                }
+                splitContainer1.Panel1.AutoScrollMinSize = new System.Drawing.Size((int)(dpiX / 96 * 200), 0);
                 // 217 is the header width, so the bar starts where the body columns begin; at 144
                 // DPI that is 325.
-                this.hScrollBar1.Location = new System.Drawing.Point((int)(System.Drawing.Graphics.FromHwnd(this.Handle).DpiX / 96 * 217), 1);
+                this.hScrollBar1.Location = new System.Drawing.Point((int)(dpiX / 96 * 217), 1);
                 this.hScrollBar1.Height = SystemInformation.HorizontalScrollBarHeight;
             }
             catch { }
