@@ -52,8 +52,10 @@ namespace Hand.Fendevio.Hojin32
         }
 
         private void Table_C06140_Load(object sender, System.EventArgs e) {
-            var g = Graphics.FromHwnd(Handle);
-            var currentDpi = g.DpiX;
+            float currentDpi;
+            using (var g = Graphics.FromHwnd(Handle)) {
+                currentDpi = g.DpiX;
+            }
 
             // Sizes are designed at 96 dpi and truncated when scaled. For example, a 21 px row at
             // 144 dpi becomes 31 px.
