@@ -60,7 +60,11 @@ namespace Hand.Fendevio.Hojin32
         protected override void OnLoad(System.EventArgs e)
         {
             base.OnLoad(e);
-            float newDpiX = this.CreateGraphics().DpiX;
+            float newDpiX;
+            using (System.Drawing.Graphics g = this.CreateGraphics())
+            {
+                newDpiX = g.DpiX;
+            }
             this.dataGridView1.ColumnHeadersHeight = (int)(dataGridView1.ColumnHeadersHeight * newDpiX / 96);
             dataGridView1.RowTemplate.Height = (int)(dataGridView1.RowTemplate.Height * newDpiX / 96);
         }
@@ -128,8 +132,9 @@ namespace Hand.Fendevio.Hojin32
                 this.isListMake = false;
                 this.SelectReDraw();
             }
-            catch
+            catch (System.Exception ex)
             {
+                System.Diagnostics.Trace.TraceError(ex.ToString());
             }
             finally
             {
