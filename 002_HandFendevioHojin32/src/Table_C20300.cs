@@ -64,6 +64,7 @@ namespace Hand.Fendevio.Hojin32
 			float dpiX;
 			Graphics graphics = Graphics.FromHwnd(this.Handle);
 			dpiX = graphics.DpiX;
+			graphics.Dispose();
 			
 			// Designer sizes assume 96 DPI. For example, at 144 DPI a row height of 21 becomes 21
 			// * 144 / 96 = 31.5, truncated to 31.
