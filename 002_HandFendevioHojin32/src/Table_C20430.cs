@@ -116,7 +116,11 @@ namespace Hand.Fendevio.Hojin32
                 viewIdx = (int)viewRow["VIEWIDX"];
                 kenMei = viewRow["C2"].ToString();
             }
-            float dpix = Graphics.FromHwnd(Handle).DpiX;
+            float dpix;
+            using (Graphics g = Graphics.FromHwnd(Handle))
+            {
+                dpix = g.DpiX;
+            }
             // Heights are scaled from the 96 dpi design size. For example, a row height of 21 at
             // 144 dpi becomes 31, truncated from 31.5.
             dataGridView1.ColumnHeadersHeight = (int)(dataGridView1.ColumnHeadersHeight * dpix / 96.0f);
