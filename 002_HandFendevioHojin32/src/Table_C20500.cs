@@ -109,7 +109,11 @@ namespace Hand.Fendevio.Hojin32
 		protected override void OnLoad(EventArgs e)
 		{
 			base.OnLoad(e);
-			float _factor = Graphics.FromHwnd(this.Handle).DpiX;
+			float _factor;
+			using (Graphics _g = Graphics.FromHwnd(this.Handle))
+			{
+				_factor = _g.DpiX;
+			}
 			// Heights are scaled from a 96 DPI base: at 144 DPI, a 21-pixel row template becomes
 			// 31 pixels.
 			this.dataGridView1.ColumnHeadersHeight = (int)(this.dataGridView1.ColumnHeadersHeight * _factor / 96);
