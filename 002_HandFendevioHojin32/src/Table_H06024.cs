@@ -43,7 +43,11 @@ namespace Hand.Fendevio.Hojin32
         {
             // Scales grid heights from the 96 dpi design size, e.g. a row height of 21 at 144 dpi
             // becomes 31.
-            float dpix = Graphics.FromHwnd(this.Handle).DpiX;
+            float dpix;
+            using (Graphics g = Graphics.FromHwnd(this.Handle))
+            {
+                dpix = g.DpiX;
+            }
 
             dataGridView1.ColumnHeadersHeight = (int)((float)dataGridView1.ColumnHeadersHeight * dpix / 96f);
             dataGridView1.RowTemplate.Height = (int)((float)dataGridView1.RowTemplate.Height * dpix / 96f);
