@@ -28,7 +28,11 @@ namespace Hand.Fendevio.Hojin32
 
         private void Table_H06025_Load(object sender, EventArgs e)
         {
-            float dpi = System.Drawing.Graphics.FromHwnd(this.Handle).DpiX;
+            float dpi;
+            using (System.Drawing.Graphics g = System.Drawing.Graphics.FromHwnd(this.Handle))
+            {
+                dpi = g.DpiX;
+            }
             // Scales by DPI relative to 96, so at 144 DPI the 21 px row template becomes 31 (31.5
             // truncated).
             dataGridView1.ColumnHeadersHeight = (int)(dataGridView1.ColumnHeadersHeight * dpi / 96);
