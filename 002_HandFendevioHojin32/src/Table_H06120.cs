@@ -34,7 +34,11 @@ namespace Hand.Fendevio.Hojin32
 			base.D.CreateInitDBRows("H061201", rowList1.DesignRowCount);
 			// Display order follows VIEWIDX, not row insertion order.
 			rowList1.meisai.DataRows = base.D.T.Tables["H061201"].Select("", "VIEWIDX");
-			float dpiX = Graphics.FromHwnd(base.Handle).DpiX;
+			float dpiX;
+			using (Graphics graphics = Graphics.FromHwnd(base.Handle))
+			{
+				dpiX = graphics.DpiX;
+			}
 			if (dpiX != 96f)
 			{
 				// At 120 dpi this adds 5*(5-5)+3 = 3 pixels; at 144 dpi, 5*(6-5)+3 = 8. Skipped at
