@@ -60,7 +60,10 @@ namespace Hand.Fendevio.Hojin32
             base.DPISizeChange();
 
             // Scales from the 96 DPI design width. At 144 DPI, 766 becomes 1149.
-            row1.Width = (int)(row1.Width * System.Drawing.Graphics.FromHwnd(Handle).DpiX / 96f);
+            using (System.Drawing.Graphics g = System.Drawing.Graphics.FromHwnd(Handle))
+            {
+                row1.Width = (int)(row1.Width * g.DpiX / 96f);
+            }
         }
 
         /// <summary>
