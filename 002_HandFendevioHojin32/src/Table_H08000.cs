@@ -46,7 +46,10 @@ namespace Hand.Fendevio.Hojin32
       base.DPISizeChange();
       // Leaves a DPI-scaled bottom margin of 10 px at 96 DPI. Example: client height 655 and top
       // 428 at 96 DPI give 655 - 428 - 10 = 217.
-      tabControl1.Height = this.ClientSize.Height - tabControl1.Location.Y - (int)(10 * Graphics.FromHwnd(this.Handle).DpiX / 96);
+      using (Graphics g = Graphics.FromHwnd(this.Handle))
+      {
+        tabControl1.Height = this.ClientSize.Height - tabControl1.Location.Y - (int)(10 * g.DpiX / 96);
+      }
     }
 
     /// <summary>
