@@ -102,7 +102,7 @@ namespace Hand.Fendevio.Hojin32
 								e_.Handled = true;
 								break;
 							case "H12100_T_1_1_2":
-								base.MoveFieldNo(this.rowList1, "H12100_D_1_C11", true);
+								base.MoveFieldNo(this.rowList1, "H12100_D_1_C13", true);
 								e_.Handled = true;
 								break;
 							case "H12100_T_1_1_12":
