@@ -232,10 +232,12 @@ namespace Hand.Fendevio.Hojin32
         {
             base.DPISizeChange();
 
-            System.Drawing.Graphics g = System.Drawing.Graphics.FromHwnd(this.Handle);
-            // The extra width is scaled with DPI after the base resizing. At 96 DPI this adds 35
-            // px; at 144 DPI it adds (int)(35 * 144 / 96) = 52.
-            this.tabControl1.Width += (int)(35 * g.DpiX / 96);
+            using (System.Drawing.Graphics g = System.Drawing.Graphics.FromHwnd(this.Handle))
+            {
+                // The extra width is scaled with DPI after the base resizing. At 96 DPI this adds 35
+                // px; at 144 DPI it adds (int)(35 * 144 / 96) = 52.
+                this.tabControl1.Width += (int)(35 * g.DpiX / 96);
+            }
         }
         #endregion
         #region F1キーでヘルプ表示
