@@ -83,11 +83,15 @@ namespace Hand.Fendevio.Hojin32 {
 
             try {
                 //表の幅を変更する･･･スクロールバーのMinimumを設定するため
-                this.splitContainer1.Panel1.AutoScrollMinSize = new System.Drawing.Size((int)(Graphics.FromHwnd(base.Handle).DpiX / 96f * 555f), 0);
+                float dpiX;
+                using (Graphics g = Graphics.FromHwnd(base.Handle)) {
+                    dpiX = g.DpiX;
+                }
+                this.splitContainer1.Panel1.AutoScrollMinSize = new System.Drawing.Size((int)(dpiX / 96f * 555f), 0);
 
                 // 260 is the unscaled left edge of the detail area after the 257 px header, so the
                 // bar stays aligned at any DPI.
-                this.hScrollBar1.Location = new System.Drawing.Point((int)(Graphics.FromHwnd(base.Handle).DpiX / 96f * 260f), 0);
+                this.hScrollBar1.Location = new System.Drawing.Point((int)(dpiX / 96f * 260f), 0);
                 this.hScrollBar1.Height = System.Windows.Forms.SystemInformation.HorizontalScrollBarHeight;
 
 
