@@ -603,7 +603,11 @@ namespace Hand.Fendevio.Hojin32
 
 			// 仕様変更対応
 			// DPI対応 → DPIが高い場合 列番号がずれるのを修正
-			float DPI = Graphics.FromHwnd(this.Handle).DpiX;
+			float DPI;
+			using (Graphics g = Graphics.FromHwnd(this.Handle))
+			{
+				DPI = g.DpiX;
+			}
 			if (DPI != 96)
 			{
 				// dpi値に対応した計算
@@ -741,10 +745,15 @@ namespace Hand.Fendevio.Hojin32
 			{
 				// この画面のHスクロール位置微調整 96ならそのまま、それ以上はDpi毎に調整
 				// スクロールバーを全体の右寄りから出現する仕様
-				this.splitContainer1.Panel1.AutoScrollMinSize = new Size((int)((Graphics.FromHwnd(this.Handle).DpiX / 96) * 555), 0);
+				float dpiX;
+				using (Graphics g = Graphics.FromHwnd(this.Handle))
+				{
+					dpiX = g.DpiX;
+				}
+				this.splitContainer1.Panel1.AutoScrollMinSize = new Size((int)((dpiX / 96) * 555), 0);
 
 				// 画面横スクロール毎の調整
-				this.hScrollBar1.Location = new Point((int)(Graphics.FromHwnd(this.Handle).DpiX / 96f * 284f), 0);
+				this.hScrollBar1.Location = new Point((int)(dpiX / 96f * 284f), 0);
 				this.hScrollBar1.Height = SystemInformation.HorizontalScrollBarHeight;
 
 			}
