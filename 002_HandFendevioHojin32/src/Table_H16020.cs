@@ -59,7 +59,11 @@ namespace Hand.Fendevio.Hojin32
 
             // 描画倍率によってセット済のセルの大きさを調節する。
 
-            float dpi = Graphics.FromHwnd(this.Handle).DpiX;
+            float dpi;
+            using (Graphics g_ = Graphics.FromHwnd(this.Handle))
+            {
+                dpi = g_.DpiX;
+            }
             if (dpi != 96.0f)
             {
                 // Adds to the current width rather than setting it. At 120 dpi: (1.25*4-5)*5+3 = 3
@@ -186,8 +190,11 @@ namespace Hand.Fendevio.Hojin32
             {
                 // Both values scale with dpi and are truncated. At 144 dpi the minimum width
                 // becomes 832 (555*1.5) and the bar's x becomes 424 (283*1.5).
-                this.splitContainer1.Panel1.AutoScrollMinSize = new System.Drawing.Size((int)((Graphics.FromHwnd(this.Handle).DpiX / 96) * 555), 0);
-                this.hScrollBar1.Location = new System.Drawing.Point((int)((Graphics.FromHwnd(Handle).DpiX / 96) * 283), 0);
+                using (Graphics g_ = Graphics.FromHwnd(this.Handle))
+                {
+                    this.splitContainer1.Panel1.AutoScrollMinSize = new System.Drawing.Size((int)((g_.DpiX / 96) * 555), 0);
+                    this.hScrollBar1.Location = new System.Drawing.Point((int)((g_.DpiX / 96) * 283), 0);
+                }
 
                 // Resets the height to the system value after the bar is repositioned.
                 hScrollBar1.Height = SystemInformation.HorizontalScrollBarHeight;
