@@ -38,7 +38,11 @@ namespace Hand.Fendevio.Hojin32
 			this.rowList1.meisai.DataRows = D.T.Tables["H160401"].Select("","VIEWIDX");
 
 			//------------------拡大表示用調整
-			float scaleRateX = System.Drawing.Graphics.FromHwnd(this.Handle).DpiX;
+			float scaleRateX;
+			using (System.Drawing.Graphics g = System.Drawing.Graphics.FromHwnd(this.Handle))
+			{
+				scaleRateX = g.DpiX;
+			}
 			if (scaleRateX != 96)
 			{
 				int meisaiWidthMargin = 3; //この表は最終列に4以上の余りがある。だが、きれい過ぎるとよくないようなので調整
@@ -158,8 +162,11 @@ namespace Hand.Fendevio.Hojin32
 			{
 				//		| H |    ＨＳｃｒｏｌ|19| 
 				//       ＨＳｃｒｏｌｌＢａｒ 用調整
-				splitContainer1.Panel1.AutoScrollMinSize = new System.Drawing.Size((int)((System.Drawing.Graphics.FromHwnd(this.Handle).DpiX) /96f * 555f), 0);
-				hScrollBar1.Location = new System.Drawing.Point((int)((System.Drawing.Graphics.FromHwnd(this.Handle).DpiX) /96f * 284f), 0);
+				using (System.Drawing.Graphics g = System.Drawing.Graphics.FromHwnd(this.Handle))
+				{
+					splitContainer1.Panel1.AutoScrollMinSize = new System.Drawing.Size((int)((g.DpiX) /96f * 555f), 0);
+					hScrollBar1.Location = new System.Drawing.Point((int)((g.DpiX) /96f * 284f), 0);
+				}
 				hScrollBar1.Height = System.Windows.Forms.SystemInformation.HorizontalScrollBarHeight;
 			}catch{
 			}
