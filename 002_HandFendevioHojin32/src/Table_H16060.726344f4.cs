@@ -45,6 +45,7 @@ namespace Hand.Fendevio.Hojin32
 
             Graphics graphics_ = Graphics.FromHwnd(Handle);
             float dpi_x_ = graphics_.DpiX;
+            graphics_.Dispose();
             // At exactly 96 DPI nothing changes; the formula would give -2 px there. Example: 120
             // DPI gives rate 1.25, df 0, so +3 px; 144 DPI gives df 1, so +8 px.
             if(dpi_x_ != 96)
