@@ -148,7 +148,11 @@ namespace Hand.Fendevio.Hojin32
                 this.D.T.Tables["H160701"].Select("", "VIEWIDX");
 
             // 高DPI（125%, 150%）対応
-            var dpiX = System.Drawing.Graphics.FromHwnd(this.Handle).DpiX;
+            float dpiX;
+            using (var g = System.Drawing.Graphics.FromHwnd(this.Handle))
+            {
+                dpiX = g.DpiX;
+            }
             // The list is widened by 5 * (dpiX / 96 * 4 - 5) + 3 pixels. At 120 dpi this adds 3
             // pixels, and at 144 dpi it adds 8. At 96 dpi nothing is added, though the formula
             // would give 3.
