@@ -117,12 +117,14 @@ namespace Hand.Fendevio.Hojin32
             base.DPISizeChange();
             try
             {
-                System.Drawing.Graphics graph = System.Drawing.Graphics.FromHwnd(this.Handle);
-                // Scales from the 96 DPI baseline. At 144 DPI, 335 * 1.5 = 502.5, truncated to
-                // 502, and the bar's x becomes 236 * 1.5 = 354.
-                panelRowList.AutoScrollMinSize = new System.Drawing.Size((int)((float)graph.DpiX / 96.0f * 335), 0);
-                hScrollBar1.Location = new System.Drawing.Point((int)((float)graph.DpiX / 96.0f * 236), 0);
-                hScrollBar1.Height = SystemInformation.HorizontalScrollBarHeight;
+                using (System.Drawing.Graphics graph = System.Drawing.Graphics.FromHwnd(this.Handle))
+                {
+                    // Scales from the 96 DPI baseline. At 144 DPI, 335 * 1.5 = 502.5, truncated to
+                    // 502, and the bar's x becomes 236 * 1.5 = 354.
+                    panelRowList.AutoScrollMinSize = new System.Drawing.Size((int)((float)graph.DpiX / 96.0f * 335), 0);
+                    hScrollBar1.Location = new System.Drawing.Point((int)((float)graph.DpiX / 96.0f * 236), 0);
+                    hScrollBar1.Height = SystemInformation.HorizontalScrollBarHeight;
+                }
             }
             catch
             {
