@@ -26,7 +26,10 @@ namespace Hand.Fendevio.Hojin32
             // The empty filter selects every row, returned in VIEWIDX order.
             rowList2.meisai.DataRows = D.T.Tables["HT00321"].Select("", "VIEWIDX");
 
-            float dpiX = System.Drawing.Graphics.FromHwnd(Handle).DpiX;
+            float dpiX;
+            using (System.Drawing.Graphics g = System.Drawing.Graphics.FromHwnd(Handle)) {
+                dpiX = g.DpiX;
+            }
             if (dpiX != 96) {
                 // At 120 dpi this adds 5*(1.25*4-5)+3 = 3 pixels; at 144 dpi, 5*(6-5)+3 = 8.
                 rowList2.meisai.Width += (int)(5 * (dpiX / 96 * 4 - 5) + 3);
