@@ -25,7 +25,9 @@ public class Table_HT0041 : FormMDIBase
     base.D.CreateInitDBRows("HT00411", this.rowList1.DesignRowCount);
     // The empty filter takes every row, and VIEWIDX sets the display order.
     this.rowList1.meisai.DataRows = base.D.T.Tables["HT00411"].Select("", "VIEWIDX");
-    float dpix_ = System.Drawing.Graphics.FromHwnd(Handle).DpiX;
+    float dpix_;
+    using (System.Drawing.Graphics graphics_ = System.Drawing.Graphics.FromHwnd(Handle))
+      dpix_ = graphics_.DpiX;
     // Skipped at 96 DPI, where the formula would shrink the grid by 2 pixels. At 120 DPI it adds 3
     // pixels; at 144 DPI it adds 5*(6-5)+3 = 8.
     if (dpix_ != 96.0)
