@@ -41,6 +41,7 @@ namespace Hand.Fendevio.Hojin32
             // キャッシュデータ(標準)の明細幅を拡大する
             System.Drawing.Graphics graphics = System.Drawing.Graphics.FromHwnd(this.Handle);
             float dpix = graphics.DpiX;
+            graphics.Dispose();
             // At exactly 96 DPI the formula would give 5*(4-5)+3 = -2, so this check keeps the
             // standard width unchanged.
             if (dpix != 96f)
