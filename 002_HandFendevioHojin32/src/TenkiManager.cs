@@ -22,9 +22,11 @@ namespace Hand.Fendevio.Hojin32
             Assembly asm = Assembly.GetExecutingAssembly();
             // This returns null if the name differs from the embedded resource, and the
             // StreamReader then throws.
-            Stream sr = asm.GetManifestResourceStream("Hand.Mahoujin.Hojin32.TenkiTable.xml");
-            StreamReader r = new StreamReader(sr, Encoding.GetEncoding("UTF-8"));
-            defaultTenkiDS.ReadXml(r);
+            using (Stream sr = asm.GetManifestResourceStream("Hand.Mahoujin.Hojin32.TenkiTable.xml"))
+            using (StreamReader r = new StreamReader(sr, Encoding.GetEncoding("UTF-8")))
+            {
+                defaultTenkiDS.ReadXml(r);
+            }
 
             // Some names appear with both flags, so identify an item by name together with IsAdd.
             tenkiItems.Add(new TenkiItem("減価償却の償却超過額", "H04000_T_2_2_6", true));
