@@ -86,7 +86,11 @@ namespace Hand.Fendevio.Hojin32
 			// This only runs when the screen DPI is not 96. Both panel minimums are scaled from
 			// 200, so at 144 DPI each becomes 200 * 1.5 = 300. The distance is only ever raised,
 			// never lowered.
-			float dpiX = (float)System.Drawing.Graphics.FromHwnd(this.Handle).DpiX;
+			float dpiX;
+			using ( System.Drawing.Graphics g = System.Drawing.Graphics.FromHwnd(this.Handle) )
+			{
+				dpiX = (float)g.DpiX;
+			}
 			if ( dpiX != 96 )
 			{
 				int splitterDistanceMinSize = (int)((float)200 * (dpiX / 96));
