@@ -52,7 +52,10 @@ namespace Hand.Fendevio.Hojin32 {
             ErrListUltraGrid.DisplayLayout.Bands[0].Columns["KINGAKU"].SortComparer = new ParticularSortComparer();
 
             // dpiに合わせた設定
-            float dpiX = Graphics.FromHwnd(this.Handle).DpiX;
+            float dpiX;
+            using (Graphics g = Graphics.FromHwnd(this.Handle)) {
+                dpiX = g.DpiX;
+            }
             foreach (UltraGridColumn column in ErrListUltraGrid.DisplayLayout.Bands[0].Columns) {
                 // MaxWidth is scaled before Width so the new width is not held under the old
                 // limit. At 144 dpi the SETTING column goes from max 60 and width 48 to max 90 and
