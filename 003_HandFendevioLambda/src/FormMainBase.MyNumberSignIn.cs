@@ -287,6 +287,7 @@ namespace Hand.Fendevio.Lambda
                     {
                         // The cipher data is cleared in every case, even on failure, so after an
                         // unlink attempt the user is always signed out.
+                        _dataManager.InvokeEvent = true;
                         _dataManager.CipherD.Clear();
                     }
                 };
@@ -350,6 +351,7 @@ namespace Hand.Fendevio.Lambda
                     }
                     finally
                     {
+                        _dataManager.InvokeEvent = true;
                         _dataManager.CipherD.Clear();
                     }
                 };
