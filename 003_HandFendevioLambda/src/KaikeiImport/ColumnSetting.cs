@@ -18,10 +18,9 @@ namespace Hand.Fendevio.Lambda.KaikeiImport
         bool _isDefaultVisible = true;
         bool excludeFromColumnChooser = false;
         /// <summary>
-        /// The field starts at HAlign.Default while the designer default below says Left, so the
-        /// designer may serialize a value that equals the field's start value.
+        /// The field starts at HAlign.Left, matching the designer default on TextHAlign below.
         /// </summary>
-        private Infragistics.Win.HAlign _textHAlign = Infragistics.Win.HAlign.Default;
+        private Infragistics.Win.HAlign _textHAlign = Infragistics.Win.HAlign.Left;
         /// <summary>
         /// -1 marks "no sort order set"; the DefaultValue attribute on SortOrder matches it so the
         /// designer does not persist it.
