@@ -28,7 +28,10 @@ namespace Hand.Fendevio.Lambda
         public UCSettingRadioButtonBase()
         {
             // 拡大率を取得
-            this.scale = (float)Graphics.FromHwnd(Process.GetCurrentProcess().MainWindowHandle).DpiX / 96;
+            using (Graphics graphics = Graphics.FromHwnd(Process.GetCurrentProcess().MainWindowHandle))
+            {
+                this.scale = (float)graphics.DpiX / 96;
+            }
 
             // ラジオボタンの初期状態をセット
             this.state = this.Enabled ? RadioButtonState.UncheckedNormal : RadioButtonState.UncheckedDisabled;
@@ -45,7 +48,11 @@ namespace Hand.Fendevio.Lambda
 
             // The glyph is taken as 13 logical px, flush left and centered vertically.
             Point imageBounds = new Point(0, (this.ClientRectangle.Height - (int)(13 * this.scale)) / 2);
-            SizeF sizeF = g.MeasureString(this.Text, this.Font, this.Width, new StringFormat());
+            SizeF sizeF;
+            using (StringFormat stringFormat = new StringFormat())
+            {
+                sizeF = g.MeasureString(this.Text, this.Font, this.Width, stringFormat);
+            }
             // The label starts 16 logical px in, just past the glyph, and is centered vertically
             // on its measured height.
             Rectangle r = new Rectangle((int)(16 * this.scale), (this.ClientRectangle.Height - (int)sizeF.Height) / 2
@@ -54,7 +61,10 @@ namespace Hand.Fendevio.Lambda
 
             // The solid fill paints over the stock RadioButton drawing, so only the custom glyph
             // and label show.
-            g.FillRectangle(new SolidBrush(backColor), this.ClientRectangle);
+            using (SolidBrush backBrush = new SolidBrush(backColor))
+            {
+                g.FillRectangle(backBrush, this.ClientRectangle);
+            }
             RadioButtonRenderer.DrawRadioButton(g, imageBounds, r, this.Text, this.Font, this.Focused, this.state);
         }
 
