@@ -190,13 +190,18 @@ namespace Hand.Fendevio.Lambda
                 // directly.
                 Rectangle imageBounds2 = new Rectangle((int)(18 * this.scale), (this.ClientRectangle.Height - this.Image.Height) / 2, this.Image.Width, this.Image.Height);
 
-                SizeF sizeF = g.MeasureString(this.Text, this.Font, this.Width, new StringFormat());
+                SizeF sizeF;
+                using (StringFormat stringFormat = new StringFormat())
+                {
+                    sizeF = g.MeasureString(this.Text, this.Font, this.Width, stringFormat);
+                }
                 Rectangle r2 = new Rectangle(imageBounds2.X + imageBounds2.Width, (this.ClientRectangle.Height - (int)sizeF.Height) / 2
                     , (int)sizeF.Width, (int)sizeF.Height);
 
                 // Order matters: the gradient covers the base drawing, then the glyph and icon go
                 // on top.
                 g.FillRectangle(brush, r);
+                brush.Dispose();
                 RadioButtonRenderer.DrawRadioButton(g, imageBounds, r2, this.Text, this.Font, this.Focused, this.state);
                 g.DrawImage(this.Image, imageBounds2);
             }
