@@ -132,7 +132,8 @@ namespace Hand.Fendevio.Lambda
             // saving would write a document with no columns.
             if (!fileinfo.Exists || fileinfo.Length == 0) return;
 
-            float dpiX = Graphics.FromHwnd(Process.GetCurrentProcess().MainWindowHandle).DpiX;
+            float dpiX;
+            using (Graphics g = Graphics.FromHwnd(Process.GetCurrentProcess().MainWindowHandle)) dpiX = g.DpiX;
             // The widths below are design values at 96 DPI. For example, at 144 DPI the rate is
             // 1.5, so 83 becomes Ceiling(124.5) = 125.
             float dpiRate = dpiX / 96f;
@@ -228,7 +229,8 @@ namespace Hand.Fendevio.Lambda
                 gridFileName.Add(Path.Combine(Application.StartupPath, "GridSettingGenka.xml"));
             }
 
-            float dpiX = Graphics.FromHwnd(Process.GetCurrentProcess().MainWindowHandle).DpiX;
+            float dpiX;
+            using (Graphics g = Graphics.FromHwnd(Process.GetCurrentProcess().MainWindowHandle)) dpiX = g.DpiX;
             float dpiRate = dpiX / 96f;
 
             foreach (string fileName in gridFileName)
@@ -2343,7 +2345,8 @@ namespace Hand.Fendevio.Lambda
             Size adjustedSize = new Size(size_.Width, size_.Height);
             try
             {
-                float dpiX = Graphics.FromHwnd(form_.Handle).DpiX;
+                float dpiX;
+                using (Graphics g = Graphics.FromHwnd(form_.Handle)) dpiX = g.DpiX;
                 // At 96 DPI the given size is used unchanged. Otherwise both sides are scaled and
                 // truncated. For example, at 120 DPI, 1000 × 700 becomes 1250 × 875.
                 if (dpiX != 96f)
@@ -2365,7 +2368,8 @@ namespace Hand.Fendevio.Lambda
         {
             try
             {
-                float dpiX = Graphics.FromHwnd(form_.Handle).DpiX;
+                float dpiX;
+                using (Graphics g = Graphics.FromHwnd(form_.Handle)) dpiX = g.DpiX;
                 if (dpiX != 96f)
                 {
                     form_.Height = (int)(dpiX / 96f * size_.Height);
@@ -2392,7 +2396,8 @@ namespace Hand.Fendevio.Lambda
         {
             // Unlike FormSizeChange, this always sets 1000 × 700 scaled by DPI, even at 96, and
             // has no exception handler.
-            float dpiX = Graphics.FromHwnd(form_.Handle).DpiX;
+            float dpiX;
+            using (Graphics g = Graphics.FromHwnd(form_.Handle)) dpiX = g.DpiX;
             form_.Height = (int)(dpiX / 96f * 700f);
             form_.Width = (int)(dpiX / 96f * 1000f);
         }
@@ -2405,7 +2410,8 @@ namespace Hand.Fendevio.Lambda
         {
             try
             {
-                float dpiX = Graphics.FromHwnd(form_.Handle).DpiX;
+                float dpiX;
+                using (Graphics g = Graphics.FromHwnd(form_.Handle)) dpiX = g.DpiX;
                 if (dpiX != 96f)
                 {
                     form_.MinimumSize = new Size((int)(dpiX / 96f * 630f), (int)(dpiX / 96f * 469f));
@@ -2423,7 +2429,8 @@ namespace Hand.Fendevio.Lambda
         {
             try
             {
-                float dpiX = Graphics.FromHwnd(form_.Handle).DpiX;
+                float dpiX;
+                using (Graphics g = Graphics.FromHwnd(form_.Handle)) dpiX = g.DpiX;
                 if (dpiX != 96f)
                 {
                     form_.MinimumSize = new Size((int)(dpiX / 96f * size_.Width), (int)(dpiX / 96f * size_.Height));
@@ -2441,7 +2448,8 @@ namespace Hand.Fendevio.Lambda
         {
             try
             {
-                float dpiX = Graphics.FromHwnd(form_.Handle).DpiX;
+                float dpiX;
+                using (Graphics g = Graphics.FromHwnd(form_.Handle)) dpiX = g.DpiX;
                 if (dpiX != 96f)
                 {
                     form_.MaximumSize = new Size((int)(dpiX / 96f * size_.Width), (int)(dpiX / 96f * size_.Height));
@@ -2461,7 +2469,8 @@ namespace Hand.Fendevio.Lambda
             int adjustedValue = value_;
             try
             {
-                float dpiX = Graphics.FromHwnd(ptr_).DpiX;
+                float dpiX;
+                using (Graphics g = Graphics.FromHwnd(ptr_)) dpiX = g.DpiX;
                 if (dpiX != 96f)
                 {
                     adjustedValue = (int)(dpiX / 96f * value_);
