@@ -99,6 +99,8 @@ namespace Hand.Fendevio.VelsaLia
             System.Globalization.DateTimeFormatInfo dtfi;
             Type t;
             BindingFlags nonPublicFlags = BindingFlags.NonPublic | BindingFlags.Instance;
+            object heiseiEraInfo = null;
+            object originalMaxEraYear = null;
 
             // Rewrites the private era table of JapaneseCalendar through reflection. Any failure,
             // such as a private field absent on the running framework, goes to the catch and
@@ -141,7 +143,9 @@ namespace Hand.Fendevio.VelsaLia
                     {
                     case CommonUtility.Gengo.平成:
                         // DateTimeFormatInfo.JapaneseCalendar.helper.m_EraInfo.maxEraYear
-                        eraInfoType.GetField("maxEraYear", nonPublicFlags).SetValue(eraInfoArray.GetValue(eraInfoArray.Length - iEra), maxHeiseiYear);
+                        originalMaxEraYear = eraInfoType.GetField("maxEraYear", nonPublicFlags).GetValue(eraInfoArray.GetValue(eraInfoArray.Length - iEra));
+                        heiseiEraInfo = eraInfoArray.GetValue(eraInfoArray.Length - iEra);
+                        eraInfoType.GetField("maxEraYear", nonPublicFlags).SetValue(heiseiEraInfo, maxHeiseiYear);
                         // Copies Heisei and every older era (iEra entries) into the buffer tail.
                         // With Heisei = 4 and a runtime table of 4, source index 0 lands at buffer
                         // index 1. A runtime table that already holds a newer era gives source
@@ -217,6 +221,10 @@ namespace Hand.Fendevio.VelsaLia
             {
                 // Fallback: a fresh ja-JP culture with the stock Japanese calendar, so FormatInfo
                 // is never left null.
+                if (heiseiEraInfo != null)
+                {
+                    heiseiEraInfo.GetType().GetField("maxEraYear", nonPublicFlags).SetValue(heiseiEraInfo, originalMaxEraYear);
+                }
                 jc = new JapaneseCalendar();
                 ci = new CultureInfo("ja-JP", true);
                 dtfi = ci.DateTimeFormat;
