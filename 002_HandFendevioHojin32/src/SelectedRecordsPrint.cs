@@ -178,7 +178,7 @@ namespace Hand.Fendevio.Hojin32
                         if (outrec_.Text[0].IndexOf(".") != -1 && outrec_.Text[0].Length - outrec_.Text[0].IndexOf(".") > 2 && outrec_.Text[0][outrec_.Text[0].Length - 1].Equals('0'))
                         {
                             cnt = 1;
-                            if (outrec_.Text[0][outrec_.Text[0].Length - 2].Equals('0'))
+                            if (outrec_.Text[0][outrec_.Text[0].Length - 2].Equals('0') && outrec_.Text[0].Length - outrec_.Text[0].IndexOf(".") > 3)
                             {
                                 cnt = 2;
                             }
