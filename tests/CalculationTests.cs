@@ -454,6 +454,24 @@ namespace Hand.Fendevio.Tests
             Assert.Equal(0m, D["C10003_T_2_1_2"].C);
         }
 
+        /// <summary>還付請求書 (HKANPU): a year ending in 令和5 takes the 100,000,000 capital limit of the rule from 令和4年2月 on, as 令和6 does.</summary>
+        [Fact]
+        public void RefundOfAYearEndingInReiwaFiveTakesTheNewCapitalLimit()
+        {
+            DataManager D = NewReturn();
+            D.InvokeEvent = false;
+            D["X_JIGYONENDOTOera"].SS = "5";
+            D["X_JIGYONENDOTOyy"].SS = "5";
+            D["X_JIGYONENDOTOmm"].SS = "3";
+            D["H05010_T_3_5_1"].SS = "500000000";
+            D["HKANPU_T_2_1_3"].SS = "100";
+            D["H04000_T_13_1_1"].SS = "-1000";
+
+            new CalculateHKANPU().Calculate(D, EventArgs.Empty);
+
+            Assert.Equal(0m, D["HKANPU_T_2_1_1"].C);
+        }
+
         [Fact]
         public void MenuEntryOfSchedule2FollowsTheBasicInformation()
         {
