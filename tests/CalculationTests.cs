@@ -472,6 +472,20 @@ namespace Hand.Fendevio.Tests
             Assert.Equal(0m, D["HKANPU_T_2_1_1"].C);
         }
 
+        /// <summary>第十号様式's second basis total T_2_1_2, which only the two-column codes (0, 3, 4) fill, goes back to 0 once code 1 is chosen.</summary>
+        [Fact]
+        public void FormTensSecondBasisTotalIsClearedForASingleColumnBasis()
+        {
+            DataManager D = NewReturn();
+            D.InvokeEvent = false;
+            D["C10000_T_2_1_2"].SS = "500";   // the total of a run under code 0
+            D["CKYOTU_T_3_1_2"].SS = "1";
+
+            new EnterpriseTaxCalculator().Calculate(D, EventArgs.Empty);
+
+            Assert.Equal(0m, D["C10000_T_2_1_2"].C);
+        }
+
         [Fact]
         public void MenuEntryOfSchedule2FollowsTheBasicInformation()
         {
