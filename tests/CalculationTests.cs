@@ -486,6 +486,22 @@ namespace Hand.Fendevio.Tests
             Assert.Equal(0m, D["C10000_T_2_1_2"].C);
         }
 
+        /// <summary>第六号様式's rows: two offices in the special wards (49) make one Tokyo row, so the next prefecture's row is the 2nd.</summary>
+        [Fact]
+        public void TwoSpecialWardOfficesMakeOneTokyoRow()
+        {
+            DataManager D = new DataManager();
+            ReturnSchema.SetTables(D);
+            D.InvokeEvent = false;
+            D.T.Tables["CJIGYO1"].Rows.Add(1, "本社", "", "49", "", "千代田区", "", 10);
+            D.T.Tables["CJIGYO1"].Rows.Add(2, "支社", "", "49", "", "港区", "", 5);
+            D.T.Tables["CJIGYO1"].Rows.Add(3, "支店", "", "27", "", "大阪市", "", 5);
+
+            new PrefectureDistributionCalculator().Calculate(D, EventArgs.Empty);
+
+            Assert.Equal(2m, (decimal)D.T.Tables["C060001"].Select("C1 = '27'").Single()["C3"]);
+        }
+
         [Fact]
         public void MenuEntryOfSchedule2FollowsTheBasicInformation()
         {
