@@ -296,5 +296,23 @@ namespace Hand.Fendevio.Tests
                 Assert.Equal(backTo_, form.GetActiveFldNo());
             }
         }
+
+        /// <summary>別表十二（十）: Tab on the first record's C13 goes to the first period's era (T_1_1_2), and Shift+Tab there
+        /// comes back to C13, as the later periods' eras come back to theirs (T_1_1_12 to C14).</summary>
+        [Fact]
+        public void ShiftTabFromTheFirstPeriodOfScheduleTwelveTenGoesBackToC13()
+        {
+            using (Table_H12100 form = new Table_H12100(NewData()) { MessageMan = new MessageManager() })
+            {
+                form.Show();
+                Application.DoEvents();
+                form.MoveFieldNo("H12100_D_1_C13", 0);
+                Press(form, Keys.Tab);
+                Assert.Equal("H12100_T_1_1_2", form.GetActiveFldNo());
+                Press(form, Keys.Shift | Keys.Tab);
+                Assert.Equal("H12100_D_1_C13", form.GetActiveFldNo());
+                Assert.True(form.GetIsFirstRow());
+            }
+        }
     }
 }
