@@ -699,7 +699,10 @@ namespace Hand.Fendevio.Hojin32
                         }
                         sysInfo += Environment.NewLine;
                         sysInfo += "Resolution," + System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width.ToString() + "×" + System.Windows.Forms.Screen.PrimaryScreen.Bounds.Height.ToString() + Environment.NewLine;
-                        sysInfo += "DPI," + System.Drawing.Graphics.FromHwnd(this.Handle).DpiX.ToString();
+                        using (System.Drawing.Graphics g = System.Drawing.Graphics.FromHwnd(this.Handle))
+                        {
+                            sysInfo += "DPI," + g.DpiX.ToString();
+                        }
 
                         // The copied text uses "&br;" in place of line breaks, while the message
                         // box still shows the real line breaks.
