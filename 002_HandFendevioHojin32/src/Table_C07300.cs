@@ -99,6 +99,7 @@ namespace Hand.Fendevio.Hojin32
 
             Graphics gr = System.Drawing.Graphics.FromHwnd(this.Handle);
             float fDpiX = gr.DpiX;
+            gr.Dispose();
 
             // Sizes are scaled from 96 DPI. Example: at 144 DPI a 21-pixel row becomes 31 (21 ×
             // 1.5 = 31.5, truncated).
