@@ -103,6 +103,7 @@ namespace Hand.Fendevio.Hojin32
             Graphics GraphicsX = Graphics.FromHwnd(Handle);
 
             SDpiX = GraphicsX.DpiX;
+            GraphicsX.Dispose();
 
             //小さいフォント設定でDataGridViewのセルが潰れるのを防止するため
             dataGridView1.ColumnHeadersHeight = (int)(dataGridView1.ColumnHeadersHeight * SDpiX / 96);
