@@ -91,6 +91,7 @@ namespace Hand.Fendevio.Hojin32
 			// For example, a width of 100 at 144 DPI becomes 150.
 			Graphics dest = Graphics.FromHwnd(this.Handle);
 			float ratio = dest.DpiX;
+			dest.Dispose();
 
 			ultraListView1.MainColumn.Width = (int)((float)ultraListView1.MainColumn.Width * ratio / 96);
 
