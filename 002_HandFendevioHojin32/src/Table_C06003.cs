@@ -46,7 +46,11 @@ namespace Hand.Fendevio.Hojin32
 		{
 			this.rowList1.meisai.DataRows = D.T.Tables["C060001"].Select("", "VIEWIDX");
 
-			float fX = Graphics.FromHwnd(this.Handle).DpiX;
+			float fX;
+			using (Graphics g = Graphics.FromHwnd(this.Handle))
+			{
+				fX = g.DpiX;
+			}
 			if (fX != 96)
 			{
 				// Widen the detail area when DPI is not 96. At 120 DPI: 5 * (1.25 * 4 - 5) + 3 = 3
@@ -79,11 +83,16 @@ namespace Hand.Fendevio.Hojin32
 
 			try
 			{
+				float fX;
+				using (Graphics g = Graphics.FromHwnd(this.Handle))
+				{
+					fX = g.DpiX;
+				}
 				// The 200 px minimum scroll width, scaled by DPI.
-				this.splitContainer1.Panel1.AutoScrollMinSize = new Size((Int32)(200 * (Graphics.FromHwnd(this.Handle).DpiX / 96)), 0);
+				this.splitContainer1.Panel1.AutoScrollMinSize = new Size((Int32)(200 * (fX / 96)), 0);
                 // 217 matches rowList1.HeaderWidth, so the bar starts where the detail columns
                 // begin. At 144 DPI it starts at 325.
-                this.hScrollBar1.Location = new Point((Int32)(217 * (Graphics.FromHwnd(this.Handle).DpiX / 96)), 1);
+                this.hScrollBar1.Location = new Point((Int32)(217 * (fX / 96)), 1);
 				this.hScrollBar1.Height = SystemInformation.HorizontalScrollBarHeight;
 			}
 			catch { }
