@@ -52,7 +52,10 @@ namespace Hand.Fendevio.Hojin32 {
                 // The button column is 60 pixels at 96 DPI and is scaled to the screen. For
                 // example, at 144 DPI it becomes 90 pixels. Max, min and width are all set so the
                 // column cannot be resized.
-                float dpix = Graphics.FromHwnd(base.Handle).DpiX;
+                float dpix;
+                using (Graphics g = Graphics.FromHwnd(base.Handle)) {
+                    dpix = g.DpiX;
+                }
                 this.ultraGrid1.DisplayLayout.Bands[0].Columns["SETTING"].MaxWidth = (int)((60f * dpix) / 96f);
                 this.ultraGrid1.DisplayLayout.Bands[0].Columns["SETTING"].MinWidth = (int)((60f * dpix) / 96f);
                 this.ultraGrid1.DisplayLayout.Bands[0].Columns["SETTING"].Width = (int)((60f * dpix) / 96f);
@@ -84,7 +87,10 @@ namespace Hand.Fendevio.Hojin32 {
             Utility.FormSizeChange(this, new Size(680, 600));
             // The same DPI scaling is applied here, because saved form settings may have restored
             // a different width.
-            float dpix = Graphics.FromHwnd(base.Handle).DpiX;
+            float dpix;
+            using (Graphics g = Graphics.FromHwnd(base.Handle)) {
+                dpix = g.DpiX;
+            }
             this.ultraGrid1.DisplayLayout.Bands[0].Columns["SETTING"].Width = (int)((60f * dpix) / 96f);
             this.ultraGrid1.DisplayLayout.Bands[0].Columns["SETTING"].MaxWidth = (int)((60f * dpix) / 96f);
         }
