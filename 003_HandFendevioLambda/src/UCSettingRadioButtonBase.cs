@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
-using System.Diagnostics;
 using System.Drawing;
 
 namespace Hand.Fendevio.Lambda
@@ -28,10 +27,7 @@ namespace Hand.Fendevio.Lambda
         public UCSettingRadioButtonBase()
         {
             // 拡大率を取得
-            using (Graphics graphics = Graphics.FromHwnd(Process.GetCurrentProcess().MainWindowHandle))
-            {
-                this.scale = (float)graphics.DpiX / 96;
-            }
+            this.scale = Hand.Fendevio.VelsaLia.CommonUtility.MainWindowScale();
 
             // ラジオボタンの初期状態をセット
             this.state = this.Enabled ? RadioButtonState.UncheckedNormal : RadioButtonState.UncheckedDisabled;

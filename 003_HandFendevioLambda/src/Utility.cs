@@ -132,11 +132,9 @@ namespace Hand.Fendevio.Lambda
             // saving would write a document with no columns.
             if (!fileinfo.Exists || fileinfo.Length == 0) return;
 
-            float dpiX;
-            using (Graphics g = Graphics.FromHwnd(Process.GetCurrentProcess().MainWindowHandle)) dpiX = g.DpiX;
             // The widths below are design values at 96 DPI. For example, at 144 DPI the rate is
             // 1.5, so 83 becomes Ceiling(124.5) = 125.
-            float dpiRate = dpiX / 96f;
+            float dpiRate = CommonUtility.MainWindowScale();
 
             XmlDocument gridXmlDoc = new XmlDocument();
             // No resolver is set, so the layout file is parsed without fetching external entities
@@ -229,9 +227,7 @@ namespace Hand.Fendevio.Lambda
                 gridFileName.Add(Path.Combine(Application.StartupPath, "GridSettingGenka.xml"));
             }
 
-            float dpiX;
-            using (Graphics g = Graphics.FromHwnd(Process.GetCurrentProcess().MainWindowHandle)) dpiX = g.DpiX;
-            float dpiRate = dpiX / 96f;
+            float dpiRate = CommonUtility.MainWindowScale();
 
             foreach (string fileName in gridFileName)
             {

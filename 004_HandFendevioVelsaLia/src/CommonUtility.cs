@@ -209,7 +209,7 @@ namespace Hand.Fendevio.VelsaLia
         /// The process main window's DPI against 96 (144 DPI gives 1.5). The process and its
         /// graphics are released once read.
         /// </summary>
-        internal static float MainWindowScale()
+        public static float MainWindowScale()
         {
             using (System.Diagnostics.Process process = System.Diagnostics.Process.GetCurrentProcess())
             using (Graphics graphics = Graphics.FromHwnd(process.MainWindowHandle))
