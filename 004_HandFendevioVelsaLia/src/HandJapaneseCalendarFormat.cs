@@ -143,8 +143,8 @@ namespace Hand.Fendevio.VelsaLia
                     {
                     case CommonUtility.Gengo.平成:
                         // DateTimeFormatInfo.JapaneseCalendar.helper.m_EraInfo.maxEraYear
-                        originalMaxEraYear = eraInfoType.GetField("maxEraYear", nonPublicFlags).GetValue(eraInfoArray.GetValue(eraInfoArray.Length - iEra));
                         heiseiEraInfo = eraInfoArray.GetValue(eraInfoArray.Length - iEra);
+                        originalMaxEraYear = eraInfoType.GetField("maxEraYear", nonPublicFlags).GetValue(heiseiEraInfo);
                         eraInfoType.GetField("maxEraYear", nonPublicFlags).SetValue(heiseiEraInfo, maxHeiseiYear);
                         // Copies Heisei and every older era (iEra entries) into the buffer tail.
                         // With Heisei = 4 and a runtime table of 4, source index 0 lands at buffer
