@@ -30,7 +30,7 @@ namespace Hand.Fendevio.Hojin32
             {
                 // 収益事業税課税所得金額の計算に関する明細書
                 // 適用項目区分
-                if (MenuUtility.IsFormSelected(D, "C06100", "TIHOU") || MenuUtility.IsFormSelected(D, "C06110", "TIHOU"))
+                if (MenuUtility.IsFormSelected(D, "C06101", "TIHOU") || MenuUtility.IsFormSelected(D, "C06111", "TIHOU"))
                 {
                     // Only a field currently marked AngoFuka is reopened, so an attribute set
                     // elsewhere to another state is left as it is.
