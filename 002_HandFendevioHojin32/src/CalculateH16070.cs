@@ -23,12 +23,11 @@ namespace Hand.Fendevio.Hojin32
         {
             try
             {
-                // The total is cleared before it is summed, so the value saved below is the
-                // cleared value, not the total from before this call.
-                ClearFields(D);
-
                 //データフラグの初期値を控える
+                // The total from before this call is saved before it is cleared and summed again.
                 decimal temp_flag = D["H16070_T_1_1_1"].C;
+
+                ClearFields(D);
 
                 //現在の合計金額はなんぼか
                 for (int i = 0; i < D.T.Tables["H160701"].Rows.Count; i++)
