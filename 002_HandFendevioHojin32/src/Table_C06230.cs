@@ -26,9 +26,12 @@ namespace Hand.Fendevio.Hojin32
 		{
 			try
 			{
-				// An unknown field gives -1 here, and GetRowFieldNoC06230 turns -1 into row 0's
-				// list, so the code below still runs without an exception.
+				// An unknown field gives -1 here and is returned as it is.
 				int tRowIndex = GetRowIndexC06230(fieldNo_);
+				if (tRowIndex == -1)
+				{
+					return fieldNo_;
+				}
 				string[] tNoList = GetRowFieldNoC06230(tRowIndex);
 				// Stays 0 when the field is not in the row. The same index is then used on the
 				// target row, so every row list must keep 11 entries in the same column order.
