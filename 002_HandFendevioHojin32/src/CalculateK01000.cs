@@ -628,7 +628,8 @@ namespace Hand.Fendevio.Hojin32
                         D["K01000_T_2_1_8"].C = 0;
                     }
                     // Fields 56 to 59 are input fields only when the start-date flag T_2_1_7 is 1.
-                    // They are set to 0 on every run, whether enabled or not.
+                    // The zeroes below reach only the disabled fields: the typed setters leave an
+                    // Input field as it was typed.
                     if (D["K01000_T_2_1_7"].I == 0)
                     {
                         D["K01000_T_1_1_56"].A = FieldAttribute.Mush;
