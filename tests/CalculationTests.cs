@@ -502,6 +502,40 @@ namespace Hand.Fendevio.Tests
             Assert.Equal(2m, (decimal)D.T.Tables["C060001"].Select("C1 = '27'").Single()["C3"]);
         }
 
+        /// <summary>第六号様式別表五の二's line 26 comes from C06111, so it opens when only 別表二（第３号用） is chosen.</summary>
+        [Fact]
+        public void LineTwentySixOfFormSixAppendixFiveTwoOpensForItsOwnSchedule()
+        {
+            DataManager D = NewReturn();
+            D.InvokeEvent = false;
+            foreach (DataRow menu in D.T.Tables["MainMenu"].Select("ID IN ('C06100', 'C06101', 'C06110') AND KUBUN = 'TIHOU'"))
+            {
+                menu["VISIBLE"] = false;
+            }
+            D["C06501_T_1_1_26"].A = FieldAttribute.AngoFuka;
+
+            new CalculateC06501().Calculate(D, EventArgs.Empty);
+
+            Assert.Equal(FieldAttribute.AngoshoTsujo, D["C06501_T_1_1_26"].A);
+        }
+
+        /// <summary>別表十六（七）'s change flag is raised when its total changes, and not again on a recalculation that leaves it as it is.</summary>
+        [Fact]
+        public void ScheduleSixteenSevensFlagIsRaisedOnlyWhenItsTotalChanges()
+        {
+            DataManager D = NewReturn();
+            D.InvokeEvent = false;
+            DataRow row = D.T.Tables["H160701"].Rows.Add();
+            row["C7"] = 5000000m;
+
+            new CalculateH16070().Calculate(D, EventArgs.Empty);
+            Assert.True(D["H16070_T_Flag01"].B);
+            D["H16070_T_Flag01"].B = false;
+            new CalculateH16070().Calculate(D, EventArgs.Empty);
+
+            Assert.False(D["H16070_T_Flag01"].B);
+        }
+
         [Fact]
         public void MenuEntryOfSchedule2FollowsTheBasicInformation()
         {

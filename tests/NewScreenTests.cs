@@ -73,6 +73,13 @@ namespace Hand.Fendevio.Tests
         }
 
         [Fact]
+        public void AFieldOutsideTheRowsOfC06230KeepsTheCursorOnARowMove()
+        {
+            Assert.Equal(-1, Table_C06230.GetRowIndexC06230("C06230_T_1_2_11"));
+            Assert.Equal("C06230_T_1_2_11", Table_C06230.GetMoveFieldNoC06230("C06230_T_1_2_11", false));
+        }
+
+        [Fact]
         public void TabOnTheLastCellOfAKZTMP1PageOpensTheNextPageAtItsFirstCell()
         {
             using (Table_KZTMP1 form = Show(new Table_KZTMP1(NewData())))
