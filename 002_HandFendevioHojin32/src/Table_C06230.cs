@@ -33,7 +33,7 @@ namespace Hand.Fendevio.Hojin32
 					return fieldNo_;
 				}
 				string[] tNoList = GetRowFieldNoC06230(tRowIndex);
-				// Stays 0 when the field is not in the row. The same index is then used on the
+				// The field's column in its row. The same index is then used on the
 				// target row, so every row list must keep 11 entries in the same column order.
 				int tColumnIndex = 0;
 				for (int i = 0; i < tNoList.Length; i++)
